@@ -1,0 +1,646 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace FentaTec
+{
+    // FPishMain.Designer.cs - Designer Generated Code
+    public partial class FPishMain
+    {
+        private IContainer components = null;
+        private Panel pnlHead;
+        private DataGridView dgPishFrosh;
+        private MyTextBox_Str txtCodeFaktor;
+        private A.c0006245fadb152402599da4737f9d9b2 txtDateSave;
+        private A.ce96d19aa47aea420b67e47093495475b cmbMoshtari;
+        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtTotal;
+        private Panel pnlFooter;
+        private Panel pnlButtons;
+        private A.c82143cc8f7474daf90254724e95ca80d btnAddKala;
+        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblAddMoshtari;
+        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblTitle;
+        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblCodeFaktor;
+        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblArzeshAfzode;
+        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblDate;
+        private DataGridViewTextBoxColumn colRadif;
+        private DataGridViewTextBoxColumn colSharhKala;
+        private DataGridViewTextBoxColumn colCodeKala;
+        private DataGridViewTextBoxColumn colTedad;
+        private DataGridViewTextBoxColumn colGheymat;
+        private DataGridViewTextBoxColumn colId;
+        private DataGridViewTextBoxColumn colArzeshAfzode;
+        private DataGridViewTextBoxColumn colJamKol;
+        private DataGridViewTextBoxColumn colHazf;
+        private A.c82143cc8f7474daf90254724e95ca80d btnConvertToFaktor;
+        private Label lblPdc;
+        private A.c82143cc8f7474daf90254724e95ca80d btnChap;
+        private A.ce70b1441080ff8b5591c3708d8185376 pnlSearchMoshtari;
+        private TextBox txtSearchMoshtari;
+        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblSearchMoshtari;
+        private Label lblSearchEdge;
+        private A.c0006245fadb152402599da4737f9d9b2 txtDate;
+        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblJamKol;
+        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtMaliat;
+        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtDarsadMaliat;
+        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblDarsad;
+        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtBedehi;
+        private A.c82143cc8f7474daf90254724e95ca80d btnSave;
+        private ErrorProvider errorProvider;
+        private Panel pnlKala;
+        private Label lblSetting;
+
+        // Private Methods
+        private void InitializeComponent()
+        {
+            components = new Container();
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(FPishMain));
+            DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle5 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle6 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle7 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle8 = new DataGridViewCellStyle();
+            DataGridViewCellStyle dataGridViewCellStyle9 = new DataGridViewCellStyle();
+            pnlHead = new Panel();
+            txtDate = new A.c0006245fadb152402599da4737f9d9b2();
+            pnlSearchMoshtari = new A.ce70b1441080ff8b5591c3708d8185376();
+            txtSearchMoshtari = new TextBox();
+            lblSearchMoshtari = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            lblSearchEdge = new Label();
+            lblDate = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            lblAddMoshtari = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            pnlButtons = new Panel();
+            btnConvertToFaktor = new A.c82143cc8f7474daf90254724e95ca80d();
+            btnAddKala = new A.c82143cc8f7474daf90254724e95ca80d();
+            lblPdc = new Label();
+            cmbMoshtari = new A.ce96d19aa47aea420b67e47093495475b();
+            txtCodeFaktor = new MyTextBox_Str();
+            lblCodeFaktor = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            txtDateSave = new A.c0006245fadb152402599da4737f9d9b2();
+            lblTitle = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            dgPishFrosh = new DataGridView();
+            colRadif = new DataGridViewTextBoxColumn();
+            colSharhKala = new DataGridViewTextBoxColumn();
+            colCodeKala = new DataGridViewTextBoxColumn();
+            colTedad = new DataGridViewTextBoxColumn();
+            colGheymat = new DataGridViewTextBoxColumn();
+            colId = new DataGridViewTextBoxColumn();
+            colArzeshAfzode = new DataGridViewTextBoxColumn();
+            colJamKol = new DataGridViewTextBoxColumn();
+            colHazf = new DataGridViewTextBoxColumn();
+            txtTotal = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
+            pnlFooter = new Panel();
+            lblSetting = new Label();
+            btnSave = new A.c82143cc8f7474daf90254724e95ca80d();
+            lblDarsad = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            txtBedehi = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
+            txtMaliat = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
+            txtDarsadMaliat = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
+            btnChap = new A.c82143cc8f7474daf90254724e95ca80d();
+            lblJamKol = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            lblArzeshAfzode = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            errorProvider = new ErrorProvider(components);
+            pnlKala = new Panel();
+            pnlHead.SuspendLayout();
+            pnlSearchMoshtari.SuspendLayout();
+            pnlButtons.SuspendLayout();
+            ((ISupportInitialize)dgPishFrosh).BeginInit();
+            pnlFooter.SuspendLayout();
+            ((ISupportInitialize)errorProvider).BeginInit();
+            SuspendLayout();
+            // pnlHead
+            pnlHead.BackColor = Color.White;
+            pnlHead.Controls.Add(txtDate);
+            pnlHead.Controls.Add(pnlSearchMoshtari);
+            pnlHead.Controls.Add(lblDate);
+            pnlHead.Controls.Add(lblAddMoshtari);
+            pnlHead.Controls.Add(pnlButtons);
+            pnlHead.Controls.Add(cmbMoshtari);
+            pnlHead.Controls.Add(txtCodeFaktor);
+            pnlHead.Controls.Add(lblCodeFaktor);
+            pnlHead.Controls.Add(txtDateSave);
+            pnlHead.Controls.Add(lblTitle);
+            pnlHead.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137605);
+            pnlHead.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137609), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137613));
+            pnlHead.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33017);
+            pnlHead.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137617), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137621));
+            pnlHead.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137625);
+            pnlHead.TabStop = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137629) != 0;
+            // txtDate
+            txtDate.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137633);
+            txtDate.set_c76656905e81b9343c44daa7fb91040af(Color.Silver);
+            txtDate.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(137637));
+            txtDate.set_c55234431121e2e10efe57a9fc77e91af(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137641) != 0);
+            txtDate.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137645), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137649));
+            txtDate.Mask = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(53392);
+            txtDate.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(52990);
+            txtDate.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137653) != 0;
+            txtDate.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137657), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137661));
+            txtDate.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137665);
+            txtDate.TabStop = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137669) != 0;
+            txtDate.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(210447);
+            // pnlSearchMoshtari
+            pnlSearchMoshtari.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137673);
+            pnlSearchMoshtari.BackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137677), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137681), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137685));
+            pnlSearchMoshtari.Controls.Add(txtSearchMoshtari);
+            pnlSearchMoshtari.Controls.Add(lblSearchMoshtari);
+            pnlSearchMoshtari.Controls.Add(lblSearchEdge);
+            pnlSearchMoshtari.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137689), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137693));
+            pnlSearchMoshtari.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(60117);
+            pnlSearchMoshtari.set_c5dff71cd7a46213b266d6a3f60e03ce9((short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137697));
+            pnlSearchMoshtari.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137701), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137705));
+            pnlSearchMoshtari.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137709);
+            pnlSearchMoshtari.TabStop = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137713) != 0;
+            // txtSearchMoshtari
+            txtSearchMoshtari.BackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137717), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137721), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137725));
+            txtSearchMoshtari.BorderStyle = (BorderStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137729);
+            txtSearchMoshtari.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137733);
+            txtSearchMoshtari.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(60136), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(137737), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137741));
+            txtSearchMoshtari.ForeColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137745), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137749), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137753));
+            txtSearchMoshtari.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137757), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137761));
+            txtSearchMoshtari.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(60151);
+            txtSearchMoshtari.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137765), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137769));
+            txtSearchMoshtari.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137773);
+            txtSearchMoshtari.TextChanged += new EventHandler(txtSearchMoshtari_TextChanged);
+            txtSearchMoshtari.KeyDown += new KeyEventHandler(txtSearchMoshtari_KeyDown);
+            // lblSearchMoshtari
+            lblSearchMoshtari.BackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137777), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137781), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137785));
+            lblSearchMoshtari.Cursor = Cursors.Hand;
+            lblSearchMoshtari.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137789);
+            lblSearchMoshtari.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(137793), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137797));
+            lblSearchMoshtari.ForeColor = Color.White;
+            lblSearchMoshtari.Image = A.cd2c49a2fb9b113bfa2d05d3e1e91b61c.Search_32;
+            lblSearchMoshtari.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137801), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137805));
+            lblSearchMoshtari.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(88425);
+            lblSearchMoshtari.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137809) != 0;
+            lblSearchMoshtari.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137813), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137817));
+            lblSearchMoshtari.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137821);
+            lblSearchMoshtari.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137825);
+            // lblSearchEdge
+            lblSearchEdge.BackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137829), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137833), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137837));
+            lblSearchEdge.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137841);
+            lblSearchEdge.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137845), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137849));
+            lblSearchEdge.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33325);
+            lblSearchEdge.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137853), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137857));
+            lblSearchEdge.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137861);
+            // lblDate
+            lblDate.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137865);
+            lblDate.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(137869), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137873));
+            lblDate.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137877), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137881));
+            lblDate.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(53988);
+            lblDate.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137885) != 0;
+            lblDate.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137889), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137893));
+            lblDate.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137897);
+            lblDate.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(72004);
+            lblDate.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137901);
+            // lblAddMoshtari
+            lblAddMoshtari.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137905);
+            lblAddMoshtari.BackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137909), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137913), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137917));
+            lblAddMoshtari.Cursor = Cursors.Hand;
+            lblAddMoshtari.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(137921), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137925));
+            lblAddMoshtari.Image = (Image)resources.GetObject(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(96378));
+            lblAddMoshtari.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137929), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137933));
+            lblAddMoshtari.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(96405);
+            lblAddMoshtari.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137937) != 0;
+            lblAddMoshtari.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137941), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137945));
+            lblAddMoshtari.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137949);
+            lblAddMoshtari.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137953);
+            lblAddMoshtari.Click += new EventHandler(lblAddMoshtari_Click);
+            // pnlButtons
+            pnlButtons.BackColor = Color.WhiteSmoke;
+            pnlButtons.Controls.Add(btnConvertToFaktor);
+            pnlButtons.Controls.Add(btnAddKala);
+            pnlButtons.Controls.Add(lblPdc);
+            pnlButtons.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137957);
+            pnlButtons.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137961), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137965));
+            pnlButtons.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(35324);
+            pnlButtons.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137969), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137973));
+            pnlButtons.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137977);
+            // btnConvertToFaktor
+            btnConvertToFaktor.BackColor = Color.Orange;
+            btnConvertToFaktor.BorderStyle = (BorderStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137981);
+            btnConvertToFaktor.Cursor = Cursors.Hand;
+            btnConvertToFaktor.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33030), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(137985));
+            btnConvertToFaktor.ForeColor = Color.Black;
+            btnConvertToFaktor.ImageAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137989);
+            btnConvertToFaktor.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137993), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137997));
+            btnConvertToFaktor.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100000);
+            btnConvertToFaktor.Rounding = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138001);
+            btnConvertToFaktor.ShortcutKey = (Keys)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138005);
+            btnConvertToFaktor.ShortcutText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(53261);
+            btnConvertToFaktor.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138009), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138013));
+            btnConvertToFaktor.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138017);
+            btnConvertToFaktor.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(99675);
+            btnConvertToFaktor.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138021);
+            btnConvertToFaktor.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138025) != 0;
+            btnConvertToFaktor.Click += new EventHandler(btnConvertToFaktor_Click);
+            // btnAddKala
+            btnAddKala.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138029);
+            btnAddKala.BackColor = Color.Orange;
+            btnAddKala.Cursor = Cursors.Hand;
+            btnAddKala.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33030), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138033));
+            btnAddKala.ForeColor = Color.Black;
+            btnAddKala.ImageAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138037);
+            btnAddKala.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138041), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138045));
+            btnAddKala.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(105807);
+            btnAddKala.Rounding = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138049);
+            btnAddKala.ShortcutKey = (Keys)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138053);
+            btnAddKala.ShortcutText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33058);
+            btnAddKala.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138057), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138061));
+            btnAddKala.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138065);
+            btnAddKala.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100048);
+            btnAddKala.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138069);
+            btnAddKala.Click += new EventHandler(btnAddKala_Click);
+            // lblPdc
+            lblPdc.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138073);
+            lblPdc.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138077), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138081), (GraphicsUnit)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138085), (byte)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138089));
+            lblPdc.ForeColor = Color.Black;
+            lblPdc.Image = A.cd2c49a2fb9b113bfa2d05d3e1e91b61c.star_24p;
+            lblPdc.ImageAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138093);
+            lblPdc.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138097), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138101));
+            lblPdc.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100075);
+            lblPdc.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138105), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138109));
+            lblPdc.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138113);
+            lblPdc.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100096);
+            lblPdc.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138117);
+            lblPdc.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138121) != 0;
+            // cmbMoshtari
+            cmbMoshtari.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138125);
+            cmbMoshtari.AutoCompleteMode = (AutoCompleteMode)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138129);
+            cmbMoshtari.AutoCompleteSource = (AutoCompleteSource)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138133);
+            cmbMoshtari.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138137));
+            cmbMoshtari.ForeColor = Color.Black;
+            cmbMoshtari.FormattingEnabled = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138141) != 0;
+            cmbMoshtari.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138145), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138149));
+            cmbMoshtari.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(53198);
+            cmbMoshtari.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138153) != 0;
+            cmbMoshtari.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138157), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138161));
+            cmbMoshtari.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138165);
+            cmbMoshtari.SelectedIndexChanged += new EventHandler(cmbMoshtari_SelectedIndexChanged);
+            // txtCodeFaktor
+            txtCodeFaktor._showBorder = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138169) != 0;
+            txtCodeFaktor.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138173);
+            txtCodeFaktor.AutoCamplate = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138177) != 0;
+            txtCodeFaktor.BorderColor = Color.Silver;
+            txtCodeFaktor.Enabled = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138181) != 0;
+            txtCodeFaktor.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138185));
+            txtCodeFaktor.ForeColor = Color.Black;
+            txtCodeFaktor.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138189), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138193));
+            txtCodeFaktor.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100219);
+            txtCodeFaktor.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138197) != 0;
+            txtCodeFaktor.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138201), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138205));
+            txtCodeFaktor.SmallSize = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138209) != 0;
+            txtCodeFaktor.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138213);
+            // lblCodeFaktor
+            lblCodeFaktor.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138217);
+            lblCodeFaktor.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138221), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138225));
+            lblCodeFaktor.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138229), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138233));
+            lblCodeFaktor.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51116);
+            lblCodeFaktor.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138237) != 0;
+            lblCodeFaktor.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138241), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138245));
+            lblCodeFaktor.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138249);
+            lblCodeFaktor.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100234);
+            lblCodeFaktor.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138253);
+            // txtDateSave
+            txtDateSave.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138257);
+            txtDateSave.set_c76656905e81b9343c44daa7fb91040af(Color.Silver);
+            txtDateSave.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138261));
+            txtDateSave.set_c55234431121e2e10efe57a9fc77e91af(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138265) != 0);
+            txtDateSave.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138269), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138273));
+            txtDateSave.Mask = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51064);
+            txtDateSave.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(68827);
+            txtDateSave.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138277) != 0;
+            txtDateSave.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138281), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138285));
+            txtDateSave.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138289);
+            txtDateSave.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(210456);
+            // lblTitle
+            lblTitle.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138293);
+            lblTitle.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138297), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138301));
+            lblTitle.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138305), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138309));
+            lblTitle.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(44729);
+            lblTitle.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138313) != 0;
+            lblTitle.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138317), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138321));
+            lblTitle.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138325);
+            lblTitle.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(68803);
+            lblTitle.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138329);
+            // dgPishFrosh
+            dgPishFrosh.AllowUserToAddRows = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138333) != 0;
+            dgPishFrosh.AllowUserToDeleteRows = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138337) != 0;
+            dgPishFrosh.AllowUserToResizeRows = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138341) != 0;
+            dataGridViewCellStyle.BackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138345), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138349), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138353));
+            dataGridViewCellStyle.SelectionForeColor = Color.Black;
+            dgPishFrosh.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle;
+            dgPishFrosh.BackgroundColor = Color.WhiteSmoke;
+            dgPishFrosh.BorderStyle = (BorderStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138357);
+            dgPishFrosh.ColumnHeadersBorderStyle = (DataGridViewHeaderBorderStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138361);
+            dataGridViewCellStyle2.Alignment = (DataGridViewContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138365);
+            dataGridViewCellStyle2.BackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138369), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138373), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138377));
+            dataGridViewCellStyle2.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(24065), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138381), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138385), (GraphicsUnit)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138389), (byte)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138393));
+            dataGridViewCellStyle2.ForeColor = Color.White;
+            dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = (DataGridViewTriState)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138397);
+            dgPishFrosh.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            dgPishFrosh.ColumnHeadersHeight = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138401);
+            dgPishFrosh.Columns.AddRange(new DataGridViewColumn[] {
+            colRadif,
+            colSharhKala,
+            colCodeKala,
+            colTedad,
+            colGheymat,
+            colId,
+            colArzeshAfzode,
+            colJamKol,
+            colHazf});
+            dgPishFrosh.Cursor = Cursors.Default;
+            dgPishFrosh.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138445);
+            dgPishFrosh.EnableHeadersVisualStyles = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138449) != 0;
+            dgPishFrosh.GridColor = Color.WhiteSmoke;
+            dgPishFrosh.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138453), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138457));
+            dgPishFrosh.MultiSelect = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138461) != 0;
+            dgPishFrosh.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(56083);
+            dgPishFrosh.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138465) != 0;
+            dgPishFrosh.RowHeadersVisible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138469) != 0;
+            dataGridViewCellStyle3.BackColor = Color.White;
+            dgPishFrosh.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            dgPishFrosh.RowTemplate.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138473);
+            dgPishFrosh.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138477), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138481), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138485));
+            dgPishFrosh.RowTemplate.DefaultCellStyle.SelectionForeColor = Color.White;
+            dgPishFrosh.RowTemplate.Height = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138489);
+            dgPishFrosh.SelectionMode = (DataGridViewSelectionMode)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138493);
+            dgPishFrosh.ShowCellToolTips = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138497) != 0;
+            dgPishFrosh.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138501), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138505));
+            dgPishFrosh.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138509);
+            dgPishFrosh.CellContentClick += new DataGridViewCellEventHandler(dgPishFrosh_CellContentClick);
+            dgPishFrosh.CellDoubleClick += new DataGridViewCellEventHandler(dgPishFrosh_CellDoubleClick);
+            dgPishFrosh.CellEnter += new DataGridViewCellEventHandler(dgPishFrosh_CellEnter);
+            // colRadif
+            colRadif.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50636);
+            colRadif.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(68899);
+            colRadif.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138513) != 0;
+            colRadif.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138517) != 0;
+            // colSharhKala
+            dataGridViewCellStyle4.Alignment = (DataGridViewContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138521);
+            dataGridViewCellStyle4.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(24065), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138525), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138529), (GraphicsUnit)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138533), (byte)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138537));
+            colSharhKala.DefaultCellStyle = dataGridViewCellStyle4;
+            colSharhKala.FillWeight = A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138541);
+            colSharhKala.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(47642);
+            colSharhKala.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(56104);
+            colSharhKala.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138545) != 0;
+            colSharhKala.Width = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138549);
+            // colCodeKala
+            colCodeKala.FillWeight = A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138553);
+            colCodeKala.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(132916);
+            colCodeKala.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50636);
+            colCodeKala.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138557) != 0;
+            colCodeKala.Width = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138561);
+            // colTedad
+            dataGridViewCellStyle5.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(24065), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138565), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138569), (GraphicsUnit)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138573), (byte)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138577));
+            dataGridViewCellStyle5.ForeColor = Color.Maroon;
+            colTedad.DefaultCellStyle = dataGridViewCellStyle5;
+            colTedad.FillWeight = A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138581);
+            colTedad.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(47841);
+            colTedad.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50848);
+            colTedad.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138585) != 0;
+            colTedad.Width = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138589);
+            // colGheymat
+            dataGridViewCellStyle6.ForeColor = Color.Green;
+            colGheymat.DefaultCellStyle = dataGridViewCellStyle6;
+            colGheymat.FillWeight = A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138593);
+            colGheymat.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(65343);
+            colGheymat.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50743);
+            colGheymat.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138597) != 0;
+            colGheymat.Width = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138601);
+            // colId
+            colId.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67966);
+            colId.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50651);
+            colId.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138605) != 0;
+            colId.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138609) != 0;
+            // colArzeshAfzode
+            dataGridViewCellStyle7.Format = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50713);
+            dataGridViewCellStyle7.NullValue = null;
+            colArzeshAfzode.DefaultCellStyle = dataGridViewCellStyle7;
+            colArzeshAfzode.FillWeight = A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138613);
+            colArzeshAfzode.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(88557);
+            colArzeshAfzode.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50758);
+            colArzeshAfzode.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138617) != 0;
+            colArzeshAfzode.Width = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138621);
+            // colJamKol
+            dataGridViewCellStyle8.Format = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50713);
+            dataGridViewCellStyle8.NullValue = null;
+            colJamKol.DefaultCellStyle = dataGridViewCellStyle8;
+            colJamKol.FillWeight = A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138625);
+            colJamKol.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(65373);
+            colJamKol.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(56278);
+            colJamKol.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138629) != 0;
+            colJamKol.Width = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138633);
+            // colHazf
+            dataGridViewCellStyle9.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(56357), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138637), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138641), (GraphicsUnit)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138645), (byte)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138649));
+            colHazf.DefaultCellStyle = dataGridViewCellStyle9;
+            colHazf.FillWeight = A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138653);
+            colHazf.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(56376);
+            colHazf.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(56383);
+            colHazf.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138657) != 0;
+            colHazf.Width = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138661);
+            // txtTotal
+            txtTotal._showBorder = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138665) != 0;
+            txtTotal.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138669);
+            txtTotal.AutoCamplate = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138673) != 0;
+            txtTotal.BackColor = Color.WhiteSmoke;
+            txtTotal.BorderColor = Color.Silver;
+            txtTotal.BorderStyle = (BorderStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138677);
+            txtTotal.Enabled = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138681) != 0;
+            txtTotal.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138685));
+            txtTotal.ForeColor = Color.Gray;
+            txtTotal.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138689), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138693));
+            txtTotal.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100556);
+            txtTotal.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138697) != 0;
+            txtTotal.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138701) != 0;
+            txtTotal.ShowSeparator = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138705) != 0;
+            txtTotal.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138709), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138713));
+            txtTotal.SmallSize = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138717) != 0;
+            txtTotal.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138721);
+            txtTotal.TabStop = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138725) != 0;
+            txtTotal.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
+            // pnlFooter
+            pnlFooter.BackColor = Color.WhiteSmoke;
+            pnlFooter.Controls.Add(txtDarsadMaliat);
+            pnlFooter.Controls.Add(lblJamKol);
+            pnlFooter.Controls.Add(lblSetting);
+            pnlFooter.Controls.Add(btnSave);
+            pnlFooter.Controls.Add(lblDarsad);
+            pnlFooter.Controls.Add(txtBedehi);
+            pnlFooter.Controls.Add(txtMaliat);
+            pnlFooter.Controls.Add(btnChap);
+            pnlFooter.Controls.Add(txtTotal);
+            pnlFooter.Controls.Add(lblArzeshAfzode);
+            pnlFooter.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138729);
+            pnlFooter.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138733), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138737));
+            pnlFooter.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100579);
+            pnlFooter.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138741), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138745));
+            pnlFooter.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138749);
+            // lblSetting
+            lblSetting.BackColor = Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138753), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138757), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138761));
+            lblSetting.Cursor = Cursors.Hand;
+            lblSetting.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138765);
+            lblSetting.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138769), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138773));
+            lblSetting.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(210473);
+            lblSetting.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138777), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138781));
+            lblSetting.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138785);
+            lblSetting.Click += new EventHandler(lblSetting_Click);
+            // btnSave
+            btnSave.BackColor = Color.Orange;
+            btnSave.Cursor = Cursors.Hand;
+            btnSave.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33030), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138789));
+            btnSave.ForeColor = Color.Black;
+            btnSave.ImageAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138793);
+            btnSave.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138797), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138801));
+            btnSave.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(64141);
+            btnSave.Rounding = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138805);
+            btnSave.ShortcutKey = (Keys)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138809);
+            btnSave.ShortcutText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(60348);
+            btnSave.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138813), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138817));
+            btnSave.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138821);
+            btnSave.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(53304);
+            btnSave.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138825);
+            btnSave.Click += new EventHandler(btnSave_Click);
+            // lblDarsad
+            lblDarsad.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138829);
+            lblDarsad.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138833), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138837));
+            lblDarsad.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138841), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138845));
+            lblDarsad.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(44813);
+            lblDarsad.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138849) != 0;
+            lblDarsad.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138853), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138857));
+            lblDarsad.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138861);
+            lblDarsad.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(105879);
+            lblDarsad.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138865);
+            // txtBedehi
+            txtBedehi._showBorder = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138869) != 0;
+            txtBedehi.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138873);
+            txtBedehi.AutoCamplate = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138877) != 0;
+            txtBedehi.BackColor = Color.WhiteSmoke;
+            txtBedehi.BorderColor = Color.Silver;
+            txtBedehi.BorderStyle = (BorderStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138881);
+            txtBedehi.Enabled = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138885) != 0;
+            txtBedehi.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138889));
+            txtBedehi.ForeColor = Color.Gray;
+            txtBedehi.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138893), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138897));
+            txtBedehi.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(210498);
+            txtBedehi.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138901) != 0;
+            txtBedehi.ReadOnly = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138905) != 0;
+            txtBedehi.ShowSeparator = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138909) != 0;
+            txtBedehi.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138913), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138917));
+            txtBedehi.SmallSize = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138921) != 0;
+            txtBedehi.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138925);
+            txtBedehi.TabStop = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138929) != 0;
+            txtBedehi.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
+            // txtMaliat
+            txtMaliat._showBorder = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138933) != 0;
+            txtMaliat.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138937);
+            txtMaliat.AutoCamplate = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138941) != 0;
+            txtMaliat.BackColor = Color.White;
+            txtMaliat.BorderColor = Color.Silver;
+            txtMaliat.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138945));
+            txtMaliat.ForeColor = Color.Black;
+            txtMaliat.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138949), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138953));
+            txtMaliat.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(96494);
+            txtMaliat.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138957) != 0;
+            txtMaliat.ShowSeparator = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138961) != 0;
+            txtMaliat.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138965), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138969));
+            txtMaliat.SmallSize = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138973) != 0;
+            txtMaliat.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138977);
+            txtMaliat.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
+            txtMaliat.TextChanged += new EventHandler(txtMaliat_TextChanged);
+            // txtDarsadMaliat
+            txtDarsadMaliat._showBorder = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138981) != 0;
+            txtDarsadMaliat.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138985);
+            txtDarsadMaliat.AutoCamplate = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138989) != 0;
+            txtDarsadMaliat.BorderColor = Color.Silver;
+            txtDarsadMaliat.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(138993));
+            txtDarsadMaliat.ForeColor = Color.Black;
+            txtDarsadMaliat.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(138997), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139001));
+            txtDarsadMaliat.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(64082);
+            txtDarsadMaliat.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139005) != 0;
+            txtDarsadMaliat.ShowSeparator = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139009) != 0;
+            txtDarsadMaliat.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139013), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139017));
+            txtDarsadMaliat.SmallSize = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139021) != 0;
+            txtDarsadMaliat.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139025);
+            txtDarsadMaliat.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
+            txtDarsadMaliat.TextChanged += new EventHandler(txtDarsadMaliat_TextChanged);
+            txtDarsadMaliat.Leave += new EventHandler(txtDarsadMaliat_Leave);
+            // btnChap
+            btnChap.BackColor = Color.Orange;
+            btnChap.Cursor = Cursors.Hand;
+            btnChap.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33030), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(139029));
+            btnChap.ForeColor = Color.Black;
+            btnChap.ImageAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139033);
+            btnChap.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139037), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139041));
+            btnChap.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100592);
+            btnChap.Rounding = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139045);
+            btnChap.ShortcutKey = (Keys)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139049);
+            btnChap.ShortcutText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51003);
+            btnChap.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139053), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139057));
+            btnChap.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139061);
+            btnChap.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100607);
+            btnChap.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139065);
+            btnChap.Click += new EventHandler(btnChap_Click);
+            // lblJamKol
+            lblJamKol.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139069);
+            lblJamKol.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(139073), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139077));
+            lblJamKol.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139081), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139085));
+            lblJamKol.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(44767);
+            lblJamKol.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139089) != 0;
+            lblJamKol.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139093), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139097));
+            lblJamKol.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139101);
+            lblJamKol.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(116175);
+            lblJamKol.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139105);
+            // lblArzeshAfzode
+            lblArzeshAfzode.Anchor = (AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139109);
+            lblArzeshAfzode.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(139113), (FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139117));
+            lblArzeshAfzode.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139121), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139125));
+            lblArzeshAfzode.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(44851);
+            lblArzeshAfzode.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139129) != 0;
+            lblArzeshAfzode.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139133), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139137));
+            lblArzeshAfzode.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139141);
+            lblArzeshAfzode.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(210531);
+            lblArzeshAfzode.TextAlign = (ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139145);
+            // errorProvider
+            errorProvider.ContainerControl = this;
+            // pnlKala
+            pnlKala.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139149), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139153));
+            pnlKala.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(60302);
+            pnlKala.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139157), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139161));
+            pnlKala.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139165);
+            pnlKala.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139169) != 0;
+            // FPishMain (Form)
+            AutoScaleDimensions = new SizeF(A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(139173), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(139177));
+            AutoScaleMode = (AutoScaleMode)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139181);
+            ClientSize = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139185), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139189));
+            Controls.Add(pnlKala);
+            Controls.Add(dgPishFrosh);
+            Controls.Add(pnlFooter);
+            Controls.Add(pnlHead);
+            Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(210554);
+            Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(210573);
+            Activated += new EventHandler(cf54cc3f8e85109eba111eb1cb2455543);
+            Load += new EventHandler(FPishMain_Load);
+            Controls.SetChildIndex(pnlHead, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139193));
+            Controls.SetChildIndex(pnlFooter, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139197));
+            Controls.SetChildIndex(dgPishFrosh, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139201));
+            Controls.SetChildIndex(pnlKala, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139205));
+            pnlHead.ResumeLayout(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139209) != 0);
+            pnlHead.PerformLayout();
+            pnlSearchMoshtari.ResumeLayout(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139213) != 0);
+            pnlSearchMoshtari.PerformLayout();
+            pnlButtons.ResumeLayout(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139217) != 0);
+            ((ISupportInitialize)dgPishFrosh).EndInit();
+            pnlFooter.ResumeLayout(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139221) != 0);
+            pnlFooter.PerformLayout();
+            ((ISupportInitialize)errorProvider).EndInit();
+            ResumeLayout(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(139225) != 0);
+        }
+    }
+}

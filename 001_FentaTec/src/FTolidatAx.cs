@@ -1,0 +1,324 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using MySqlConnector;
+using System.Security.AccessControl;
+using System.Security.Authentication;
+using A;
+
+namespace FentaTec
+{
+    public partial class FTolidatAx : FInheritance
+    {
+        private string Mahsool;
+        private Panel panel1;
+        private MyPanel Panel_SabtBC2;
+        private MyPanel Panel_SabtBC1;
+        private MyTextBox_Str TB_Name;
+        private MyTextBox_Str TB_EnglishName;
+        private MyPanel Panel_BCTxt2;
+        private MyComboBox CB_Mahsool;
+        private MyComboBox CB_NahveMasraf;
+        private Button button1;
+        private MyTextBox TB_BCTxt1;
+        private MyTextBox TB_Anbar;
+        private MyLabel myLabel1;
+        private MyLabel myLabel2;
+        private MyLabel myLabel3;
+        private MyLabel myLabel4;
+        private MyLabel myLabel5;
+        private MyLabel myLabel6;
+        private Panel panel2;
+        private MyLabel myLabel7;
+        private MyTextBox_Str TB_BCTxt2;
+        private Label label1;
+        private MyLabel myLabel8;
+        private MyTextBox TB_Onvan;
+        private Label label2;
+        private Button button2;
+        private Button button3;
+        private BarCodeCtrl barCodeCtrl1;
+        private BarCodeCtrl barCodeCtrl2;
+        private Button button4;
+        private MyLabel myLabel9;
+        private MyTextBox_Str TB_Matn2;
+        private Button button5;
+        private Button button6;
+        private Button button7;
+        private Label label3;
+        private ErrorProvider errorProvider1;
+        private Panel panel3;
+        private DataGridView DG;
+        private MyPanel myPanel1;
+        private MyTextBox myTextBox1;
+        private MyTextBox TB_Barcode2;
+        private MyLabel myLabel10;
+        private Panel panel4;
+        private MyTextBox TB_MatnSite;
+        private MyLabel myLabel11;
+        private MyTextBox TB_SearchBarcode;
+        private MyLabel myLabel12;
+        private DataGridViewTextBoxColumn Column1;
+        private DataGridViewTextBoxColumn Column2;
+        private DataGridViewTextBoxColumn Column3;
+        private DataGridViewTextBoxColumn Column4;
+        private DataGridViewTextBoxColumn Column5;
+        private DataGridViewTextBoxColumn Column6;
+        private DataGridViewTextBoxColumn Column7;
+        private Button Btn_ComboOnvan;
+        private MyLabel myLabel13;
+        private MyTextBox TB_Comment;
+        string ID = "";
+        string PicFile2 = "";
+        string KalaFilePath = Cvariables._KalaFilePath;
+        private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// Parameterless form opens in new-entry mode: ID stays empty, and FTolidatAx_Load takes
+        /// the new-entry branch.
+        /// </summary>
+        public FTolidatAx()
+        {
+            InitializeComponent();
+            DB.DatagridSkin(DG);
+
+        }
+        /// <summary>
+        /// Opening with a record ID puts the form in edit mode. Load reads that record and shows
+        /// its usage rows in the grid.
+        /// </summary>
+        public FTolidatAx(string ID)
+        {
+            InitializeComponent();
+            DB.DatagridSkin(DG);
+            this.ID = ID;
+            Cvariables._VahedPoli = DB.KEY(Mofradat.Get(19570));
+        }
+        private void FTolidatAx_Load(object sender, EventArgs e)
+        {
+            SetColumnsWidth();
+            PicFile2 = PicSettings.Folder + Mofradat.Get(74090);
+            ComboTools.Prepare(CB_NahveMasraf);
+            DB.AddToComboBox(Mofradat.Get(62920), CB_Mahsool);
+            TB_Name.Focus();
+            // An empty ID means a new entry. Panel and button visibility come from separate
+            // settings for the new and edit cases.
+            if (ID == "")
+            {
+                Panel_SabtBC1.Visible = Numbers.Int(46917) != 0;
+                Panel_SabtBC2.Visible = Numbers.Int(46921) != 0;
+                Panel_BCTxt2.Visible = Numbers.Int(46925) != 0;
+                Btn_ComboOnvan.Visible = Numbers.Int(46929) != 0;
+                // If the configured default index is out of range for the loaded list, the
+                // exception is swallowed and the category is left unselected.
+                try
+                {
+                    CB_Mahsool.SelectedIndex = Numbers.Int(46933);
+                }
+                catch { }
+            }
+            else
+            {
+                Panel_SabtBC1.Visible = Numbers.Int(46937) != 0;
+                Panel_SabtBC2.Visible = Numbers.Int(46941) != 0;
+                Panel_BCTxt2.Visible = Numbers.Int(46945) != 0;
+                Btn_ComboOnvan.Visible = Numbers.Int(46949) != 0;
+                string[] KalaRow = DB.KEY2(Mofradat.Get(108303) + ID);
+                string MahsoolIDshow = KalaRow[Numbers.Int(46953)].ToString();
+                string MahsoolName = DB.KEY(Mofradat.Get(74568) + MahsoolIDshow);
+                CB_Mahsool.SelectedItem = MahsoolName;
+                TB_Name.Text = KalaRow[Numbers.Int(46957)].ToString();
+                TB_EnglishName.Text = KalaRow[Numbers.Int(46961)].ToString();
+                CB_NahveMasraf.Text = KalaRow[Numbers.Int(46965)].ToString();
+                TB_BCTxt1.Text = KalaRow[Numbers.Int(46969)].ToString();
+                TB_Barcode2.Text = KalaRow[Numbers.Int(46973)].ToString();
+                TB_BCTxt2.Text = KalaRow[Numbers.Int(46977)].ToString();
+                TB_Onvan.Text = KalaRow[Numbers.Int(46981)].ToString();
+                TB_Matn2.Text = KalaRow[Numbers.Int(46985)].ToString();
+                // Blank values are saved as the same placeholder that LoadVariables substitutes.
+                // This turns it back into an empty box so the user never sees it.
+                if (TB_Matn2.Text == Mofradat.Get(17059))
+                    TB_Matn2.Text = "";
+
+                TB_MatnSite.Text = KalaRow[Numbers.Int(46989)].ToString();
+                TB_SearchBarcode.Text = KalaRow[Numbers.Int(46993)].ToString();
+                TB_Anbar.Text = KalaRow[Numbers.Int(46997)].ToString();
+                // Setting Text in code runs the handler anyway. The direct call makes sure
+                // whatever depends on the stock field is refreshed after loading.
+                TB_Anbar_TextChanged(sender, e);
+                TB_Comment.Text = KalaRow[Numbers.Int(47001)].ToString();
+                string Str3 = Mofradat.Get(108593) + ID;
+                DB.ShowData(Str3, DG, Mofradat.Get(109045), Numbers.Int(47005));
+            }
+        }
+        private void SetColumnsWidth()
+        {
+            DG.Columns[Numbers.Int(47009)].Width = Numbers.Int(47013);
+            DG.Columns[Numbers.Int(47017)].Width = Numbers.Int(47021);
+            DG.Columns[Numbers.Int(47025)].Width = Numbers.Int(47029);
+            DG.Columns[Numbers.Int(47033)].Width = Numbers.Int(47037);
+            DG.Columns[Numbers.Int(47041)].Width = Numbers.Int(47045);
+            // The last column takes whatever width is left after the fixed columns, so the grid
+            // fills its own width.
+            int margin = DG.Width - Numbers.Int(47049) - Numbers.Int(47053);
+            DG.Columns[Numbers.Int(47057)].Width = margin;
+        }
+        private void CB_Mahsool_TextUpdate(object sender, EventArgs e)
+        {
+
+        }
+        /// <summary>
+        /// Fills the shared DB.MyDictionary with the column values for the main record. It clears
+        /// the dictionary first, so callers must add any extra columns after this call, not before.
+        /// </summary>
+        private void LoadVariables()
+        {
+            // Mahsool is set only in CB_Mahsool_SelectedIndexChanged. If no category was ever
+            // selected, it is still null here.
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add(Mofradat.Get(74806), Mahsool);
+            DB.MyDictionary.Add(Mofradat.Get(5465), TB_Name.Text);
+            DB.MyDictionary.Add(Mofradat.Get(67966), CB_NahveMasraf.Text);
+            DB.MyDictionary.Add(Mofradat.Get(19776), TB_EnglishName.Text);
+            // Empty fields are written back into the text boxes as the placeholder. The form shows
+            // the substituted value, and the same text is saved.
+            if (TB_BCTxt1.Text == "")
+                TB_BCTxt1.Text = Mofradat.Get(17059);
+            DB.MyDictionary.Add(Mofradat.Get(19918), TB_BCTxt1.Text);
+            if (TB_Anbar.Text == "")
+                TB_Anbar.Text = Mofradat.Get(17059);
+            DB.MyDictionary.Add(Mofradat.Get(23958), TB_Barcode2.Text);
+            DB.MyDictionary.Add(Mofradat.Get(109062), Mofradat.Get(16961));
+            DB.MyDictionary.Add(Mofradat.Get(74838), TB_BCTxt2.Text);
+            DB.MyDictionary.Add(Mofradat.Get(109081), TB_Anbar.Text);
+            DB.MyDictionary.Add(Mofradat.Get(108280), TB_MatnSite.Text);
+            DB.MyDictionary.Add(Mofradat.Get(109108), TB_SearchBarcode.Text);
+            double dblPrice = Numbers.Double(47061);
+            DB.MyDictionary.Add(Mofradat.Get(63450), dblPrice.ToString());
+            DB.MyDictionary.Add(Mofradat.Get(74905), TB_Comment.Text);
+            DB.MyDictionary.Add(Mofradat.Get(75039), TB_BCTxt1.Text);
+            if (TB_Onvan.Text == "")
+                TB_Onvan.Text = Mofradat.Get(17059);
+            DB.MyDictionary.Add(Mofradat.Get(74980), TB_Onvan.Text);
+            DB.MyDictionary.Add(Mofradat.Get(74995), TB_Matn2.Text);
+            DB.MyDictionary.Add(Mofradat.Get(75060), Mofradat.Get(17059));
+        }
+        /// <summary>
+        /// Only controls placed directly on the form are cleared. Text boxes inside panels keep
+        /// their text unless they are reset explicitly below.
+        /// </summary>
+        private void ClearAll()
+        {
+            foreach (Control control in this.Controls)
+            {
+                if (control is TextBox)
+                    control.Text = "";
+            }
+            TB_Anbar.Text = Mofradat.Get(17059);
+            TB_BCTxt1.Text = Mofradat.Get(17059);
+            TB_BCTxt2.Text = "";
+            TB_Matn2.Text = "";
+            CB_Mahsool.Focus();
+        }
+        private void CB_Mahsool_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Single quotes are doubled so the category name stays inside the SQL string literal.
+            Mahsool = DB.KEY(Mofradat.Get(75075) + CB_Mahsool.Text.Replace("'", "''") + Mofradat.Get(45910));
+            TB_Name.Focus();
+        }
+
+        private void Btn_Clear_Click(object sender, EventArgs e)
+        {
+            ClearAll();
+        }
+
+        private void Btn_Submit_Click(object sender, EventArgs e)
+        {
+            if (CheckData(""))
+            {
+                //if name is duplicated
+                string BCCheck = DB.KEY(Mofradat.Get(67848) + TB_Name.Text.Replace("'", "''") + Mofradat.Get(45910));
+                if (BCCheck == Mofradat.Get(17059))
+                {
+                    // LoadVariables clears the dictionary, so it must run before the insert-only
+                    // columns are added.
+                    LoadVariables();
+                    DB.MyDictionary.Add(Mofradat.Get(51693), Mofradat.Get(51712));
+                    DB.MyDictionary.Add(Mofradat.Get(75275), Mofradat.Get(17059));
+                    DB.MyDictionary.Add(Mofradat.Get(75288), Mofradat.Get(17059));
+                    DB.MyDictionary.Add(Mofradat.Get(75303), Mofradat.Get(17059));
+                    DB.MyDictionary.Add(Mofradat.Get(18389), Cvariables.IDUser);
+                    DB.Insert(Mofradat.Get(6994), Numbers.Int(47125) != 0);
+                    // The new record's ID is read right after the insert. The usage rows below
+                    // depend on it, so this order must stay.
+                    ID = DB.KEY(Mofradat.Get(75318));
+                    InsertToKalaDrugDB(ID);
+                    // ReloadForm signals the opening form to refresh once this dialog closes.
+                    Cvariables.ReloadForm = Mofradat.Get(8171);
+                    this.Close();
+                }
+                else
+                {
+                    new iPayam(Mofradat.Get(75367), Mofradat.Get(75398), "", Mofradat.Get(8171)).ShowDialog();
+                    TB_Name.Focus();
+                }
+            }
+            else
+            {
+                new iPayam(Mofradat.Get(75367), Mofradat.Get(75449), Mofradat.Get(75536), Mofradat.Get(8171)).ShowDialog();
+                TB_Name.Focus();
+            }
+        }
+
+        /// <summary>
+        /// Saves each usage grid row as a child record linked to KalaID. The shared dictionary is
+        /// cleared for every row, so no values carry over between rows.
+        /// </summary>
+        private void InsertToKalaDrugDB(string KalaID)
+        {
+            for (int i = Numbers.Int(47129); i < DG.Rows.Count; i += Numbers.Int(47153))
+            {
+                DB.MyDictionary.Clear();
+                // Value.ToString() throws if a cell is empty (null), so every row read here must
+                // have all four cells filled.
+                string TozihAmraz = DG.Rows[i].Cells[Numbers.Int(47133)].Value.ToString();
+                string ToziheMasraf = DG.Rows[i].Cells[Numbers.Int(47137)].Value.ToString();
+                string NahveMasraf = DG.Rows[i].Cells[Numbers.Int(47141)].Value.ToString();
+                string Dafaat = DG.Rows[i].Cells[Numbers.Int(47145)].Value.ToString();
+                DB.MyDictionary.Add(Mofradat.Get(67930), TozihAmraz);
+                DB.MyDictionary.Add(Mofradat.Get(4432), ToziheMasraf);
+                DB.MyDictionary.Add(Mofradat.Get(67966), NahveMasraf);
+                DB.MyDictionary.Add(Mofradat.Get(705), Dafaat);
+                DB.MyDictionary.Add(Mofradat.Get(109133), KalaID);
+                DB.MyDictionary.Add(Mofradat.Get(18389), Cvariables.IDUser);
+                DB.Insert(Mofradat.Get(108251), Numbers.Int(47149) != 0);
+            }
+
+        }
+        /// <summary>
+        /// The edit path skips the duplicate-name check that Submit performs.
+        /// </summary>
+        private void Btn_Update_Click(object sender, EventArgs e)
+        {
+            if (CheckData(ID))
+            {
+
+
+                LoadVariables();
+                DB.Update(Mofradat.Get(6994), Mofradat.Get(20810) + ID, Numbers.Int(47157) != 0);
+                // Stock is recalculated only after the main record has been updated, so the
+                // calculation sees the saved values.
+                Caccounting.UpdateMojoidKala(ID);
+                Cvariables.ReloadForm = Mofradat.Get(8171);
+                this.Close();
+            }
+            else
+            {
+                new iPayam(Mofradat.Get(75367), Mofradat.Get(75449), Mofradat.Get(75536), Mofradat.Get(8171)).ShowDialog();
+                TB_Name.Focus();
+            }
+
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace FentaTec
+{
+    public partial class FfroshBarkodAx_takhfif : FInheritance
+    {
+        private void AddBarcodeToGrid(string barcodeInput)
+        {
+            string barcode = barcodeInput;
+            // Single quotes in the barcode are doubled so they stay inside the SQL string literal.
+            // A null barcode concatenates as empty text.
+            string[] DT = DB.KEY2(DB._Event.from + _DB.dbName.kala + " where barcode='" + barcode?.Replace("'", "''") + "'");
+
+            string KalaId = DT[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62433)].ToString();
+            // The row count is read before the new row is added, so the line number shown is based
+            // on the rows already in the grid.
+            int rowNumber = c5142a7e1b558a572df0b5513552db8d5.RowCount;
+
+            string[] priceRow = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(120400) + KalaId);
+
+            // A null in this field of the price lookup means there is no usable item. The grid is
+            // then left untouched and the input text is selected for another scan.
+            if (priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62437)] != null)
+            {
+                rowNumber += A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62441);
+
+                string itemCode = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62445)].ToString();
+                string itemName = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62449)].ToString();
+                string price = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62453)].ToString();
+                string unitName = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62457)].ToString();
+                string countType = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62461)].ToString();
+                string altUnitName = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62465)].ToString();
+                string altFactor = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62469)].ToString();
+                string altPrice = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62473)].ToString();
+                string altCountType = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62477)].ToString();
+                string discountPercent = priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62481)].ToString();
+
+                string discountAmount = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
+                string netPrice = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
+
+                if (Convert.ToDouble(altFactor) > A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(62485))
+                {
+                    unitName = altUnitName;
+                    price = altPrice;
+                    countType = altCountType;
+                }
+
+                // The discount is worked out from the price after any alternate-unit swap. When
+                // the percent equals the default text, discountAmount keeps its default.
+                if (discountPercent != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059))
+                    discountAmount = (Convert.ToDouble(price) * Convert.ToDouble(discountPercent)
+                        / A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(62493)).ToString();
+
+                // Both operands are parsed as doubles. The default text in discountAmount must
+                // therefore parse as a number, because it reaches this line whenever no discount
+                // was computed.
+                netPrice = (Convert.ToDouble(price) - Convert.ToDouble(discountAmount)).ToString();
+
+                // Each cell's position must match the grid's column order, because Rows.Add fills
+                // the columns by position.
+                object[] cells = new object[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62501)];
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62505)] = itemCode;
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62509)] = rowNumber.ToString();
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62513)] = itemName;
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62517)] = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62521)] = unitName;
+                // Price and net price go through SeRaghami before display. The discount amount is
+                // stored as the raw ToString result of the double.
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62525)] = Caccounting.SeRaghami(price);
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62529)] = discountPercent;
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62533)] = discountAmount;
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62537)] = Caccounting.SeRaghami(netPrice);
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62541)] = Caccounting.SeRaghami(netPrice);
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62545)] = countType;
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62549)] = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(118150);
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62553)] = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(13021);
+                cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62557)] = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(70143);
+                // The row is appended only after every cell is filled, so the grid never shows a
+                // partial line.
+                c5142a7e1b558a572df0b5513552db8d5.Rows.Add(cells);
+
+                c0130d41cceb85da6cba99a568fd5962c.Text = "";
+                c0130d41cceb85da6cba99a568fd5962c.Focus();
+                c22c9f60f32c0f1532f12028965b8d1c6.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62561) != 0;
+
+                // The newly added last row is selected, made current and scrolled into view, so
+                // the cashier sees the item just scanned.
+                if (c5142a7e1b558a572df0b5513552db8d5.Rows.Count > A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62565))
+                {
+                    int lastIndex = c5142a7e1b558a572df0b5513552db8d5.Rows.Count - A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62569);
+                    c5142a7e1b558a572df0b5513552db8d5.ClearSelection();
+                    c5142a7e1b558a572df0b5513552db8d5.Rows[lastIndex].Selected = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62573) != 0;
+                    c5142a7e1b558a572df0b5513552db8d5.CurrentCell =
+                        c5142a7e1b558a572df0b5513552db8d5.Rows[lastIndex].Cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62577)];
+                    c5142a7e1b558a572df0b5513552db8d5.FirstDisplayedScrollingRowIndex = lastIndex;
+                }
+            }
+            else
+            {
+                c22c9f60f32c0f1532f12028965b8d1c6.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62581) != 0;
+                c0130d41cceb85da6cba99a568fd5962c.Focus();
+                c0130d41cceb85da6cba99a568fd5962c.SelectAll();
+            }
+
+            // This runs on both the found and not-found paths.
+            cb53637ae321aa52aee441c725f25fffc();
+            c55d3545d20b11e8b3e2081a51f5b8e9b = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62585) != 0;
+            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62589) != 0;
+
+            // This Focus call comes last, so it takes focus after the earlier Focus calls in
+            // either branch.
+            c54fd9979fb7ee4aaed095b50aa562e1b.Text = "";
+            c54fd9979fb7ee4aaed095b50aa562e1b.Focus();
+        }
+
+        #region ButtonClicked
+
+        private void SelectInputText()
+        {
+            cc0a0fb6cdab1bb8bb408d33521f6c0bf.Select(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62425), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62429));
+        }
+
+        #endregion ButtonClicked
+    }
+}

@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+
+namespace FentaTec
+{
+    public partial class Fprint : FInheritance
+    {
+        private ReportViewer reportViewer1;
+        private Label label1;
+        private PictureBox pictureBox1;
+        private Label label2;
+        private Label label3;
+        private Button button1;
+        private System.ComponentModel.IContainer components = null;
+
+        public Fprint()
+        {
+            InitializeComponent();
+            // Set after InitializeComponent, which would otherwise overwrite it, so the shared
+            // Cvariables.FormHeight replaces the designer height.
+            this.Height = Cvariables.FormHeight;
+        }
+    }
+}
