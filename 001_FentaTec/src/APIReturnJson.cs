@@ -8,5 +8,6 @@ namespace FentaTec
         public bool status { get; set; } = false;
         public string referenceNumber { get; set; }  
         public string tax_id { get; set; }
+        public string error { get; set; }
     }
 }

@@ -8,8 +8,8 @@ namespace FentaTec
         /// </summary>
         public ApiStatus()
         {
-            status_internet = Go.GetIsOnlineFast().ToBool();
-            status = Go.GetIsOnlineFast().ToBool();
+            status_internet = Ccommon.IsConnectedToInternet();
+            status = Ccommon.IsConnectedToInternet();
         }
         public bool status_internet { get; set; } = false;
         public bool status { get; set; } = false;

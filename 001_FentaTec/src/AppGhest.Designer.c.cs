@@ -13,14 +13,14 @@ namespace FentaTec
         {
             this.label1 = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnCancel = new A.c82143cc8f7474daf90254724e95ca80d();
+            this.btnCancel = new FentaTec.ShortcutButton();
             this.label4 = new System.Windows.Forms.Label();
-            this.b_HelpOfflineVersion = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.btn_UpdateVersion = new A.c82143cc8f7474daf90254724e95ca80d();
+            this.b_HelpOfflineVersion = new FentaTec.ShortcutButton();
+            this.btn_UpdateVersion = new FentaTec.ShortcutButton();
             this.lblversion = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.lblCurrentVersion = new A.c27e573d0fb0843f2fbd960f948276755();
-            this.lblLatestVersion = new A.c27e573d0fb0843f2fbd960f948276755();
+            this.lblCurrentVersion = new global::A.RoundedButtonLabel();
+            this.lblLatestVersion = new global::A.RoundedButtonLabel();
             this.lblError = new System.Windows.Forms.Label();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -145,7 +145,7 @@ namespace FentaTec
             this.lblCurrentVersion.Font = new System.Drawing.Font(c63a425f8bee05fb004c0344733af43b3(103), c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(100453), ((System.Drawing.FontStyle)(c178dbe6af99ec66879e47a23a99fc283(100457))), ((System.Drawing.GraphicsUnit)(c178dbe6af99ec66879e47a23a99fc283(100461))), ((byte)(c178dbe6af99ec66879e47a23a99fc283(100465))));
             this.lblCurrentVersion.Location = new System.Drawing.Point(c178dbe6af99ec66879e47a23a99fc283(100469), c178dbe6af99ec66879e47a23a99fc283(100473));
             this.lblCurrentVersion.Name = c63a425f8bee05fb004c0344733af43b3(64735);
-            this.lblCurrentVersion.set_c5dff71cd7a46213b266d6a3f60e03ce9(((short)(c178dbe6af99ec66879e47a23a99fc283(100477))));
+            this.lblCurrentVersion.Radius = ((short)(c178dbe6af99ec66879e47a23a99fc283(100477)));
             this.lblCurrentVersion.Size = new System.Drawing.Size(c178dbe6af99ec66879e47a23a99fc283(100481), c178dbe6af99ec66879e47a23a99fc283(100485));
             this.lblCurrentVersion.TabIndex = c178dbe6af99ec66879e47a23a99fc283(100489);
             this.lblCurrentVersion.Text = c63a425f8bee05fb004c0344733af43b3(167021);
@@ -158,7 +158,7 @@ namespace FentaTec
             this.lblLatestVersion.Font = new System.Drawing.Font(c63a425f8bee05fb004c0344733af43b3(103), c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(100501), ((System.Drawing.FontStyle)(c178dbe6af99ec66879e47a23a99fc283(100505))), ((System.Drawing.GraphicsUnit)(c178dbe6af99ec66879e47a23a99fc283(100509))), ((byte)(c178dbe6af99ec66879e47a23a99fc283(100513))));
             this.lblLatestVersion.Location = new System.Drawing.Point(c178dbe6af99ec66879e47a23a99fc283(100517), c178dbe6af99ec66879e47a23a99fc283(100521));
             this.lblLatestVersion.Name = c63a425f8bee05fb004c0344733af43b3(167038);
-            this.lblLatestVersion.set_c5dff71cd7a46213b266d6a3f60e03ce9(((short)(c178dbe6af99ec66879e47a23a99fc283(100525))));
+            this.lblLatestVersion.Radius = ((short)(c178dbe6af99ec66879e47a23a99fc283(100525)));
             this.lblLatestVersion.Size = new System.Drawing.Size(c178dbe6af99ec66879e47a23a99fc283(100529), c178dbe6af99ec66879e47a23a99fc283(100533));
             this.lblLatestVersion.TabIndex = c178dbe6af99ec66879e47a23a99fc283(100537);
             this.lblLatestVersion.Text = c63a425f8bee05fb004c0344733af43b3(167069);

@@ -10,14 +10,14 @@ namespace FentaTec
     {
         private Label label1;
         private Panel panel1;
-        private c82143cc8f7474daf90254724e95ca80d btnCancel;
+        private FentaTec.ShortcutButton btnCancel;
         private Label label4;
-        private c82143cc8f7474daf90254724e95ca80d b_HelpOfflineVersion;
-        private c82143cc8f7474daf90254724e95ca80d btn_UpdateVersion;
+        private FentaTec.ShortcutButton b_HelpOfflineVersion;
+        private FentaTec.ShortcutButton btn_UpdateVersion;
         private Label lblversion;
         private Label label2;
-        private c27e573d0fb0843f2fbd960f948276755 lblCurrentVersion;
-        private c27e573d0fb0843f2fbd960f948276755 lblLatestVersion;
+        private global::A.RoundedButtonLabel lblCurrentVersion;
+        private global::A.RoundedButtonLabel lblLatestVersion;
         private Label lblError;
 
         string Link = "", Caption = "";

@@ -1,6 +1,8 @@
 using MySqlConnector;
 using System.Windows.Forms;
 using System.Drawing;
+using FentaTec.Properties;
+using CButton1 = A.RoundedButtonLabel;
 namespace FentaTec
 {
     public static class CloadGroup

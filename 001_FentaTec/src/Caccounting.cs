@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace FentaTec
 {
-    public static class Caccounting
+    public static partial class Caccounting
     {
         public static string BarcodeGrnrator = "";
 

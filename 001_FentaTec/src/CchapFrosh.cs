@@ -1,12 +1,23 @@
 using System.Data;
 using System.Windows.Forms;
-using static FentaTec.A;
+using static A.SsTable;
 
 namespace FentaTec
 {
 	public static class CchapFrosh
 	{
 		public static string FaktorBeHrof = "";
+
+		/// <summary>
+		/// Prints the sale invoice that the sale windows have put in this user's print table
+		/// (FfroshList, FdaramadFaktor). Runs ChapFaktor, which picks the layout and prints
+		/// without a preview through Fprint_Fast.
+		/// </summary>
+		public static System.Threading.Tasks.Task Chap(string idFaktor, string paperSize, bool showMessage)
+		{
+			ChapFaktor();
+			return System.Threading.Tasks.Task.CompletedTask;
+		}
 
 		private static void ChapFaktor()
 		{

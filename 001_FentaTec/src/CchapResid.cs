@@ -1,5 +1,5 @@
 using System;
-using static FentaTec.A;
+using static A.SsTable;
 
 namespace FentaTec
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FentaTec.Main.Ui.MainDashboard;
 
+using CuctomLabel = A.CaptionLabel;
 namespace FentaTec
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using FentaTec.Services.Cfrosh;
 using System;
 using System.Drawing.Imaging;
 using System.Management;
@@ -8,6 +7,8 @@ namespace FentaTec
 {
     public static class CfroshHesab
     {
+        public static void Hesab(string tash) => sec_KEY_Hesab_tash_kh(tash);
+
         static void sec_KEY_Hesab_tash_kh(string tash)
         {
             string safeTash = (tash ?? "").Replace("\\", "\\\\").Replace("'", "\\'");

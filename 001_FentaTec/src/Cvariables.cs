@@ -108,6 +108,9 @@ namespace FentaTec
             FTPHost = ftpHost; FTPPort = ftpPort; FTPUser = ftpUser; FTPPassword = ftpPass;
         }
 
+        // A key missing from the config file reads as an empty value.
+        private static string C(string key, Dictionary<string, string> dict) => dict.TryGetValue(key, out var v) ? v : "";
+
         /// <summary>
         /// This is built from DBIpServer on each access, so the file locations follow the server
         /// chosen by LoadCloudConfig. The three paths below all extend this one.
@@ -271,5 +274,6 @@ namespace FentaTec
         public static string _VaziatDotarafeForPrint = "";
 
         public static bool SilentClose = false;
+        public static bool IsSilent = false;
     }
 }

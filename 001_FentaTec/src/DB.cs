@@ -15,7 +15,7 @@ using MySqlConnector;
 
 namespace FentaTec
 {
-    public static class DB
+    public static partial class DB
     {
 
         /// <summary>
@@ -320,8 +320,10 @@ namespace FentaTec
             MyDictionary.Clear();
         }
 
-        public static void Insert(string Table, bool _ShowMsg = true)
+        public static void Insert(string Table, bool _ShowMsg = true, bool is_Restore = false)
         {
+            // A restore of saved settings writes without asking or reporting.
+            if (is_Restore) _ShowMsg = false;
             string fields = string.Join(",", MyDictionary.Keys);
             // Joining with ",@" and the leading "@" in the format string give, for keys A,B, the
             // fields "A,B" and the parameters "@A,@B".
@@ -377,6 +379,35 @@ namespace FentaTec
                 }
             }
         }
+
+        /// <summary>
+        /// Writes the columns held in MyDictionary to the rows of Table that match the condition
+        /// (with or without a leading "where"), e.g. Update("users", "id = 5", false).
+        /// </summary>
+        public static void Update(string Table, string where, bool _ShowMsg = true, bool is_Restore = false)
+        {
+            if (is_Restore) _ShowMsg = false;
+            string fields = string.Join(",", MyDictionary.Keys);
+            string sets = string.Join(",", MyDictionary.Keys.Select(k => "`" + k + "`=@" + k));
+            DictionaryValues = MyDictionary.Values.ToList();
+            string condition = where.Trim();
+            if (condition.StartsWith("where ", StringComparison.OrdinalIgnoreCase)) condition = condition.Substring(6);
+            string sql = "UPDATE `" + Table + "` SET " + sets + " WHERE " + condition;
+            ExecuteNonQuery(sql, fields);
+            if (_ShowMsg) new FPayamAdd().ShowDialog();
+        }
+
+        public static void Update(string Table, string where, Dictionary<string, string> values)
+        {
+            if (!ReferenceEquals(values, MyDictionary))
+            {
+                MyDictionary.Clear();
+                foreach (var kv in values) MyDictionary.Add(kv.Key, kv.Value);
+            }
+            Update(Table, where, false);
+        }
+
+        public static bool Delete(string Table, bool _ShowMsg = true) => DeleteOLD(Table, _ShowMsg);
 
         public static bool DeleteOLD(string Table, bool _ShowMsg = true)
         {
@@ -449,8 +480,9 @@ namespace FentaTec
             return true;
         }
 
-        public static bool DeleteSingle(string Table, bool _ShowMsg = true)
+        public static bool DeleteSingle(string Table, bool _ShowMsg = true, bool is_Restore = false)
         {
+            if (is_Restore) _ShowMsg = false;
             string fields = String.Join("", MyDictionary.Keys);
             // The values are joined with no separator and bound as one string, so MyDictionary
             // must hold exactly one entry.

@@ -23,17 +23,17 @@ namespace FentaTec
         private void label4_Click(object sender, EventArgs e)
         {
             // Sets the grouping to monthly and redraws at once; label8 does the same for daily.
-            c1e884d61153abab6471b610cfbaa7d45 = "ماهیانه";
+            chartPeriod = "ماهیانه";
             Visualization();
         }
 
         private void label8_Click(object sender, EventArgs e)
         {
-            c1e884d61153abab6471b610cfbaa7d45 = "روزانه";
+            chartPeriod = "روزانه";
             Visualization();
         }
 
-        private void F3maheNomodar_Load(object sender, EventArgs e)
+        private void LoadChart(object sender, EventArgs e)
         {
             LoadFilters();
             Visualization();
@@ -96,9 +96,9 @@ namespace FentaTec
         {
             // Runs only on an explicit dispose, not from the finalizer, and only when the field
             // was actually created.
-            if (disposing && (c07f00e30cc005fd02c12482ad28663db != null))
+            if (disposing && (components != null))
             {
-                c07f00e30cc005fd02c12482ad28663db.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -10,33 +10,14 @@ using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using BIA = FentaTec.F7barkhash;
-using BTL = FentaTec.F8soratvazin;
-using BW = FentaTec.F9rahvarPrint;
-using BW3 = FentaTec.F1notification;
-using CC = FentaTec.F2maghadiroAg;
-using CS = FentaTec.F3gozareshoDaramad;
-using CS2 = FentaTec.F4maghadiroAsh;
-using CS3 = FentaTec.F6nerkhKala;
-using CS4 = FentaTec.F7gozareshKol;
-using CS5 = FentaTec.F8gozareshKoli;
-using CS6 = FentaTec.F9gozareshDaftary;
-using DS = FentaTec.F6barkhorde;
-using KF = FentaTec.F5chapArzan;
 
+using RoundButton = FentaTec.ShortcutButton;
+using CustomComboBox = FentaTec.BrilatraComboBox;
+using CustomLabel = A.CaptionLabel;
 namespace FentaTec
 {
     public partial class F3maheNomodar : FInheritance
     {
-        /// <summary>
-        /// Form for the date-range screen; every control is built and wired in InitializeComponent,
-        /// so the constructor must call it before the form is shown or Load fires.
-        /// </summary>
-        public F3maheNomodar()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Layout stays suspended until all children are added, then resumes once.
         /// </summary>
@@ -135,7 +116,7 @@ namespace FentaTec
             btnShow.Cursor = Cursors.Hand;
             btnShow.ForeColor = Color.Black;
             btnShow.Name = "btnShow";
-            btnShow.Click += new EventHandler(btnShow_Click);
+            btnShow.Click += new EventHandler(btShow_Click);
 
             cmbDay1.ForeColor = Color.Black;
             cmbDay1.Name = "cmbDay1";
@@ -150,7 +131,7 @@ namespace FentaTec
             lblOption1.BackColor = SystemColors.Control;
             lblOption1.Cursor = Cursors.Hand;
             lblOption1.Name = "lblOption1";
-            lblOption1.Click += new EventHandler(lblOption1_Click);
+            lblOption1.Click += new EventHandler(label4_Click);
 
             cmbYear1.ForeColor = Color.Black;
             cmbYear1.Name = "cmbYear1";
@@ -158,7 +139,7 @@ namespace FentaTec
             lblOption2.BackColor = Color.Gainsboro;
             lblOption2.Cursor = Cursors.Hand;
             lblOption2.Name = "lblOption2";
-            lblOption2.Click += new EventHandler(lblOption2_Click);
+            lblOption2.Click += new EventHandler(label8_Click);
 
             cmbDay2.ForeColor = Color.Black;
             cmbDay2.Name = "cmbDay2";
@@ -209,7 +190,7 @@ namespace FentaTec
             pnlSummary.Controls.Add(pnlBox8);
             pnlSummary.Controls.Add(pnlBox9);
             pnlSummary.Name = "pnlSummary";
-            pnlSummary.Paint += new PaintEventHandler(pnlSummary_Paint);
+            pnlSummary.Paint += new PaintEventHandler(F3maheNomodar_Paint);
 
             pnlBox1.BackColor = Color.WhiteSmoke;
             pnlBox1.Controls.Add(lblValue1);

@@ -2,79 +2,59 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using RoundButton = FentaTec.ShortcutButton;
+using CustomComboBox = FentaTec.BrilatraComboBox;
+using CustomLabel = A.CaptionLabel;
 
 namespace FentaTec
 {
     public partial class F3maheNomodar : FInheritance
     {
-        private HeaderControl Dropdown1;
-         private Panel panel3;
-         private Panel panel4;
-         private Label label26;
-         private Label label25;
-         private Panel panel8;
-         private Panel panel9;
-         private Chart chart4;
-         private Panel panel10;
-         private Label label10;
-         private Label label11;
-         private Label label12;
-         private FlatButton Dropdown4;
-         private DropDownItem DropdownBime2_2;
-         private DropDownItem DropdownBime2_1;
-         private DropDownItem DropdownBime1_2;
-         private DropDownItem DropdownBime1_1;
-         private DropDownItem DropdownBime1_0;
-         private DropDownItem DropdownBime2_0;
-         private FlatButton Dropdown1234;
-         private Panel panel20;
-         private CustomPanel DropdownBime5_2;
-         private Panel panel45;
-         private Panel panelExpense;
-         private Label labelExpense;
-         private Label labelExpenseCaption;
-         private Panel panelFileFees;
-         private Label labelFileFees;
-         private Label labelFileFeesCaption;
-         private Panel panelFileCount;
-         private Label labelFileCount;
-         private Label labelFileCountCaption;
-         private Panel panelProfit;
-         private Label labelProfit;
-         private Label labelProfitCaption;
-         private Panel panelIncome;
-         private Label labelIncome;
-         private Label labelIncomeCaption;
-         private Panel panelExpenseCount;
-         private Label labelExpenseCount;
-         private Label labelExpenseCountCaption;
-         private Panel panelReferralCount;
-         private Label labelReferralCount;
-         private Label labelReferralCountCaption;
-         private Panel panelMisCount;
-         private Label labelMisCount;
-         private Label labelMisCountCaption;
-         private Panel panelPurchaseCount;
-         private Label labelPurchaseCount;
-         private Label labelPurchaseCountCaption;
+        // The controls of this window (built in InitializeComponent, F3maheNomodar.3.cs).
+        private Panel pnlTop;
+        private Label lblIcon;
+        private RoundButton btnShow;
+        private CustomComboBox cmbDay1;
+        private Label lblTitle;
+        private CustomComboBox cmbMonth1;
+        private Label lblOption1;
+        private CustomComboBox cmbYear1;
+        private Label lblOption2;
+        private CustomComboBox cmbDay2;
+        private CustomComboBox cmbMonth2;
+        private CustomLabel lblFrom;
+        private CustomComboBox cmbYear2;
+        private CustomLabel lblTo;
+        private Panel pnlMain;
+        private Panel pnlContent;
+        private Panel pnlChart;
+        private Chart chart;
+        private Panel pnlList;
+        private Label lblList;
+        private Panel pnlSeparator;
+        private Panel pnlSummary;
+        private Panel pnlBox1, pnlBox2, pnlBox3, pnlBox4, pnlBox5, pnlBox6, pnlBox7, pnlBox8, pnlBox9;
+        private Label lblValue1, lblValue2, lblValue3, lblValue4, lblValue5, lblValue6, lblValue7, lblValue8, lblValue9;
+        private Label lblCaption1, lblCaption2, lblCaption3, lblCaption4, lblCaption5, lblCaption6, lblCaption7, lblCaption8, lblCaption9;
          private string MainLanguage = "Main Language";
          private IContainer components = null;
 
         public F3maheNomodar()
         {
             InitializeComponent();
+            LoadFilters();
             this.Height = Cvariables.FormHeight;
             string[] nums3 = Cdate.GetCurrentMonth(Cdate.Today());
             // The first date dropdowns get today moved by 23 through Cdate.AddToDate, and the
             // second get nums3[1] from Cdate.GetCurrentMonth.
             string upperLimitDate1 = Cdate.AddToDate(Cdate.Today(), 23, "+");
-            DropdownBime2_0.SelectedItem = Cdate.GetYear(upperLimitDate1);
-            DropdownBime1_0.SelectedItem = Cdate.GetMonth(upperLimitDate1);
-            DropdownBime1_1.SelectedItem = Cdate.GetDay(upperLimitDate1);
+            cmbYear1.SelectedItem = Cdate.GetYear(upperLimitDate1);
+            cmbMonth1.SelectedItem = Cdate.GetMonth(upperLimitDate1);
+            cmbDay1.SelectedItem = Cdate.GetDay(upperLimitDate1);
             string upperLimitDate2 = nums3[1].ToString();
-            DropdownBime1_2.SelectedItem = Cdate.GetYear(upperLimitDate2);
-            DropdownBime2_1.SelectedItem = Cdate.GetMonth(upperLimitDate2);
-            DropdownBime2_2.SelectedItem = Cdate.GetDay(upperLimitDate2);
+            cmbYear2.SelectedItem = Cdate.GetYear(upperLimitDate2);
+            cmbMonth2.SelectedItem = Cdate.GetMonth(upperLimitDate2);
+            cmbDay2.SelectedItem = Cdate.GetDay(upperLimitDate2);
         }
        
         private void F3maheNomodar_Load(object from, EventArgs ev)
@@ -84,6 +64,7 @@ namespace FentaTec
             ShowSummary();
             MainLanguage = "Main Language";
             ApplyLanguage();
+            LoadChart(from, ev);
 
         }
 
@@ -94,16 +75,16 @@ namespace FentaTec
             {
                 // Any other value leaves both panels' background images unchanged.
                 case "Compact":
-                    panel4.BackgroundImage = Properties.Resources.MianPicLow;
-                    panel45.BackgroundImage = Properties.Resources.MianPicLow;
+                    pnlMain.BackgroundImage = Properties.Resources.MianPicLow;
+                    pnlSummary.BackgroundImage = Properties.Resources.MianPicLow;
                      break;
                 case "Ordinary":
-                    panel4.BackgroundImage = Properties.Resources.MianPicMedium;
-                    panel45.BackgroundImage = Properties.Resources.MianPicMedium;
+                    pnlMain.BackgroundImage = Properties.Resources.MianPicMedium;
+                    pnlSummary.BackgroundImage = Properties.Resources.MianPicMedium;
                      break;
                 case "High":
-                    panel4.BackgroundImage = Properties.Resources.MianPicHigh;
-                    panel45.BackgroundImage = Properties.Resources.MianPicHigh;
+                    pnlMain.BackgroundImage = Properties.Resources.MianPicHigh;
+                    pnlSummary.BackgroundImage = Properties.Resources.MianPicHigh;
                     break;
                 default:
                     break;
@@ -116,8 +97,8 @@ namespace FentaTec
             string personnelId = "";
             // Start of the range as year/month/day from the first three dropdowns; the next line
             // builds the end from the other three.
-            personnelName = DropdownBime2_0.SelectedItem.ToString() + @"/" + DropdownBime1_0.SelectedItem.ToString() + @"/" + DropdownBime1_1.SelectedItem.ToString();
-            personnelId = DropdownBime1_2.SelectedItem.ToString() + @"/" + DropdownBime2_1.SelectedItem.ToString() + @"/" + DropdownBime2_2.SelectedItem.ToString();
+            personnelName = cmbYear1.SelectedItem.ToString() + @"/" + cmbMonth1.SelectedItem.ToString() + @"/" + cmbDay1.SelectedItem.ToString();
+            personnelId = cmbYear2.SelectedItem.ToString() + @"/" + cmbMonth2.SelectedItem.ToString() + @"/" + cmbDay2.SelectedItem.ToString();
 
             double ddx = 0;
             // Spreads each purchase FEE over the chosen range: days from start to end plus one,
@@ -150,27 +131,27 @@ namespace FentaTec
             // Profit is income minus expense and can be negative.
             string dz = (Convert.ToDouble(dy) - Convert.ToDouble(d)).ToString();
 
-            labelExpense.Text = Caccounting.SeRaghami(d);
-            labelIncome.Text = Caccounting.SeRaghami(dy);
-            labelProfit.Text = Caccounting.SeRaghami(dz);
+            lblValue1.Text = Caccounting.SeRaghami(d);
+            lblValue5.Text = Caccounting.SeRaghami(dy);
+            lblValue4.Text = Caccounting.SeRaghami(dz);
 
             // The counts and fee total from here on cover all rows and ignore the chosen date
             // range.
             string[] ddd = DB.KEY2("SELECT count(id),Sum(STARTFEE) FROM tblparvande");
-            labelFileCount.Text = ddd[0].ToString();
-            labelFileFees.Text = Caccounting.SeRaghami(ddd[1].ToString());
+            lblValue3.Text = ddd[0].ToString();
+            lblValue2.Text = Caccounting.SeRaghami(ddd[1].ToString());
             string b = DB.KEY("SELECT count(id) FROM tblkharidajil");
-            labelPurchaseCount.Text = Caccounting.SeRaghami(b);
+            lblValue9.Text = Caccounting.SeRaghami(b);
             string ee = DB.KEY("SELECT COUNT(id) FROM tblrefaransdara");
             // Rounds the count to a whole number before it is formatted.
             double ad = Math.Round(Convert.ToDouble(ee), 0);
-            labelReferralCount.Text = Caccounting.SeRaghami(ad.ToString());
+            lblValue7.Text = Caccounting.SeRaghami(ad.ToString());
             string a = DB.KEY("SELECT COUNT(id) FROM tblmasarefjari");
-            labelExpenseCount.Text = Caccounting.SeRaghami(a);
+            lblValue6.Text = Caccounting.SeRaghami(a);
 
             // Counts only expense records whose MisNumber is not empty.
             string mr = DB.KEY("SELECT COUNT(id) FROM tblmasarefjari where MisNumber!=''");
-            labelMisCount.Text = Caccounting.SeRaghami(mr);
+            lblValue8.Text = Caccounting.SeRaghami(mr);
          }
 
     }

@@ -1,5 +1,10 @@
 using System.Drawing;
 using System.Windows.Forms;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using ButtonMy_Infinit = FentaTec.ShortcutButton;
+using Decription = A.CaptionLabel;
+using MyTextBox_PersianDateTime = FentaTec.MyMaskedTextBox;
 
 namespace FentaTec
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Invoicing;
 
+using RoundedButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
 	public class FGozareshFrosh : FInheritance

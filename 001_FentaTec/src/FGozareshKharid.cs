@@ -1,6 +1,10 @@
 using System;
 using System.Windows.Forms;
 
+using RoundButton = FentaTec.ShortcutButton;
+using ImageLabel = A.CaptionLabel;
+using MaskedDateBox = FentaTec.MyMaskedTextBox;
+using RoundPanel = FentaTec.RoundedPanel;
 namespace FentaTec
 {
     public class FGozareshKharid : FInheritance

@@ -9,45 +9,45 @@ namespace FentaTec
     {
         private void LoadData(string condition = "")
         {
-            string fromDate = c2c0fe23e68feb5f7c9ddc77aff37c1c1.Text;
-            string toDate = c3e64cac3697c8e91d0ff9ec49e9aa2a0.Text;
+            string fromDate = _TxtSelectFromDate.Text;
+            string toDate = _TxtSelectToDate.Text;
             string m = "";
-            if (this.c38d5140cd49dadb28bb1dca2336cf59b == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(13021))
+            if (this.Name == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(13021))
             {
-                m = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(261851) + this.c258c1d21c57466bed6bb86efdbd5c4b6 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(275818) + fromDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + toDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910);
+                m = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(261851) + this.TableName + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(275818) + fromDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + toDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910);
             }
-            else if (this.cf7055e748dc62f4d4d9aca1e1ad33149)
+            else if (this.AllowToChange)
             {
-                this.c38d5140cd49dadb28bb1dca2336cf59b = this.c38d5140cd49dadb28bb1dca2336cf59b.Replace(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(270873), "");
-                m = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(261851) + this.c258c1d21c57466bed6bb86efdbd5c4b6 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(275818) + fromDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + toDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(270977) + this.c38d5140cd49dadb28bb1dca2336cf59b + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(87381) + this.c486ea623eb262c41eb83a0394959e971 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17770);
+                this.Name = this.Name.Replace(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(270873), "");
+                m = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(261851) + this.TableName + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(275818) + fromDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + toDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(270977) + this.Name + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(87381) + this.selectnode + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17770);
             }
             else
             {
-                m = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(261851) + this.c258c1d21c57466bed6bb86efdbd5c4b6 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(275818) + fromDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + toDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(271014) + this.c38d5140cd49dadb28bb1dca2336cf59b + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17770);
+                m = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(261851) + this.TableName + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(275818) + fromDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + toDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(271014) + this.Name + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17770);
             }
-            if (c0b521624edab605b88a47077fdc0d0e0.Text != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(223283))
+            if (_TaxisForushCmb.Text != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(223283))
             {
-                string vid = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(65213) + c0b521624edab605b88a47077fdc0d0e0.Text + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
+                string vid = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(65213) + _TaxisForushCmb.Text + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
                 condition += A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(271045) + vid;
             }
             m += condition; Cvariables._ReportQuery = m + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(271074);
-            DB.ShowData(m, c5142a7e1b558a572df0b5513552db8d5, A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(271141), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(211389), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(211393));
+            DB.ShowData(m, DBGridViewMain, A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(271141), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(211389), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(211393));
             double total = 0;
-            for (int i = 0; i < c5142a7e1b558a572df0b5513552db8d5.RowCount; i = i + 1)
+            for (int i = 0; i < DBGridViewMain.RowCount; i = i + 1)
             {
-                total += Convert.ToDouble(c5142a7e1b558a572df0b5513552db8d5.Rows[i].Cells[5].Value.ToString());
-                c5142a7e1b558a572df0b5513552db8d5.Rows[i].Cells[0].Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-                c5142a7e1b558a572df0b5513552db8d5.Rows[i].Cells[5].Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                total += Convert.ToDouble(DBGridViewMain.Rows[i].Cells[5].Value.ToString());
+                DBGridViewMain.Rows[i].Cells[0].Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                DBGridViewMain.Rows[i].Cells[5].Style.Alignment = DataGridViewContentAlignment.MiddleRight;
             }
-            c910fa1af407810c6ddc9efbef6dab18f.Text = total.ToString();
-            c15c2e8c93c3c6d04996007342a30f6cc.Text = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(147196) + fromDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + toDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
+            _TotalResaltTxt.Text = total.ToString();
+            _TxtTotalCount.Text = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(147196) + fromDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + toDate + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
         }
 
         void AddButton_Click(object sender, EventArgs e)
         {
             FDraretoUi fDraretoUi = new FDraretoUi();
             fDraretoUi.Show();
-            new FhazineAX(this.c5e61302ae9567b97b18989cf4ea9df78).ShowDialog();
+            new FhazineAX(this._selectedtext).ShowDialog();
             fDraretoUi.Close();
         }
 
@@ -60,8 +60,8 @@ namespace FentaTec
 
             if (Cvariables.Activate == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171))
             {
-                this.c4a4db2553d0c308a3906ed20f75b51f8();
-                this.c360c1c3b76ab30d8bc6b0fabe9fe4392();
+                this._getDetail();
+                this._treeViewNodeObtain();
             }
             Cvariables.ReloadForm = ""; Cvariables.Activate = "";
         }
@@ -70,7 +70,7 @@ namespace FentaTec
         {
             try
             {
-                string id = c5142a7e1b558a572df0b5513552db8d5.CurrentRow.Cells[0].Value.ToString();
+                string id = DBGridViewMain.CurrentRow.Cells[0].Value.ToString();
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50631), id);
                 DB.Delete(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(705), true);
@@ -93,7 +93,7 @@ namespace FentaTec
 
         void Grid_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            this.c892ff7fef8c669dcb0be7e3897cedeb7 = e.RowIndex;
+            this.currentRow = e.RowIndex;
         }
 
         void Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -102,8 +102,8 @@ namespace FentaTec
             {
                 FDraretoUi fDraretoUi = new FDraretoUi();
                 fDraretoUi.Show();
-                string id = this.c5142a7e1b558a572df0b5513552db8d5.CurrentRow.Cells[13].Value.ToString();
-                new FhazineAX(id, this.c5e61302ae9567b97b18989cf4ea9df78).ShowDialog();
+                string id = this.DBGridViewMain.CurrentRow.Cells[13].Value.ToString();
+                new FhazineAX(id, this._selectedtext).ShowDialog();
                 fDraretoUi.Close();
             }
             catch { }
@@ -112,7 +112,7 @@ namespace FentaTec
         private void SearchButton_Click(object sender, EventArgs e)
         {
             this.LoadData("");
-            this.c5142a7e1b558a572df0b5513552db8d5.Focus();
+            this.DBGridViewMain.Focus();
         }
         private void FromDate_ValueChanged(object sender, EventArgs e) => this.LoadData("");
         private void ToDate_ValueChanged(object sender, EventArgs e) => this.LoadData("");

@@ -9,9 +9,9 @@ namespace FentaTec
     {
         void TBSearch_TextChanged(object sender, EventArgs e)
         {
-            string FromDate = c2c0fe23e68feb5f7c9ddc77aff37c1c1.Text.Replace("\\", "\\\\").Replace("'", "''");
-            string ToDate = c3e64cac3697c8e91d0ff9ec49e9aa2a0.Text.Replace("\\", "\\\\").Replace("'", "''");
-            string SearchText = c54fd9979fb7ee4aaed095b50aa562e1b.Text.Replace("\\", "\\\\").Replace("'", "''");
+            string FromDate = _TxtSelectFromDate.Text.Replace("\\", "\\\\").Replace("'", "''");
+            string ToDate = _TxtSelectToDate.Text.Replace("\\", "\\\\").Replace("'", "''");
+            string SearchText = _BillcmbName.Text.Replace("\\", "\\\\").Replace("'", "''");
 
             String ResultQuery = "";
             String WhereDate;
@@ -27,27 +27,27 @@ namespace FentaTec
                 "%' OR `Ledger_Acc(حسابتفضیل)` like '%" + SearchText +
                 "%' ) ";
 
-            switch (cf5200716f9d63d06c6871858621a7176.SelectedItem.ToString())
+            switch (_CmbAccept.SelectedItem.ToString())
             {
                 case "خرید مشتری":
-                    if (c664b13a1d7a27d82e9d65105057454a0 != "" && c664b13a1d7a27d82e9d65105057454a0 != "0" && c664b13a1d7a27d82e9d65105057454a0 != null)
-                        ResultQuery = "SELECT * FROM " + c258c1d21c57466bed6bb86efdbd5c4b6 + WhereDate +
-                            " AND `Gp(م)` = " + c664b13a1d7a27d82e9d65105057454a0 + " " + SearchQuery;
+                    if (DocNumber != "" && DocNumber != "0" && DocNumber != null)
+                        ResultQuery = "SELECT * FROM " + TableName + WhereDate +
+                            " AND `Gp(م)` = " + DocNumber + " " + SearchQuery;
                     break;
 
                 case "خرید تامین کننده":
-                    if (ca98fc508ce84a30a29fb60cd8c58d3c3 != "")
-                        ResultQuery = "SELECT * FROM " + c258c1d21c57466bed6bb86efdbd5c4b6 + WhereDate +
-                            " AND `Gp(م)` = " + c664b13a1d7a27d82e9d65105057454a0 +
-                            " AND `TafzilGroup(گ ت)` = " + ca98fc508ce84a30a29fb60cd8c58d3c3 + " " + SearchQuery;
+                    if (href != "")
+                        ResultQuery = "SELECT * FROM " + TableName + WhereDate +
+                            " AND `Gp(م)` = " + DocNumber +
+                            " AND `TafzilGroup(گ ت)` = " + href + " " + SearchQuery;
                     else
-                        ResultQuery = "SELECT * FROM " + c258c1d21c57466bed6bb86efdbd5c4b6 + WhereDate +
-                            " AND `SubGroup2(ز م)` = " + c664b13a1d7a27d82e9d65105057454a0 + " " + SearchQuery;
+                        ResultQuery = "SELECT * FROM " + TableName + WhereDate +
+                            " AND `SubGroup2(ز م)` = " + DocNumber + " " + SearchQuery;
                     break;
 
                 case "خرید بانک":
-                    c0385b49c0a960c3341efff8338584e6e.Text = "همه موارد";
-                    ResultQuery = "SELECT * FROM " + c258c1d21c57466bed6bb86efdbd5c4b6 + WhereDate +
+                    lblstatistics.Text = "همه موارد";
+                    ResultQuery = "SELECT * FROM " + TableName + WhereDate +
                         " AND `Gp(م)` <> 9 " + SearchQuery;
                     break;
             }
@@ -56,22 +56,22 @@ namespace FentaTec
             {
                 Cvariables._ReportQuery = ResultQuery + " ORDER BY `date` ";
 
-                DB.ShowData(ResultQuery, c5142a7e1b558a572df0b5513552db8d5, "N3");
+                DB.ShowData(ResultQuery, DBGridViewMain, "N3");
                 double buysum = 0;
 
 
-                for (int i = 0; i < c5142a7e1b558a572df0b5513552db8d5.RowCount; i += 2)
+                for (int i = 0; i < DBGridViewMain.RowCount; i += 2)
                 {
-                    buysum += Convert.ToDouble(c5142a7e1b558a572df0b5513552db8d5.Rows[i].Cells[0].Value.ToString());
+                    buysum += Convert.ToDouble(DBGridViewMain.Rows[i].Cells[0].Value.ToString());
 
 
 
-                    c5142a7e1b558a572df0b5513552db8d5.Rows[i].Cells[0].Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    c5142a7e1b558a572df0b5513552db8d5.Rows[i].Cells[1].Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                    DBGridViewMain.Rows[i].Cells[0].Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                    DBGridViewMain.Rows[i].Cells[1].Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 }
-                c910fa1af407810c6ddc9efbef6dab18f.Text = buysum.ToString();
+                _TotalResaltTxt.Text = buysum.ToString();
             }
-            catch { c0385b49c0a960c3341efff8338584e6e.Text = "خطایی دروجستو جو رخ داده استموردی یافت نشد"; }
+            catch { lblstatistics.Text = "خطایی دروجستو جو رخ داده استموردی یافت نشد"; }
         }
 
         void TBSearch_KeyDown(object sender, KeyEventArgs e)
@@ -87,9 +87,9 @@ namespace FentaTec
         void print(object sender, EventArgs e)
         {
             Cvariables._ReportDescription =
-              " از تاریبخ  : " + c2c0fe23e68feb5f7c9ddc77aff37c1c1.Text + " تاتاریخ : " + c3e64cac3697c8e91d0ff9ec49e9aa2a0.Text + " | " +
-              c0385b49c0a960c3341efff8338584e6e.Text + " - " +
-              c0b521624edab605b88a47077fdc0d0e0.Text;
+              " از تاریبخ  : " + _TxtSelectFromDate.Text + " تاتاریخ : " + _TxtSelectToDate.Text + " | " +
+              lblstatistics.Text + " - " +
+              _TaxisForushCmb.Text;
 
             Cvariables._ReportQuery = Cvariables._ReportQuery.Replace("N3", "");
 
@@ -105,17 +105,17 @@ namespace FentaTec
 
         void dd_ValueChanged(object sender, EventArgs e)
         {
-            if (ccd8d174a7d3b8d95d11c29ad618716ad) search("");
+            if (AllowToEdit) LoadData("");
         }
 
         void treeView1_NodeMouseDoubleClick(object sender, EventArgs e)
         {
-            cf4363d630525115fb422a260d8cd93ae.ExpandAll();
+            _treeView.ExpandAll();
         }
 
         void desturctToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            cf4363d630525115fb422a260d8cd93ae.CollapseAll();
+            _treeView.CollapseAll();
         }
 
         void GroupToolStripMenuItem_Click(object sender, EventArgs e)
@@ -128,12 +128,12 @@ namespace FentaTec
 
         void newGToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (c664b13a1d7a27d82e9d65105057454a0 != "")
+            if (DocNumber != "")
             {
                 FDraretoUi f2 = new FDraretoUi();
                 f2.Show();
 
-                new FhazineGroups(c664b13a1d7a27d82e9d65105057454a0, "sanad").ShowDialog();
+                new FhazineGroups(DocNumber, "sanad").ShowDialog();
 
                 f2.Close();
             }
@@ -141,12 +141,12 @@ namespace FentaTec
 
         void subGroupToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (c664b13a1d7a27d82e9d65105057454a0 != "")
+            if (DocNumber != "")
             {
                 FDraretoUi f2 = new FDraretoUi();
                 f2.Show();
 
-                new FhazineSubGroups(c664b13a1d7a27d82e9d65105057454a0).ShowDialog();
+                new FhazineSubGroups(DocNumber).ShowDialog();
 
                 f2.Close();
             }
@@ -154,12 +154,12 @@ namespace FentaTec
 
         void subGroup1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (ca98fc508ce84a30a29fb60cd8c58d3c3 != "")
+            if (href != "")
             {
                 FDraretoUi f2 = new FDraretoUi();
                 f2.Show();
 
-                new FhazineSubGroups(c664b13a1d7a27d82e9d65105057454a0, ca04e50931affc8f1484a76aaf5ce3dc3).ShowDialog();
+                new FhazineSubGroups(DocNumber, ParentName).ShowDialog();
 
                 f2.Close();
             }
@@ -170,7 +170,7 @@ namespace FentaTec
             FDraretoUi f2 = new FDraretoUi();
             f2.Show();
 
-            new FhazineAX(c5e61302ae9567b97b18989cf4ea9df78).ShowDialog();
+            new FhazineAX(_selectedtext).ShowDialog();
 
             f2.Close();
         }
@@ -186,7 +186,7 @@ namespace FentaTec
             f2.Show();
             new FxlsHazine().ShowDialog();
             f2.Close();
-            RefreshList(sender, e);
+            SearchButton_Click(sender, e);
 
         }
 
@@ -200,9 +200,9 @@ namespace FentaTec
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c07f00e30cc005fd02c12482ad28663db != null))
+            if (disposing && (components != null))
             {
-                c07f00e30cc005fd02c12482ad28663db.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

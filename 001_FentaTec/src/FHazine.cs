@@ -7,10 +7,16 @@ using System.Threading;
 using System.Security.Policy;
 using System.Runtime.ConstrainedExecution;
 using static System.Net.WebRequestMethods;
-using PosInformation;
 using MySqlConnector;
 using System.Data.OleDb;
 using System.Globalization;
+using AutoCompleteTextBox = FentaTec.MyTextBox_Str;
+using NumberTxt = FentaTec.NumericTextBox;
+using DateTxt = A.PersianDateTextBox;
+using Txt = FentaTec.MyTextBox_Str;
+using MoneyTxt = FentaTec.NumericTextBox;
+using JComboBox = FentaTec.BrilatraComboBox;
+using ictDataGridView = System.Windows.Forms.DataGridView;
 
 namespace FentaTec
 {
@@ -88,7 +94,7 @@ namespace FentaTec
         //********************************************   Form Fuction   **********************************
         public FHazine() //constractor
         {
-            _InitializeComponent();
+            InitializeComponent();
             System.Globalization.CultureInfo ci = System.Threading.Thread.CurrentThread.CurrentCulture;
             // Switches this UI thread to en-US so number and date parsing and formatting on this
             // screen do not follow the user's regional settings.
@@ -210,7 +216,7 @@ namespace FentaTec
                 href = "";
                 lblstatistics.Text = "ازمایشی  " + _treeView.SelectedNode.Text.ToString();
             }
-            _addToDataTable("");
+            LoadData("");
         }
         /// <summary>
         /// Walks only two levels, top-level nodes and their direct children, which is the whole

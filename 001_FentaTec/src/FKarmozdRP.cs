@@ -2,6 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using CustomComboBox = FentaTec.BrilatraComboBox;
+using CustomMaskedTextBox = FentaTec.MyMaskedTextBox;
+using CustomButton = FentaTec.ShortcutButton;
+using CustomLabel = A.CaptionLabel;
+using CustomTextBox = FentaTec.NumericTextBox;
 
 namespace FentaTec
 {
@@ -147,7 +152,7 @@ namespace FentaTec
 
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("ObdaLiaIDUser", Cvariables.IDUser);
-            DB.DeleteSingle("printkarmozd", Cvariables.IDUser != 0);
+            DB.DeleteSingle("printkarmozd", Cvariables.IDUser != "0");
             string stationName = "";
             string periodName = "از " + txtDateFrom.Text + " تا " + txtDateTo.Text;
             for (int i = 0; i < dgvReport.Rows.Count; i++)
@@ -166,7 +171,7 @@ namespace FentaTec
                 DB.MyDictionary.Add("totalKarmozd", totalKarmozd);
                 DB.MyDictionary.Add("LastMonthBalance", lastMonthBalance);
                 DB.MyDictionary.Add("ObdaLiaIDUser", Cvariables.IDUser);
-                DB.Insert("printkarmozd", Cvariables.IDUser != 0);
+                DB.Insert("printkarmozd", Cvariables.IDUser != "0");
             }
 
             Cvariables._ReportQuery = "select * from printkarmozd where ObdaLiaIDUser=" + Cvariables.IDUser + "";
@@ -179,7 +184,7 @@ namespace FentaTec
 
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("ObdaLiaIDUser", Cvariables.IDUser);
-            DB.DeleteSingle("printkarmozd", Cvariables.IDUser !=0);
+            DB.DeleteSingle("printkarmozd", Cvariables.IDUser != "0");
 
         }
         protected override void Dispose(bool disposing)

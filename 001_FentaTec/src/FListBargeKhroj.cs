@@ -9,9 +9,9 @@ namespace FentaTec
         
         private System.Windows.Forms.Panel panelTop;
         
-        private global::FentaTec.DateMaskBox txtDateTo;
+        private global::A.PersianDateTextBox txtDateTo;
         
-        private global::FentaTec.DateMaskBox txtDateFrom;
+        private global::A.PersianDateTextBox txtDateFrom;
         
         private System.Windows.Forms.Label lblFromDate;
         
@@ -19,7 +19,7 @@ namespace FentaTec
         
         private System.Windows.Forms.Label lblRefresh;
         
-        private global::FentaTec.ComboBoxEx cmbHaml;
+        private global::FentaTec.BrilatraComboBox cmbHaml;
         
         private System.Windows.Forms.Panel panelBottom;
         
@@ -41,11 +41,11 @@ namespace FentaTec
         
         private System.Windows.Forms.DataGridViewTextBoxColumn colBargeWasla;
         
-        private global::FentaTec.RoundButton btnNewBarge;
+        private global::FentaTec.ShortcutButton btnNewBarge;
         
         private System.Windows.Forms.Button btnShowBarge;
         
-        private global::FentaTec.TextBoxEx txtBargeCode;
+        private global::FentaTec.NumericTextBox txtBargeCode;
         
         private System.Windows.Forms.DataGridViewTextBoxColumn colBargeKhroj;
         
@@ -216,17 +216,17 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             panelTop = new System.Windows.Forms.Panel();
-            btnNewBarge = new global::FentaTec.RoundButton();
-            cmbHaml = new global::FentaTec.ComboBoxEx();
-            txtDateTo = new global::FentaTec.DateMaskBox();
+            btnNewBarge = new global::FentaTec.ShortcutButton();
+            cmbHaml = new global::FentaTec.BrilatraComboBox();
+            txtDateTo = new global::A.PersianDateTextBox();
             lblToDate = new System.Windows.Forms.Label();
-            txtDateFrom = new global::FentaTec.DateMaskBox();
+            txtDateFrom = new global::A.PersianDateTextBox();
             lblFromDate = new System.Windows.Forms.Label();
             lblRefresh = new System.Windows.Forms.Label();
             dataGrid = new System.Windows.Forms.DataGridView();
             panelBottom = new System.Windows.Forms.Panel();
             btnShowBarge = new System.Windows.Forms.Button();
-            txtBargeCode = new global::FentaTec.TextBoxEx();
+            txtBargeCode = new global::FentaTec.NumericTextBox();
             lblBargeCode = new System.Windows.Forms.Label();
             colBargeKhroj = new System.Windows.Forms.DataGridViewTextBoxColumn();
             colHeader = new System.Windows.Forms.DataGridViewTextBoxColumn();

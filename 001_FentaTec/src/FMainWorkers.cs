@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using UCbutton = FentaTec.ShortcutButton;
+using UCcomboBox = FentaTec.BrilatraComboBox;
+using UClabel = A.CaptionLabel;
+using UCmaskedTextBox = FentaTec.MyMaskedTextBox;
 namespace FentaTec
 {
     public partial class FMainWorkers : FInheritance

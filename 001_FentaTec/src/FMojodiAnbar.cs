@@ -11,6 +11,11 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
+using FlatButton = FentaTec.ShortcutButton;
+using FlatComboBox = FentaTec.BrilatraComboBox;
+using NumberTextBox = FentaTec.NumericTextBox;
+using RoundButton = FentaTec.ShortcutButton;
+using RoundPanel = A.RoundedPanel;
 namespace FentaTec
 {
     public partial class FMojodiAnbar : FInheritance
@@ -183,7 +188,7 @@ namespace FentaTec
             string tstname = w_txtName.Text.Replace("\\", "\\\\").Replace("'", "''");
             string where = " AND ( kala.Name LIKE '%" + tstname + "%' OR kala.Code LIKE '%" + tstname +
                            "%' OR kala.Barcode LIKE '%" + tstname + "%' OR kala.Tozihat LIKE '%" + tstname + "%' ) ";
-            DeleteVirtualStore(where);
+            LoadData(where);
         }
 
         void w_txtName_KeyDown(object sender, KeyEventArgs e)
@@ -211,19 +216,19 @@ namespace FentaTec
         {
             btn_MojodiPakRa_Click();
             SetWdgv();
-            DeleteVirtualStore("");
+            LoadData("");
         }
 
         private void w_cbShowFaal_CheckedChanged(object sender, EventArgs e)
         {
-            DeleteVirtualStore("");
+            LoadData("");
 
         }
 
         private void w_cmbPaye_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (w_cmbPaye.SelectedItem.ToString() == "همه") w_PayeIDS = "WHERE  1=0 "; else w_PayeIDS = DB.KEY("Select ID from  tbl_anbar  where TitlePaye = '" + w_cmbPaye.Text.Replace("\\", "\\\\").Replace("'", "''") + "'");
-            DeleteVirtualStore("");
+            LoadData("");
         }
 
         private void w_dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -446,7 +451,7 @@ namespace FentaTec
             this.w_pnlSearch.Controls.Add(this.w_lblSearchLine);
             this.w_pnlSearch.Location = new System.Drawing.Point(620, 8);
             this.w_pnlSearch.Name = "w_pnlSearch";
-            this.w_pnlSearch.Rounding = 10;
+            this.w_pnlSearch.Radius = 10;
             this.w_pnlSearch.Size = new System.Drawing.Size(370, 32);
             this.w_pnlSearch.TabIndex = 0;
             // 

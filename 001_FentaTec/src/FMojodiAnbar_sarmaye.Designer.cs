@@ -1,3 +1,7 @@
+using CButton = FentaTec.ShortcutButton;
+using CComboBox = FentaTec.BrilatraComboBox;
+using CLabel = A.CaptionLabel;
+using CPanel = A.RoundedPanel;
 namespace FentaTec
 {
     partial class FMojodiAnbar_sarmaye

@@ -1,3 +1,7 @@
+using CButton = FentaTec.ShortcutButton;
+using CImageButton = FentaTec.ShortcutButton;
+using CNumberBox = FentaTec.NumericTextBox;
+using CPanel = A.RoundedPanel;
 namespace FentaTec
 {
     partial class FMojodiTolidat
@@ -36,15 +40,15 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             this.panel4 = new System.Windows.Forms.Panel();
-            this.panel5 = new FentaTec.CPanel();
+            this.panel5 = new A.RoundedPanel();
             this.cTextBox7 = new System.Windows.Forms.TextBox();
-            this.cButton12 = new FentaTec.CImageButton();
+            this.cButton12 = new FentaTec.ShortcutButton();
             this.cLabel2 = new System.Windows.Forms.Label();
-            this.cNumberBox5 = new FentaTec.CNumberBox();
+            this.cNumberBox5 = new FentaTec.NumericTextBox();
             this.cLabel24 = new System.Windows.Forms.Label();
-            this.cNumberBox4 = new FentaTec.CNumberBox();
+            this.cNumberBox4 = new FentaTec.NumericTextBox();
             this.cLabel3 = new System.Windows.Forms.Label();
-            this.cButton7 = new FentaTec.CButton();
+            this.cButton7 = new FentaTec.ShortcutButton();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.ProductColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SerialNoColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -87,7 +91,7 @@ namespace FentaTec
             this.panel5.Controls.Add(this.cLabel2);
             this.panel5.Location = new System.Drawing.Point(1002, 12);
             this.panel5.Name = "panel5";
-            this.panel5.Rounding = ((short)(2));
+            this.panel5.Radius = ((short)(2));
             this.panel5.Size = new System.Drawing.Size(385, 36);
             this.panel5.TabIndex = 222;
             // 

@@ -6,6 +6,19 @@ namespace FentaTec
     public partial class FPishMain
     {
         // Private Methods
+        /// <summary>
+        /// Reloads the invoice lines when the item window (FPishMainAx) has saved, edited or
+        /// deleted a line and set Cvariables.ReloadForm to "1".
+        /// </summary>
+        private void FPishMain_Activated(object sender, System.EventArgs e)
+        {
+            if (Cvariables.ReloadForm == "1")
+            {
+                RefreshFaktor();
+                Cvariables.ReloadForm = "";
+            }
+        }
+
         private void MoshtariItem_Clicked(string title)
         {
             string nameKala__string = title;

@@ -2,6 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyPanel = A.RoundedPanel;
 
 namespace FentaTec
 {
@@ -395,6 +400,20 @@ namespace FentaTec
                 Cvariables.ReloadForm = "1";
                 Close();
             }
+        }
+
+        /// <summary>
+        /// A change of unit takes the price of the new unit from the chosen price list, as a
+        /// change of price list does.
+        /// </summary>
+        private void cbVahed_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cbNoePrice.SelectedItem != null)
+                cbNoePrice_SelectedIndexChanged(sender, e);
+        }
+
+        private void FPishMainAx_Activated(object sender, EventArgs e)
+        {
         }
 
         private void cbNoePrice_SelectedIndexChanged(object sender, EventArgs e)
@@ -1012,7 +1031,7 @@ namespace FentaTec
             this.panelSearchBox.Controls.Add(this.lblSearchSpace);
             this.panelSearchBox.Location = new System.Drawing.Point(10, 8);
             this.panelSearchBox.Name = "panelSearchBox";
-            this.panelSearchBox.Rounding = 10;
+            this.panelSearchBox.Radius = 10;
             this.panelSearchBox.Size = new System.Drawing.Size(420, 34);
             this.panelSearchBox.TabIndex = 0;
             // 

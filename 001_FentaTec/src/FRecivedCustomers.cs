@@ -10,11 +10,11 @@ namespace FentaTec
 
         private DataGridView dataGridViewCustomers;
 
-        private A.ce70b1441080ff8b5591c3708d8185376 searchBox;
+        private global::A.RoundedPanel searchBox;
 
         private TextBox textBoxSearch;
 
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 buttonSearch;
+        private global::A.CaptionLabel buttonSearch;
 
         private Label labelSpacer;
 
@@ -196,9 +196,9 @@ namespace FentaTec
         private void InitializeComponent()
         {
             panelSearch = new Panel();
-            searchBox = new A.ce70b1441080ff8b5591c3708d8185376();
+            searchBox = new global::A.RoundedPanel();
             textBoxSearch = new TextBox();
-            buttonSearch = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            buttonSearch = new global::A.CaptionLabel();
             labelSpacer = new Label();
             dataGridViewCustomers = new DataGridView();
             columnId = new DataGridViewTextBoxColumn();
@@ -232,7 +232,7 @@ namespace FentaTec
             searchBox.Controls.Add(labelSpacer);
             searchBox.Location = new System.Drawing.Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167893), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167897));
             searchBox.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(60117);
-            searchBox.set_c5dff71cd7a46213b266d6a3f60e03ce9((short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167901));
+            searchBox.Radius = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167901);
             searchBox.Size = new System.Drawing.Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167905), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167909));
             searchBox.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167913);
             textBoxSearch.BackColor = System.Drawing.Color.FromArgb(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167917), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167921), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167925));
@@ -250,7 +250,7 @@ namespace FentaTec
             buttonSearch.Dock = (DockStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167989);
             buttonSearch.Font = new System.Drawing.Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(167993), (System.Drawing.FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167997));
             buttonSearch.ForeColor = System.Drawing.Color.White;
-            buttonSearch.Image = A.cd2c49a2fb9b113bfa2d05d3e1e91b61c.Search_32;
+            buttonSearch.Image = FentaTec.Properties.Resources.Search_32;
             buttonSearch.Location = new System.Drawing.Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(168001), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(168005));
             buttonSearch.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(88425);
             buttonSearch.OriginalChange = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(168009) != 0;

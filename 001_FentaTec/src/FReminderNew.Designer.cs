@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox_Str = FentaTec.BrilatraComboBox;
 namespace FentaTec
 {
     public partial class FReminderNew

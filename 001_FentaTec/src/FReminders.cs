@@ -4,6 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
+using CButton = FentaTec.ShortcutButton;
+using CLabel = A.CaptionLabel;
+using CMaskedTextBox = FentaTec.MyMaskedTextBox;
+using CPanelRound = A.RoundedPanel;
 namespace FentaTec
 {
     public class FReminders : FInheritance

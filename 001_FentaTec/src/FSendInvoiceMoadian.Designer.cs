@@ -1,4 +1,7 @@
-using FentaTec.Forms.MNAGMENT;
+using TextBoxMy = FentaTec.MyMaskedTextBox;
+using RadiusButton = A.CaptionLabel;
+using RadiusPanel = A.RoundedPanel;
+using ComboBoxMy = FentaTec.BrilatraComboBox;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

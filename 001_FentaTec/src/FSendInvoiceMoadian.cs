@@ -1,10 +1,4 @@
-using FentaTec.Forms.FMali;
-using FentaTec.Import_Export;
-using FentaTec.Models;
-using FentaTec.tamir_mamooti;
-using FentaTecN;
 using Newtonsoft.Json;
-using Sadad.PcPos.Core;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -14,7 +8,6 @@ using System.Net.Http;
 using System.Windows.Forms;
 using FluentFTP;
 using System.Security.Cryptography;
-using FentaTec.Export_Import;
 using System.IO.Compression;
 using Microsoft.Reporting.WinForms;
 namespace FentaTec
@@ -44,7 +37,7 @@ namespace FentaTec
         private void FSendInvoiceMoadian_Load(object sender, EventArgs e)
         {
 
-            _selectedGroupType = DB.KEY("Select User_Group From Users where username='" + Variables.UserName + "'");
+            _selectedGroupType = DB.KEY("Select User_Group From Users where username='" + Cvariables.UserName + "'");
             if (_selectedGroupType == "مدیر")
             {
                 COGrouType.SelectedItem = "همه";
@@ -135,6 +128,9 @@ ORDER BY {filterQuery} DESC";
             }
             DG.ResumeLayout();
             DG.Focus();
+        }
+        private void DG_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
         }
         private void checkBoxShowAll_CheckedChanged(object sender, EventArgs e)
         {
@@ -228,7 +224,7 @@ ORDER BY {filterQuery} DESC";
             }
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("User_Group", _selectedGroupType);
-            DB.Update("Users", "username='" + Variables.UserName + "'", true);
+            DB.Update("Users", "username='" + Cvariables.UserName + "'", true);
         }
         private void LBHelp_Click(object sender, EventArgs e)
         {

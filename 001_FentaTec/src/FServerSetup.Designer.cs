@@ -1,8 +1,9 @@
+using RoundedButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     partial class FServerSetup
     {
-        private Invoicing.RoundedButton btnInstall;
+        private RoundedButton btnInstall;
         ///  <summary>
         /// Required designer variable.
         /// </summary>
@@ -29,10 +30,10 @@ namespace FentaTec
         /// </summary>
         private void InitializeComponent()
         {
-            btnInstall = new Invoicing.RoundedButton();
+            btnInstall = new RoundedButton();
             listBox = new System.Windows.Forms.ListBox();
             panel_close = new System.Windows.Forms.Panel();
-            btnClose = new Invoicing.RoundedButton();
+            btnClose = new RoundedButton();
             lbl_footer_info = new System.Windows.Forms.Label();
             lbl_footer_email = new System.Windows.Forms.Label();
             label3 = new System.Windows.Forms.Label();
@@ -172,7 +173,7 @@ namespace FentaTec
         private System.Windows.Forms.ListBox listBox;
         private System.Windows.Forms.Panel panel_close;
         private System.Windows.Forms.Label lbl_footer_info;
-        private Invoicing.RoundedButton btnClose;
+        private RoundedButton btnClose;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label lbl_footer_email;
         private System.Windows.Forms.Panel panel1;

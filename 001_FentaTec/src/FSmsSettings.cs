@@ -1,8 +1,12 @@
 using System;
 using System.Windows.Forms;
 
+using MyLabel = A.CaptionLabel;
+using BrilatraButton = FentaTec.ShortcutButton;
+using BrilatraLink = FentaTec.ShortcutButton;
 namespace FentaTec
 {
+    using A = global::A.GTable;
     public class FSmsSettings : FInheritance
     {
         Panel p1;

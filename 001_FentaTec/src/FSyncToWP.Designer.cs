@@ -1,3 +1,7 @@
+using CLabel = A.CaptionLabel;
+using LinkButton = FentaTec.ShortcutButton;
+using MenuButton = FentaTec.ShortcutButton;
+using RoundButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     partial class FSyncToWP

@@ -5,6 +5,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+using ComboBoxWide = FentaTec.BrilatraComboBox;
+using TextBoxPlaceHolder = FentaTec.MyTextBox_Str;
 namespace FentaTec
 {
     partial class FSyncToWP_Kala

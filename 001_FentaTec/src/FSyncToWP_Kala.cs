@@ -10,6 +10,8 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using A;
 
+using ComboBoxWide = FentaTec.BrilatraComboBox;
+using TextBoxPlaceHolder = FentaTec.MyTextBox_Str;
 namespace FentaTec
 {
     public partial class FSyncToWP_Kala : FInheritance

@@ -6,6 +6,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
+using CustomComboBox = FentaTec.BrilatraComboBox;
+using LabelButton = FentaTec.ShortcutButton;
+using SimpleLabel = A.CaptionLabel;
 namespace FentaTec
 {
     public partial class FSyncToWP_Orders : FInheritance

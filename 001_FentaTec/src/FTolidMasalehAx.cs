@@ -3,6 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+using CustomComboBox = FentaTec.BrilatraComboBox;
+using ImageButton = FentaTec.ShortcutButton;
+using NumberTextBox = FentaTec.NumericTextBox;
+using RoundButton = FentaTec.ShortcutButton;
+using RoundPanel = A.RoundedPanel;
 namespace FentaTec
 {
   public partial class FtolidMasalehAx : FInheritance
@@ -105,6 +110,16 @@ namespace FentaTec
 
         serviceUnitTextBox.Text = accountRow[6].ToString();
       }
+    }
+
+    // Hands the chosen expense item back to FTolidatAx (VTolidMasraf_Click reads these after the dialog closes).
+    private void SaveButton_Click(object sender, EventArgs e)
+    {
+      Cvariables._MasrafKalaID = selectedTypeId;
+      Cvariables._MasrafKala = expenseTypeComboBox.Text;
+      Cvariables._MasrafVahed = serviceUnitTextBox.Text;
+      Cvariables._MasrafSabt = "OK";
+      Close();
     }
 
     protected override void Dispose(bool disposing)
@@ -245,7 +260,7 @@ namespace FentaTec
       searchPanel.Controls.Add(searchSpacerLabel);
       searchPanel.Location = new Point(481, 306);
       searchPanel.Name = "searchPanel";
-      searchPanel.Rounding = 2;
+      searchPanel.Radius = 2;
       searchPanel.Size = new Size(290, 32);
       searchPanel.TabIndex = 7;
       newTypeTextBox.BackColor = Color.FromArgb(97, 167, 214);

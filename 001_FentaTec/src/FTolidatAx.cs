@@ -8,6 +8,10 @@ using System.Security.AccessControl;
 using System.Security.Authentication;
 using A;
 
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyPanel = A.RoundedPanel;
+using MyTextBox = FentaTec.MyTextBox_Str;
 namespace FentaTec
 {
     public partial class FTolidatAx : FInheritance

@@ -1,5 +1,11 @@
 using System;
 using System.Windows.Forms;
+using CButton = A.CaptionLabel;
+using CButtonX = FentaTec.ShortcutButton;
+using CComboBox = FentaTec.BrilatraComboBox;
+using CCustomTextBox = FentaTec.NumericTextBox;
+using CRoundPanel = FentaTec.RoundedPanel;
+using CTextBox = FentaTec.MyMaskedTextBox;
 
 
 namespace FentaTec

@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using MiraLin.Properties;
+using DateTime1 = FentaTec.MyMaskedTextBox;
+using GhostButtom = A.RoundedPanel;
+using HelpButton = A.CaptionLabel;
+using YesNoDropDown = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     public class FWorkerPorsant : FInheritance

@@ -8,12 +8,12 @@ namespace FentaTec
     public class FadminPas : FInheritance
 
     {
-        private A.c82143cc8f7474daf90254724e95ca80d btnOk;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblPasswordCaption;
+        private ShortcutButton btnOk;
+        private A.CaptionLabel lblPasswordCaption;
         private MyTextBox_Str txtPassword;
         private Label lblDefaultPassword;
         private Panel pnlBottom;
-        private A.c82143cc8f7474daf90254724e95ca80d btnChangePassword;
+        private ShortcutButton btnChangePassword;
         private Label lblInfo;
         private Label lblTitle;
         private string storedPassword = "";
@@ -104,12 +104,12 @@ namespace FentaTec
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FadminPas));
-            this.btnOk = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.lblPasswordCaption = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.btnOk = new ShortcutButton();
+            this.lblPasswordCaption = new A.CaptionLabel();
             this.txtPassword = new MyTextBox_Str();
             this.lblDefaultPassword = new Label();
             this.pnlBottom = new Panel();
-            this.btnChangePassword = new A.c82143cc8f7474daf90254724e95ca80d();
+            this.btnChangePassword = new ShortcutButton();
             this.lblInfo = new Label();
             this.lblTitle = new Label();
             this.pnlBottom.SuspendLayout();

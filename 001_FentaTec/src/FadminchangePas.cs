@@ -19,6 +19,8 @@ using System.Security.Cryptography;
 using System.Windows.Forms.DataVisualization.Charting;
 using Keys = System.Windows.Forms.Keys;
 
+using ButtonBreeze = FentaTec.ShortcutButton;
+using MyButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
 	public class FadminchangePas : FInheritance

@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 
 
+using RoundButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     public class FbackUp : FInheritance

@@ -4,6 +4,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using ButtonX = FentaTec.ShortcutButton;
+using MyDropDown = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyTextBox_Money = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     public class FbardashtAx : FInheritance

@@ -1,4 +1,8 @@
 using A;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyButton_Str = FentaTec.ShortcutButton;
+using MyDateBox = FentaTec.MyMaskedTextBox;
+using MyLabel_2 = A.CaptionLabel;
 
 
 namespace FentaTec

@@ -5,7 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using kala;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using ComboBoxStr = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {
@@ -225,6 +228,17 @@ namespace FentaTec
             EditAccounTotal(StringKey);
             Display();
         }//button2_Click
+        private void button3_Click(object sender, EventArgs e)
+        {
+            // Edit: writes the entry fields over the selected payment row (PayID), then the
+            // account total is recomputed as for a new payment.
+            long id;
+            if (!long.TryParse(PayID, out id)) return;
+            Payment();
+            DB.Update("DetailedBedehkar", "IDTable=" + id, true);
+            EditAccounTotal(StringKey);
+            Display();
+        }//button3_Click
 
         // data
         private void comboBoxStr2_SelectedIndexChanged(object sender, EventArgs e)

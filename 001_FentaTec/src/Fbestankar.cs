@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using RoundButton = FentaTec.ShortcutButton;
+using RoundLabel = A.CaptionLabel;
+using RoundPanel = FentaTec.RoundedPanel;
+using RoundTextBox = FentaTec.NumericTextBox;
 
 namespace FentaTec
 {

@@ -2,6 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.NumericTextBox;
 
 namespace FentaTec
 {

@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyComboBox = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {
@@ -257,7 +261,7 @@ namespace FentaTec
         private void LoadPayments()
         {
             string query = ("213041") + bestankarId;
-            DB.ShowData(query, dgvPayments, "19631", "144273");
+            DB.ShowData(query, dgvPayments, "19631", 144273);
             Cvariables._ReportQuery = query;
             
             
@@ -460,6 +464,21 @@ namespace FentaTec
             DB.MyDictionary.Add("18389", Cvariables.IDUser);
             DB.Insert("514",
                       144453 != 0);
+            UpdateBestankarBalance(bestankarId);
+            LoadPayments();
+        }
+        #endregion
+
+        #region btnEdit_Click
+        private void btnEdit_Click(object sender,
+                                   System.EventArgs e)
+        {
+            // Edit: writes the entry fields over the selected payment row, then recomputes the
+            // creditor's balance as btnSave_Click does.
+            long id;
+            if (!long.TryParse(selectedPaymentId, out id)) return;
+            FillDictionary();
+            DB.Update("514", "50631=" + id, 144453 != 0);
             UpdateBestankarBalance(bestankarId);
             LoadPayments();
         }

@@ -1,3 +1,5 @@
+using RoundedButton = FentaTec.ShortcutButton;
+using AXLabel = A.CaptionLabel;
 namespace FentaTec
 {
 	using System;

@@ -2,6 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using StdL;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyComboBox = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {
@@ -63,7 +67,7 @@ namespace FentaTec
 
                 new iPayam(_Com, _BudjeName, _SoratKey, "").ShowDialog();
 
-                new FGrohAx("").ShowDialog();
+                new FhazineGroups("").ShowDialog();
                 DB.AddToComboBox("Select Name from Groh", cmbGroh);
             }
             if (_ID == "")

@@ -2,6 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Invoicing;
+using FilterPanel = FentaTec.RoundedPanel;
+using RoundedButton = FentaTec.ShortcutButton;
+using StyledLabel = A.CaptionLabel;
 
 namespace FentaTec
 {

@@ -7,12 +7,12 @@ namespace FentaTec
         /// <summary>
         /// <para>(Fa:تغییر قیمت در صد)</para>
         /// </summary>
-        private AC.cButton20 CbtnEdit;
+        private A.CaptionLabel CbtnEdit;
 
         /// <summary>
         /// <para>(Fa:لیست آیتم های سیستم)</para>
         /// </summary>
-        private AC.cComboBox10 cboitem;
+        private FentaTec.BrilatraComboBox cboitem;
 
         /// <summary>
         /// <para>(Fa:لیست آیتم های سیستم)</para>
@@ -22,12 +22,12 @@ namespace FentaTec
         /// <summary>
         /// <para>(Fa:درصد تغییر قیمت)</para>
         /// </summary>
-        private AC.cTextBox20 ctxtchangeprice;
+        private FentaTec.NumericTextBox ctxtchangeprice;
 
         /// <summary>
         /// <para>(Fa:تغییر قیمت در صد)</para>
         /// </summary>
-        private AC.cButton20 CbtnEdit_;
+        private A.CaptionLabel CbtnEdit_;
 
         /// <summary>
         /// <para>(Fa:تغییر قیمت در صد)</para>
@@ -42,7 +42,7 @@ namespace FentaTec
         /// <summary>
         /// <para>(Fa:دکمه بازگشت)</para>
         /// </summary>
-        private AC.cButton24 cbtnBack;
+        private FentaTec.ShortcutButton cbtnBack;
 
         /// <summary>
         /// <para>(Fa:درصد تغییر قیمت)</para>
@@ -79,14 +79,14 @@ namespace FentaTec
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            CbtnEdit_ = new AC.cButton20();
-            cboitem = new AC.cComboBox10();
+            CbtnEdit_ = new A.CaptionLabel();
+            cboitem = new FentaTec.BrilatraComboBox();
             cboitem_Label = new System.Windows.Forms.Label();
-            ctxtchangeprice = new AC.cTextBox20();
-            CbtnEdit = new AC.cButton20();
+            ctxtchangeprice = new FentaTec.NumericTextBox();
+            CbtnEdit = new A.CaptionLabel();
             CbtnEdit_ep = new System.Windows.Forms.ErrorProvider(components);
             pnlTopBottomCaptionBar = new System.Windows.Forms.Panel();
-            cbtnBack = new AC.cButton24();
+            cbtnBack = new FentaTec.ShortcutButton();
             ctxtChangePrice_Label = new System.Windows.Forms.Label();
             labelItemCode = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)( CbtnEdit_ep )).BeginInit();

@@ -4,6 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using MySqlConnector;
 
+using IconComboBox = FentaTec.BrilatraComboBox;
+using MyButton = FentaTec.ShortcutButton;
+using MyNumeric = A.CaptionLabel;
+using txt = FentaTec.NumericTextBox;
 namespace FentaTec;
 
 

@@ -4,6 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyComboBox = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {

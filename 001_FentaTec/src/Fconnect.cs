@@ -19,6 +19,8 @@ using BrilatraCore.Madule.A;
 using A;
 #pragma warning restore CS0105
 
+using RoundedButton = FentaTec.ShortcutButton;
+using RoundedLabel = FentaTec.ShortcutButton;
 namespace FentaTec
 {
 	public class Fconnect : FInheritance

@@ -1,6 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
 using A;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using Cpc = FentaTec.MyMaskedTextBox;
+using HButton = FentaTec.ShortcutButton;
+using LblInfo = A.CaptionLabel;
+using NComBox = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {
@@ -55,39 +60,39 @@ namespace FentaTec
         private void InitializeComponent()
         {
             this.panel_header = new global::System.Windows.Forms.Panel();
-            this.bt_Add = new A.HButton();
+            this.bt_Add = new HButton();
             this.btn_saveGroup = new global::System.Windows.Forms.Button();
-            this.txt_del = new A.HButton();
-            this.txt_edit = new A.HButton();
-            this.cb_grup = new A.NComBox();
+            this.txt_del = new HButton();
+            this.txt_edit = new HButton();
+            this.cb_grup = new NComBox();
             this.txt_tozih = new MyTextBox_Str();
-            this.txt_Price = new A.MyTextBox_Num();
-            this.txt_mande = new A.MyTextBox_Num();
-            this.txt_date = new A.Cpc();
-            this.txt_darsad = new A.MyTextBox_Num();
+            this.txt_Price = new MyTextBox_Num();
+            this.txt_mande = new MyTextBox_Num();
+            this.txt_date = new Cpc();
+            this.txt_darsad = new MyTextBox_Num();
             this.txt_NameManual = new MyTextBox_Str();
             this.label42 = new global::System.Windows.Forms.Label();
-            this.cb_NameVam = new A.NComBox();
-            this._lblInfo_NameGroup = new A.LblInfo();
-            this.lblInfo_nameVam = new A.LblInfo();
-            this.lblInfo_Price = new A.LblInfo();
-            this.lblInfo_Darsad = new A.LblInfo();
-            this._lblInfo_Mande = new A.LblInfo();
-            this.lblInfo_Date = new A.LblInfo();
-            this.lblInfo_tozih = new A.LblInfo();
-            this.lblInfo_NameHesabBedehkar = new A.LblInfo();
-            this._lblInfo_nameHesab = new A.LblInfo();
-            this.cb_NameAccount = new A.NComBox();
+            this.cb_NameVam = new NComBox();
+            this._lblInfo_NameGroup = new LblInfo();
+            this.lblInfo_nameVam = new LblInfo();
+            this.lblInfo_Price = new LblInfo();
+            this.lblInfo_Darsad = new LblInfo();
+            this._lblInfo_Mande = new LblInfo();
+            this.lblInfo_Date = new LblInfo();
+            this.lblInfo_tozih = new LblInfo();
+            this.lblInfo_NameHesabBedehkar = new LblInfo();
+            this._lblInfo_nameHesab = new LblInfo();
+            this.cb_NameAccount = new NComBox();
             this.panel_bottom = new System.Windows.Forms.Panel();
             this.panel_ReportFiles = new global::System.Windows.Forms.Panel();
             this.panel_KeyPress = new global::System.Windows.Forms.Panel();
             this._lblTile_Attach = new System.Windows.Forms.Label();
             this.label_AttachHelper = new System.Windows.Forms.Label();
-            this.lblInfo_Path = new A.LblInfo();
+            this.lblInfo_Path = new LblInfo();
             this.txt_path = new MyTextBox_Str();
-            this.txt_coment = new A.Cpc();
-            this.lblInfo_Type = new A.LblInfo();
-            this.cb_type = new A.NComBox();
+            this.txt_coment = new Cpc();
+            this.lblInfo_Type = new LblInfo();
+            this.cb_type = new NComBox();
             this.panel_header.SuspendLayout();
             this.panel_bottom.SuspendLayout();
             this.panel_KeyPress.SuspendLayout();

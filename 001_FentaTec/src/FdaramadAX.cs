@@ -37,7 +37,7 @@ namespace FentaTec
                 string _Title = ACM.Str(272785);
                 iPayam _addGroup = new iPayam(_Form, _Name, _Title, ACM.Str(119287));
                 _addGroup.ShowDialog();
-                FGrohAx frm = new FGrohAx(ACM.Str(548));
+                FhazineGroups frm = new FhazineGroups(ACM.Str(548));
                 frm.ShowDialog();
                 DB.AddToComboBox(ACM.Str(269722), cb_grup);
             }

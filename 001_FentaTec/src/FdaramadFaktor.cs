@@ -14,29 +14,29 @@ namespace FentaTec
 
 		private MyTextBox_Str txtDays;
 
-		private A.c82143cc8f7474daf90254724e95ca80d btnTwoWeeks;
+		private FentaTec.ShortcutButton btnTwoWeeks;
 
 		private System.Windows.Forms.RadioButton rbMinimum;
 
-		private A.c0006245fadb152402599da4737f9d9b2 txtDateTo;
+		private global::A.PersianDateTextBox txtDateTo;
 
-		private A.c0006245fadb152402599da4737f9d9b2 txtDateFrom;
+		private global::A.PersianDateTextBox txtDateFrom;
 
 		private System.Windows.Forms.Label lblTo;
 
 		private System.Windows.Forms.Label lblDuration;
 
-		private A.c82143cc8f7474daf90254724e95ca80d btnToday;
+		private FentaTec.ShortcutButton btnToday;
 
-		private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtDisplay;
+		private global::A.NumberSeparatorTextBox txtDisplay;
 
 		private System.Windows.Forms.Label lblDisplay;
 
 		private System.Windows.Forms.RadioButton rbPrintable;
 
-		private A.ce96d19aa47aea420b67e47093495475b cmbSelect;
+		private FentaTec.BrilatraComboBox cmbSelect;
 
-		private A.c82143cc8f7474daf90254724e95ca80d btnPrintContainer;
+		private FentaTec.ShortcutButton btnPrintContainer;
 
 		private System.Windows.Forms.DataGridViewTextBoxColumn colId;
 
@@ -271,14 +271,14 @@ namespace FentaTec
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
 			panelTop = new System.Windows.Forms.Panel();
-			cmbSelect = new A.ce96d19aa47aea420b67e47093495475b();
+			cmbSelect = new FentaTec.BrilatraComboBox();
 			rbPrintable = new System.Windows.Forms.RadioButton();
-			txtDisplay = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
+			txtDisplay = new global::A.NumberSeparatorTextBox();
 			lblDisplay = new System.Windows.Forms.Label();
-			btnToday = new A.c82143cc8f7474daf90254724e95ca80d();
-			txtDateTo = new A.c0006245fadb152402599da4737f9d9b2();
-			btnTwoWeeks = new A.c82143cc8f7474daf90254724e95ca80d();
-			txtDateFrom = new A.c0006245fadb152402599da4737f9d9b2();
+			btnToday = new FentaTec.ShortcutButton();
+			txtDateTo = new global::A.PersianDateTextBox();
+			btnTwoWeeks = new FentaTec.ShortcutButton();
+			txtDateFrom = new global::A.PersianDateTextBox();
 			rbMinimum = new System.Windows.Forms.RadioButton();
 			lblDuration = new System.Windows.Forms.Label();
 			lblTo = new System.Windows.Forms.Label();
@@ -300,7 +300,7 @@ namespace FentaTec
 			colTax = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			colContractAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			panelMenu = new System.Windows.Forms.Panel();
-			btnPrintContainer = new A.c82143cc8f7474daf90254724e95ca80d();
+			btnPrintContainer = new FentaTec.ShortcutButton();
 			panelTop.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(object)gridFaktor).BeginInit();
 			panelMenu.SuspendLayout();
@@ -391,9 +391,9 @@ namespace FentaTec
 			btnToday.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			btnToday.Click += new System.EventHandler(BtnToday_Click);
 			txtDateTo.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			txtDateTo.c76656905e81b9343c44daa7fb91040af = System.Drawing.Color.Silver;
+			txtDateTo.BorderColor = System.Drawing.Color.Silver;
 			txtDateTo.Font = new System.Drawing.Font("Microsoft Sans Serif", 10f);
-			txtDateTo.c55234431121e2e10efe57a9fc77e91af = true;
+			txtDateTo.OriginalChange = true;
 			txtDateTo.Location = new System.Drawing.Point(734, 9);
 			txtDateTo.Mask = "0000/00/00";
 			txtDateTo.Name = "DTo";
@@ -419,9 +419,9 @@ namespace FentaTec
 			btnTwoWeeks.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			btnTwoWeeks.Click += new System.EventHandler(BtnTwoWeeks_Click);
 			txtDateFrom.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			txtDateFrom.c76656905e81b9343c44daa7fb91040af = System.Drawing.Color.Silver;
+			txtDateFrom.BorderColor = System.Drawing.Color.Silver;
 			txtDateFrom.Font = new System.Drawing.Font("Microsoft Sans Serif", 10f);
-			txtDateFrom.c55234431121e2e10efe57a9fc77e91af = true;
+			txtDateFrom.OriginalChange = true;
 			txtDateFrom.Location = new System.Drawing.Point(510, 9);
 			txtDateFrom.Mask = "0000/00/00";
 			txtDateFrom.Name = "DFrom";

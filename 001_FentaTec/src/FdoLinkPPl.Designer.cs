@@ -10,20 +10,20 @@ namespace FentaTec
     {
         private MyTextBox_Str textBoxField2;
         private Panel panelButtons;
-        private c82143cc8f7474daf90254724e95ca80d buttonAdd;
-        private c82143cc8f7474daf90254724e95ca80d buttonDelete;
-        private c82143cc8f7474daf90254724e95ca80d buttonEdit;
+        private FentaTec.ShortcutButton buttonAdd;
+        private FentaTec.ShortcutButton buttonDelete;
+        private FentaTec.ShortcutButton buttonEdit;
         private Button buttonClear;
-        private c710b37dd32d4d934d064f5ab607ab7f9 label1;
-        private c710b37dd32d4d934d064f5ab607ab7f9 label2;
-        private c710b37dd32d4d934d064f5ab607ab7f9 label3;
+        private global::A.CaptionLabel label1;
+        private global::A.CaptionLabel label2;
+        private global::A.CaptionLabel label3;
         private Label labelFooter;
-        private c710b37dd32d4d934d064f5ab607ab7f9 label4;
-        private c710b37dd32d4d934d064f5ab607ab7f9 label5;
+        private global::A.CaptionLabel label4;
+        private global::A.CaptionLabel label5;
         private MyTextBox_Str textBoxField1;
         private MyTextBox_Str textBoxField3;
-        private ce96d19aa47aea420b67e47093495475b comboBox1;
-        private ce96d19aa47aea420b67e47093495475b comboBox2;
+        private FentaTec.BrilatraComboBox comboBox1;
+        private FentaTec.BrilatraComboBox comboBox2;
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
@@ -38,20 +38,20 @@ namespace FentaTec
         {
             textBoxField2 = new MyTextBox_Str();
             panelButtons = new System.Windows.Forms.Panel();
-            buttonAdd = new c82143cc8f7474daf90254724e95ca80d();
+            buttonAdd = new FentaTec.ShortcutButton();
             buttonClear = new Button();
-            buttonDelete = new c82143cc8f7474daf90254724e95ca80d();
-            buttonEdit = new c82143cc8f7474daf90254724e95ca80d();
-            label1 = new c710b37dd32d4d934d064f5ab607ab7f9();
-            label2 = new c710b37dd32d4d934d064f5ab607ab7f9();
-            label3 = new c710b37dd32d4d934d064f5ab607ab7f9();
+            buttonDelete = new FentaTec.ShortcutButton();
+            buttonEdit = new FentaTec.ShortcutButton();
+            label1 = new global::A.CaptionLabel();
+            label2 = new global::A.CaptionLabel();
+            label3 = new global::A.CaptionLabel();
             labelFooter = new System.Windows.Forms.Label();
-            label4 = new c710b37dd32d4d934d064f5ab607ab7f9();
-            label5 = new c710b37dd32d4d934d064f5ab607ab7f9();
+            label4 = new global::A.CaptionLabel();
+            label5 = new global::A.CaptionLabel();
             textBoxField1 = new MyTextBox_Str();
             textBoxField3 = new MyTextBox_Str();
-            comboBox1 = new ce96d19aa47aea420b67e47093495475b();
-            comboBox2 = new ce96d19aa47aea420b67e47093495475b();
+            comboBox1 = new FentaTec.BrilatraComboBox();
+            comboBox2 = new FentaTec.BrilatraComboBox();
             panelButtons.SuspendLayout();
             this.SuspendLayout();
             // 

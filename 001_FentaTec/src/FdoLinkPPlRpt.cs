@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using ZButton = FentaTec.ShortcutButton;
+using ZLabel = A.CaptionLabel;
+using ZMaskedTextBox = FentaTec.MyMaskedTextBox;
 
 namespace FentaTec {
 

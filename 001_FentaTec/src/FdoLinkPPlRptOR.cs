@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using FlatIconButton = A.CaptionLabel;
+using MaskedTarikh = FentaTec.MyMaskedTextBox;
+using PnlSaveMyCancel = FentaTec.ShortcutButton;
 
 
 namespace FentaTec

@@ -1,3 +1,5 @@
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     using System;

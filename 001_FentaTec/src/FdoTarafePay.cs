@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using CButton = FentaTec.ShortcutButton;
+using CComboBox = FentaTec.BrilatraComboBox;
+using CLabel = A.CaptionLabel;
+using CPanel = FentaTec.RoundedPanel;
 
 namespace FentaTec
 {
@@ -242,7 +246,7 @@ namespace FentaTec
         {
             FDraretoUi dis = new FDraretoUi();
             dis.Show();
-            Fcategory Fc = new Fcategory(((char)Convert.ToUInt16("0x5058", 16)).ToString());
+            FhazineGroups Fc = new FhazineGroups(((char)Convert.ToUInt16("0x5058", 16)).ToString());
             Fc.ShowDialog();
             dis.Close();
         }

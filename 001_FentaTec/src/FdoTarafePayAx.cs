@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyComboBox = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {

@@ -4,6 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Invoicing;
+using RoundedButton = FentaTec.ShortcutButton;
+using StyledLabel = A.CaptionLabel;
+using EntryBox = FentaTec.NumericTextBox;
+using AutoCompleteComboBox = FentaTec.BrilatraComboBox;
+using Database = FentaTec.DB;
 
 namespace FentaTec
 {
@@ -42,6 +47,8 @@ namespace FentaTec
         {
             Ccommon.AutoTextCamplete(myT1, "ax_factor", "namefloat");
             Ccommon.AutoTextCamplete(myT3, "ax_factor", "IDFAR");
+            // The list is filled before an existing line's value is put into it below.
+            ComboBoxFiller.FillSelector(MyComboBox1);
             myLabel21.Text = "فاکتور : " + NamMoshtari + " - شماره " + FK_faktorm;
 
             if (idfrosh == "")

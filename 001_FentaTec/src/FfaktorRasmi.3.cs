@@ -28,33 +28,33 @@ namespace FentaTec {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
             this.c57e420ac1e52826c9fa8d106135e789c = new System.Windows.Forms.Panel();
-            this.cb493e7b4bad2904055dcea435bb6acba = new A.c0006245fadb152402599da4737f9d9b2();
+            this.cb493e7b4bad2904055dcea435bb6acba = new A.PersianDateTextBox();
             this.c81e04589fe2392dafe10e659f842ca78 = new FentaTec.MyTextBox_Str();
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd = new A.ce70b1441080ff8b5591c3708d8185376();
+            this.c5533d5f301a3cc5cf57ad8fc8021c3dd = new A.RoundedPanel();
             this.c54fd9979fb7ee4aaed095b50aa562e1b = new System.Windows.Forms.TextBox();
-            this.c115bac0724747269fc3aa5352a386e74 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.c115bac0724747269fc3aa5352a386e74 = new A.CaptionLabel();
             this.cee5e78855a7b97af77ee0768fc6718b6 = new System.Windows.Forms.Label();
             this.ccba698d6df5c699a7fb19488b6cea6bc = new System.Windows.Forms.Label();
-            this.cdecada9c4aff11cb89b984400f6131c9 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.cdecada9c4aff11cb89b984400f6131c9 = new A.CaptionLabel();
+            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56 = new A.CaptionLabel();
             this.c4e42ecd66818d8b39d6b13fe2f4b8dee = new System.Windows.Forms.Panel();
-            this.cc5558fca16e818d8e8893bab27964343 = new A.c82143cc8f7474daf90254724e95ca80d();
+            this.cc5558fca16e818d8e8893bab27964343 = new ShortcutButton();
             this.cdc4af9e45ce689322d2ce9b05091d1a6 = new System.Windows.Forms.Label();
-            this.c86d6831bc8130a785c8bf3ee8a7ab183 = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.caf588adcfc757ba853a28d6ddba2cc6b = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
-            this.c7851c1791c9bbbef523481de4f004c08 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.cbfeea03325782bb35f0473bee2222bc0 = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.ca3ee2f5a9ff9dbf3944d06b1e7e9412b = new A.c82143cc8f7474daf90254724e95ca80d();
+            this.c86d6831bc8130a785c8bf3ee8a7ab183 = new ShortcutButton();
+            this.caf588adcfc757ba853a28d6ddba2cc6b = new A.NumberSeparatorTextBox();
+            this.c7851c1791c9bbbef523481de4f004c08 = new A.CaptionLabel();
+            this.cbfeea03325782bb35f0473bee2222bc0 = new ShortcutButton();
+            this.ca3ee2f5a9ff9dbf3944d06b1e7e9412b = new ShortcutButton();
             this.c0aacfb8ef6bbd1ea9d91b52dfb2e25ce = new System.Windows.Forms.Panel();
             this.cfaccea9d3c18c10e107b60ed61c4c233 = new System.Windows.Forms.Label();
             this.c405b7accdc022b540414e548fa1389fa = new System.Windows.Forms.Label();
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf = new A.ce96d19aa47aea420b67e47093495475b();
+            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf = new BrilatraComboBox();
             this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7 = new FentaTec.MyTextBox_Str();
-            this.c269fdf01d7c0de6446c02f511edea5c8 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.cf0d1bd7691927feab6097eb559ee47cf = new A.c0006245fadb152402599da4737f9d9b2();
-            this.c784523992a2aeabf7125ff217b74b336 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.c269fdf01d7c0de6446c02f511edea5c8 = new A.CaptionLabel();
+            this.cf0d1bd7691927feab6097eb559ee47cf = new A.PersianDateTextBox();
+            this.c784523992a2aeabf7125ff217b74b336 = new A.CaptionLabel();
             this.cbc2a5f60bc80311dc1951dab2799019f = new System.Windows.Forms.Label();
-            this.c704231a929fe1a1be2422e050f72a9d9 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.c704231a929fe1a1be2422e050f72a9d9 = new A.CaptionLabel();
             this.c5142a7e1b558a572df0b5513552db8d5 = new System.Windows.Forms.DataGridView();
             this.c8c283792567df8cb5c999ab1393dae98 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ccd0724f8bb5affb7f70fac5624ca39b1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -68,14 +68,14 @@ namespace FentaTec {
             this.c83869b111d9a11bf1f9b2c9d4d6ac3ae = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.c32b0e16fa93165611dc6c080237e27d7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ca36c1d00d124daa60096ed02d5491146 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.c1b0114c5e597d7c774c5f7d955388c00 = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
+            this.c1b0114c5e597d7c774c5f7d955388c00 = new A.NumberSeparatorTextBox();
             this.c56fa0820618d44a28c4378c69ba144f8 = new System.Windows.Forms.Panel();
-            this.c84ddb1a4148f27b513ed6132b5c34615 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.c9b7a5d5b835fdf17292d76d1b9f89445 = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
-            this.cebcab948961e8f7df4ae68d153824af3 = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
-            this.c7d793906c89cec0a47302e9d16ff3805 = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.c00c41aab88041626bd455e76d19d555f = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.c84ddb1a4148f27b513ed6132b5c34615 = new A.CaptionLabel();
+            this.c9b7a5d5b835fdf17292d76d1b9f89445 = new A.NumberSeparatorTextBox();
+            this.cebcab948961e8f7df4ae68d153824af3 = new A.NumberSeparatorTextBox();
+            this.c7d793906c89cec0a47302e9d16ff3805 = new ShortcutButton();
+            this.c00c41aab88041626bd455e76d19d555f = new A.CaptionLabel();
+            this.cdbf68aa0b5993bf1b2cc5b43784b800d = new A.CaptionLabel();
             this.ce32a8d4cbdd08e9bd9754da22499d8ec = new System.Windows.Forms.Panel();
             // Layout is suspended on each container before children are added and sized. Otherwise
             // every Controls.Add and Dock assignment would trigger its own layout pass with
@@ -125,9 +125,9 @@ namespace FentaTec {
             // 
             // cb493e7b4bad2904055dcea435bb6acba
             // 
-            this.cb493e7b4bad2904055dcea435bb6acba.c76656905e81b9343c44daa7fb91040af = System.Drawing.Color.Silver;
+            this.cb493e7b4bad2904055dcea435bb6acba.BorderColor = System.Drawing.Color.Silver;
             this.cb493e7b4bad2904055dcea435bb6acba.Font = new System.Drawing.Font("B Yekan", 11.25F);
-            this.cb493e7b4bad2904055dcea435bb6acba.c55234431121e2e10efe57a9fc77e91af = true;
+            this.cb493e7b4bad2904055dcea435bb6acba.TimeMode = true;
             this.cb493e7b4bad2904055dcea435bb6acba.Location = new System.Drawing.Point(211, 59);
             // An input mask: typed characters are checked against it and the literal characters
             // are inserted automatically. The initial Text must fit this mask, or the control
@@ -170,7 +170,7 @@ namespace FentaTec {
             this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Name = "PanelSearch";
             // A short-typed value on the search panel's own control type. The cast to short is
             // required because the property is declared with that type.
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.c5dff71cd7a46213b266d6a3f60e03ce9 = ((short)(50));
+            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Radius = ((short)(50));
             this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Size = new System.Drawing.Size(310, 30);
             this.c5533d5f301a3cc5cf57ad8fc8021c3dd.TabIndex = 109;
             // 
@@ -524,9 +524,9 @@ namespace FentaTec {
             // 
             // cf0d1bd7691927feab6097eb559ee47cf
             // 
-            this.cf0d1bd7691927feab6097eb559ee47cf.c76656905e81b9343c44daa7fb91040af = System.Drawing.Color.Silver;
+            this.cf0d1bd7691927feab6097eb559ee47cf.BorderColor = System.Drawing.Color.Silver;
             this.cf0d1bd7691927feab6097eb559ee47cf.Font = new System.Drawing.Font("B Yekan", 11.25F);
-            this.cf0d1bd7691927feab6097eb559ee47cf.c55234431121e2e10efe57a9fc77e91af = true;
+            this.cf0d1bd7691927feab6097eb559ee47cf.TimeMode = true;
             this.cf0d1bd7691927feab6097eb559ee47cf.Location = new System.Drawing.Point(299, 59);
             // A mask for a longer date-and-time style field. The Text set below must satisfy it.
             this.cf0d1bd7691927feab6097eb559ee47cf.Mask = "0000/,\\0\\0\\0\\,\\0\\0\\0";

@@ -97,6 +97,18 @@ namespace FentaTec
             tbRSCode.Text = Cdate.GetYear(Cdate.Today()) + "-" + tbKey.Text;
         }
 
+        /// <summary>
+        /// Opens a saved invoice (FSendInvoiceMoadian, on a double-click in its list): the customer
+        /// code and the invoice key are set, and its lines are loaded.
+        /// </summary>
+        public FfaktorRasmi(string codeMoshtari, string codeFaktor) : this()
+        {
+            lbCodeMoshtari.Text = codeMoshtari;
+            tbKey.Text = codeFaktor;
+            Codesabt = codeFaktor;
+            LoadFactorDataToDatagrdiView();
+        }
+
         private void FfaktorRasmi_Load(object sender, EventArgs e)
         {
             SetWidthDataGridViewCloumn();

@@ -2,6 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
+using Cbutton = A.CaptionLabel;
+using CbuttonRound = FentaTec.ShortcutButton;
+using pic = FentaTec.RoundedPanel;
 
 namespace FentaTec
 {
@@ -13,9 +16,9 @@ namespace FentaTec
 
 		private DataGridView Dg;
 
-		private Cdatetxt._ChDate Mta;
+		private MyMaskedTextBox Mta;
 
-		private Cdatetxt._ChDate txtTa;
+		private MyMaskedTextBox txtTa;
 
 		private Cbutton BtnEnfseKol;
 
@@ -235,8 +238,8 @@ namespace FentaTec
 			BtnFry=new Cbutton();
 			Laasl=new System.Windows.Forms.Label();
 			Bt6=new CbuttonRound();
-			txtTa=new Cdatetxt._ChDate();
-			Mta=new Cdatetxt._ChDate();
+			txtTa=new MyMaskedTextBox();
+			Mta=new MyMaskedTextBox();
 			BtnEnfseKol=new Cbutton();
 			Bt7=new Cbutton();
 			Dg=new System.Windows.Forms.DataGridView();

@@ -2,6 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     public partial class FfaktorRasmi_Kharid : FInheritance
@@ -196,6 +200,13 @@ namespace FentaTec
 
             CkharidHesab.Hesab(TakhfifTedadi);
             txt_mandeh.Text = Mojody_Dokmeh;
+        }
+
+        // FfaktorRasmi_kharidAx sets ReloadForm to "Yes" after it saves, edits or removes a line; the lines are read again on return.
+        private void FfaktorRasmi_Kharid_Activated(object sender, EventArgs e)
+        {
+            if (Cvariables.ReloadForm == "Yes") ShowData_CodeMoshtari();
+            Cvariables.ReloadForm = "";
         }
 
         private void AddStarToTable()

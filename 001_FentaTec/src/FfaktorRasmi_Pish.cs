@@ -3,6 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyPanel = A.RoundedPanel;
 
 namespace FentaTec
 {
@@ -183,6 +188,19 @@ namespace FentaTec
                         IDFaktor_Show = "39";
                         break;
                     }
+            }
+        }
+
+        /// <summary>
+        /// Reloads the lines when the line window (FfaktorRasmi_pishAx) has saved, edited or
+        /// deleted a line and set Cvariables.ReloadForm to "1".
+        /// </summary>
+        private void FfaktorRasmi_Pish_Activated(object sender, EventArgs e)
+        {
+            if (Cvariables.ReloadForm == "1")
+            {
+                sys_Pishfaktorshomareh();
+                Cvariables.ReloadForm = "";
             }
         }
 
@@ -797,7 +815,7 @@ namespace FentaTec
             this.pnlSearch.Controls.Add(this.lblSearchLine);
             this.pnlSearch.Location = new Point(320, 45);
             this.pnlSearch.Name = "pnlSearch";
-            this.pnlSearch.Rounding = 5;
+            this.pnlSearch.Radius = 5;
             this.pnlSearch.Size = new Size(370, 30);
             this.pnlSearch.TabIndex = 6;
             this.pnlSearch.TabStop = false;

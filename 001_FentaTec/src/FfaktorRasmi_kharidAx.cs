@@ -3,6 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyPanel = A.RoundedPanel;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     public partial class FfaktorRasmi_kharidAx : FInheritance
@@ -187,6 +192,14 @@ namespace FentaTec
                     control.Text = "";
             }
             cb_nameKala.Focus();
+        }
+
+        // FkalaAx (opened by txt_kala_DoubleClick) sets ReloadForm to "Load" after it saves a product; the product list is read again.
+        private void FfaktorRasmi_kharidAx_Activated(object sender, EventArgs e)
+        {
+            if (Cvariables.ReloadForm != "Load") return;
+            cb_Bedehkar1_account_background_SelectedIndexChanged(sender, e);
+            Cvariables.ReloadForm = "";
         }
 
         void cb_Bedehkar1_account_background_SelectedIndexChanged(object sender, EventArgs e)
@@ -964,7 +977,7 @@ namespace FentaTec
             this.pnlSearchBox.Controls.Add(this.lbl_SearchLine);
             this.pnlSearchBox.Location = new Point(230, 12);
             this.pnlSearchBox.Name = "pnlSearchBox";
-            this.pnlSearchBox.Rounding = ((short)(10));
+            this.pnlSearchBox.Radius = ((short)(10));
             this.pnlSearchBox.Size = new Size(330, 36);
             this.pnlSearchBox.TabIndex = 0;
             // 

@@ -1,4 +1,5 @@
-using BrilatraService;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
 using System;
 using System.Diagnostics;
 using System.Drawing;
@@ -64,6 +65,28 @@ namespace FentaTec {
         public FfaktorTitle() {
             InitializeComponent();
         }
+        /// <summary>
+        /// Fills the boxes from the settings row that btnSavePayam_Click writes (the same columns),
+        /// and shows the saved logo (logos\500.png beside the executable) when there is one.
+        /// </summary>
+        private void FfaktorTitle_Load(object sender, EventArgs e)
+        {
+            string[] row = DB.KEY2("select FName,FAFontSize,FAColor,FANbaf,Tel,shomarehesabat,NameManageerfini,ShomareSabt,Faxmashmol1,Codeposti,Codeeghtesadi,Faxmashmol2,Fax1,ShomareMob,fastdate,Email from Tbl_Setting limit 0,1");
+            Control[] boxes = { txt_FName, txt_FAFontSize, txt_FAColor, txt_FANbaf, txt_Tel, txt_shomarehesabat, txt_NameManageerfini, txtShomareSabt,
+                txtFaxmashmol1, txtCodeposti, txtCodeeghtesadi, txtFax2, txtfax1, txtMob, cmbNodeLogo, txt_Email };
+            for (int i = 0; i < boxes.Length; i++)
+                boxes[i].Text = row[i] == "nothing" ? "" : row[i];
+
+            string tlogo = Path.Combine(System.Windows.Forms.Application.StartupPath, "logos", "500.png");
+            if (File.Exists(tlogo))
+            {
+                using (System.Drawing.Image tempImage = System.Drawing.Image.FromFile(tlogo))
+                {
+                    pctrLogo.Image = new Bitmap(tempImage);
+                }
+            }
+        }
+
         /// <summary>
         /// Rebuilds the shared DB.MyDictionary from scratch; Clear must come first because Add
         /// throws on a key already present from an earlier call. Keys must match Tbl_Setting column

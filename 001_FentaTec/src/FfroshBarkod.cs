@@ -3,6 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DateMaskedTextBox = FentaTec.MyMaskedTextBox;
+using MyButton = FentaTec.ShortcutButton;
+using MyLabel = A.CaptionLabel;
+using MyTextBox = FentaTec.NumericTextBox; // its boxes set ShowSeparator, which MyTextBox_Str lacks
+using RoundPanel = A.RoundedPanel;
 
 namespace FentaTec
 {
@@ -119,6 +124,18 @@ namespace FentaTec
             textTakhfif3.Text = Caccounting.SeRaghami(costs.ToString());
             textTakhfif2.Text = Caccounting.SeRaghami((amount - costs).ToString());
             textTakhfif1.Text = Caccounting.SeRaghami(count.ToString());
+        }
+
+        /// <summary>
+        /// Column 0 comes back empty from the query ('' AS ...) and carries the delete label that
+        /// dataGridView1_CellClick acts on, so it is filled after every load.
+        /// </summary>
+        void FormatGridRows()
+        {
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+            {
+                dataGridView1.Rows[i].Cells[0].Value = "حذف";
+            }
         }
 
         void FfroshBarkod_Activated(object sender, EventArgs e)
@@ -409,7 +426,7 @@ namespace FentaTec
             lblSearch.Dock = DockStyle.Right;
             lblSearch.Font = new Font("0 Rojan-NV BD", 14.25F, FontStyle.Bold);
             lblSearch.ForeColor = Color.White;
-            lblSearch.Image = global::FentaTec.Resource1.Search_32;
+            lblSearch.Image = global::FentaTec.Properties.Resources.Search_32;
             lblSearch.Location = new Point(141, 0);
             lblSearch.Name = "lblSearch";
             lblSearch.OriginalChange = true;
@@ -445,7 +462,7 @@ namespace FentaTec
             lblRefresh.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top;
             lblRefresh.Cursor = Cursors.Hand;
             lblRefresh.Font = new Font("0 Rojan-NV BD", 14.25F, FontStyle.Bold);
-            lblRefresh.Image = global::FentaTec.Resource1.refresh24;
+            lblRefresh.Image = global::FentaTec.Properties.Resources.refresh24;
             lblRefresh.Location = new Point(544, 8);
             lblRefresh.Name = "lblRefresh";
             lblRefresh.OriginalChange = true;

@@ -4,6 +4,12 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using A;
+using FentaTec.Properties;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyImageButton = A.RoundedButtonLabel;
+using MyRoundPanel = A.RoundedPanel;
 
 namespace FentaTec
 {
@@ -279,7 +285,7 @@ namespace FentaTec
                         _ = DB.DeleteSingle("FROSH",
                             Numbers.Int(243513) != 0);
 
-                        _ = CfroshHesab.Hesab(ID_Dft);
+                        CfroshHesab.Hesab(ID_Dft);
                     }
                     _ShowData();
 

@@ -1,5 +1,9 @@
 using System;
 using System.Windows.Forms;
+using CustomLabel = A.CaptionLabel;
+using RoundedButton = FentaTec.ShortcutButton;
+using CustomMaskedTextBox = FentaTec.MyMaskedTextBox;
+using CustomComboBox = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using CustomLabel = A.CaptionLabel;
+using RoundedButton = FentaTec.ShortcutButton;
+using CustomMaskedTextBox = FentaTec.MyMaskedTextBox;
+using CustomComboBox = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {

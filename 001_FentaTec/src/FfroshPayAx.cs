@@ -16,43 +16,43 @@ namespace FentaTec
         /// items.
         /// </summary>
         private string selectedAccountId;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label1;
+        private A.CaptionLabel label1;
         private Panel pnlButtons;
-        private A.c82143cc8f7474daf90254724e95ca80d btnEdit;
-        private A.c82143cc8f7474daf90254724e95ca80d btnSave;
-        private A.c82143cc8f7474daf90254724e95ca80d btnDelete;
+        private FentaTec.ShortcutButton btnEdit;
+        private FentaTec.ShortcutButton btnSave;
+        private FentaTec.ShortcutButton btnDelete;
         private System.Windows.Forms.Button btnClear;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label2;
-        private A.ce96d19aa47aea420b67e47093495475b cmbPaymentType;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label3;
+        private A.CaptionLabel label2;
+        private FentaTec.BrilatraComboBox cmbPaymentType;
+        private A.CaptionLabel label3;
         private Label lblTitle;
-        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtAmount;
-        private A.c0006245fadb152402599da4737f9d9b2 txtDate;
+        private A.NumberSeparatorTextBox txtAmount;
+        private A.PersianDateTextBox txtDate;
         private MyTextBox_Str txtReference;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label4;
+        private A.CaptionLabel label4;
         private Panel pnlCheque;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblChequeTitle;
-        private A.c0006245fadb152402599da4737f9d9b2 txtChequeDate;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label5;
-        private A.ce96d19aa47aea420b67e47093495475b cmbBank;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label6;
+        private A.CaptionLabel lblChequeTitle;
+        private A.PersianDateTextBox txtChequeDate;
+        private A.CaptionLabel label5;
+        private FentaTec.BrilatraComboBox cmbBank;
+        private A.CaptionLabel label6;
         private MyTextBox_Str txtChequeNumber;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label7;
+        private A.CaptionLabel label7;
         private MyTextBox_Str txtChequeOwner;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label8;
-        private A.ce96d19aa47aea420b67e47093495475b cmbAccount;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 lblAccount;
+        private A.CaptionLabel label8;
+        private FentaTec.BrilatraComboBox cmbAccount;
+        private A.CaptionLabel lblAccount;
         private Panel pnlAttachments;
         private Panel pnlFiles;
         private Panel pnlAddFile;
         private Label lblAddFile;
-        private A.ce96d19aa47aea420b67e47093495475b cmbSubType;
-        private A.c0006245fadb152402599da4737f9d9b2 txtTime;
+        private FentaTec.BrilatraComboBox cmbSubType;
+        private A.PersianDateTextBox txtTime;
         private MyTextBox_Str txtCode;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 label9;
+        private A.CaptionLabel label9;
         private Label lblWarning;
-        private A.c27e573d0fb0843f2fbd960f948276755 btnSendToPos;
-        private A.c27e573d0fb0843f2fbd960f948276755 btnFillAmount;
+        private A.RoundedButtonLabel btnSendToPos;
+        private A.RoundedButtonLabel btnFillAmount;
         /// <summary>
         /// An empty string means "new record": Load hides the edit and delete path, and
         /// btnSave_Click sets this to the id of the inserted row.
@@ -489,6 +489,15 @@ namespace FentaTec
             }
         }
 
+        /// <summary>
+        /// Leave handler of txtCode (wired in InitializeComponent): the code is saved as typed by
+        /// FillPaymentFields, so surrounding spaces are dropped when the box is left.
+        /// </summary>
+        private void cd42af51573b09d96c5bc5a0995959e77(object sender, System.EventArgs e)
+        {
+            this.txtCode.Text = this.txtCode.Text.Trim();
+        }
+
         private void btnFillAmount_Click(object sender, System.EventArgs e)
         {
             // Replaces whatever amount was typed with the looked-up value for this customer.
@@ -510,43 +519,43 @@ namespace FentaTec
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FfroshPayAx));
-            this.label1 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.label1 = new A.CaptionLabel();
             this.pnlButtons = new Panel();
-            this.btnSave = new A.c82143cc8f7474daf90254724e95ca80d();
+            this.btnSave = new FentaTec.ShortcutButton();
             this.btnClear = new System.Windows.Forms.Button();
-            this.btnDelete = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.btnEdit = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.label2 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.cmbPaymentType = new A.ce96d19aa47aea420b67e47093495475b();
-            this.label3 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.btnDelete = new FentaTec.ShortcutButton();
+            this.btnEdit = new FentaTec.ShortcutButton();
+            this.label2 = new A.CaptionLabel();
+            this.cmbPaymentType = new FentaTec.BrilatraComboBox();
+            this.label3 = new A.CaptionLabel();
             this.lblTitle = new Label();
-            this.txtAmount = new A.cdbb1c9d0b41597799c08b4c72ccfddf3();
-            this.txtDate = new A.c0006245fadb152402599da4737f9d9b2();
+            this.txtAmount = new A.NumberSeparatorTextBox();
+            this.txtDate = new A.PersianDateTextBox();
             this.txtReference = new MyTextBox_Str();
-            this.label4 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.label4 = new A.CaptionLabel();
             this.pnlCheque = new Panel();
             this.txtChequeOwner = new MyTextBox_Str();
             this.txtChequeNumber = new MyTextBox_Str();
-            this.label7 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.cmbBank = new A.ce96d19aa47aea420b67e47093495475b();
-            this.label6 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.txtChequeDate = new A.c0006245fadb152402599da4737f9d9b2();
-            this.lblChequeTitle = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.label5 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.label8 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
-            this.cmbAccount = new A.ce96d19aa47aea420b67e47093495475b();
-            this.lblAccount = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.label7 = new A.CaptionLabel();
+            this.cmbBank = new FentaTec.BrilatraComboBox();
+            this.label6 = new A.CaptionLabel();
+            this.txtChequeDate = new A.PersianDateTextBox();
+            this.lblChequeTitle = new A.CaptionLabel();
+            this.label5 = new A.CaptionLabel();
+            this.label8 = new A.CaptionLabel();
+            this.cmbAccount = new FentaTec.BrilatraComboBox();
+            this.lblAccount = new A.CaptionLabel();
             this.pnlAttachments = new Panel();
             this.pnlFiles = new Panel();
             this.pnlAddFile = new Panel();
             this.lblAddFile = new Label();
-            this.cmbSubType = new A.ce96d19aa47aea420b67e47093495475b();
-            this.txtTime = new A.c0006245fadb152402599da4737f9d9b2();
+            this.cmbSubType = new FentaTec.BrilatraComboBox();
+            this.txtTime = new A.PersianDateTextBox();
             this.txtCode = new MyTextBox_Str();
-            this.label9 = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.label9 = new A.CaptionLabel();
             this.lblWarning = new Label();
-            this.btnSendToPos = new A.c27e573d0fb0843f2fbd960f948276755();
-            this.btnFillAmount = new A.c27e573d0fb0843f2fbd960f948276755();
+            this.btnSendToPos = new A.RoundedButtonLabel();
+            this.btnFillAmount = new A.RoundedButtonLabel();
             this.pnlButtons.SuspendLayout();
             this.pnlCheque.SuspendLayout();
             this.pnlAttachments.SuspendLayout();
@@ -693,9 +702,9 @@ namespace FentaTec
             this.txtAmount.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(247829);
             this.txtAmount.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
             this.txtDate.Anchor = (System.Windows.Forms.AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(247833);
-            this.txtDate.c76656905e81b9343c44daa7fb91040af = System.Drawing.Color.Silver;
+            this.txtDate.BorderColor = System.Drawing.Color.Silver;
             this.txtDate.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(247837));
-            this.txtDate.c55234431121e2e10efe57a9fc77e91af = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(247841) != 0;
+            this.txtDate.TimeMode = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(247841) != 0;
             this.txtDate.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(247845), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(247849));
             this.txtDate.Mask = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51064);
             this.txtDate.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(68827);
@@ -822,9 +831,9 @@ namespace FentaTec
             this.label6.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(174865);
             this.label6.TextAlign = (System.Drawing.ContentAlignment)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248281);
             this.txtChequeDate.Anchor = (System.Windows.Forms.AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248285);
-            this.txtChequeDate.c76656905e81b9343c44daa7fb91040af = System.Drawing.Color.Silver;
+            this.txtChequeDate.BorderColor = System.Drawing.Color.Silver;
             this.txtChequeDate.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(248289));
-            this.txtChequeDate.c55234431121e2e10efe57a9fc77e91af = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248293) != 0;
+            this.txtChequeDate.TimeMode = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248293) != 0;
             this.txtChequeDate.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248297), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248301));
             this.txtChequeDate.Mask = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51064);
             this.txtChequeDate.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(174884);
@@ -940,9 +949,9 @@ namespace FentaTec
             this.cmbSubType.Sorted = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248741) != 0;
             this.cmbSubType.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248745);
             this.cmbSubType.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248749) != 0;
-            this.txtTime.c76656905e81b9343c44daa7fb91040af = System.Drawing.Color.Silver;
+            this.txtTime.BorderColor = System.Drawing.Color.Silver;
             this.txtTime.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(248753));
-            this.txtTime.c55234431121e2e10efe57a9fc77e91af = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248757) != 0;
+            this.txtTime.TimeMode = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248757) != 0;
             this.txtTime.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248761), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248765));
             this.txtTime.Mask = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(53392);
             this.txtTime.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(52990);
@@ -988,7 +997,7 @@ namespace FentaTec
             this.btnSendToPos.Image = (System.Drawing.Image)resources.GetObject(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(298092));
             this.btnSendToPos.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248917), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248921));
             this.btnSendToPos.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(298131);
-            this.btnSendToPos.c5dff71cd7a46213b266d6a3f60e03ce9 = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248925);
+            this.btnSendToPos.Radius = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248925);
             this.btnSendToPos.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248929), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248933));
             this.btnSendToPos.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248937);
             this.btnSendToPos.Click += new System.EventHandler(btnSendToPos_Click);
@@ -997,7 +1006,7 @@ namespace FentaTec
             this.btnFillAmount.Image = (System.Drawing.Image)resources.GetObject(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(133148));
             this.btnFillAmount.Location = new Point(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248941), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248945));
             this.btnFillAmount.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(133187);
-            this.btnFillAmount.c5dff71cd7a46213b266d6a3f60e03ce9 = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248949);
+            this.btnFillAmount.Radius = (short)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248949);
             this.btnFillAmount.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248953), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248957));
             this.btnFillAmount.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248961);
             this.btnFillAmount.Click += new System.EventHandler(btnFillAmount_Click);

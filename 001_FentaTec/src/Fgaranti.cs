@@ -1,3 +1,7 @@
+using CButton = FentaTec.ShortcutButton;
+using CLabel = A.CaptionLabel;
+using CMaskedTextBox = FentaTec.MyMaskedTextBox;
+using CPanel = A.RoundedPanel;
 namespace FentaTec {
     using PosInformation.Models;
     using PosInformation.Services;

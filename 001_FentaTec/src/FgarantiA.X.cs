@@ -1,3 +1,6 @@
+using CCombox_Text = FentaTec.MyMaskedTextBox;
+using Cgrouptext = FentaTec.ShortcutButton;
+using CtextFixed = A.CaptionLabel;
 namespace FentaTec
 {
     public class FgarantiAX : FInheritance

@@ -1,3 +1,6 @@
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     partial class FghestAx

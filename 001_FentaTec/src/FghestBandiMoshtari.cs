@@ -5,8 +5,11 @@ using System.Windows.Forms;
 using A;
 
 
-using ChalakHesabN.Helpers;
 using System.Drawing.Drawing2D;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyTextBox_Date = FentaTec.MyMaskedTextBox;
 
 
 
@@ -133,20 +136,20 @@ namespace FentaTec
 
         void InitializeComponent()
         {
-            this.MyLabel3 = new A.MyLabel();
-            this.cTedad = new A.MyTextBox_Num();
-            this.cMablagh = new A.MyTextBox_Num();
-            this.MyLabel6 = new A.MyLabel();
+            this.MyLabel3 = new MyLabel();
+            this.cTedad = new MyTextBox_Num();
+            this.cMablagh = new MyTextBox_Num();
+            this.MyLabel6 = new MyLabel();
             this.cSharh = new MyTextBox_Str();
-            this.MyLabel4 = new A.MyLabel();
+            this.MyLabel4 = new MyLabel();
             this.MainPanel = new System.Windows.Forms.Panel();
-            this.MyButton1 = new A.MyButton();
-            this.MyLabel7 = new A.MyLabel();
-            this.cDate = new A.MyTextBox_Date();
-            this.MyLabel8 = new A.MyLabel();
-            this.cKarmozd = new A.MyTextBox_Num();
-            this.MyLabel5 = new A.MyLabel();
-            this.cCount = new A.MyTextBox_Num();
+            this.MyButton1 = new MyButton();
+            this.MyLabel7 = new MyLabel();
+            this.cDate = new MyTextBox_Date();
+            this.MyLabel8 = new MyLabel();
+            this.cKarmozd = new MyTextBox_Num();
+            this.MyLabel5 = new MyLabel();
+            this.cCount = new MyTextBox_Num();
             this.label1 = new System.Windows.Forms.Label();
             this.MainPanel.SuspendLayout();
             this.SuspendLayout();

@@ -4,7 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using FentaTec.InheritanceForms;
+using ImageLabel = A.CaptionLabel;
+using RoundedButton = FentaTec.ShortcutButton;
 
 namespace FentaTec;
 
@@ -14,7 +15,7 @@ public class FghestMain : FInheritance
 
     private DataGridView dgvInstallments;
 
-    private RoundedPanel panelSearch;
+    private global::A.RoundedPanel panelSearch;
 
     private TextBox txtSearch;
 
@@ -235,7 +236,7 @@ public class FghestMain : FInheritance
         global::System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new global::System.Windows.Forms.DataGridViewCellStyle();
         global::System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new global::System.Windows.Forms.DataGridViewCellStyle();
         this.panelTop = new System.Windows.Forms.Panel();
-        this.panelSearch = new RoundedPanel();
+        this.panelSearch = new global::A.RoundedPanel();
         this.txtSearch = new System.Windows.Forms.TextBox();
         this.btnSearch = new ImageLabel();
         this.lblSearchSpacer = new System.Windows.Forms.Label();

@@ -1,4 +1,4 @@
-using FentaTec.A;
+using A;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using CImageLabel = A.CaptionLabel;
 namespace FentaTec
 {
     public class FghimatAll : FInheritance
@@ -154,10 +155,10 @@ namespace FentaTec
 
         #region uI
         System.Windows.Forms.Panel panel1;
-        A.CButton btnGozTab;
+        FentaTec.ShortcutButton btnGozTab;
         System.Windows.Forms.DataGridView DgvMain;
         System.Windows.Forms.Label lblName;
-        A.CRoundPanel pnlSearch;
+        A.RoundedPanel pnlSearch;
         System.Windows.Forms.TextBox txtsearch;
         CImageLabel btnSearc;
         System.Windows.Forms.Label lblsen;
@@ -192,13 +193,13 @@ namespace FentaTec
             DataGridViewCellStyle dataGridViewCellStyle7 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle8 = new DataGridViewCellStyle();
             panel1 = new System.Windows.Forms.Panel();
-            lblTitle = new A.CImageLabel();
+            lblTitle = new A.CaptionLabel();
             CboSrch = new System.Windows.Forms.ComboBox();
-            pnlSearch = new A.CRoundPanel();
+            pnlSearch = new A.RoundedPanel();
             txtsearch = new TextBox();
-            btnSearc = new A.CImageLabel();
+            btnSearc = new A.CaptionLabel();
             lblsen = new Label();
-            btnGozTab = new A.CButton();
+            btnGozTab = new FentaTec.ShortcutButton();
             DgvMain = new System.Windows.Forms.DataGridView();
             lblName = new System.Windows.Forms.Label();
             RefId = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -259,7 +260,7 @@ namespace FentaTec
             pnlSearch.Controls.Add(lblsen);
             pnlSearch.Location = new Point(8, 6);
             pnlSearch.Name = "pnlSearch";
-            pnlSearch.BorderRadius = 20;
+            pnlSearch.Radius = 20;
             pnlSearch.Size = new Size(547, 48);
             pnlSearch.TabIndex = 3;
             // 

@@ -3,6 +3,10 @@ using System.Globalization;
 using System.Windows.Forms;
 
 
+using PenhaniCombo = FentaTec.BrilatraComboBox;
+using PenhaniTxt = FentaTec.ShortcutButton;
+using PenhaniImg = A.CaptionLabel;
+using Pelak = A.RoundedPanel;
 namespace FentaTec
 {
     
@@ -408,7 +412,7 @@ namespace FentaTec
             this.PImg.Name = "PImg";
             this.PImg.Size = new System.Drawing.Size(179, 63);
             this.PImg.TabIndex = 82;
-            this.PImg.Rounding = ((short)(10));
+            this.PImg.Radius = ((short)(10));
             // 
             // TxtSearch
             // 

@@ -2,6 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+using MyButton_ORG = FentaTec.ShortcutButton;
+using MyComboBox_StrAuto = FentaTec.NumericTextBox;
+using MyLabel_Title = A.CaptionLabel;
 namespace FentaTec
 {
     public class FghimatGozariAx : FInheritance

@@ -6,35 +6,59 @@ namespace FentaTec
 {
     public partial class FgozareshHD : FInheritance
     {
+        private string reportType = "";
+        private bool reportReady;
+
+        public FgozareshHD()
+        {
+            InitializeComponent();
+            // The date combos start at today (yyyy/MM/dd); the year lists run from ten years back.
+            string[] today = Cdate.Today().Split('/');
+            for (int year = Convert.ToInt32(today[0]) - 10; year <= Convert.ToInt32(today[0]); year++)
+            {
+                cboStartYear.Items.Add(year.ToString());
+                cboEndYear.Items.Add(year.ToString());
+            }
+            cboStartYear.SelectedItem = cboEndYear.SelectedItem = today[0];
+            cboStartMonth.SelectedItem = cboEndMonth.SelectedItem = today[1];
+            cboStartDay.SelectedItem = cboEndDay.SelectedItem = today[2];
+        }
+
+        // The second view prints the same rows (the same report query) under its own layout.
+        private void BrowseDetail()
+        {
+            Browse();
+        }
+
         private void Browse()
         {
             string AFactorNumber = "";
-            if (c32fc413a2ece317777c322cbc9242e54.Text != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(223283))
+            if (txtFactorNumber.Text != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(223283))
             {
-              string Adigit28 = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(65213) + c32fc413a2ece317777c322cbc9242e54.Text.Replace("'", "''") + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
+              string Adigit28 = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(65213) + txtFactorNumber.Text.Replace("'", "''") + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
               AFactorNumber = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(271045) + Adigit28;
             }
-            string aStartDateKey = cd9bf19f46297b5818603edad25546255.SelectedItem.ToString() + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48003) + c852fbf20c915757ec249dbee34a304af.SelectedItem.ToString() + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48003) + c3f44f8d763d81e00686d28ffbd1bfcf0.Text;
-            string aEndDateKey = cddfd3a882650bc22e13331d3427515d3.SelectedItem.ToString() + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48003) + c75362c01d00dfe8bb51faa8c09f64825.SelectedItem.ToString() + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48003) + ce20124c241439cbc81979bdfa390777d.Text;
+            string aStartDateKey = cboStartYear.SelectedItem.ToString() + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48003) + cboStartMonth.SelectedItem.ToString() + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48003) + cboStartDay.Text;
+            string aEndDateKey = cboEndYear.SelectedItem.ToString() + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48003) + cboEndMonth.SelectedItem.ToString() + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48003) + cboEndDay.Text;
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(18389), Cvariables.IDUser);
             DB.DeleteSingle(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(858), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208697) != 0);
 
 
-            List<string> Alist = DB.AddToList(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274111) + c032d4805a6f3f3b35e34a180f9092a8f + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
+            List<string> Alist = DB.AddToList(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274111) + reportType + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
             string Adigit6 = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(183210) + aStartDateKey + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(159461) + aEndDateKey;
             string ALetter = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274184);
-            if (c032d4805a6f3f3b35e34a180f9092a8f == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(705))
+            if (reportType == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(705))
             {
                 ALetter = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274249);
             }
-            Cvariables._ReportDescription = ALetter + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17770) + Adigit6 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(273685) + c32fc413a2ece317777c322cbc9242e54.Text;
+            Cvariables._ReportDescription = ALetter + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17770) + Adigit6 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(273685) + txtFactorNumber.Text;
             double RaghamKhalFaktor = A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(208725);
             if (Alist.Count > A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208733))
             {
                 foreach (string i in Alist)
                 {
-                  string[] ADigit5 = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274314) + c032d4805a6f3f3b35e34a180f9092a8f + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274379) + i + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45846) + aStartDateKey + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + aEndDateKey + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910) + AFactorNumber);
+                  string[] ADigit5 = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274314) + reportType + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274379) + i + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45846) + aStartDateKey + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + aEndDateKey + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910) + AFactorNumber);
                   string ARaghamKhal = ADigit5[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208781)].ToString();
                   string ARagham = ADigit5[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208785)].ToString();
                 RaghamKhalFaktor += Convert.ToDouble(ARagham);
@@ -49,11 +73,11 @@ namespace FentaTec
                         DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48269), ALetter);
                         DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(18389), Cvariables.IDUser);
                         DB.Insert(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(858), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208801) != 0);
-                        c01cabb809d5a2cfb0a643958f3c29444 = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208805) != 0;
+                        reportReady = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208805) != 0;
                     }
 
                 }
-                if (c032d4805a6f3f3b35e34a180f9092a8f == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(548))
+                if (reportType == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(548))
                 {
                     string ARaghamKhalHazine = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
                   string ARaghamHazine = Caccounting.DaramadFaktor(aStartDateKey, aEndDateKey).ToString();
@@ -68,11 +92,11 @@ namespace FentaTec
                         DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48269), ALetter);
                         DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(18389), Cvariables.IDUser);
                         DB.Insert(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(858), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208821) != 0);
-                        c01cabb809d5a2cfb0a643958f3c29444 = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208825) != 0;
+                        reportReady = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208825) != 0;
                     }
                 }
 
-                if (c032d4805a6f3f3b35e34a180f9092a8f == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(705))
+                if (reportType == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(705))
                 {
                   string ARaghamKhalKharid = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
                   string ARaghamKharid = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274410) + aStartDateKey + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45877) + aEndDateKey + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
@@ -87,7 +111,7 @@ namespace FentaTec
                         DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48269), ALetter);
                         DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(18389), Cvariables.IDUser);
                         DB.Insert(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(858), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208865) != 0);
-                        c01cabb809d5a2cfb0a643958f3c29444 = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208869) != 0;
+                        reportReady = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208869) != 0;
                     }
                     if (Cvariables._KharidAsHazine == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51745))
                     {
@@ -104,7 +128,7 @@ namespace FentaTec
                             DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(48269), ALetter);
                             DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(18389), Cvariables.IDUser);
                             DB.Insert(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(858), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208909) != 0);
-                            c01cabb809d5a2cfb0a643958f3c29444 = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208913) != 0;
+                            reportReady = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208913) != 0;
                         }
                     }
                 }
@@ -113,7 +137,7 @@ namespace FentaTec
             }
             else
             {
-                c01cabb809d5a2cfb0a643958f3c29444 = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208921) != 0;
+                reportReady = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(208921) != 0;
                 new iPayam(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274626), A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274651), "", A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171)).ShowDialog();
             }
         }
@@ -121,7 +145,7 @@ namespace FentaTec
         private void btnView_Click(object a, EventArgs b)
         {
             Browse();
-            if (c01cabb809d5a2cfb0a643958f3c29444)
+            if (reportReady)
             {
                 Cvariables._ReportTable = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274726);
                 Cvariables._ReportQuery = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274751) + Cvariables.IDUser + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(71638);
@@ -146,8 +170,8 @@ namespace FentaTec
 
         private void btnView2_Click(object a, EventArgs b)
         {
-            c12d2595eaf6097602cf325c2092c1aea();
-            if (c01cabb809d5a2cfb0a643958f3c29444)
+            BrowseDetail();
+            if (reportReady)
             {
                 Cvariables._ReportTable = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274822);
                 Cvariables._ReportQuery = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274751) + Cvariables.IDUser + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(71638);
@@ -166,7 +190,7 @@ namespace FentaTec
         }
         private void cboStartYear_SelectedIndexChanged(object a, EventArgs b)
         {
-           AdjustDayItems(c3f44f8d763d81e00686d28ffbd1bfcf0, c852fbf20c915757ec249dbee34a304af);
+           AdjustDayItems(cboStartDay, cboStartMonth);
         }
         private void AdjustDayItems(ComboBox a, ComboBox b)
         {
@@ -187,12 +211,12 @@ namespace FentaTec
 
         private void cboEndYear_SelectedIndexChanged(object a, EventArgs b)
         {
-            AdjustDayItems(ce20124c241439cbc81979bdfa390777d, c75362c01d00dfe8bb51faa8c09f64825);
+            AdjustDayItems(cboEndDay, cboEndMonth);
         }
         private void CboType_SelectedIndexChanged(object a, EventArgs b)
         {
-            if (cab6124312466e725ca041e3a0b620875.Text == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274849)){ c032d4805a6f3f3b35e34a180f9092a8f = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(705);}
-            else{ c032d4805a6f3f3b35e34a180f9092a8f = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(548);}
+            if (cboType.Text == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(274849)){ reportType = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(705);}
+            else{ reportType = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(548);}
         }
         private void btnClose_Click(object a, EventArgs b)
         {
@@ -200,9 +224,9 @@ namespace FentaTec
         }
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && this.c07f00e30cc005fd02c12482ad28663db != null)
+			if (disposing && this.components != null)
 			{
-                this.c07f00e30cc005fd02c12482ad28663db.Dispose();
+                this.components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

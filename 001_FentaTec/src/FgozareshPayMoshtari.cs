@@ -6,6 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using MySqlConnector;
 using System.Globalization;
+using CButton = FentaTec.ShortcutButton;
+using CComboBox = FentaTec.BrilatraComboBox;
+using CLabel = A.CaptionLabel;
+using CMaskedTextBox = FentaTec.MyMaskedTextBox;
 
 namespace FentaTec
 {

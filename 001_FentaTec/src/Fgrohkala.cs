@@ -1,8 +1,10 @@
-using FentaTec.A;
+using A;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+using MyButton_B2 = FentaTec.ShortcutButton;
+using MyLabel = A.CaptionLabel;
 namespace FentaTec
 {
     public class Fgrohkala : FInheritance

@@ -38,7 +38,7 @@ namespace FentaTec
                 string title = "اخطار";
                 string layout = messege + "&" + title + "&warning&";
                 new iPayam(messege, title, layout, "warning").ShowDialog();
-                new FGrohAx("fhazine").ShowDialog();
+                new FhazineGroups("fhazine").ShowDialog();
                 DB.AddToComboBox("groups", comboKholase);
             }
             #region set first value to controls

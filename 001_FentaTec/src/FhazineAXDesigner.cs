@@ -1,5 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_dlb = FentaTec.NumericTextBox;
+using UC_ButtonX = FentaTec.ShortcutButton;
 
 namespace FentaTec
 {

@@ -4,6 +4,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using FentaTec.Properties;
+using wComboBox = FentaTec.BrilatraComboBox;
+using wFlatButton = FentaTec.ShortcutButton;
+using wLable = A.CaptionLabel;
 namespace FentaTec
 {
     public class FhazineSubGroups :FInheritance
@@ -159,14 +162,14 @@ namespace FentaTec
         private void InitializeComponent()
         {
             this.TxtTitle = new FentaTec.MyTextBox_Str();
-            this.btnsave = new FentaTec.wFlatButton();
-            this.CmbParent = new FentaTec.wComboBox();
+            this.btnsave = new wFlatButton();
+            this.CmbParent = new wComboBox();
             this.Pnl = new System.Windows.Forms.Panel();
-            this.btnDelete = new FentaTec.wFlatButton();
-            this.btnEdit = new FentaTec.wFlatButton();
+            this.btnDelete = new wFlatButton();
+            this.btnEdit = new wFlatButton();
             this.LblAlert = new System.Windows.Forms.Label();
-            this.lblTaccount = new FentaTec.wLable();
-            this.lblParent = new FentaTec.wLable();
+            this.lblTaccount = new wLable();
+            this.lblParent = new wLable();
             this.Pnl.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using RoundedButton = FentaTec.ShortcutButton;
 
 namespace FentaTec
 {
@@ -123,7 +124,7 @@ namespace FentaTec
         Label lbblackpanel;
         Label lbbottompanel;
         Panel panelsheaderhesabha;
-        UI.RoundedButton AddButton;
+        RoundedButton AddButton;
         DataGridViewTextBoxColumn Column03;
         DataGridViewTextBoxColumn Column_1;
         DataGridViewTextBoxColumn Column1;
@@ -157,7 +158,7 @@ namespace FentaTec
             this.GridData = new System.Windows.Forms.DataGridView();
             this.lbblackpanel = new System.Windows.Forms.Label();
             this.lbbottompanel = new System.Windows.Forms.Label();
-            this.AddButton = new FentaTec.UI.RoundedButton();
+            this.AddButton = new RoundedButton();
             this.panelsheaderhesabha = new System.Windows.Forms.Panel();
             this.Column03 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column_1 = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -7,6 +7,10 @@ using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 using MySqlConnector;
 
+using CImageButton = FentaTec.ShortcutButton;
+using CRoundButton = FentaTec.ShortcutButton;
+using CRoundLabel = A.CaptionLabel;
+using CRoundPanel = A.RoundedPanel;
 namespace FentaTec
 {
     public partial class Fkala : FInheritance

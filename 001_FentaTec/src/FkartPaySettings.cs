@@ -4,6 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MyButton_Str = FentaTec.ShortcutButton;
+using MyComboBox_Str = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 
 namespace FentaTec
 {

@@ -1,4 +1,9 @@
 #nullable disable
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyPanel = A.RoundedPanel;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     partial class FkharidAx
@@ -517,7 +522,7 @@ namespace FentaTec
             this.pnlSearch.Controls.Add(this.lblSearchLine);
             this.pnlSearch.Location = new System.Drawing.Point(12, 6);
             this.pnlSearch.Name = "pnlSearch";
-            this.pnlSearch.Rounding = ((short)(10));
+            this.pnlSearch.Radius = ((short)(10));
             this.pnlSearch.Size = new System.Drawing.Size(400, 32);
             this.pnlSearch.TabIndex = 0;
             // 

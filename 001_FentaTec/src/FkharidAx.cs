@@ -202,6 +202,59 @@ namespace FentaTec
             DB.Update("kala", "code=" + IDKala, false);
         }
 
+        // The line's fields, under the names the edit path reads back (KharidCol). A return to the
+        // seller ("مرجوع") is kept as a negative quantity, which is how the edit path recognises it.
+        private void FillKharid()
+        {
+            string tedad = txtTedad.Text;
+            if (cbbMozreMrj.Text == "مرجوع" && !tedad.StartsWith("-")) tedad = "-" + tedad;
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("IDFactor", IDfaktor);
+            DB.MyDictionary.Add("codekala", IDKala);
+            DB.MyDictionary.Add("mojodi", txtShomareMojodi.Text);
+            DB.MyDictionary.Add("Tedad", tedad);
+            DB.MyDictionary.Add("mablaghkol", txtmablaghkoli.Text);
+            DB.MyDictionary.Add("JamKol", txtJamKol.Text);
+            DB.MyDictionary.Add("maliyat", txtMaliyat.Text);
+            DB.MyDictionary.Add("MablaghVahed", txtMablagh.Text);
+            DB.MyDictionary.Add("nerkhtakhfif", txttakhfif.Text);
+        }
+
+        private void btnSabt_Click(object sender, EventArgs e)
+        {
+            FillKharid();
+            DB.Insert("kharid", true);
+            UpdateGheymatForosh();
+            Caccounting.UpdateMojoidKala(IDKala);
+            Cvariables.ReloadForm = "1";
+            ReadyNew();
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            FillKharid();
+            DB.Update("kharid", "id_kharid=" + IDrecord, true);
+            UpdateGheymatForosh();
+            Caccounting.UpdateMojoidKala(IDKala);
+            Cvariables.ReloadForm = "1";
+            Close();
+        }
+
+        // FkalaAx (btnNewKala_Click) sets ReloadForm to "Load" after it saves a product; the product list is read again.
+        private void FkharidAx_Activated(object sender, EventArgs e)
+        {
+            if (Cvariables.ReloadForm != "Load") return;
+            DB.AddToComboBox("select * from Clist where type=\"کالا\"", cbbNameKala);
+            Cvariables.ReloadForm = "";
+        }
+
+        // A scanned barcode selects its product as a click on a search result does.
+        private void txtBarcodeSearchKala()
+        {
+            string code = DB.KEY("select code from kala where Barcode=@barcode", new MySqlConnector.MySqlParameter("@barcode", txtBarcode.Text.Trim()));
+            if (code != "nothing") OnListItemClicked(code);
+        }
+
         private void btnDelete_Click(object sender, EventArgs e)
         {
             DB.MyDictionary.Clear();

@@ -1,6 +1,11 @@
 using System;
 using System.Windows.Forms;
+using Keys = FentaTec.KeysChekde;
 
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
 	public partial class FkharidPayAx : FInheritance

@@ -4,6 +4,10 @@ using System.Drawing;  // Font, FontStyle
 using System.Globalization;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using CKhtButtonW = FentaTec.ShortcutButton;
+using CComboBox = FentaTec.BrilatraComboBox;
+using NumberText = FentaTec.NumericTextBox;
+using NumberLabel = A.CaptionLabel;
 
 namespace FentaTec
 {

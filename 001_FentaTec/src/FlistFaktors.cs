@@ -4,6 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using MySqlConnector;
 using System.Drawing.Printing;
+using ButtonX20 = FentaTec.ShortcutButton;
+using ButtonX1 = A.CaptionLabel;
 
 
 namespace FentaTec

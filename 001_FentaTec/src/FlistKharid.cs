@@ -6,6 +6,9 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Globalization;
 
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
 namespace FentaTec
 {
     public class FlistKharid : FInheritance

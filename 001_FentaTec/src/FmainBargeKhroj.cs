@@ -2,6 +2,8 @@ using A;
 using System;
 using System.Windows.Forms;
 
+using c82143cc8f7474daf90254724e95ca80d = FentaTec.ShortcutButton;
+using ce96d19aa47aea420b67e47093495475b = FentaTec.BrilatraComboBox;
 namespace FentaTec
 {
     public class FmainBargeKhroj : FInheritance

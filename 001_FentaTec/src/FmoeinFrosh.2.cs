@@ -1,6 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Radif_Button = FentaTec.ShortcutButton;
+using Radif_ComboBox = FentaTec.BrilatraComboBox;
+using Radif_Label = A.CaptionLabel;
+using Radif_MaskedTextBox = A.PersianDateTextBox;
+using Radif_Panel = FentaTec.RoundedPanel;
 
 namespace FentaTec
 {
@@ -43,25 +48,25 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnPayDampay = new Radif_Controls.Radif_Button();
-            this.btnTakhfif = new Radif_Controls.Radif_Button();
+            this.btnPayDampay = new Radif_Button();
+            this.btnTakhfif = new Radif_Button();
             this.StatusMande = new System.Windows.Forms.Label();
             this.btnFactor_Jadid = new System.Windows.Forms.Button();
-            this.pnlSearch = new Radif_Controls.Radif_Panel();
+            this.pnlSearch = new Radif_Panel();
             this.txtSearch = new System.Windows.Forms.TextBox();
-            this.lblSearch = new Radif_Controls.Radif_Label();
+            this.lblSearch = new Radif_Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.cmbMoshtari = new Radif_Controls.Radif_ComboBox();
-            this.label1 = new Radif_Controls.Radif_Label();
+            this.cmbMoshtari = new Radif_ComboBox();
+            this.label1 = new Radif_Label();
             this.label8 = new System.Windows.Forms.Label();
             this.LblChap = new System.Windows.Forms.Label();
-            this.lblFrom = new Radif_Controls.Radif_Label();
-            this.btnPrint = new Radif_Controls.Radif_Label();
-            this.txtTo = new Radif_Controls.Radif_MaskedTextBox();
-            this.txtFrom = new Radif_Controls.Radif_MaskedTextBox();
-            this.lblTo = new Radif_Controls.Radif_Label();
-            this.btnPayFactor = new Radif_Controls.Radif_Button();
-            this.cmbChap = new Radif_Controls.Radif_ComboBox();
+            this.lblFrom = new Radif_Label();
+            this.btnPrint = new Radif_Label();
+            this.txtTo = new Radif_MaskedTextBox();
+            this.txtFrom = new Radif_MaskedTextBox();
+            this.lblTo = new Radif_Label();
+            this.btnPayFactor = new Radif_Button();
+            this.cmbChap = new Radif_ComboBox();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Shomare = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -76,7 +81,7 @@ namespace FentaTec
             this.User = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Description_2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnFactor = new Radif_Controls.Radif_Button();
+            this.btnFactor = new Radif_Button();
             this.pnlKala = new System.Windows.Forms.Panel();
             this.panel1.SuspendLayout();
             this.pnlSearch.SuspendLayout();

@@ -4,6 +4,11 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
+using Radif_Button = FentaTec.ShortcutButton;
+using Radif_ComboBox = FentaTec.BrilatraComboBox;
+using Radif_Label = A.CaptionLabel;
+using Radif_MaskedTextBox = A.PersianDateTextBox;
+using Radif_Panel = FentaTec.RoundedPanel;
 
 namespace FentaTec
 {
@@ -24,21 +29,21 @@ namespace FentaTec
         private object objFileDownload;
         private System.EventArgs e;
         private Panel panel1;
-        private Radif_Controls.Radif_ComboBox cmbMoshtari;
+        private Radif_ComboBox cmbMoshtari;
         private DataGridView dataGridView1;
         private Panel panel2;
-        private Radif_Controls.Radif_Button btnFactor;
-        private Radif_Controls.Radif_ComboBox cmbChap;
-        private Radif_Controls.Radif_MaskedTextBox txtFrom;
-        private Radif_Controls.Radif_MaskedTextBox txtTo;
-        private Radif_Controls.Radif_Button btnPayFactor;
-        private Radif_Controls.Radif_Label btnPrint;
-        private Radif_Controls.Radif_Label lblFrom;
-        private Radif_Controls.Radif_Label lblTo;
-        private Radif_Controls.Radif_Label label1;
-        private Radif_Controls.Radif_Panel pnlSearch;
+        private Radif_Button btnFactor;
+        private Radif_ComboBox cmbChap;
+        private Radif_MaskedTextBox txtFrom;
+        private Radif_MaskedTextBox txtTo;
+        private Radif_Button btnPayFactor;
+        private Radif_Label btnPrint;
+        private Radif_Label lblFrom;
+        private Radif_Label lblTo;
+        private Radif_Label label1;
+        private Radif_Panel pnlSearch;
         private TextBox txtSearch;
-        private Radif_Controls.Radif_Label lblSearch;
+        private Radif_Label lblSearch;
         private Label label3;
         private Label label8;
         private Button btnFactor_Jadid;
@@ -57,8 +62,8 @@ namespace FentaTec
         private DataGridViewTextBoxColumn Description_2;
         private Panel pnlKala;
         private Label StatusMande;
-        private Radif_Controls.Radif_Button btnTakhfif;
-        private Radif_Controls.Radif_Button btnPayDampay;
+        private Radif_Button btnTakhfif;
+        private Radif_Button btnPayDampay;
         private System.Windows.Forms.Timer _searchTimer = new System.Windows.Forms.Timer();
         string _lastSearchText = "";
         private string _Level = "0";
@@ -151,7 +156,7 @@ namespace FentaTec
                 // zero shows the number alone.
                 if (_TotalMande > 0) _vaziat = "بدهکار"; else if (_TotalMande < 0) _vaziat = "بستانکار"; else _vaziat = "";
                 StatusMande.Text = Caccounting.SeRaghami(Math.Abs(_TotalMande).ToString()) + " " + _vaziat;
-                Etelat_Mande();
+                FillGrid();
                 dataGridView1.Columns[4].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 double TotalMande = 0;
                 // Running balance = previous balance + debit (cell 4) - credit (cell 5). For
@@ -232,6 +237,15 @@ namespace FentaTec
             }
         }
 
+        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // A double click on an invoice row (type in cell 8, invoice ID in cell 11) opens that
+            // sale invoice.
+            if (e.RowIndex < 0) return;
+            DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
+            if (row.Cells[8].Value?.ToString() == "فاکتور")
+                new Ffroshjadid(cmbMoshtari.Text, row.Cells[11].Value.ToString()).ShowDialog();
+        }
         private void KeyDown_ModifyKey_ModifyChar(object sender, KeyEventArgs e)
         {
 

@@ -11,6 +11,12 @@ using System.Threading;
 using System.Web;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
+using ChComboBox = FentaTec.BrilatraComboBox;
+using ChLabel = A.CaptionLabel;
+using ChMaskedTextBox = FentaTec.MyMaskedTextBox;
+using RoundButton = FentaTec.ShortcutButton;
+using RoundPanel = A.RoundedPanel;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 
 namespace FentaTec
 {
@@ -173,6 +179,46 @@ namespace FentaTec
                 dataGridViewCell5.Value = dataGridViewCell5.Value?.ToString() + " " + is_be_or_bes;
             }
             ShowFromTaraf();
+        }
+        /// <summary>
+        /// Rebuilds the current user's ledger rows (Factorkharid_Details) from the supplier's
+        /// purchase documents in the date range and shows them in the grid, oldest first.
+        /// </summary>
+        void FillGrid()
+        {
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("IDUser", Cvariables.IDUser);
+            DB.DeleteSingle("Factorkharid_Details", false);
+            CopySanadToDetails();
+            dgvMoein.Rows.Clear();
+            using (MySqlConnection connection = new MySqlConnection(Cvariables.ConnectionString))
+            {
+                connection.Open();
+                MySqlCommand command = new MySqlCommand("Select ID,Tarikh,Tafsili,Bedehkar,Bestankar,Sharh,IDFactorKharid from Factorkharid_Details where IDUser=@IDUser order by Tarikh", connection);
+                command.Parameters.AddWithValue("@IDUser", Cvariables.IDUser);
+                using (MySqlDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        string idFactor = reader["IDFactorKharid"].ToString();
+                        // Grid order: ID, Tarikh, Sanad, Tafsili, Bedehkar, Bestankar, Mande,
+                        // Drbarkhord, Kol, NoePrint, IDFactor, Saat. A row with an invoice ID is
+                        // marked as an invoice so that its print cell works.
+                        dgvMoein.Rows.Add(reader["ID"], reader["Tarikh"], reader["ID"], reader["Tafsili"],
+                            reader["Bedehkar"] == DBNull.Value ? "0" : reader["Bedehkar"].ToString(),
+                            reader["Bestankar"] == DBNull.Value ? "0" : reader["Bestankar"].ToString(),
+                            "0", "", reader["Sharh"], idFactor != "" ? "فاکتور" : "سند", idFactor, "");
+                    }
+                }
+            }
+        }
+        private void dgvMoein_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // A double click on an invoice row opens that purchase invoice.
+            if (e.RowIndex < 0) return;
+            DataGridViewRow row = dgvMoein.Rows[e.RowIndex];
+            if (row.Cells["NoePrint"].Value?.ToString() == "فاکتور")
+                new FkharidAx(row.Cells["IDFactor"].Value.ToString(), cmbTaraf.Text).ShowDialog();
         }
         void ShowFromTaraf()
         {

@@ -11,10 +11,10 @@ namespace FentaTec
     {
         private Panel panel1;
         private DataGridView KDataGridView;
-        private c82143cc8f7474daf90254724e95ca80d chkSms;
-        private ce70b1441080ff8b5591c3708d8185376 PNNsave;
+        private FentaTec.ShortcutButton chkSms;
+        private global::A.RoundedPanel PNNsave;
         private TextBox txtsearch;
-        private c710b37dd32d4d934d064f5ab607ab7f9 btnsearch;
+        private global::A.CaptionLabel btnsearch;
         private Label label11;
         private Panel panelPage;
         private Label lblsearch;
@@ -22,7 +22,7 @@ namespace FentaTec
         private Label label3;
         private Label label2;
         private Panel panel5;
-        private c82143cc8f7474daf90254724e95ca80d chkInfo;
+        private FentaTec.ShortcutButton chkInfo;
         private Panel panel12;
         private Panel panelShowGoop;
         private DataGridViewTextBoxColumn MeliDataGridViewTextBoxColumn;
@@ -81,9 +81,9 @@ namespace FentaTec
             GroopcTechMini_Click();
             ShowGroup =  DB.KEY(KEY(233607));
             if (ShowGroup == KEY(17059)) ShowGroup = KEY(13021);
-            foreach (cab714f718a3a3c46be231bc30e197111 rb in panelPage.Controls )
+            foreach (global::A.SideMenuLabel rb in panelPage.Controls )
             {
-                if (rb.c0d5f201881e77f75c3ccc40a9d89ba4f == ShowGroup)
+                if (rb.ItemKey == ShowGroup)
                 {
                     rb.BackColor = Color.White;
                     rb.Clicked = NUM(168613) != 0;
@@ -100,7 +100,7 @@ namespace FentaTec
             {
                 foreach (Control c in panelPage.Controls)
                 {
-                    if (c is cab714f718a3a3c46be231bc30e197111)
+                    if (c is global::A.SideMenuLabel)
                         c.Click += cbtn_click;
                 }
             }
@@ -112,17 +112,17 @@ namespace FentaTec
             {
                 try
                 {
-                    ShowGroup = ((cab714f718a3a3c46be231bc30e197111)sender).c0d5f201881e77f75c3ccc40a9d89ba4f;
+                    ShowGroup = ((global::A.SideMenuLabel)sender).ItemKey;
                     ShowDataGrid();
                 }
                 catch { }
-                foreach (cab714f718a3a3c46be231bc30e197111 rb2 in panelPage.Controls)
+                foreach (global::A.SideMenuLabel rb2 in panelPage.Controls)
                 {
                     rb2.BackColor = panelPage.BackColor;
                     rb2.Clicked = NUM(168617) != 0;
                 }
-                ((cab714f718a3a3c46be231bc30e197111)sender).BackColor = Color.White;
-                ((cab714f718a3a3c46be231bc30e197111)sender).Clicked = NUM(168621) != 0;
+                ((global::A.SideMenuLabel)sender).BackColor = Color.White;
+                ((global::A.SideMenuLabel)sender).Clicked = NUM(168621) != 0;
             }
             catch
             {
@@ -518,7 +518,7 @@ namespace FentaTec
         {
             FDraretoUi ff = new FDraretoUi();
             ff.Show();
-            new Fcategory(KEY(235020)).ShowDialog();
+            new FhazineGroups(KEY(235020)).ShowDialog();
             ff.Close();
             Close();
             new FmoshtariKif().ShowDialog();
@@ -546,12 +546,12 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.chkInfo = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.PNNsave = new A.ce70b1441080ff8b5591c3708d8185376();
+            this.chkInfo = new FentaTec.ShortcutButton();
+            this.PNNsave = new global::A.RoundedPanel();
             this.txtsearch = new System.Windows.Forms.TextBox();
-            this.btnsearch = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+            this.btnsearch = new global::A.CaptionLabel();
             this.label11 = new System.Windows.Forms.Label();
-            this.chkSms = new A.c82143cc8f7474daf90254724e95ca80d();
+            this.chkSms = new FentaTec.ShortcutButton();
             this.KDataGridView = new System.Windows.Forms.DataGridView();
             this.panel12 = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
@@ -617,7 +617,7 @@ namespace FentaTec
             this.PNNsave.Controls.Add(this.label11);
             this.PNNsave.Location = new System.Drawing.Point(NUM(169345), NUM(169349));
             this.PNNsave.Name = KEY(60117);
-            this.PNNsave.c5dff71cd7a46213b266d6a3f60e03ce9 = (short)NUM(169353);
+            this.PNNsave.Radius = (short)NUM(169353);
             this.PNNsave.Size = new System.Drawing.Size(NUM(169357), NUM(169361));
             this.PNNsave.TabIndex = NUM(169365);
             //
@@ -641,7 +641,7 @@ namespace FentaTec
             this.btnsearch.Dock = (System.Windows.Forms.DockStyle)NUM(169441);
             this.btnsearch.Font = new System.Drawing.Font(KEY(33176), FLT(169445), (System.Drawing.FontStyle)NUM(169449));
             this.btnsearch.ForeColor = System.Drawing.Color.White;
-            this.btnsearch.Image = A.cd2c49a2fb9b113bfa2d05d3e1e91b61c.Search_32;
+            this.btnsearch.Image = FentaTec.Properties.Resources.Search_32;
             this.btnsearch.Location = new System.Drawing.Point(NUM(169453), NUM(169457));
             this.btnsearch.Name = KEY(88425);
             this.btnsearch.OriginalChange = NUM(169461) != 0;

@@ -3,6 +3,10 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
+using MyLabel = A.CaptionLabel;
+using MyTextMask_Money = FentaTec.NumericTextBox;
+using MyComboBox_Str = FentaTec.BrilatraComboBox;
+using MyComboBox_Money = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {
@@ -249,6 +253,13 @@ namespace FentaTec
         private void btnNew_Click(object sender, EventArgs e) {
             clear();
         }
+        /// <summary>
+        /// Keeps the picture shown in panel1 for the customer id, under the name FMan_Enter loads
+        /// it from.
+        /// </summary>
+        private void SaveImagePic(string id) {
+            FileSystemNetwork.SaveFileReport(this.panel1, id, Application.StartupPath + @"\report\50_6_1_IMGOshtary.rdlc");
+        }
         private void cFixedmoshtarylBTManage_Click(object sender, EventArgs e) {
             // Doubling single quotes keeps the name inside the SQL string literal. The form goes
             // on to save only when this lookup returns DB.ffalse.
@@ -273,7 +284,7 @@ namespace FentaTec
                 // Points Dadkhast at the new record so the property and picture steps below work
                 // on it.
                 Dadkhast = newID;
-                LoadFileProperty();
+                SaveReportFiles();
                 SaveImagePic(newID);
                 clear();
             }

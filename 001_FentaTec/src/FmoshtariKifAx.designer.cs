@@ -13,7 +13,7 @@ namespace FentaTec
 				if( existing == StringPool.Get( 17059 ) )
 				{
 					DB.MyDictionary.Clear();
-					DB.MyDictionary.Add( StringPool.Get( 5465 ), ca92608a6333c31ed2c332d9ba47e4f72.Text );
+					DB.MyDictionary.Add( StringPool.Get( 5465 ), TCaption.Text );
 					DB.MyDictionary.Add( StringPool.Get( 235190 ), c1c399726c0c139ff8dafce9fe2e3d50b.Text );
 					DB.MyDictionary.Add( StringPool.Get( 235201 ), c6dc33c6b2b3e2dc8aecb77b346c85ffe.Text );
 					DB.MyDictionary.Add( StringPool.Get( 167316 ), c941e16d296066435be95af8838832854.Text );
@@ -30,7 +30,7 @@ namespace FentaTec
 					DB.MyDictionary.Add( StringPool.Get( 167316 ), c941e16d296066435be95af8838832854.Text );
 					DB.MyDictionary.Add( StringPool.Get( 51533 ), customerId );
 					DB.MyDictionary.Add( StringPool.Get( 104961 ), newId );
-					DB.MyDictionary.Add( StringPool.Get( 5465 ), string.Concat( ca92608a6333c31ed2c332d9ba47e4f72.Text, StringPool.Get( 311778 ), ca92608a6333c31ed2c332d9ba47e4f72.Text ) );
+					DB.MyDictionary.Add( StringPool.Get( 5465 ), string.Concat( TCaption.Text, StringPool.Get( 311778 ), TCaption.Text ) );
 					DB.Insert( StringPool.Get( 167350 ), NumberPool.Get( 260241 ) != 0 );
 					string linkId = DB.KEY( StringPool.Get( 167373 ) );
 					CDoTarafLinkHesab.DoJob( linkId );
@@ -40,28 +40,28 @@ namespace FentaTec
 
 		private void SaveReportFiles()
 		{
-			FileSystemNetwork.SaveFileReport( c05b01251fc86c1a1013c9d9be40ee426, cc7383c8b3daae0e3f87a7437c366ea05, StringPool.Get( 311388 ) );
-			FileSystemNetwork.LoadFileReport( c05b01251fc86c1a1013c9d9be40ee426, StringPool.Get( 311388 ), cc7383c8b3daae0e3f87a7437c366ea05 );
+			FileSystemNetwork.SaveFileReport( panel1, Dadkhast, StringPool.Get( 311388 ) );
+			FileSystemNetwork.LoadFileReport( panel1, StringPool.Get( 311388 ), Dadkhast );
 		}
 
 		private void btnSave_Click( object sender, System.EventArgs e )
 		{
-			FillDictionary();
-			DB.Update( StringPool.Get( 873 ), string.Concat( StringPool.Get( 20810 ), cc7383c8b3daae0e3f87a7437c366ea05 ), NumberPool.Get( 260245 ) != 0 );
+			Submit();
+			DB.Update( StringPool.Get( 873 ), string.Concat( StringPool.Get( 20810 ), Dadkhast ), NumberPool.Get( 260245 ) != 0 );
 			Cvariables.ReloadForm = StringPool.Get( 8171 );
-			CfroshHesab.Hesab( cc7383c8b3daae0e3f87a7437c366ea05 );
+			CfroshHesab.Hesab( Dadkhast );
 			SaveReportFiles();
-			CreateLinkedAccount( cc7383c8b3daae0e3f87a7437c366ea05 );
+			CreateLinkedAccount( Dadkhast );
 			Close();
 		}
 
 		private void btnDelete_Click( object sender, System.EventArgs e )
 		{
-			string count = DB.KEY( string.Concat( StringPool.Get( 234143 ), cc7383c8b3daae0e3f87a7437c366ea05 ) );
+			string count = DB.KEY( string.Concat( StringPool.Get( 234143 ), Dadkhast ) );
 			if( count == StringPool.Get( 17059 ) )
 			{
 				DB.MyDictionary.Clear();
-				DB.MyDictionary.Add( StringPool.Get( 50631 ), cc7383c8b3daae0e3f87a7437c366ea05 );
+				DB.MyDictionary.Add( StringPool.Get( 50631 ), Dadkhast );
 				DB.Delete( StringPool.Get( 873 ), NumberPool.Get( 260249 ) != 0 );
 				if( Cvariables.ReturnMsg )
 				{
@@ -80,8 +80,8 @@ namespace FentaTec
 
 		private void cmbGroup_TextChanged( object sender, System.EventArgs e )
 		{
-			string groupName = ca826c0e75fc0d1f46ae4e6be1f42ed82.Text.Replace( "\\", "\\\\" ).Replace( "'", "''" );
-			c306bfce4d40d4614ddb950018c59f1e0 = DB.KEY( StringPool.Get( 139891 ) + groupName + StringPool.Get( 224768 ) );
+			string groupName = cbMarkazDaramad.Text.Replace( "\\", "\\\\" ).Replace( "'", "''" );
+			ID = DB.KEY( StringPool.Get( 139891 ) + groupName + StringPool.Get( 224768 ) );
 		}
 
 		private void btnAddFiles_Click( object sender, System.EventArgs e )
@@ -106,7 +106,7 @@ namespace FentaTec
 							_fileNamePath = dialog.FileNames[fileIndex].ToString(),
 							_ShowDeleteBtn = NumberPool.Get( 260277 ) != 0
 						};
-						c05b01251fc86c1a1013c9d9be40ee426.Controls.Add( reportFile );
+						panel1.Controls.Add( reportFile );
 						fileIndex += NumberPool.Get( 260281 );
 					}
 				}
@@ -114,17 +114,17 @@ namespace FentaTec
 			catch
 			{
 			}
-			foreach( UC_ReportFiles reportFile in c05b01251fc86c1a1013c9d9be40ee426.Controls )
+			foreach( UC_ReportFiles reportFile in panel1.Controls )
 			{
 				reportFile.Location = new Point( left, top );
 				top += reportFile.Height + NumberPool.Get( 260289 );
 			}
-			c05b01251fc86c1a1013c9d9be40ee426.AutoScrollPosition = new Point( NumberPool.Get( 260293 ), NumberPool.Get( 260297 ) );
+			panel1.AutoScrollPosition = new Point( NumberPool.Get( 260293 ), NumberPool.Get( 260297 ) );
 		}
 
 		private void cmbLink_SelectedIndexChanged( object sender, System.EventArgs e )
 		{
-			if( c1ee2d3ca0e0c6420a93fa438c095501b.SelectedItem.ToString() == StringPool.Get( 51745 ) )
+			if( cmbLink.SelectedItem.ToString() == StringPool.Get( 51745 ) )
 			{
 				c86f1d08666f1cf0cbdb8ab5bf8b9381a.Visible = NumberPool.Get( 260301 ) != 0;
 			}
@@ -136,9 +136,9 @@ namespace FentaTec
 
 		protected override void Dispose( bool disposing )
 		{
-			if( disposing && ( c07f00e30cc005fd02c12482ad28663db != null ) )
+			if( disposing && ( components != null ) )
 			{
-				c07f00e30cc005fd02c12482ad28663db.Dispose();
+				components.Dispose();
 			}
 			base.Dispose( disposing );
 		}

@@ -1,5 +1,4 @@
 using A;
-using PosInformation;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -235,18 +234,18 @@ namespace FentaTec
             DataGridViewCellStyle dataGridViewCellStyle10 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle11 = new DataGridViewCellStyle();
             this.topPanel = new Panel();
-            this.searchPanel = new ce70b1441080ff8b5591c3708d8185376();
+            this.searchPanel = new A.RoundedPanel();
             this.searchTextBox = new TextBox();
-            this.searchButton = new c710b37dd32d4d934d064f5ab607ab7f9();
+            this.searchButton = new A.CaptionLabel();
             this.searchUnderline = new Label();
-            this.newButton = new c82143cc8f7474daf90254724e95ca80d();
-            this.fromDateBox = new c0006245fadb152402599da4737f9d9b2();
+            this.newButton = new ShortcutButton();
+            this.fromDateBox = new A.PersianDateTextBox();
             this.invoiceGrid = new DataGridView();
             this.bottomPanel = new Panel();
-            this.refreshButton = new c710b37dd32d4d934d064f5ab607ab7f9();
-            this.showButton = new c710b37dd32d4d934d064f5ab607ab7f9();
-            this.toDateBox = new c0006245fadb152402599da4737f9d9b2();
-            this.toCaptionButton = new c710b37dd32d4d934d064f5ab607ab7f9();
+            this.refreshButton = new A.CaptionLabel();
+            this.showButton = new A.CaptionLabel();
+            this.toDateBox = new A.PersianDateTextBox();
+            this.toCaptionButton = new A.CaptionLabel();
             this.column0 = new DataGridViewTextBoxColumn();
             this.column1 = new DataGridViewTextBoxColumn();
             this.column2 = new DataGridViewTextBoxColumn();
@@ -280,7 +279,7 @@ namespace FentaTec
             this.searchPanel.Controls.Add(this.searchUnderline);
             this.searchPanel.Location = new Point(c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141617), c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141621));
             this.searchPanel.Name = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(60117);
-            this.searchPanel.c5dff71cd7a46213b266d6a3f60e03ce9 = (short)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141625);
+            this.searchPanel.Radius = (short)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141625);
             this.searchPanel.Size = new Size(c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141629), c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141633));
             this.searchPanel.TabIndex = c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141637);
             this.searchTextBox.BackColor = Color.FromArgb(c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141641), c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141645), c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141649));
@@ -298,7 +297,7 @@ namespace FentaTec
             this.searchButton.Dock = DockStyle.Left;
             this.searchButton.Font = new Font(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(141717), (FontStyle)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141721));
             this.searchButton.ForeColor = Color.White;
-            this.searchButton.Image = (Image)cd2c49a2fb9b113bfa2d05d3e1e91b61c.Search_32;
+            this.searchButton.Image = (Image)global::FentaTec.Properties.Resources.Search_32;
             this.searchButton.Location = new Point(c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141725), c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141729));
             this.searchButton.Name = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(88425);
             this.searchButton.OriginalChange = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141733) != 0);
@@ -329,9 +328,9 @@ namespace FentaTec
             this.newButton.TextAlign = (ContentAlignment)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141841);
             this.newButton.Click += this.newButton_Click;
             this.fromDateBox.Anchor = (AnchorStyles)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141845);
-            this.fromDateBox.c76656905e81b9343c44daa7fb91040af = Color.Silver;
+            this.fromDateBox.BorderColor = Color.Silver;
             this.fromDateBox.Font = new Font(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(141849));
-            this.fromDateBox.c55234431121e2e10efe57a9fc77e91af = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141853) != 0);
+            this.fromDateBox.TimeMode = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141853) != 0);
             this.fromDateBox.Location = new Point(c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141857), c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141861));
             this.fromDateBox.Mask = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51064);
             this.fromDateBox.Name = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51109);
@@ -409,7 +408,7 @@ namespace FentaTec
             this.refreshButton.Anchor = (AnchorStyles)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142117);
             this.refreshButton.Cursor = Cursors.Hand;
             this.refreshButton.Font = new Font(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(142121), (FontStyle)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142125));
-            this.refreshButton.Image = (Image)cd2c49a2fb9b113bfa2d05d3e1e91b61c.refresh24;
+            this.refreshButton.Image = (Image)global::FentaTec.Properties.Resources.refresh24;
             this.refreshButton.Location = new Point(c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142129), c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142133));
             this.refreshButton.Name = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(55943);
             this.refreshButton.OriginalChange = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142137) != 0);
@@ -430,9 +429,9 @@ namespace FentaTec
             this.showButton.TextAlign = (ContentAlignment)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142205);
             this.showButton.Click += this.showButton_Click;
             this.toDateBox.Anchor = (AnchorStyles)c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142209);
-            this.toDateBox.c76656905e81b9343c44daa7fb91040af = Color.Silver;
+            this.toDateBox.BorderColor = Color.Silver;
             this.toDateBox.Font = new Font(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(103), c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(142213));
-            this.toDateBox.c55234431121e2e10efe57a9fc77e91af = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142217) != 0);
+            this.toDateBox.TimeMode = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142217) != 0);
             this.toDateBox.Location = new Point(c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142221), c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(142225));
             this.toDateBox.Mask = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51064);
             this.toDateBox.Name = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51085);
@@ -555,25 +554,25 @@ namespace FentaTec
 
         private DataGridView invoiceGrid;
 
-        private c82143cc8f7474daf90254724e95ca80d newButton;
+        private ShortcutButton newButton;
 
         private Panel bottomPanel;
 
-        private c0006245fadb152402599da4737f9d9b2 fromDateBox;
+        private A.PersianDateTextBox fromDateBox;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 showButton;
+        private A.CaptionLabel showButton;
 
-        private c0006245fadb152402599da4737f9d9b2 toDateBox;
+        private A.PersianDateTextBox toDateBox;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 refreshButton;
+        private A.CaptionLabel refreshButton;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 toCaptionButton;
+        private A.CaptionLabel toCaptionButton;
 
-        private ce70b1441080ff8b5591c3708d8185376 searchPanel;
+        private A.RoundedPanel searchPanel;
 
         private TextBox searchTextBox;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 searchButton;
+        private A.CaptionLabel searchButton;
 
         private Label searchUnderline;
 

@@ -42,11 +42,11 @@ namespace FentaTec
             // every detail keeps its empty default.
             if (Details2[0] != null)
             {
-                _Name = Details2[1].ToString();
-                _WorkplaceName = Details2[2].ToString();
-                _WorkplaceCode = Details2[3].ToString();
-                _CodeEghtesadi = Details2[4].ToString();
-                _Mobile = Details2[5].ToString();
+                _Name = Details2[0].ToString();
+                _WorkplaceName = Details2[1].ToString();
+                _WorkplaceCode = Details2[2].ToString();
+                _CodeEghtesadi = Details2[3].ToString();
+                _Mobile = Details2[4].ToString();
 
             }
             // The text "null" is blanked so the report prints nothing for these fields. _Name gets

@@ -20,5 +20,13 @@ namespace FentaTec
             // Cvariables.FormHeight replaces the designer height.
             this.Height = Cvariables.FormHeight;
         }
+
+        /// <summary>
+        /// The last step of PV_Load_1 before the final refresh, for changes to the viewer that must
+        /// show in the preview; the viewer needs none beyond what the chosen case has set.
+        /// </summary>
+        private void post()
+        {
+        }
     }
 }

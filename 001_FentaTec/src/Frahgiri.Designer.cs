@@ -1,3 +1,8 @@
+using DButton = FentaTec.ShortcutButton;
+using DLable = A.CaptionLabel;
+using DComboBox = FentaTec.BrilatraComboBox;
+using DMaskedTextBox = FentaTec.MyMaskedTextBox;
+using DPanel = FentaTec.RoundedPanel;
 namespace FentaTec
 {
     partial class Frahgiri
@@ -40,20 +45,20 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             this.pnl_Search = new System.Windows.Forms.Panel();
             this.pnl_KalaTitle = new System.Windows.Forms.Panel();
-            this.pnl_Input = new FentaTec.DPanel();
+            this.pnl_Input = new DPanel();
             this.txt = new System.Windows.Forms.TextBox();
-            this.DLable3 = new FentaTec.DLable();
+            this.DLable3 = new DLable();
             this.label1 = new System.Windows.Forms.Label();
             this.lb_KalaName = new System.Windows.Forms.Label();
-            this.cb_KalaTitle = new FentaTec.DComboBox();
-            this.DLable1 = new FentaTec.DLable();
-            this.lb4 = new FentaTec.DLable();
+            this.cb_KalaTitle = new DComboBox();
+            this.DLable1 = new DLable();
+            this.lb4 = new DLable();
             this.lb_hesab = new System.Windows.Forms.Label();
-            this.cb_Base = new FentaTec.DComboBox();
-            this.btn_Refresh = new FentaTec.DLable();
-            this.DB_DateTo = new FentaTec.DMaskedTextBox();
-            this.DB_DateFrom = new FentaTec.DMaskedTextBox();
-            this.btn_PintRahgiri = new FentaTec.DButton();
+            this.cb_Base = new DComboBox();
+            this.btn_Refresh = new DLable();
+            this.DB_DateTo = new DMaskedTextBox();
+            this.DB_DateFrom = new DMaskedTextBox();
+            this.btn_PintRahgiri = new DButton();
             this.dgb_RahgiriString = new System.Windows.Forms.DataGridView();
             this.DB_Code = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Total = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -68,8 +73,8 @@ namespace FentaTec
             this.DB_LabelCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel1 = new System.Windows.Forms.Panel();
             this.button2 = new System.Windows.Forms.Button();
-            this.lbl1 = new FentaTec.DLable();
-            this.lb8 = new FentaTec.DLable();
+            this.lbl1 = new DLable();
+            this.lb8 = new DLable();
             this.panel2 = new System.Windows.Forms.Panel();
             this.pnl_Search.SuspendLayout();
             this.pnl_KalaTitle.SuspendLayout();

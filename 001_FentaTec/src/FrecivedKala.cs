@@ -8,6 +8,8 @@ using A;
 using MiraLin.Context.SanadType;
 using MySqlConnectorOperator;
 
+using CButton = FentaTec.ShortcutButton;
+using CTitleText = FentaTec.MyTextBox_Str;
 namespace FentaTec
 {
     public class FrecivedKala : FInheritance

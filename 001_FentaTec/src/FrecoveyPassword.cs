@@ -6,6 +6,9 @@ using System.Collections.Generic;
 using A;
 using Gasanak;
 
+using MyComboBox = FentaTec.BrilatraComboBox;
+using SoftButton = FentaTec.ShortcutButton;
+using TTitleNlabel = A.CaptionLabel;
 namespace FentaTec
 {
     /// <summary>
@@ -88,16 +91,16 @@ namespace FentaTec
         /// </summary>
         private void InitializeComponent()
         {
-            this.softButton_cancel = new FentaTec.SoftButton();
+            this.softButton_cancel = new SoftButton();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.comboBox_mahale = new FentaTec.MyComboBox();
+            this.comboBox_mahale = new MyComboBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.tTitleNlabel7 = new FentaTec.TTitleNlabel();
+            this.tTitleNlabel7 = new TTitleNlabel();
             this.myTextBox_kod = new FentaTec.MyTextBox_Str();
-            this.tTitleNlabel1 = new FentaTec.TTitleNlabel();
+            this.tTitleNlabel1 = new TTitleNlabel();
             this.label3 = new System.Windows.Forms.Label();
             this.myTextBox_newpass = new FentaTec.MyTextBox_Str();
-            this.tTitleNlabel2 = new FentaTec.TTitleNlabel();
+            this.tTitleNlabel2 = new TTitleNlabel();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -47,9 +47,9 @@ namespace FentaTec
         #region FormGenerate
         private System.Windows.Forms.Label header;
         private System.Windows.Forms.Panel PanelFooter;
-        private AControl.AButton btnResizeForm;
-        private aReminder.ALabel aLabel1;
-        private AControl.ATextBox numericTextboxResizeForm;
+        private ShortcutButton btnResizeForm;
+        private A.CaptionLabel aLabel1;
+        private NumericTextBox numericTextboxResizeForm;
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
@@ -65,9 +65,9 @@ namespace FentaTec
         {
             header = new System.Windows.Forms.Label();
             PanelFooter = new System.Windows.Forms.Panel();
-            btnResizeForm = new AControl.AButton();
-            aLabel1 = new aReminder.ALabel();
-            numericTextboxResizeForm = new AControl.ATextBox();
+            btnResizeForm = new ShortcutButton();
+            aLabel1 = new A.CaptionLabel();
+            numericTextboxResizeForm = new NumericTextBox();
             PanelFooter.SuspendLayout();
             SuspendLayout();
             // 

@@ -1,3 +1,5 @@
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     public partial class FsampleSmsReminder

@@ -1,3 +1,7 @@
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyComboBox = FentaTec.BrilatraComboBox;
 namespace FentaTec
 {
     partial class FsarResidFrosh

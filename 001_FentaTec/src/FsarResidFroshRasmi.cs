@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
 using AppControls;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
 namespace FentaTec
 {
 	public partial class FsarResidFroshRasmi : FInheritance

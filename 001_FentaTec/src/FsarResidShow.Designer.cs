@@ -4,11 +4,11 @@ namespace FentaTec
 	{
 		private System.Windows.Forms.Panel panelTop;
 
-		private A.ce96d19aa47aea420b67e47093495475b comboShowType;
+		private BrilatraComboBox comboShowType;
 
 		private System.Windows.Forms.DataGridView dataGridView;
 
-		private A.c710b37dd32d4d934d064f5ab607ab7f9 labelShowType;
+		private A.CaptionLabel labelShowType;
 
 		private System.Windows.Forms.DataGridViewTextBoxColumn columnId;
 
@@ -180,8 +180,8 @@ namespace FentaTec
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
 			panelTop = new System.Windows.Forms.Panel();
-			comboShowType = new A.ce96d19aa47aea420b67e47093495475b();
-			labelShowType = new A.c710b37dd32d4d934d064f5ab607ab7f9();
+			comboShowType = new BrilatraComboBox();
+			labelShowType = new A.CaptionLabel();
 			dataGridView = new System.Windows.Forms.DataGridView();
 			columnId = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			columnDueDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -280,7 +280,7 @@ namespace FentaTec
 			dataGridView.Size = new System.Drawing.Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(265713), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(265717));
 			dataGridView.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(265721);
 			dataGridView.TabStop = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(265725) != 0);
-			dataGridView.CellClick += c18d4ed063eea34e03d66eac3601d9a48;
+			dataGridView.CellClick += dataGridView_CellClick;
 			columnId.HeaderText = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50848);
 			columnId.Name = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50848);
 			columnId.ReadOnly = ((A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(265729) != 0) ? true : false);

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
+using ImageButton = A.CaptionLabel;
 namespace FentaTec
 {
     public partial class FsarResidShowAghsat : FInheritance

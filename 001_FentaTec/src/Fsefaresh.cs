@@ -3,6 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+using AccNumTextBox = FentaTec.MyMaskedTextBox;
+using AccZaButton = FentaTec.ShortcutButton;
+using AccZaCombo = FentaTec.BrilatraComboBox;
+using AccZaLabel = A.CaptionLabel;
+using AccZaPanel = A.RoundedPanel;
 namespace FentaTec
 {
     public class Fsefaresh : FInheritance
@@ -400,7 +405,7 @@ namespace FentaTec
             this.searchPanel.Controls.Add(this.label1);
             this.searchPanel.Location = new System.Drawing.Point(NumberPool.Int(266425), NumberPool.Int(266429));
             this.searchPanel.Name = StringPool.Get(60117);
-            this.searchPanel.Rounding = (short)NumberPool.Int(266433);
+            this.searchPanel.Radius = (short)NumberPool.Int(266433);
             this.searchPanel.Size = new System.Drawing.Size(NumberPool.Int(266437), NumberPool.Int(266441));
             this.searchPanel.TabIndex = NumberPool.Int(266445);
             // 

@@ -4,6 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+using MyButtonX = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyTextBox = FentaTec.MyMaskedTextBox;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     public class FsefareshAx : FInheritance
@@ -57,7 +62,7 @@ namespace FentaTec
         /// </summary>
         public FsefareshAx()
         {
-            cf067d272b0193fc5da30ba40975b2641();
+            InitializeComponent();
             this.Text = Dictionary.Dic[123];
         }
 
@@ -68,7 +73,7 @@ namespace FentaTec
         /// </summary>
         public FsefareshAx(string ID)
         {
-            cf067d272b0193fc5da30ba40975b2641();
+            InitializeComponent();
             cbbdb5e5681d103701cc2373796ce0342 = ID;
             this.Text = Dictionary.Dic[124];
         }
@@ -249,7 +254,7 @@ namespace FentaTec
         /// while properties are set, and resumed at the end. This stops each Location or Size
         /// change from triggering its own layout pass.
         /// </summary>
-        private void cf067d272b0193fc5da30ba40975b2641()
+        private void InitializeComponent()
         {
             c6a121725b59dd71a7e307357fa3f3e8a = new MyTextBox();
             c7851c1791c9bbbef523481de4f004c08 = new MyLabel();

@@ -7,6 +7,8 @@ using System.IO;
 using System.Collections.Generic;
 using static System.Net.Mime.MediaTypeNames;
 
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     /// <summary>

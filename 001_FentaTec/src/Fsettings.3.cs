@@ -40,7 +40,7 @@ namespace FentaTec
 			DB.MyDictionary.Add("Print_LogoZarrin",this.cmbPrintLogo.SelectedItem.ToString());
 			DB.MyDictionary.Add("Haseb_Vaziat",this.cmbAskBackup.SelectedItem.ToString());
 			DB.MyDictionary.Add("Haseb_ShomareSerial",this.cmbHasebSerial.SelectedItem.ToString());
-			DB.MyDictionary.Add("Haseb_ShomareHafze",this.GetHasebShomareHafze());
+			DB.MyDictionary.Add("Haseb_ShomareHafze",this.GetCheckedTags());
 			DB.MyDictionary.Add("Haseb_ShomarePardakht",this.cmbHasebPardakht.SelectedItem.ToString());
 			DB.MyDictionary.Add("Haseb_Port",this.cmbHasebPort.SelectedItem.ToString());
 			// An empty key box skips HesabPayAppKey entirely, so the stored key and

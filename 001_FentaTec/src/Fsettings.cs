@@ -6,6 +6,12 @@ using System.Text.Json;
 using System.Windows.Forms;
 using FentaTec;
 
+using c710b37dd32d4d934d064f5ab607ab7f9 = A.CaptionLabel;
+using c82143cc8f7474daf90254724e95ca80d = FentaTec.ShortcutButton;
+using cdbb1c9d0b41597799c08b4c72ccfddf3 = A.NumberSeparatorTextBox;
+using ce96d19aa47aea420b67e47093495475b = FentaTec.BrilatraComboBox;
+using c0006245fadb152402599da4737f9d9b2 = A.PersianDateTextBox;
+using c27e573d0fb0843f2fbd960f948276755 = A.RoundedButtonLabel;
 namespace FentaTec
 {
 	public partial class Fsettings : FInheritance
@@ -20,15 +26,15 @@ namespace FentaTec
 
 		private Panel panel1;
 
-		private c82143cc8f7474daf90254724e95ca80d control1;
+		private c82143cc8f7474daf90254724e95ca80d btnSave;
 
-		private MyTextBox_Str textBox1;
+		private MyTextBox_Str txtSabtFaktor;
 
 		/// <summary>
 		/// This is the colour picker the window uses. It is a component rather than a control, so
 		/// it is not placed on any tab.
 		/// </summary>
-		private ColorDialog colorDialog1;
+		private ColorDialog colorDialog;
 
 		private Label label1;
 
@@ -192,7 +198,7 @@ namespace FentaTec
 		/// This is the only list in the constructor that is filled from the database. The other
 		/// fields take their content from the designer code.
 		/// </summary>
-		private ce96d19aa47aea420b67e47093495475b field20;
+		private ce96d19aa47aea420b67e47093495475b cmbDefaultPrinter;
 
 		private c710b37dd32d4d934d064f5ab607ab7f9 button21;
 
@@ -238,9 +244,9 @@ namespace FentaTec
 
 		private c710b37dd32d4d934d064f5ab607ab7f9 button27;
 
-		private c0006245fadb152402599da4737f9d9b2 control3;
+		private c0006245fadb152402599da4737f9d9b2 txtShowDataFrom;
 
-		private c0006245fadb152402599da4737f9d9b2 control4;
+		private c0006245fadb152402599da4737f9d9b2 txtShowDataTo;
 
 		private c710b37dd32d4d934d064f5ab607ab7f9 button28;
 
@@ -443,11 +449,11 @@ namespace FentaTec
 			// the designer code sets. Moving it above that call would let the designer value win.
 			// Only the height is taken from Cvariables; the width stays as the designer sets it.
 			Height = Cvariables.FormHeight;
-			// This must stay after InitializeComponent, because field20 is only created there and
+			// This must stay after InitializeComponent, because cmbDefaultPrinter is only created there and
 			// would still be null before it. The drop-down is filled from the database every time
 			// the window is built, so a failing query surfaces while the settings window is being
 			// constructed.
-			DB.AddToComboBox(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(133587), field20);
+			DB.AddToComboBox(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(133587), cmbDefaultPrinter);
 		}
 	}
 }

@@ -1,3 +1,6 @@
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
 namespace FentaTec {
     using System;
     using System.Drawing;

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SAControls;
 
+using SFormButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
 	public class FsmsTemplate : FInheritance
@@ -140,7 +141,7 @@ namespace FentaTec
 		private void InitializeComponent()
 		{
 			this.pnlSheltk = new System.Windows.Forms.Panel();
-			this.btnNewSmsTps = new SAControls.SFormButton();
+			this.btnNewSmsTps = new SFormButton();
 			this.pnlSms = new System.Windows.Forms.Panel();
 			this.pnlSheltk.SuspendLayout();
 			this.SuspendLayout();

@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+using MyButton = FentaTec.ShortcutButton;
+using MyLABEL = A.CaptionLabel;
 namespace FentaTec
 {
     public class FsmsTemplateNew : FInheritance
@@ -116,14 +118,14 @@ namespace FentaTec
 
         private void InitializeComponent()
         {
-            this.MyBtnSave = new FentaTec.MyButton();
+            this.MyBtnSave = new MyButton();
             this.MyTxtTitle = new FentaTec.MyTextBox_Str();
-            this.MyLbl_Fosol = new FentaTec.MyLABEL();
+            this.MyLbl_Fosol = new MyLABEL();
             this.MyPnl_SaveDelete = new System.Windows.Forms.Panel();
-            this.MyBtnDelete = new FentaTec.MyButton();
-            this.MyBtnUpdate = new FentaTec.MyButton();
+            this.MyBtnDelete = new MyButton();
+            this.MyBtnUpdate = new MyButton();
             this.MyTxtMicro = new FentaTec.MyTextBox_Str();
-            this.MyLbl_Micro = new FentaTec.MyLABEL();
+            this.MyLbl_Micro = new MyLABEL();
             this.MyPnl_SaveDelete.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -110,21 +110,21 @@ namespace FentaTec
         private Panel panelWhite;
         private DataGridView dataGridOrder;
         private Panel panel4;
-        private A.c82143cc8f7474daf90254724e95ca80d labr1;
+        private FentaTec.ShortcutButton labr1;
 
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 labelPayment;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 labelInfoTotal2;
-        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtTakhfif;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 labelInfoCom2;
-        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtTotal;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 labelInfoCom4;
-        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtExtey;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 labelInfoCom1;
+        private A.CaptionLabel labelPayment;
+        private A.CaptionLabel labelInfoTotal2;
+        private A.NumberSeparatorTextBox txtTakhfif;
+        private A.CaptionLabel labelInfoCom2;
+        private A.NumberSeparatorTextBox txtTotal;
+        private A.CaptionLabel labelInfoCom4;
+        private A.NumberSeparatorTextBox txtExtey;
+        private A.CaptionLabel labelInfoCom1;
         private MyTextBox_Str txtNameCus;
-        private A.cdbb1c9d0b41597799c08b4c72ccfddf3 txtOrderNumber;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 labelInfoTotal1;
+        private A.NumberSeparatorTextBox txtOrderNumber;
+        private A.CaptionLabel labelInfoTotal1;
         private MyTextBox_Str txtStatus;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 infoCom7;
+        private A.CaptionLabel infoCom7;
         private MyTextBox_Str txtPayment;
         private DataGridViewTextBoxColumn Column1;
         private DataGridViewTextBoxColumn Column2;
@@ -133,7 +133,7 @@ namespace FentaTec
         private DataGridViewTextBoxColumn Column5;
         private DataGridViewTextBoxColumn Column6;
         private DataGridViewTextBoxColumn Column7;
-        private A.c710b37dd32d4d934d064f5ab607ab7f9 labelDate;
+        private A.CaptionLabel labelDate;
         private MyTextBox_Str txtDate;
         private System.ComponentModel.IContainer components = null;
         

@@ -1,4 +1,7 @@
 using System.ComponentModel;
+using MyLabel_Str = A.CaptionLabel;
+using Orange_Button = FentaTec.ShortcutButton;
+using Guna_Card = FentaTec.RoundedPanel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;

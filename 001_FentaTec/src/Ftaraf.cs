@@ -8,10 +8,10 @@ namespace FentaTec
     {
         Panel panelTop;
         DataGridView dataGridViewMain;
-        c82143cc8f7474daf90254724e95ca80d buttonNew;
-        ce70b1441080ff8b5591c3708d8185376 panelSearch;
+        FentaTec.ShortcutButton buttonNew;
+        global::A.RoundedPanel panelSearch;
         TextBox textBoxSearch;
-        c710b37dd32d4d934d064f5ab607ab7f9 buttonSearch;
+        global::A.CaptionLabel buttonSearch;
         Label labelSearch;
         private DataGridViewTextBoxColumn columnRow;
         private DataGridViewTextBoxColumn columnPayDate;
@@ -140,11 +140,11 @@ namespace FentaTec
         void InitializeComponent()
         {
             panelTop = new Panel();
-            panelSearch = new ce70b1441080ff8b5591c3708d8185376();
+            panelSearch = new global::A.RoundedPanel();
             textBoxSearch = new TextBox();
-            buttonSearch = new c710b37dd32d4d934d064f5ab607ab7f9();
+            buttonSearch = new global::A.CaptionLabel();
             labelSearch = new Label();
-            buttonNew = new c82143cc8f7474daf90254724e95ca80d();
+            buttonNew = new FentaTec.ShortcutButton();
             dataGridViewMain = new DataGridView();
             columnRow = new DataGridViewTextBoxColumn();
             columnPayDate = new DataGridViewTextBoxColumn();
@@ -173,7 +173,7 @@ namespace FentaTec
             panelSearch.Controls.Add(labelSearch);
             panelSearch.Location = new Point(10, 12);
             panelSearch.Name = "panelEx1";
-            panelSearch.set_c5dff71cd7a46213b266d6a3f60e03ce9(2);
+            panelSearch.Radius = 2;
             panelSearch.Size = new Size(500, 35);
             panelSearch.TabIndex = 71;
             textBoxSearch.BackColor = Color.FromArgb(108, 109, 123);
@@ -191,7 +191,7 @@ namespace FentaTec
             buttonSearch.Dock = DockStyle.Left;
             buttonSearch.Font = new Font("Segoe UI", 13.2179995F, FontStyle.Bold);
             buttonSearch.ForeColor = Color.White;
-            buttonSearch.Image = cd2c49a2fb9b113bfa2d05d3e1e91b61c.Search_32;
+            buttonSearch.Image = FentaTec.Properties.Resources.Search_32;
             buttonSearch.Location = new Point(0, 0);
             buttonSearch.Name = "buttonMain";
             buttonSearch.OriginalChange = true;

@@ -5,6 +5,10 @@ using System.Windows.Forms;
 using FentaTec;
 using ClassDB;
 using MyUC;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using AXComboBox = FentaTec.BrilatraComboBox;
+using AXLabel = A.CaptionLabel;
+using AXMaskText = FentaTec.MyMaskedTextBox;
 
 namespace FentaTec
 {
@@ -244,27 +248,27 @@ namespace FentaTec
         private void InitializeComponent()
         {
             this.Mytxt_code = new MyUC.MyTextBox_Str();
-            this.axLabel9 = new FentaTec.AXLabel();
+            this.axLabel9 = new AXLabel();
             this.Panel_btns = new System.Windows.Forms.Panel();
             this.MyBtn_Ok = new MyUC.MyButton();
             this.MyBtn_Empty = new System.Windows.Forms.Button();
             this.MyBtn_Takhfif = new MyUC.MyButton();
             this.MyBtn_Javaz = new MyUC.MyButton();
             this.Mytxt_tel = new MyUC.MyTextBox_Str();
-            this.axLabel7 = new FentaTec.AXLabel();
+            this.axLabel7 = new AXLabel();
             this.Mytxt_adress = new MyUC.MyTextBox_Str();
-            this.AxLabel_adress = new FentaTec.AXLabel();
+            this.AxLabel_adress = new AXLabel();
             this.Mytxt_Name = new MyUC.MyTextBox_Str();
-            this.axLabel_Date = new FentaTec.AXLabel();
+            this.axLabel_Date = new AXLabel();
             this.Mytxt_NameForoshandeh = new MyUC.MyTextBox_Str();
-            this.axLabel3 = new FentaTec.AXLabel();
-            this.axMaskLabel1 = new FentaTec.AXLabel();
-            this.axComboBox_kodDaraei_few = new FentaTec.AXComboBox();
+            this.axLabel3 = new AXLabel();
+            this.axMaskLabel1 = new AXLabel();
+            this.axComboBox_kodDaraei_few = new AXComboBox();
             this.Mytxt_VoznFarsh = new MyTextBox_Num();
-            this.axMaskLabel2 = new FentaTec.AXLabel();
-            this.axcb_or_jm = new FentaTec.AXComboBox();
-            this.AxMaskEdit_khtarikh = new FentaTec.AXMaskText();
-            this.axLabel8 = new FentaTec.AXLabel();
+            this.axMaskLabel2 = new AXLabel();
+            this.axcb_or_jm = new AXComboBox();
+            this.AxMaskEdit_khtarikh = new AXMaskText();
+            this.axLabel8 = new AXLabel();
             this.Panel_btns.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -3,6 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyLabel = A.CaptionLabel;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     public partial class FtolidAx : FInheritance

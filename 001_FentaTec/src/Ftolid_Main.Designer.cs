@@ -1,3 +1,7 @@
+using CButton = FentaTec.ShortcutButton;
+using CComboBox = FentaTec.BrilatraComboBox;
+using CMaskedTextBox = FentaTec.MyMaskedTextBox;
+using CRoundButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     partial class Ftolid_Main

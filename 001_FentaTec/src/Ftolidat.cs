@@ -2,6 +2,7 @@ using Common;
 using System;
 using System.Windows.Forms;
 
+using ImageButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
 	public partial class Ftolidat : FInheritance

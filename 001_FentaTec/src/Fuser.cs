@@ -6,6 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Imaging;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
 namespace FentaTec
 {
     public class Fuser : FInheritance

@@ -1,6 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Gold = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_Number = FentaTec.NumericTextBox;
+using bunifuLabel = A.CaptionLabel;
 
 namespace FentaTec
 {
@@ -173,32 +177,32 @@ namespace FentaTec
         }
         private void InitializeComponent()
         {
-            this.TBIMhsh = new A.MyTextBox_Number();
-            this.CF5 = new A.MyMaskedTextBox();
+            this.TBIMhsh = new MyTextBox_Number();
+            this.CF5 = new MyMaskedTextBox();
             this.btnNewI = new System.Windows.Forms.Button();
             this.CIM = new MyTextBox_Str();
             this.CF1 = new MyTextBox_Str();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnOkI = new A.Gold();
-            this.btnClearI = new A.Gold();
-            this.btnUpdateI = new A.Gold();
-            this.CBIMhsh = new A.MyComboBox();
-            this.label1 = new A.bunifuLabel();
-            this.label2 = new A.bunifuLabel();
-            this.label4 = new A.bunifuLabel();
-            this.label5 = new A.bunifuLabel();
-            this.label7 = new A.bunifuLabel();
-            this.label9 = new A.bunifuLabel();
+            this.btnOkI = new Gold();
+            this.btnClearI = new Gold();
+            this.btnUpdateI = new Gold();
+            this.CBIMhsh = new MyComboBox();
+            this.label1 = new bunifuLabel();
+            this.label2 = new bunifuLabel();
+            this.label4 = new bunifuLabel();
+            this.label5 = new bunifuLabel();
+            this.label7 = new bunifuLabel();
+            this.label9 = new bunifuLabel();
             this.CF3 = new MyTextBox_Str();
-            this.bunifuLabel23 = new A.bunifuLabel();
-            this.MB = new A.MyComboBox();
-            this.bunifuLabel24 = new A.bunifuLabel();
+            this.bunifuLabel23 = new bunifuLabel();
+            this.MB = new MyComboBox();
+            this.bunifuLabel24 = new bunifuLabel();
             this.CF2 = new MyTextBox_Str();
             this.panel7 = new System.Windows.Forms.Panel();
             this.flowLayoutPanel1 = new System.Windows.Forms.Panel();
             this.panel10 = new System.Windows.Forms.Panel();
             this.label15 = new System.Windows.Forms.Label();
-            this.RCF = new A.MyMaskedTextBox();
+            this.RCF = new MyMaskedTextBox();
             this.panel1.SuspendLayout();
             this.panel7.SuspendLayout();
             this.panel10.SuspendLayout();
@@ -566,28 +570,28 @@ namespace FentaTec
         private MyTextBox_Str CF1;
         private MyTextBox_Str CIM;
         private System.Windows.Forms.Button btnNewI;
-        private A.MyTextBox_Number TBIMhsh;
-        private A.MyMaskedTextBox CF5;
+        private MyTextBox_Number TBIMhsh;
+        private MyMaskedTextBox CF5;
         private System.Windows.Forms.Panel panel1;
-        private A.Gold btnOkI;
-        private A.Gold btnClearI;
-        private A.Gold btnUpdateI;
-        private A.MyComboBox CBIMhsh;
-        private A.bunifuLabel label1;
-        private A.bunifuLabel label2;
-        private A.bunifuLabel label4;
-        private A.bunifuLabel label5;
-        private A.bunifuLabel label7;
-        private A.bunifuLabel label9;
+        private Gold btnOkI;
+        private Gold btnClearI;
+        private Gold btnUpdateI;
+        private MyComboBox CBIMhsh;
+        private bunifuLabel label1;
+        private bunifuLabel label2;
+        private bunifuLabel label4;
+        private bunifuLabel label5;
+        private bunifuLabel label7;
+        private bunifuLabel label9;
         private MyTextBox_Str CF3;
-        private A.bunifuLabel bunifuLabel23;
-        private A.MyComboBox MB;
-        private A.bunifuLabel bunifuLabel24;
+        private bunifuLabel bunifuLabel23;
+        private MyComboBox MB;
+        private bunifuLabel bunifuLabel24;
         private MyTextBox_Str CF2;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.Panel flowLayoutPanel1;
         private System.Windows.Forms.Panel panel10;
         private System.Windows.Forms.Label label15;
-        private A.MyMaskedTextBox RCF;
+        private MyMaskedTextBox RCF;
     }
 }

@@ -1,3 +1,9 @@
+using MyButton = FentaTec.ShortcutButton;
+using LblControl = A.CaptionLabel;
+using MyDate_Normal = FentaTec.MyMaskedTextBox;
+using MySelectCom = FentaTec.BrilatraComboBox;
+using TxtControl_Int = FentaTec.NumericTextBox;
+using MyLabel_Red = A.CaptionLabel;
 namespace FentaTec
 {
     using System;
@@ -416,7 +422,7 @@ namespace FentaTec
             FDraretoUi blackForm = new FDraretoUi();
             blackForm.Show();
 
-            new Fcategory(StringTable.Get(174537)).ShowDialog();
+            new FhazineGroups(StringTable.Get(174537)).ShowDialog();
             blackForm.Close();
             DB.AddToComboBox(StringTable.Get(138538), this.cmbCategory);
         }

@@ -6,6 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using MySqlConnector;
 using System.Windows.Forms.VisualStyles;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyButton_Blue = FentaTec.ShortcutButton;
+using MyLabel_Red = A.CaptionLabel;
 
 namespace FentaTec
 {
@@ -229,26 +232,26 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle c2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle c5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Ctxt_K502 = new FentaTec.MyTextBox_Str();
-            this.BbtnDelete = new FentaTec.MyButton_Blue();
-            this.BbtnInsert = new FentaTec.MyButton_Blue();
+            this.BbtnDelete = new MyButton_Blue();
+            this.BbtnInsert = new MyButton_Blue();
             this.DGV = new System.Windows.Forms.DataGridView();
             this.Bp30 = new System.Windows.Forms.Panel();
             this.Bp61 = new System.Windows.Forms.Panel();
-            this.Cb_K502 = new FentaTec.MyComboBox();
-            this.l78 = new FentaTec.MyLabel_Red();
-            this.l74 = new FentaTec.MyLabel_Red();
+            this.Cb_K502 = new MyComboBox();
+            this.l78 = new MyLabel_Red();
+            this.l74 = new MyLabel_Red();
             this.Ctxt_K11 = new FentaTec.MyTextBox_Str();
-            this.l75 = new FentaTec.MyLabel_Red();
+            this.l75 = new MyLabel_Red();
             this.Ctxt_K501 = new FentaTec.MyTextBox_Str();
-            this.l73 = new FentaTec.MyLabel_Red();
+            this.l73 = new MyLabel_Red();
             this.Ctxt_K4 = new FentaTec.MyTextBox_Str();
-            this.l77 = new FentaTec.MyLabel_Red();
+            this.l77 = new MyLabel_Red();
             this.Ctxt_K503 = new FentaTec.MyTextBox_Str();
-            this.l71 = new FentaTec.MyLabel_Red();
+            this.l71 = new MyLabel_Red();
             this.Ctxt_K3 = new FentaTec.MyTextBox_Str();
-            this.Ctxt_K22 = new FentaTec.MyMaskedTextBox();
-            this.l76 = new FentaTec.MyLabel_Red();
-            this.l72 = new FentaTec.MyLabel_Red();
+            this.Ctxt_K22 = new MyMaskedTextBox();
+            this.l76 = new MyLabel_Red();
+            this.l72 = new MyLabel_Red();
             this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -5,6 +5,11 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using MiraLin.Classes;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyCombo = FentaTec.BrilatraComboBox;
+using MyDatePicker = FentaTec.MyMaskedTextBox;
+using MyLable_1 = FentaTec.ShortcutButton;
+using MyLable_2 = A.CaptionLabel;
 
 namespace FentaTec
 {
@@ -196,7 +201,7 @@ namespace FentaTec
             // returns, then the group list is reloaded to include new categories.
             FDraretoUi f = new FDraretoUi();
             f.Show();
-            new Fcategory(Variables.TableName_AccountCategory).ShowDialog();
+            new FhazineGroups(Variables.TableName_AccountCategory).ShowDialog();
             f.Close();
             DB.AddToComboBox(Variables.TableName_AccountCategory, cbnamegroup);
         }

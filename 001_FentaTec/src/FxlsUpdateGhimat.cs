@@ -10,11 +10,11 @@ namespace FentaTec
 {
     public class FxlsUpdateGhimat : FInheritance
     {
-        private A.c82143cc8f7474daf90254724e95ca80d btnImport;
-        private A.c27e573d0fb0843f2fbd960f948276755 lblHeader;
+        private FentaTec.ShortcutButton btnImport;
+        private A.RoundedButtonLabel lblHeader;
         private Panel pnlBottom;
-        private A.c82143cc8f7474daf90254724e95ca80d btnClose;
-        private A.c27e573d0fb0843f2fbd960f948276755 lblSampleFile;
+        private FentaTec.ShortcutButton btnClose;
+        private A.RoundedButtonLabel lblSampleFile;
         private MyTextBox_Str txtErrors;
         private OpenFileDialog openFileDialog = new OpenFileDialog();
         private System.ComponentModel.IContainer components = null;
@@ -309,11 +309,11 @@ namespace FentaTec
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FxlsUpdateGhimat));
-            this.btnImport = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.lblHeader = new A.c27e573d0fb0843f2fbd960f948276755();
+            this.btnImport = new FentaTec.ShortcutButton();
+            this.lblHeader = new A.RoundedButtonLabel();
             this.pnlBottom = new Panel();
-            this.btnClose = new A.c82143cc8f7474daf90254724e95ca80d();
-            this.lblSampleFile = new A.c27e573d0fb0843f2fbd960f948276755();
+            this.btnClose = new FentaTec.ShortcutButton();
+            this.lblSampleFile = new A.RoundedButtonLabel();
             this.txtErrors = new MyTextBox_Str();
             this.pnlBottom.SuspendLayout();
             this.SuspendLayout();
@@ -342,7 +342,7 @@ namespace FentaTec
             this.lblHeader.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblHeader.Location = new System.Drawing.Point(12, 12);
             this.lblHeader.Name = "lblHeader";
-            this.lblHeader.c5dff71cd7a46213b266d6a3f60e03ce9 = 10;
+            this.lblHeader.Radius = 10;
             this.lblHeader.Size = new System.Drawing.Size(460, 45);
             this.lblHeader.TabIndex = 0;
             this.lblHeader.Text = resources.GetString("lblHeader.Text");
@@ -382,7 +382,7 @@ namespace FentaTec
             this.lblSampleFile.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblSampleFile.Location = new System.Drawing.Point(252, 70);
             this.lblSampleFile.Name = "lblSampleFile";
-            this.lblSampleFile.c5dff71cd7a46213b266d6a3f60e03ce9 = 10;
+            this.lblSampleFile.Radius = 10;
             this.lblSampleFile.Size = new System.Drawing.Size(220, 40);
             this.lblSampleFile.TabIndex = 2;
             this.lblSampleFile.Text = "دریافت فایل نمونه";

@@ -1,4 +1,3 @@
-using FentaTec.Utilities;
 using System;
 using System.Windows.Forms;
 

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MMessages = FentaTec.Properties.Resources;
 
 namespace FentaTec
 {
@@ -214,7 +215,7 @@ namespace FentaTec
 						break;
 				}
 			}
-			cc3d8b9ca5cfbac52ca431cb6af3086d5();
+			cb5e6ffd98a684592f175b769f33760a0();
 			Cvariables._DefaultCategoryId= DB.KEY($"SELECT cd881feb08ac0d4f7963ed1cf222bf919 from cf2a30f5cad55c1a77a85234b6df9fb6b");
 			// When no category exists, one is inserted and the id is read back, so the global
 			// always holds a stored row's id.

@@ -11,6 +11,7 @@ namespace FentaTec
         private void Main_Load(object sender, EventArgs e)
         {
             Ccommon.GetVersionProgram();
+            backgroundWorker1.RunWorkerAsync();
         }
         #region Application Version
         private void AppNewVersion_Check(object sender, EventArgs e)
@@ -178,14 +179,6 @@ namespace FentaTec
             fbk.Close();
         }
 
-        private void Support_Click(object sender, EventArgs e)
-        {
-            FDraretoUi fbk = new FDraretoUi();
-            fbk.Show();
-
-            new Fsupport().ShowDialog();
-            fbk.Close();
-        }
         #endregion
         #region Hesab
         private void Tab_Hesab_click(object sender, EventArgs e)
@@ -208,7 +201,7 @@ namespace FentaTec
             // is set again.
             if (Cvariables.ReloadForm == "Daily")
             {
-                c69b2371586356cf655083bb1b75e5a44();
+                MethodDaily();
                 Method_View_status_TabPage();
             }
             Cvariables.ReloadForm = "";
@@ -247,7 +240,7 @@ namespace FentaTec
             FDraretoUi fbk = new FDraretoUi();
             fbk.Show();
 
-            new Fchek().ShowDialog();
+            new FchekAx().ShowDialog();
             fbk.Close();
         }
         #endregion
@@ -275,11 +268,11 @@ namespace FentaTec
         {
             // All existing entry controls are removed first so that each rebuild starts from an
             // empty panel instead of stacking on top of the old list.
-            c95ce3caad6545dff950b53ece63724bd.Controls.Clear();
+            pnlDaily.Controls.Clear();
             string Today = Cdate.Today();
             // The stored width is 15 less than the panel width, matching the 15 pixel left offset
             // used for every entry.
-            Cvariables.width_pnlDaily = c95ce3caad6545dff950b53ece63724bd.Width - 15;
+            Cvariables.width_pnlDaily = pnlDaily.Width - 15;
             // Only rows registered today and whose nx1 is at most five characters long are listed;
             // the date string is inserted directly into the query text.
             string data = "select t.N_ID  , a.Name , f.Name , t.price  , t.DateReg , t.nrx1 , t.Centre ," +
@@ -318,7 +311,7 @@ namespace FentaTec
                         // Entries are stacked top to bottom with a 5 pixel gap; for controls 60
                         // pixels high the tops fall at 15, 80, 145 and so on.
                         uc_vb1.Location = new System.Drawing.Point(width, height);
-                        c95ce3caad6545dff950b53ece63724bd.Controls.Add(uc_vb1);
+                        pnlDaily.Controls.Add(uc_vb1);
                         height = height + uc_vb1.Height + 5;
                         // The status becomes "1" only after a control is actually added, so a row
                         // whose lookup or build throws is skipped and does not count.
@@ -334,11 +327,11 @@ namespace FentaTec
             // entries.
             if (status == "0")
             {
-                c95ce3caad6545dff950b53ece63724bd.BackgroundImage = Properties.Resources.VB_mainpage;
+                pnlDaily.BackgroundImage = Properties.Resources.VB_mainpage;
             }
             else
             {
-                c95ce3caad6545dff950b53ece63724bd.BackgroundImage = null;
+                pnlDaily.BackgroundImage = null;
             }
         }
     }

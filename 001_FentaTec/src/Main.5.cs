@@ -40,10 +40,10 @@ namespace FentaTec
             int i = 0;                        
             string tarikhAz = "";
             string tarikhTa = "";
-            string year = c7a1da88e8571b960d85399eabc6f637e;
+            string year = this.year;
             // Each item must be a string, because the foreach casts every element and throws
             // InvalidCastException otherwise.
-            foreach (string rastAz in c4592d681eeb152088b5e59678326a8db.Items)
+            foreach (string rastAz in cmbReportMonth.Items)
             {
                 string rastTa;
                 string sum;

@@ -103,7 +103,7 @@ namespace FentaTec
         {
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new Fbardasht().ShowDialog();
+            new FbardashtAx().ShowDialog();
             BALK1.Close();
         }
         private void Variz_Click(object sender, EventArgs e)
@@ -157,7 +157,7 @@ namespace FentaTec
         {
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new FmojodiAllHesab().ShowDialog();
+            new FmojodiHesab().ShowDialog();
             BALK1.Close();
         }
         private void GozareshFrosh_Click(object sender, EventArgs e)
@@ -179,7 +179,7 @@ namespace FentaTec
 
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new FkambodMojodi().ShowDialog();
+            new FMojodiAnbar().ShowDialog();
             BALK1.Close();
         }
         private void Rahgiri_Click(object sender, EventArgs e)
@@ -253,7 +253,7 @@ namespace FentaTec
         {
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new FEnteqalHesab().ShowDialog();
+            new FEnteqalHesabAx().ShowDialog();
             BALK1.Close();
         }
 
@@ -675,7 +675,7 @@ namespace FentaTec
 
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new FAghsatMoshtarinLst().ShowDialog();
+            new FghestMain().ShowDialog();
             BALK1.Close();
 
         }
@@ -757,7 +757,7 @@ namespace FentaTec
 
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new Fpasandaz().ShowDialog();
+            new FpasandazAX().ShowDialog();
             BALK1.Close();
         }
 
@@ -765,7 +765,7 @@ namespace FentaTec
         {
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new FgozareshKharidKala().ShowDialog();
+            new FGozareshKharid().ShowDialog();
             BALK1.Close();
         }
 
@@ -826,7 +826,7 @@ namespace FentaTec
         {
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new FWorkerMoein().ShowDialog();
+            new FMainWorkers().ShowDialog();
             BALK1.Close();
         }
 

@@ -21,6 +21,7 @@ using FentaTec.Report.Stock;
 using FentaTec.Report.Vehicle;
 using System.Windows.Forms;
 using FentaTec;
+using Database = FentaTec.DB;
 
 namespace FentaTec
 {

@@ -9,6 +9,11 @@ namespace FentaTec
 {
     public static class ReportPageHelper
     {
+        // Paper names that Fprint passes to ForcePaperSize; "A5" has a built-in fallback size, the
+        // 80 mm roll is found only when the printer lists a paper of that name.
+        public const string PaperA5 = "A5";
+        public const string PaperSuprem80mm = "80mm";
+
         /// <summary>
         /// Applies zero margins and the chosen orientation to the viewer, and tries to match the
         /// paper size by name, ignoring case.

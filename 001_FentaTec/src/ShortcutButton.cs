@@ -72,6 +72,14 @@ namespace FentaTec
             this.Execute();
         }
 
+        /// <summary>
+        /// Set by the designers as on the program's other controls; the button's look is fixed in
+        /// OnLayout, so it changes nothing here.
+        /// </summary>
+        public bool OriginalChange { get; set; }
+
+        public string _ID { get; set; } = "";
+
         public short Rounding
         {
             get

@@ -2,10 +2,10 @@ using MySqlConnector;
 namespace FentaTec
 {
     /// <summary>
-    /// Holds only data shapes for costing. Any first-in-first-out ordering is left to the code that
-    /// fills and reads these lists.
+    /// Data shapes for costing; the first-in-first-out reading of the purchases is in
+    /// CFifoLast.2.cs.
     /// </summary>
-    public static class CFifoLast
+    public static partial class CFifoLast
     {
         public class KharidRecord
         {
@@ -32,5 +32,6 @@ namespace FentaTec
     public static class CchapfaktorRasmi
     {
         public static string FaktorHrof;
+        public static string SeRaghamJozei = "";
     }
 }

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using A;
 
+using c82143cc8f7474daf90254724e95ca80d = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     public class FbackUpReminder : FInheritance

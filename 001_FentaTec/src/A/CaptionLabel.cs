@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using static cb35dc68478a0ac5aedf83e8a3b4fa26b;
+using static A.cb35dc68478a0ac5aedf83e8a3b4fa26b;
 
 namespace A
 {

@@ -1,6 +1,7 @@
 using A;
 using System;
 using System.Windows.Forms;
+using AppMessageFilter = FentaTec.FormMessageFilter;
 
 namespace A
 {

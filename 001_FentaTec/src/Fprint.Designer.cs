@@ -1,0 +1,36 @@
+namespace FentaTec
+{
+    partial class Fprint
+    {
+        /// <summary>
+        /// The report preview fills the form; PV_Load_1 (Fprint.2.cs) loads the chosen report when
+        /// the form opens.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
+            this.SuspendLayout();
+            // 
+            // reportViewer1
+            // 
+            this.reportViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.reportViewer1.Location = new System.Drawing.Point(0, 0);
+            this.reportViewer1.Name = "reportViewer1";
+            this.reportViewer1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.reportViewer1.Size = new System.Drawing.Size(800, 600);
+            this.reportViewer1.TabIndex = 0;
+            // 
+            // Fprint
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.Controls.Add(this.reportViewer1);
+            this.Name = "Fprint";
+            this.Text = "Fprint";
+            this.Load += new System.EventHandler(this.PV_Load_1);
+            this.Controls.SetChildIndex(this.reportViewer1, 0);
+            this.ResumeLayout(false);
+        }
+    }
+}

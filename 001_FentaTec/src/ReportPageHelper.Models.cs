@@ -1,0 +1,13 @@
+namespace FentaTec
+{
+    // Parts of an Order (ReportPageHelper.cs) that no file holds; no caller reads their members.
+    public class Shipping { }
+
+    public class LineItem { }
+
+    public class TaxLine { }
+
+    public class ShippingLine { }
+
+    public class FeeLine { }
+}

@@ -1,0 +1,9 @@
+// Another name of the program's hidden value tables (see A/TextTable.cs, A/NumberTable.cs): each member passes the index on.
+namespace FentaTec
+{
+    internal static class Texts
+    {
+        public static string Get(int i) => global::A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(i);
+        public static string c63a425f8bee05fb004c0344733af43b3(int i) => global::A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(i);
+    }
+}

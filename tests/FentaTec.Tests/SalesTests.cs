@@ -1,0 +1,65 @@
+using System;
+using System.Reflection;
+using System.Runtime.Serialization;
+using FentaTec;
+using Xunit;
+
+namespace FentaTec.Tests
+{
+    /// <summary>
+    /// Sale windows (part sales, sales-a): the rules of the sales lists that run without a database.
+    /// </summary>
+    public class SalesTests
+    {
+        private static object Call(Type type, object target, string method, params object[] args)
+        {
+            MethodInfo m = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance);
+            try
+            {
+                return m.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        // Monthly sales report (FKolFrosh): the year box is read as a plain year number.
+        private static string SelectedYear(string text)
+        {
+            FKolFrosh form = (FKolFrosh)FormatterServices.GetUninitializedObject(typeof(FKolFrosh));
+            BrilatraComboBox year = new BrilatraComboBox();
+            year.Text = text;
+            typeof(FKolFrosh).GetField("txtYear", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, year);
+            return (string)Call(typeof(FKolFrosh), form, "SelectedYear");
+        }
+
+        [Fact]
+        public void MonthlyReport_YearBox_IsTrimmedToTheYear()
+        {
+            Assert.Equal("1401", SelectedYear(" 1401 "));
+        }
+
+        [Fact]
+        public void MonthlyReport_YearBox_RejectsSignsAndEmptyText()
+        {
+            Assert.Throws<FormatException>(() => SelectedYear("-1401"));
+            Assert.Throws<FormatException>(() => SelectedYear(""));
+        }
+
+        // Barcode sales list (FfroshBarkod): the search text is put inside a quoted SQL literal.
+        [Fact]
+        public void BarcodeSalesList_SearchText_StaysInsideTheSqlLiteral()
+        {
+            string escaped = (string)Call(typeof(FfroshBarkod), null, "EscapeSql", @"O'Reilly\");
+            Assert.Equal(@"O''Reilly\\", escaped);
+        }
+
+        // Card commission report (FKarmozdRP): a missing filter value gives an empty literal.
+        [Fact]
+        public void CommissionReport_NullFilter_GivesEmptyText()
+        {
+            Assert.Equal("", (string)Call(typeof(FKarmozdRP), null, "EscapeSql", new object[] { null }));
+        }
+    }
+}
