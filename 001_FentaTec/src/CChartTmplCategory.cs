@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 
 #pragma warning disable CS8618
+namespace FentaTec;
 public static class CChartTmplCategory
 {
     public class ChartCategoryItem

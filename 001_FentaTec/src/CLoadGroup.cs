@@ -2,7 +2,7 @@ using MySqlConnector;
 using System.Windows.Forms;
 using System.Drawing;
 using FentaTec.Properties;
-using CButton1 = A.RoundedButtonLabel;
+using CButton1 = A.SideMenuLabel;
 namespace FentaTec
 {
     public static class CloadGroup
@@ -44,7 +44,7 @@ namespace FentaTec
                 #region Office Group Category List
                 CButton1 ctl = new CButton1();
                 ctl.Name = "catButton";
-                ctl._ID = _dr[0].ToString();
+                ctl.ItemKey = _dr[0].ToString();
                 ctl.Location = location;
                 ctl.AutoSize = true;
                 ctl.Text = _dr[1].ToString();
@@ -95,7 +95,7 @@ namespace FentaTec
             control.Name = "catButton";
             // ID "-1" marks the fixed favourites entry, apart from the group IDs read from the
             // database.
-            control._ID = "-1";
+            control.ItemKey = "-1";
             control.Location = location;
             control.AutoSize = true;
             control.Text = "  موارد دلخواه";
@@ -137,7 +137,7 @@ namespace FentaTec
                 location.Y += Cvariables.CategoryHeight + 3;
                 CButton1 _buttonMain = new CButton1();
                 _buttonMain.Name = "catButton";
-                _buttonMain._ID = _dr[0].ToString();
+                _buttonMain.ItemKey = _dr[0].ToString();
                 _buttonMain.Location = location;
                 _buttonMain.AutoSize = true;
                 _buttonMain.Text = _dr[1].ToString();

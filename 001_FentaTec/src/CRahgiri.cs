@@ -255,7 +255,7 @@ namespace FentaTec
           var key = DB.KEY("keySh" + fk_kala);
           DB.MyDictionary.Add("FldN_Group", "NoteH");
           DB.MyDictionary.Add("FldNameShamel", NameCode);
-          DB.MyDictionary.Add("FldTedad_Kala", 0);
+          DB.MyDictionary.Add("FldTedad_Kala", "0");
           DB.MyDictionary.Add("fldCode_Ghest", key);
           DB.MyDictionary.Add("FldTarikh", "0000/00/00");
           DB.MyDictionary.Add("strNameColomn", strWhere);

@@ -10,6 +10,16 @@ namespace FentaTec
     public static class CchapBargeKhrojJadid
     {
         static double Mablagh;
+        /// <summary>
+        /// Fills the print rows of an exit slip (tbPrinttemp) before FmainBargeKhroj opens Fprint on them:
+        /// the accounts of the invoice's group (<paramref name="faktor"/>) turned over between the slip's two
+        /// dates. The report name and the slip's id are the caller's, for the report it opens afterwards.
+        /// </summary>
+        public static void Chap(string faktor, string reportName, string slipId, string dateAz, string dateTa)
+        {
+            GetKhrojData(faktor, dateAz, dateTa);
+        }
+
         private static void GetKhrojData(string GorohKaran, string DateAz, string DateTa)
         {
             // Reset here because Mablagh is static and would otherwise carry the previous run's

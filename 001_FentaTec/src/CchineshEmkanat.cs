@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using FentaTec.Main.Ui.MainDashboard;
 
 using CuctomLabel = A.CaptionLabel;
 namespace FentaTec
@@ -62,7 +61,7 @@ namespace FentaTec
 
             // Reversed so the first entry in the setting ends up rightmost, which matches the
             // right-to-left text alignment used below.
-            foreach (string item in r.Reverse().AsEnumerable())
+            foreach (string item in Enumerable.Reverse(r).AsEnumerable())
             {
                 // Empty parts, such as one after a trailing comma, produce no label and do not
                 // advance the position.

@@ -1,4 +1,4 @@
-using static FentaTec.A;
+using static A.SsTable;
 
 namespace FentaTec
 {

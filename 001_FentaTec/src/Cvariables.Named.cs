@@ -177,7 +177,7 @@ namespace FentaTec
 
         public static class Setting
         {
-            public static string BedOrBeshMande = "";
+            public static bool BedOrBeshMande = false;
         }
 
         public static class Sms

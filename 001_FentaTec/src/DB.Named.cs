@@ -17,7 +17,7 @@ namespace FentaTec
         public static bool Connection2 = false;
 
         /// <summary>Another hidden text table, read by an opaque key: answers the empty string.</summary>
-        public static string c9(string key) => "";
+        public static KeyedValue c9(string key) => default(KeyedValue);
 
         /// <summary>Another name of the hidden text table (A/TextTable.cs).</summary>
         public static string UpdateDate(int index) => A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(index);

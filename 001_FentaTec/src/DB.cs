@@ -739,6 +739,12 @@ namespace FentaTec
         }
 
 
+        /// <summary>
+        /// Fills every column of the grid: the first holds the row number and the last stays
+        /// empty, so the query gives the ColumnCount - 2 cells between them.
+        /// </summary>
+        public static void ShowData(string selectQuery, DataGridView dgv, string sortField) => ShowData(selectQuery, dgv, sortField, dgv.ColumnCount - 2);
+
         public static void ShowData(string selectQuery, DataGridView dgv, string sortField, int tedad)
         {
             long id = 0;
@@ -898,7 +904,7 @@ namespace FentaTec
             return res;
         }
 
-        public static string[] KEY2(string sql)
+        public static string[] KEY2(string sql, params MySqlParameter[] parameters)
         {
             // Only the first row is read, into a fixed 200-slot array that starts filled with
             // "nothing". NULL columns keep "nothing". A row with more than 200 columns throws.
@@ -909,6 +915,8 @@ namespace FentaTec
             {
                 cn.Open();
                 using (MySqlCommand cmd = new MySqlCommand(sql, cn))
+                {
+                if (parameters != null && parameters.Length > 0) cmd.Parameters.AddRange(parameters);
                 using (MySqlDataReader dr = cmd.ExecuteReader())
                 {
                     if (dr.Read())
@@ -916,6 +924,7 @@ namespace FentaTec
                         for (int i = 0; i < dr.FieldCount; i++)
                             if (dr.IsDBNull(i) == false) res[i] = dr[i].ToString();
                     }
+                }
                 }
             }
             return res;

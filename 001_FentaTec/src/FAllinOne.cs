@@ -6,6 +6,10 @@ using MB;
 
 
 
+using ButtonSH1 = FentaTec.ShortcutButton;
+using ButtonSH2 = FentaTec.ShortcutButton;
+using LabelSH1 = A.CaptionLabel;
+using TextBoxSH1 = FentaTec.MyTextBox_Str;
 namespace FentaTec
 {
     public partial class FAllinOne:FInheritance

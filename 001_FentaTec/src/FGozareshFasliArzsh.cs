@@ -9,23 +9,23 @@ namespace FentaTec
     public class FGozareshFasliArzsh : FInheritance
     {
         Panel panel1;
-        BrilatraHesab.ZCombobox cmbYear;
-        BrilatraHesab.Plb plbSelect;
-        BrilatraHesab.Pkhb pkhb3;
-        BrilatraHesab.ZCombobox cmbDore;
+        BrilatraComboBox cmbYear;
+        A.CaptionLabel plbSelect;
+        ShortcutButton pkhb3;
+        BrilatraComboBox cmbDore;
         Label label1;
-        BrilatraHesab.Ppanel panel2;
+        RoundedPanel panel2;
         Label label2;
         Label label6;
-        BrilatraHesab.Ppanel panel3;
+        RoundedPanel panel3;
         Label label4;
         Label label3;
         Panel panel4;
-        BrilatraHesab.Pkhb pkhb4;
-        BrilatraHesab.Ppanel panel5;
+        ShortcutButton pkhb4;
+        RoundedPanel panel5;
         Label label5;
         Label label7;
-        BrilatraHesab.Ppanel panel6;
+        RoundedPanel panel6;
         Label label9;
         Label label8;
         string fiArzsh = "";
@@ -185,23 +185,23 @@ namespace FentaTec
         private void InitializeComponent()
         {
             panel1 = new System.Windows.Forms.Panel();
-            cmbYear = new BrilatraHesab.ZCombobox();
-            plbSelect = new BrilatraHesab.Plb();
-            pkhb3 = new BrilatraHesab.Pkhb();
-            cmbDore = new BrilatraHesab.ZCombobox();
+            cmbYear = new BrilatraComboBox();
+            plbSelect = new A.CaptionLabel();
+            pkhb3 = new ShortcutButton();
+            cmbDore = new BrilatraComboBox();
             label1 = new System.Windows.Forms.Label();
-            panel2 = new BrilatraHesab.Ppanel();
+            panel2 = new RoundedPanel();
             label2 = new System.Windows.Forms.Label();
             label6 = new System.Windows.Forms.Label();
-            panel3 = new BrilatraHesab.Ppanel();
+            panel3 = new RoundedPanel();
             label4 = new System.Windows.Forms.Label();
             label3 = new System.Windows.Forms.Label();
             panel4 = new System.Windows.Forms.Panel();
-            pkhb4 = new BrilatraHesab.Pkhb();
-            panel5 = new BrilatraHesab.Ppanel();
+            pkhb4 = new ShortcutButton();
+            panel5 = new RoundedPanel();
             label5 = new System.Windows.Forms.Label();
             label7 = new System.Windows.Forms.Label();
-            panel6 = new BrilatraHesab.Ppanel();
+            panel6 = new RoundedPanel();
             label9 = new System.Windows.Forms.Label();
             label8 = new System.Windows.Forms.Label();
             panel1.SuspendLayout();

@@ -4,6 +4,13 @@ using System.Windows.Forms;
 using Invoicing;
 
 using RoundedButton = FentaTec.ShortcutButton;
+using IconButton = Slidemenu.XPButton;
+using StyledLabel = A.CaptionLabel;
+using GroupTile = A.SideMenuLabel;
+using Database = FentaTec.DB;
+using IconResources = FentaTec.Properties.Resources;
+using MaskedInputBox = FentaTec.MyMaskedTextBox;
+using FilterPanel = FentaTec.RoundedPanel;
 namespace FentaTec
 {
 	public class FGozareshFrosh : FInheritance
@@ -99,7 +106,7 @@ namespace FentaTec
 			AttachGroupClickHandlers();
 			foreach (GroupTile c in pnlGroupTiles.Controls)
 			{
-				if (c.GroupId == selectedDistributor)
+				if (c.ItemKey == selectedDistributor)
 				{
 					c.BackColor = System.Drawing.Color.White;
 					c.Clicked = NumericConstants.GetInt32(164917) != 0;
@@ -133,7 +140,7 @@ namespace FentaTec
 			{
 				try
 				{
-					selectedDistributor = ((GroupTile)a).GroupId;
+					selectedDistributor = ((GroupTile)a).ItemKey;
 					LoadCustomers();
 				}
 				catch

@@ -296,7 +296,7 @@ namespace FentaTec
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel4);
             this.Controls.Add(this.pnlsideLeft);
-            this.Name = "FHazine";
+            base.Name = "FHazine";
             this.Text = "هزینه ها";
             this.Activated += new System.EventHandler(this.FHazine_Activated);
             this.Load += new System.EventHandler(this.FrmOrderList_Load);

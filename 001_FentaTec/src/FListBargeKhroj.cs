@@ -89,6 +89,35 @@ namespace FentaTec
             dataGrid.Columns[2].Width = remaining;
         }
         
+        /// <summary>
+        /// Lists the exit slips dated between the two date boxes, newest first; the columns are the
+        /// grid's column names. `where` is an extra condition that callers may append ("" for none).
+        /// </summary>
+        private void LoadData(string where)
+        {
+            dataGrid.Rows.Clear();
+            using (MySqlConnector.MySqlConnection cn = new MySqlConnector.MySqlConnection(Cvariables.ConnectionString))
+            {
+                cn.Open();
+                string sql = "Select BargeKhroj, Header, Date, Sader, Port, Destination, Address, BargeWasla From BargeKhroj"
+                    + " Where Date>=@from And Date<=@to " + where + " Order By Date Desc";
+                using (MySqlConnector.MySqlCommand cmd = new MySqlConnector.MySqlCommand(sql, cn))
+                {
+                    cmd.Parameters.AddWithValue("@from", txtDateFrom.Text);
+                    cmd.Parameters.AddWithValue("@to", txtDateTo.Text);
+                    using (MySqlConnector.MySqlDataReader dr = cmd.ExecuteReader())
+                    {
+                        object[] row = new object[dataGrid.Columns.Count];
+                        while (dr.Read())
+                        {
+                            for (int i = 0; i < row.Length; i++) row[i] = i < dr.FieldCount ? dr[i] : "";
+                            dataGrid.Rows.Add(row);
+                        }
+                    }
+                }
+            }
+        }
+
         private void FListBargeKhroj_Activated(object sender, System.EventArgs e)
         {
             // Reload only when another screen has asked for this form by name. The flag is then
@@ -290,7 +319,7 @@ namespace FentaTec
             //
             txtDateTo.BorderColor = System.Drawing.Color.Silver;
             txtDateTo.Font = new System.Drawing.Font("B Mitra", 12F);
-            txtDateTo.Enabler = true;
+            txtDateTo.Enabled = true;
             txtDateTo.Location = new System.Drawing.Point(467, 69);
             txtDateTo.Mask = "0000/00/00";
             txtDateTo.Name = "MDate_3";
@@ -315,7 +344,7 @@ namespace FentaTec
             //
             txtDateFrom.BorderColor = System.Drawing.Color.Silver;
             txtDateFrom.Font = new System.Drawing.Font("B Mitra", 12F);
-            txtDateFrom.Enabler = true;
+            txtDateFrom.Enabled = true;
             txtDateFrom.Location = new System.Drawing.Point(310, 69);
             txtDateFrom.Mask = "0000/00/00";
             txtDateFrom.Name = "MDate_4";

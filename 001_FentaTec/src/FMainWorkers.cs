@@ -6,6 +6,7 @@ using UCbutton = FentaTec.ShortcutButton;
 using UCcomboBox = FentaTec.BrilatraComboBox;
 using UClabel = A.CaptionLabel;
 using UCmaskedTextBox = FentaTec.MyMaskedTextBox;
+using UCgroupPanel = A.SideMenuLabel;
 namespace FentaTec
 {
     public partial class FMainWorkers : FInheritance
@@ -71,7 +72,7 @@ namespace FentaTec
             // empty.
             foreach (UCgroupPanel u in P.Controls)
             {
-                if (u.GroupID == GroupID)
+                if (u.ItemKey == GroupID)
                 {
                     u.BackColor = System.Drawing.Color.White;
                     u.Clicked = true;
@@ -108,7 +109,7 @@ namespace FentaTec
                 // stale.
                 try
                 {
-                    GroupID = ((UCgroupPanel)sender).GroupID;
+                    GroupID = ((UCgroupPanel)sender).ItemKey;
                     groupNo = ((UCgroupPanel)sender).Text;
                     RELODE("");
                 }

@@ -3,6 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
+using UC_Button = FentaTec.ShortcutButton;
+using UC_Combobox = FentaTec.BrilatraComboBox;
+using UC_Label = A.CaptionLabel;
+using UC_FrameTextBoxForWindows = FentaTec.DateTextBox;
 namespace FentaTec
 {
     public class FNomodarFrosh : FInheritance

@@ -1,4 +1,3 @@
-using Library;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -175,7 +175,7 @@ namespace FentaTec
         {
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("ID", _ID);
-            DB.Delete("یاد آور", _IsBol: true);
+            DB.Delete("یاد آور", _ShowMsg: true);
 
             // The form closes only when the delete reports success through ReturnMsg.
             if (Cvariables.ReturnMsg == true)

@@ -8,6 +8,8 @@ using CButton = FentaTec.ShortcutButton;
 using CLabel = A.CaptionLabel;
 using CMaskedTextBox = FentaTec.MyMaskedTextBox;
 using CPanelRound = A.RoundedPanel;
+using CustomButton = A.SideMenuLabel;
+using Picturs = FentaTec.Properties.Resources;
 namespace FentaTec
 {
     public class FReminders : FInheritance
@@ -76,7 +78,7 @@ namespace FentaTec
             // GroupClick sets for the pressed button.
             foreach (CustomButton crlBtn in pnlGroup1.Controls)
             {
-                if (crlBtn.GroupId == SelectedGroup)
+                if (crlBtn.ItemKey == SelectedGroup)
                 {
                     crlBtn.BackColor = Color.White;
                     crlBtn.Clicked = false;
@@ -109,7 +111,7 @@ namespace FentaTec
 
                     // GroupId is placed straight into the query text between SQL_ReminderLoad and
                     // SQL_ReminderLoad2.
-                    SelectedGroup = ((CustomButton)sender).GroupId;
+                    SelectedGroup = ((CustomButton)sender).ItemKey;
                     GetData();
 
                 }
@@ -258,7 +260,7 @@ namespace FentaTec
         {
             FDraretoUi f = new FDraretoUi();
             f.Show();
-            new Fcategory(Cvariables.txt_daily).ShowDialog();
+            new FhazineGroups(Cvariables.txt_daily).ShowDialog();
             f.Close();
             // Closes this form and opens a new one, so the group buttons are rebuilt after
             // categories are edited.

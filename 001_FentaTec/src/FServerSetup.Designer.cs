@@ -129,7 +129,7 @@ namespace FentaTec
             label3.BackColor = System.Drawing.Color.WhiteSmoke;
             label3.Font = new System.Drawing.Font("Sahel", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 178);
             label3.ForeColor = System.Drawing.Color.Black;
-            label3.Image = Invoicing.IconResources.Warning32;
+            label3.Image = Properties.Resources.Warning32;
             label3.Location = new System.Drawing.Point(436, 7);
             label3.Name = "label3";
             label3.Size = new System.Drawing.Size(36, 28);

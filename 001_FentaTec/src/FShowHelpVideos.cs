@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using static FentaTec.FShowHelpVideos;
 
+using UC_Button = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     public class FShowHelpVideos : Form
@@ -50,6 +51,13 @@ namespace FentaTec
 
         }
         #region private methode
+        // The list's address: the HelpVideosJsonUrl setting of the program's .config file, else this
+        // machine (the first commit named a fixed address here).
+        internal static string HelpVideosJsonUrl()
+        {
+            string url = System.Configuration.ConfigurationManager.AppSettings["HelpVideosJsonUrl"];
+            return string.IsNullOrEmpty(url) ? "http://127.0.0.1:99/json/Sadad.json" : url;
+        }
         private async Task<List<VideoItem>> LoadVideoDataAsync()
         {
             try
@@ -58,7 +66,7 @@ namespace FentaTec
                 {
                     client.Timeout = TimeSpan.FromSeconds(60);
 
-                    string jsonUrl = "http://203.0.113.10:99/json/Sadad.json";
+                    string jsonUrl = HelpVideosJsonUrl();
                     var response = await client.GetAsync(jsonUrl);
 
                     if (response.IsSuccessStatusCode)
@@ -191,7 +199,7 @@ namespace FentaTec
             this.panel1 = new System.Windows.Forms.Panel();
             this.P_New = new FentaTec.UC_showpnl();
             this.textear = new System.Windows.Forms.TextBox();
-            this.btnclear = new FentaTec.UC_Button();
+            this.btnclear = new UC_Button();
             this.lblper = new System.Windows.Forms.Label();
             this.lbl_MSG = new System.Windows.Forms.Label();
             this.lbl_save = new System.Windows.Forms.Label();
@@ -258,7 +266,7 @@ namespace FentaTec
             this.btnclear.Dock = System.Windows.Forms.DockStyle.Left;
             this.btnclear.Font = new System.Drawing.Font("B Titr", 14.25F, System.Drawing.FontStyle.Bold);
             this.btnclear.ForeColor = System.Drawing.Color.White;
-            this.btnclear.Image = global::FentaTec.Images.Search_32;
+            this.btnclear.Image = global::FentaTec.Properties.Resources.Search_32;
             this.btnclear.Location = new System.Drawing.Point(0, 0);
             this.btnclear.Name = "btnclear";
             this.btnclear.OriginalChange = false;

@@ -7,10 +7,10 @@ namespace FentaTec
     public partial class FSmsMande : FInheritance
     {
         DataGridView DgvTak;
-        A.EnCh BtnCansel;
+        ShortcutButton BtnCansel;
         DataGridView DgvAll;
         Panel PnlTop;
-        A.EnCh BtnPrint;
+        ShortcutButton BtnPrint;
         Label LblKasr, LblTitle;
         Button BtnAccessKol;
         Button BtnDisaccessKol;
@@ -239,8 +239,8 @@ namespace FentaTec
             this.LblTitle = new System.Windows.Forms.Label();
             this.LblKasr = new System.Windows.Forms.Label();
             this.BtnAccessKol = new System.Windows.Forms.Button();
-            this.BtnPrint = new A.EnCh();
-            this.BtnCansel = new A.EnCh();
+            this.BtnPrint = new ShortcutButton();
+            this.BtnCansel = new ShortcutButton();
             this.BtnDisaccessKol = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.DgvTak)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DgvAll)).BeginInit();

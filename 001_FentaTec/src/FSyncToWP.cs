@@ -48,6 +48,14 @@ namespace FentaTec
             CheckRecivedStatus();
         }
 
+        // The status group shows whether a shop address and key are saved and the machine is online.
+        private void CheckSyncStatus()
+        {
+            bool ready = guna2TextBox1.Text != "" && guna2TextBox2.Text != "" && Cjson_OBject.IsConnectedToInternet();
+            lblConnectStatus.Text = ready ? "متصل" : "عدم اتصال";
+            lblConnectStatus.ForeColor = ready ? Color.Green : Color.Crimson;
+        }
+
         private void CheckRecivedStatus()
         {
             string[] key2 = DB.KEY2("RecivedFromWPOff");

@@ -6,7 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ComboBoxWide = FentaTec.BrilatraComboBox;
-using TextBoxPlaceHolder = FentaTec.MyTextBox_Str;
+using TextBoxPlaceHolder = A.CaptionLabel;
+using Caldoree = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     partial class FSyncToWP_Kala

@@ -11,7 +11,8 @@ using Newtonsoft.Json;
 using A;
 
 using ComboBoxWide = FentaTec.BrilatraComboBox;
-using TextBoxPlaceHolder = FentaTec.MyTextBox_Str;
+using TextBoxPlaceHolder = A.CaptionLabel;
+using Caldoree = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     public partial class FSyncToWP_Kala : FInheritance
@@ -127,7 +128,7 @@ namespace FentaTec
         {
             try
             {
-                string output = Cjson_Array.HttpGetString(_Post + "&Page=" + CurrentPage + "&PerPage=100");
+                string output = Cjson_OBject.HttpGet(_Post + "&Page=" + CurrentPage + "&PerPage=100");
                 if (output != "")
                 {
                     ProductList outcome = JsonConvert.DeserializeObject<ProductList>(output);

@@ -97,6 +97,38 @@ namespace FentaTec
             }
         }
 
+        // Reads the shop's orders (each with its lines) into OrderListDB and lists the first _id of them.
+        void GetData(string url)
+        {
+            string json = Cjson_OBject.HttpGet(url, true);
+            List<OrderItemData> orders = null;
+            try { orders = Newtonsoft.Json.JsonConvert.DeserializeObject<List<OrderItemData>>(json); }
+            catch { }
+            OrderListDB.items = orders ?? new List<OrderItemData>();
+            dataGridView1.Rows.Clear();
+            foreach (OrderItemData data in OrderListDB.items.Where(x => x.order != null).Take(_id))
+            {
+                Order order = data.order;
+                Billing billing = order.Billing ?? new Billing();
+                string date;
+                try { date = Cdate.ConvertMiladiToShamsi(order.date_created.date); }
+                catch { date = Cdate.Today(); }
+                DataGridViewCellCollection cells = dataGridView1.Rows[dataGridView1.Rows.Add()].Cells;
+                cells["fID"].Value = order.ID;
+                cells["fOrderNo"].Value = order.ID;
+                cells["fTitle"].Value = order.CustomerNameSTR();
+                cells["fTime"].Value = date;
+                cells["fOstan"].Value = billing.State ?? "";
+                cells["fShahr"].Value = billing.City ?? "";
+                cells["fMablaghKol"].Value = order.Total;
+                cells["fHazineErsal"].Value = order.shipping_total;
+                cells["fTakhfif"].Value = order.discount_total;
+                cells["fMobile"].Value = billing.Phone ?? "";
+                cells["fStatus"].Value = order.Status ?? "";
+            }
+            ColorRows();
+        }
+
         void CreateThread()
         {
             Cvariables.showWait = true;

@@ -7,11 +7,12 @@ using MySqlConnector;
 using System.Security.AccessControl;
 using System.Security.Authentication;
 using A;
+using BarcodeDll;
 
 using MyComboBox = FentaTec.BrilatraComboBox;
 using MyLabel = A.CaptionLabel;
-using MyPanel = A.RoundedPanel;
-using MyTextBox = FentaTec.MyTextBox_Str;
+using MyPanel = FentaTec.ShortcutButton;
+using MyTextBox = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     public partial class FTolidatAx : FInheritance
@@ -102,8 +103,8 @@ namespace FentaTec
         private void FTolidatAx_Load(object sender, EventArgs e)
         {
             SetColumnsWidth();
-            PicFile2 = PicSettings.Folder + Mofradat.Get(74090);
-            ComboTools.Prepare(CB_NahveMasraf);
+            PicFile2 = Common.Paths.AppFolder + Mofradat.Get(74090);
+            Common.ComboUtil.Setup(CB_NahveMasraf);
             DB.AddToComboBox(Mofradat.Get(62920), CB_Mahsool);
             TB_Name.Focus();
             // An empty ID means a new entry. Panel and button visibility come from separate
@@ -168,6 +169,21 @@ namespace FentaTec
             int margin = DG.Width - Numbers.Int(47049) - Numbers.Int(47053);
             DG.Columns[Numbers.Int(47057)].Width = margin;
         }
+        /// <summary>
+        /// The boxes a record needs before Btn_Submit/Btn_Update save it: a name and a chosen category
+        /// (Mahsool). The same holds for a new record ("") and the one being edited (its ID).
+        /// </summary>
+        private bool CheckData(string id)
+        {
+            return TB_Name.Text.Trim() != "" && !string.IsNullOrEmpty(Mahsool);
+        }
+
+        // The stock box's handler; the load path calls it after filling the box. No other control of
+        // this window derives from the stock value, so there is nothing further to refresh.
+        private void TB_Anbar_TextChanged(object sender, EventArgs e)
+        {
+        }
+
         private void CB_Mahsool_TextUpdate(object sender, EventArgs e)
         {
 

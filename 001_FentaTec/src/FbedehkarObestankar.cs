@@ -3,6 +3,10 @@ using System.Drawing; using System.Drawing.Drawing2D; using System.ComponentMode
 using System.Collections.Generic; using System.Linq; using MySqlConnector;
 using System.Data.OleDb;   using System.Net; using System.Xml; using Microsoft.Win32; using System.ServiceProcess;
 using System.Text.RegularExpressions; using Newtonsoft.Json; using System.Net.Http; using System.Net.Http.Headers; using Newtonsoft.Json.Linq;
+using pButton = FentaTec.ShortcutButton;
+using pPanel = FentaTec.RoundedPanel;
+using pLabel = A.CaptionLabel;
+using pComboBox = FentaTec.BrilatraComboBox;
 namespace FentaTec
 {
 public class FbedehkarObestankar : FInheritance
@@ -13,17 +17,17 @@ public class FbedehkarObestankar : FInheritance
    string _Tafziliname;
    private System.ComponentModel.IContainer components = null;
    private System.Windows.Forms.Panel panel1;
-   private Ppage.pButton pButton3;
+   private pButton pButton3;
    private System.Windows.Forms.DataGridView pDataGridView1;
    private System.Windows.Forms.Panel panel2;
-   private Ppage.pPanel pPanel1;
+   private pPanel pPanel1;
    private System.Windows.Forms.TextBox textBox1;
-   private Ppage.pLabel pButton1;
+   private pLabel pButton1;
    private System.Windows.Forms.Label label8;
    private System.Windows.Forms.Label pLabel1;
-   private Ppage.pLabel pLabel2;
-   private Ppage.pComboBox pComboBox2;
-   private Ppage.pComboBox pComboBox3;
+   private pLabel pLabel2;
+   private pComboBox pComboBox2;
+   private pComboBox pComboBox3;
    private System.Windows.Forms.DataGridViewTextBoxColumn column0;
    private System.Windows.Forms.DataGridViewTextBoxColumn nameCnhkasDataGridViewTextBoxColumn;
    private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
@@ -394,7 +398,7 @@ public class FbedehkarObestankar : FInheritance
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FbedehkarObestankar));
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.pLabel1 = new System.Windows.Forms.Label();
-			this.pButton3 = new Ppage.pButton();
+			this.pButton3 = new pButton();
 			this.pDataGridView1 = new System.Windows.Forms.DataGridView();
 			this.column0 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.nameCnhkasDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -405,12 +409,12 @@ public class FbedehkarObestankar : FInheritance
 			this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.Column7 = new System.Windows.Forms.DataGridViewButtonColumn();
 			this.panel2 = new System.Windows.Forms.Panel();
-			this.pComboBox3 = new Ppage.pComboBox();
-			this.pLabel2 = new Ppage.pLabel();
-			this.pComboBox2 = new Ppage.pComboBox();
-			this.pPanel1 = new Ppage.pPanel();
+			this.pComboBox3 = new pComboBox();
+			this.pLabel2 = new pLabel();
+			this.pComboBox2 = new pComboBox();
+			this.pPanel1 = new pPanel();
 			this.textBox1 = new System.Windows.Forms.TextBox();
-			this.pButton1 = new Ppage.pLabel();
+			this.pButton1 = new pLabel();
 			this.label8 = new System.Windows.Forms.Label();
 			this.contextMenu1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.mnuItemF = new System.Windows.Forms.ToolStripMenuItem();

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using StdL;
 using MyLabel = A.CaptionLabel;
 using MyButton = FentaTec.ShortcutButton;
 using MyTextBox_Num = FentaTec.NumericTextBox;
@@ -49,6 +48,15 @@ namespace FentaTec
         string _srlTaminMali = "";
         string _srlGroh = "";
         string _ET = "";
+        // The budget's fixed values: the "within budget" choice and its opposite, the stored
+        // flags, and the kind of a budget row (ET: the whole funding source or one of its groups).
+        const string _BOD = "بودجه دار";
+        const string _NOBOD = "بدون بودجه";
+        const string _ENABLE = "1";
+        const string _BZEROSTRING = "0";
+        const string _BGROH = "همه گروه ها";
+        const string _ZEMALI = "1";
+        const string _OZEMALI = "2";
         #endregion
         #region SystemEvents
         private void FPayamF_Load(object a_sender, EventArgs a_e)

@@ -5,6 +5,8 @@ using Invoicing;
 using FilterPanel = FentaTec.RoundedPanel;
 using RoundedButton = FentaTec.ShortcutButton;
 using StyledLabel = A.CaptionLabel;
+using Database = FentaTec.DB;
+using IconResources = FentaTec.Properties.Resources;
 
 namespace FentaTec
 {

@@ -223,5 +223,22 @@ namespace FentaTec
     public static class CchapPishFrosh
     {
         public static String FaktorBeHrof = "";
+
+        /// <summary>
+        /// Prints a pre-invoice: its rows (pish_child, FactorD = the pre-invoice number) in the
+        /// print preview, on the A5 layout when paperSize is "A5". A number that is not an integer
+        /// prints nothing.
+        /// </summary>
+        public static void Chap(string codeFaktor, string paperSize)
+        {
+            long code;
+            if (!long.TryParse(codeFaktor, out code)) return;
+            Cvariables._ReportQuery = "select * from pish_child where pish_child.FactorD = '" + code + "'";
+            Cvariables._ReportTable = paperSize == "A5" ? "pish_A5" : "pish";
+            FDraretoUi ui = new FDraretoUi();
+            ui.Show();
+            new Fprint().ShowDialog();
+            ui.Close();
+        }
     }
 }

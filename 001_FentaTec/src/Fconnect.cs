@@ -14,8 +14,6 @@ using System.Security.Cryptography;
 using System.Web.UI;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using BrilatraCore.Form.Madule;
-using BrilatraCore.Madule.A;
 using A;
 #pragma warning restore CS0105
 
@@ -123,13 +121,13 @@ namespace FentaTec
 		private void InitializeComponent()
 		{
 			panel1 = new System.Windows.Forms.Panel();
-			buttonClose = new BrilatraCore.Form.Madule.RoundedButton();
+			buttonClose = new RoundedButton();
 			label2 = new System.Windows.Forms.Label();
 			txtServer = new System.Windows.Forms.TextBox();
 			label5 = new System.Windows.Forms.Label();
 			label1 = new System.Windows.Forms.Label();
 			txtServer2 = new System.Windows.Forms.TextBox();
-			btnAdd = new BrilatraCore.Madule.A.RoundedLabel();
+			btnAdd = new RoundedLabel();
 			lblip = new System.Windows.Forms.Label();
 			lblDataBase = new System.Windows.Forms.Label();
 			pictureBox1 = new System.Windows.Forms.PictureBox();
@@ -229,7 +227,7 @@ namespace FentaTec
 			lblDataBase.TabIndex = 353;
 			lblDataBase.Text = "تنظیمات پایگاه داده";
 			lblDataBase.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			pictureBox1.Image = (System.Drawing.Image)BrilatraCore.Madule.A.Resource.NotConected32;
+			pictureBox1.Image = (System.Drawing.Image)Properties.Resources.NotConected32;
 			pictureBox1.Location = new System.Drawing.Point(115, 242);
 			pictureBox1.Name = "pictureBox1";
 			pictureBox1.Size = new System.Drawing.Size(29, 27);

@@ -81,7 +81,7 @@ namespace FentaTec
 			DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(72195), cmbSelect);
 			txtDateFrom.Text = Cvariables._ShowDataFrom;
 			txtDateTo.Text = Cvariables._ShowDataTo;
-			ca1ae6006a3aee18e1ab474b4d36a9f40();
+			ShowFaktors();
 		}
 
 		private void SetColumnWidths()
@@ -152,14 +152,14 @@ namespace FentaTec
 		{
 			if (rbIssued.Checked)
 			{
-				ca1ae6006a3aee18e1ab474b4d36a9f40();
+				ShowFaktors();
 			}
 		}
 
 		private void BtnToday_Click(object sender, System.EventArgs e)
 		{
 			rbMinimum.Checked = ((A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(180745) != 0) ? true : false);
-			ca1ae6006a3aee18e1ab474b4d36a9f40();
+			ShowFaktors();
 		}
 
 		private void TxtDateFrom_Click(object sender, System.EventArgs e)
@@ -193,7 +193,7 @@ namespace FentaTec
 			{
 				rbPrintable.Checked = ((A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(180769) != 0) ? true : false);
 				selectedKey = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(71071) + cmbSelect.Text + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910));
-				ca1ae6006a3aee18e1ab474b4d36a9f40();
+				ShowFaktors();
 			}
 			catch
 			{
@@ -322,7 +322,7 @@ namespace FentaTec
 			panelTop.Controls.Add(rbIssued);
 			panelTop.Dock = System.Windows.Forms.DockStyle.Top;
 			panelTop.Location = new System.Drawing.Point(0, 0);
-			panelTop.Name = "c0ba6670dc0006239e22ffc2051c63ffa";
+			panelTop.Name = "panelTop";
 			panelTop.Size = new System.Drawing.Size(1512, 115);
 			panelTop.TabIndex = 3;
 			cmbSelect.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
@@ -331,7 +331,7 @@ namespace FentaTec
 			cmbSelect.ForeColor = System.Drawing.Color.Black;
 			cmbSelect.FormattingEnabled = true;
 			cmbSelect.Location = new System.Drawing.Point(1171, 54);
-			cmbSelect.Name = "c169d95e0bd355d87cab0e84c53324a15";
+			cmbSelect.Name = "cmbSelect";
 			cmbSelect.OriginalChange = false;
 			cmbSelect.Size = new System.Drawing.Size(213, 29);
 			cmbSelect.TabIndex = 48;
@@ -355,7 +355,7 @@ namespace FentaTec
 			txtDisplay.Font = new System.Drawing.Font("Microsoft Sans Serif", 10f);
 			txtDisplay.ForeColor = System.Drawing.Color.Black;
 			txtDisplay.Location = new System.Drawing.Point(967, 9);
-			txtDisplay.Name = "c92df13f3eebb64b8d69890f50c6dc699";
+			txtDisplay.Name = "txtDisplay";
 			txtDisplay.OriginalChange = false;
 			txtDisplay.ReadOnly = true;
 			txtDisplay.ShowSeparator = false;
@@ -369,7 +369,7 @@ namespace FentaTec
 			lblDisplay.Font = new System.Drawing.Font("B Mitra", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
 			lblDisplay.ForeColor = System.Drawing.Color.DimGray;
 			lblDisplay.Location = new System.Drawing.Point(1106, 7);
-			lblDisplay.Name = "cdd2403b3c73bc4ae12ab382cc8f58e50";
+			lblDisplay.Name = "lblDisplay";
 			lblDisplay.Size = new System.Drawing.Size(63, 29);
 			lblDisplay.TabIndex = 43;
 			lblDisplay.Text = "نمایش";
@@ -626,7 +626,7 @@ namespace FentaTec
 			btnPrintContainer.ForeColor = System.Drawing.Color.Black;
 			btnPrintContainer.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			btnPrintContainer.Location = new System.Drawing.Point(10, 10);
-			btnPrintContainer.Name = "cf359adc533dee5e2c1243ee88e96937f";
+			btnPrintContainer.Name = "btnPrintContainer";
 			btnPrintContainer.Rounding = 0;
 			btnPrintContainer.ShortcutKey = System.Windows.Forms.Keys.None;
 			btnPrintContainer.ShortcutText = "";

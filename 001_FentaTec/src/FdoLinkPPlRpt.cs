@@ -359,6 +359,58 @@ public partial class FdoLinkPPlRpt : FInheritance
         ShowData();
     }
 
+    /// <summary>
+    /// Adds the row-number column (once) and numbers the rows 1, 2, ... in grid order.
+    /// </summary>
+    private void _AddNumberColumns()
+    {
+        _ShowNumberColumn("RowNumber", "#");
+        int Number = 0;
+        foreach (DataGridViewRow Row in c6a079f8a520c4ec0fa96ac34f73815f3.Rows) {
+            if (Row.IsNewRow) continue;
+            Row.Cells["RowNumber"].Value = ++Number;
+        }
+    }
+
+    /// <summary>
+    /// Gives the column headers one flat colour instead of the system's visual style.
+    /// </summary>
+    private void _ApplySolidHeaderStyle()
+    {
+        c6a079f8a520c4ec0fa96ac34f73815f3.EnableHeadersVisualStyles = false;
+        c6a079f8a520c4ec0fa96ac34f73815f3.ColumnHeadersDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(29, 161, 242);
+        c6a079f8a520c4ec0fa96ac34f73815f3.ColumnHeadersDefaultCellStyle.ForeColor = System.Drawing.Color.White;
+    }
+
+    /// <summary>
+    /// Writes one balance row of the customer printout (the table _PrintCustomerInfo fills): the
+    /// row's label and its amount, in invariant digits with separators. An amount that does not
+    /// parse is written as 0.
+    /// </summary>
+    private void _SaveLockRow(string Kind, string Label, string Amount)
+    {
+        decimal Number;
+        _ParseInvariantMoney(Amount, out Number);
+        DB.MyDictionary.Clear();
+        DB.MyDictionary.Add(Cvariables.LangDic(19508), Kind);
+        DB.MyDictionary.Add(Cvariables.LangDic(48416), Cvariables.LangDic(17059));
+        DB.MyDictionary.Add(Cvariables.LangDic(6994), Label);
+        DB.MyDictionary.Add(Cvariables.LangDic(4432), "");
+        DB.MyDictionary.Add(Cvariables.LangDic(19519), Caccounting.SeRaghami(_FormatInvariantMoney(Number)));
+        DB.MyDictionary.Add(Cvariables.LangDic(19631), "");
+        DB.Insert(Cvariables.LangDic(624), 1 == 1);
+    }
+
+    private void _SaveLockAccountRow(string Label, string Amount)
+    {
+        _SaveLockRow(Cvariables.LangDic(48504), Label, Amount);
+    }
+
+    private void _SaveLockProductRow(string Label, string Amount)
+    {
+        _SaveLockRow(Cvariables.LangDic(48527), Label, Amount);
+    }
+
     protected override void Dispose(bool disposing)
     {
         if (disposing && (components != null)) {

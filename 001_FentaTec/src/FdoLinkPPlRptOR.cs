@@ -221,6 +221,43 @@ namespace FentaTec
             CPrint.ShowDialog();
             Fbu.Close();
         }
+        /// <summary>
+        /// Shows each row's balance (Mande, cell 5) as an amount with its debit/credit letter.
+        /// </summary>
+        void DevidedQtyAndPrice()
+        {
+            for (int Counter = 0; Counter < DgvList.Rows.Count; Counter++)
+            {
+                double Mande;
+                object Value = DgvList.Rows[Counter].Cells[5].Value;
+                if (Value != null && double.TryParse(Value.ToString(), out Mande))
+                    DgvList.Rows[Counter].Cells[5].Value = Caccounting.SeRaghami(Math.Abs(Mande).ToString()) + " " + Caccounting.BedOrBes(Mande.ToString(), false);
+            }
+        }
+
+        /// <summary>
+        /// One printout row for an invoice in the account: its kind, number and link id.
+        /// </summary>
+        void AddFactorRow(string Kind, string FactorNumber, string IdLink)
+        {
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("TypeKind", Kind);
+            DB.MyDictionary.Add("TypeId", IdLink);
+            DB.MyDictionary.Add("Title", Kind + " شماره " + FactorNumber);
+            DB.MyDictionary.Add("Count", "");
+            DB.MyDictionary.Add("Price", "");
+            DB.MyDictionary.Add("Fund", "");
+            DB.MyDictionary.Add("IdUser", Cvariables.IDUser);
+            DB.Insert(Cvariables._Tbl_OutPut, false);
+        }
+        void AddSaleFactorRows(string FactorNumber, string IdLink)
+        {
+            AddFactorRow("فاکتور فروش", FactorNumber, IdLink);
+        }
+        void AddBuyFactorRows(string FactorNumber, string IdLink)
+        {
+            AddFactorRow("فاکتور خرید", FactorNumber, IdLink);
+        }
         void BtnModifyCustomerDetail_Click(object sender, EventArgs e)
         {
             Listing();

@@ -56,9 +56,20 @@ namespace FentaTec
 
             DB.ShowData (jdfjjfj, dataGridView, "", A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283 (226257), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283 (226261));
 
-            c5b4cbc79bf6ec34742f9c3160e955478 (filter);
+            KeepFilter (filter);
             Cvariables._ReportQuery = jdfjjfj;
             CalculateTotals ();
+        }
+
+        /// <summary>
+        /// The search filter of the rows shown, so that the reload after an edit shows the same
+        /// rows.
+        /// </summary>
+        string currentFilter = "";
+
+        void KeepFilter (string filter)
+        {
+            currentFilter = filter;
         }
 
         void CalculateTotals ()
@@ -160,7 +171,7 @@ namespace FentaTec
         void FdoTarafe_Activated (object sender, EventArgs e)
         {
             if (Cvariables.ReloadForm == "1")
-                LoadData ();
+                LoadData (currentFilter);
 
             Cvariables.ReloadForm = "";
         }

@@ -125,6 +125,23 @@ namespace FentaTec
         /// panels keep their text.
         /// </summary>
         private void btnNew_Click(object sender, EventArgs e) { Control.ControlCollection cc = this.Controls; foreach (Control ctrl in cc) { if (ctrl is TextBox) { ctrl.Text = ""; } } comboBox1.Text = "0"; textBox2.Focus(); }
+        /// <summary>
+        /// Puts the document's fields into DB.MyDictionary (cleared first) under the columns the
+        /// load reads them from. The status "مهندس" is stored as card type 570, as the load reads it.
+        /// </summary>
+        private void AddAttachment()
+        {
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add("Number", textBox2.Text);
+            DB.MyDictionary.Add("HesabDaryaftNaghd_Data", textBox3.Text);
+            DB.MyDictionary.Add("DocumentDate", comboBox1.Text);
+            DB.MyDictionary.Add("DocumentType", comboBox2.Text);
+            DB.MyDictionary.Add("DocumentCardSaleType", comboBoxStatus.Text == "مهندس" ? "570" : "0");
+            DB.MyDictionary.Add("HesabKharidKala_Data", _comboBoxHesabKharidKala_Data);
+            DB.MyDictionary.Add("Amount", textBoxTolMasraf.Text);
+            DB.MyDictionary.Add("Status", txtShamsiDayFk.Text);
+            DB.MyDictionary.Add("HesabPardakhtiBank_Data", _comboBoxHesabPardakhtiBank_Data);
+        }
         private void btnAdd_Click(object sender, EventArgs e)
         {
             AddAttachment();

@@ -35,6 +35,8 @@ namespace FentaTec
         {
             InitializeComponent();
             txtTarikh.Text = Cdate.Today();
+            // Lines hang on the header's id, so they can be added once the header is saved.
+            btnAddLine.Enabled = false;
         }
 
         /// <param name="Kod">Id_ArzeshAfzode of the invoice (FlistFaktors' column 6).</param>
@@ -51,18 +53,29 @@ namespace FentaTec
             DB.AddToComboBox("select Name from kasbokar order by Name", cmbKasbokar);
             if (idFaktor == "")
                 return;
-            string[] row = DB.KEY2("select factor.Tarikh, kasbokar.Name, factor.csh_naghd, factor.Sh_Radi_factor from factor left join kasbokar on kasbokar.Code = factor.Code where factor.Id_ArzeshAfzode = @id",
-                new MySqlParameter("@id", idFaktor));
-            txtTarikh.Text = row[0];
-            cmbKasbokar.Text = row[1];
-            txtNaghd.Text = row[2];
-            txtShomare.Text = row[3];
+            using (MySqlConnection conn = new MySqlConnection(Cvariables.ConnectionString))
+            using (MySqlCommand cmd = new MySqlCommand("select factor.Tarikh, kasbokar.Name, factor.csh_naghd, factor.Sh_Radi_factor from factor left join kasbokar on kasbokar.Code = factor.Code where factor.Id_ArzeshAfzode = @id", conn))
+            {
+                cmd.Parameters.AddWithValue("@id", idFaktor);
+                conn.Open();
+                using (MySqlDataReader row = cmd.ExecuteReader())
+                {
+                    if (row.Read())
+                    {
+                        txtTarikh.Text = row[0].ToString();
+                        cmbKasbokar.Text = row[1].ToString();
+                        txtNaghd.Text = row[2].ToString();
+                        txtShomare.Text = row[3].ToString();
+                    }
+                }
+            }
             ShowLines();
         }
 
         private void ShowLines()
         {
-            DB.ShowData("select id, namefloat, IDFAR, CURRENT_QTY, Mablag, Taxrate, MABLAGH from ax_factor where id_factorm = '" + idFaktor.Replace("'", "''") + "'", dgvLines, "", 0);
+            // Only the id read back as a number is put into the SQL text.
+            DB.ShowData("select id, namefloat, IDFAR, CURRENT_QTY, Mablag, Taxrate, MABLAGH from ax_factor where id_factorm = " + IdNumber(), dgvLines, "", 0);
         }
 
         /// <summary>
@@ -88,9 +101,15 @@ namespace FentaTec
             }
             else
             {
-                DB.Update("factor", "Id_ArzeshAfzode = '" + idFaktor.Replace("'", "''") + "'");
+                DB.Update("factor", "Id_ArzeshAfzode = " + IdNumber());
             }
             btnAddLine.Enabled = true;
+        }
+
+        private string IdNumber()
+        {
+            long id;
+            return long.TryParse(idFaktor, out id) ? id.ToString() : "0";
         }
 
         private string Pol => chkHaghighi.Checked ? "1" : "0";

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Desktop;
-using CDN;
 
 
 namespace FentaTec
@@ -12,9 +10,9 @@ namespace FentaTec
     {
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c07f00e30cc005fd02c12482ad28663db != null))
+            if (disposing && (components != null))
             {
-                c07f00e30cc005fd02c12482ad28663db.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -306,7 +304,7 @@ namespace FentaTec
                 UC_Kala item = new UC_Kala();
                 item._Title = title;
                 item.Location = new Point(0, top);
-                item.ItemClicked += KalaItem_Clicked;
+                item.ItemClicked += SelectProduct;
                 ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Add(item);
                 top += item.Height + 2;
             }

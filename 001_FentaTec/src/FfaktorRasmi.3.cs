@@ -121,7 +121,7 @@ namespace FentaTec {
             this.c57e420ac1e52826c9fa8d106135e789c.TabStop = true;
             // The Paint handler runs every time this panel is redrawn, including on resize. Work
             // done there repeats often.
-            this.c57e420ac1e52826c9fa8d106135e789c.Paint += new System.Windows.Forms.PaintEventHandler(this.c21777e5165f0b0926f7807e45cf15356);
+            this.c57e420ac1e52826c9fa8d106135e789c.Paint += new System.Windows.Forms.PaintEventHandler(this.PanelSuggestions_Paint);
             // 
             // cb493e7b4bad2904055dcea435bb6acba
             // 
@@ -190,7 +190,7 @@ namespace FentaTec {
             this.c54fd9979fb7ee4aaed095b50aa562e1b.TabIndex = 3;
             // Fires on every keystroke in the search box, not only on Enter. The handler runs once
             // per character typed or deleted.
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.TextChanged += new System.EventHandler(this.c50ba222d6dc664ea866d652a8d6bd4e6);
+            this.c54fd9979fb7ee4aaed095b50aa562e1b.TextChanged += new System.EventHandler(this.TxtSearch_TextChanged);
             // 
             // c115bac0724747269fc3aa5352a386e74
             // 
@@ -271,7 +271,7 @@ namespace FentaTec {
             this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.TabIndex = 327;
             this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // The print-and-confirm button acts through this Click handler.
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Click += new System.EventHandler(this.c7b09546b4db63de9cc299eecfd27a753);
+            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Click += new System.EventHandler(this.EbtalNoce_Click);
             // 
             // c4e42ecd66818d8b39d6b13fe2f4b8dee
             // 
@@ -408,7 +408,7 @@ namespace FentaTec {
             this.cbfeea03325782bb35f0473bee2222bc0.TabIndex = 339;
             this.cbfeea03325782bb35f0473bee2222bc0.Text = "نمایش وتغییر\r\n جزئیات پرداخت";
             this.cbfeea03325782bb35f0473bee2222bc0.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.cbfeea03325782bb35f0473bee2222bc0.Click += new System.EventHandler(this.c00f309574c6c9baf30fc7f19a984c1d9);
+            this.cbfeea03325782bb35f0473bee2222bc0.Click += new System.EventHandler(this.BtnSoundPay_Click);
             // 
             // ca3ee2f5a9ff9dbf3944d06b1e7e9412b
             // 
@@ -494,7 +494,7 @@ namespace FentaTec {
             this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.TabIndex = 279;
             // Runs whenever the selected item changes, including changes made from code, not only
             // user picks.
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.SelectedIndexChanged += new System.EventHandler(this.ca4745b1c4818c7b3f4ddb48c96bd4370);
+            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.SelectedIndexChanged += new System.EventHandler(this.cmbArticle_SelectedIndexChanged);
             // 
             // c2a8600b5f7f1e6153be0fc9b9a3ca6f7
             // 
@@ -657,7 +657,7 @@ namespace FentaTec {
             this.c5142a7e1b558a572df0b5513552db8d5.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c6febb4d67592e2421203add52878f671);
             // A double click also raises CellContentClick and cell-entry events first. Both
             // handlers run for the same gesture.
-            this.c5142a7e1b558a572df0b5513552db8d5.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c3a702b81da38d5bedee02eb9f5c7204e);
+            this.c5142a7e1b558a572df0b5513552db8d5.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.datagridMojoodiKala_DoubleClick);
             // CellEnter fires whenever the current cell changes, including when code sets it or
             // rows are reloaded, not only on user clicks.
             this.c5142a7e1b558a572df0b5513552db8d5.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.cf5dd66f3ec12587bb7e321e56b1f5dd4);
@@ -781,7 +781,7 @@ namespace FentaTec {
             this.c1b0114c5e597d7c774c5f7d955388c00.Text = "Label22";
             // TextChanged fires even though the control is disabled and read-only, because code
             // that sets Text still raises it.
-            this.c1b0114c5e597d7c774c5f7d955388c00.TextChanged += new System.EventHandler(this.c7f65871c61a883a072f069438a4082a8);
+            this.c1b0114c5e597d7c774c5f7d955388c00.TextChanged += new System.EventHandler(this.TxtWage_TextChanged);
             // 
             // c56fa0820618d44a28c4378c69ba144f8
             // 
@@ -860,7 +860,7 @@ namespace FentaTec {
             this.cebcab948961e8f7df4ae68d153824af3.Visible = false;
             // TextChanged fires when code sets Text, even while the control is hidden and
             // disabled.
-            this.cebcab948961e8f7df4ae68d153824af3.TextChanged += new System.EventHandler(this.cc6df8295def26e7f73dbbc8983f9b557);
+            this.cebcab948961e8f7df4ae68d153824af3.TextChanged += new System.EventHandler(this.Nocetozeehat_TextChanged);
             // 
             // c7d793906c89cec0a47302e9d16ff3805
             // 
@@ -879,7 +879,7 @@ namespace FentaTec {
             this.c7d793906c89cec0a47302e9d16ff3805.TabIndex = 338;
             this.c7d793906c89cec0a47302e9d16ff3805.Text = "لیست بازگشت ها";
             this.c7d793906c89cec0a47302e9d16ff3805.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.c7d793906c89cec0a47302e9d16ff3805.Click += new System.EventHandler(this.c051d0428032188fddc85435ca0e901fb);
+            this.c7d793906c89cec0a47302e9d16ff3805.Click += new System.EventHandler(this.BtnRefresh_Click);
             // 
             // c00c41aab88041626bd455e76d19d555f
             // 
@@ -938,9 +938,9 @@ namespace FentaTec {
             this.Text = "FfaktorRasmi";
             // Activated fires every time the form regains focus, not only the first time it is
             // shown. Work in that handler repeats on each switch back.
-            this.Activated += new System.EventHandler(this.cf54cc3f8e85109eba111eb1cb2455543);
+            this.Activated += new System.EventHandler(this.FfaktorRasmi_Activated);
             // Load fires once, before the form is first shown and after this method has finished.
-            this.Load += new System.EventHandler(this.c42744a426b433b48bc9fc6ce4043bea2);
+            this.Load += new System.EventHandler(this.FfaktorRasmi_Load);
             // Each SetChildIndex(x, 0) moves x to the front. After the four calls the order, front
             // to back, is the tools panel, grid, coin panel, header. Docking is applied from back
             // to front: the header (Top) docks first, then the coin panel (Bottom), and the grid

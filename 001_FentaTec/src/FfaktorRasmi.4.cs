@@ -1,5 +1,4 @@
 using A;
-using FentaTec.Class;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Text.Json;
@@ -17,7 +16,7 @@ namespace FentaTec
             cf71dcdec557c0ba02484f8b499c25b61 = DB.KEY("SELECT ProductKey FROM PosInformation.Products WHERE ProductName = '" + (name ?? "").Replace("'", "''") + "'");
             cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text = name;
             cc0a0fb6cdab1bb8bb408d33521f6c0bf.SelectedItem = name;
-            ca4745b1c4818c7b3f4ddb48c96bd4370(c523f5b0a831271dd9ac3a59f67e84f23, c8af51aa745e9a4bfbc645728bfaaf472);
+            cmbArticle_SelectedIndexChanged(Object_C_Key, Eventargs_E);
             ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = c25c68f3f3da366baabc6c6a9425daf13.StockType == 1;
             c54fd9979fb7ee4aaed095b50aa562e1b.Text = "";
             c54fd9979fb7ee4aaed095b50aa562e1b.Focus();

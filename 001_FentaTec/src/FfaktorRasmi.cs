@@ -1,5 +1,10 @@
 using FentaTec;
 using Microsoft.Reporting.WinForms;
+using MyTextBox_Date = A.PersianDateTextBox;
+using MyTextBox_Num = A.NumberSeparatorTextBox;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyButton = FentaTec.ShortcutButton;
+using MyLabel = A.CaptionLabel;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -125,16 +130,16 @@ namespace FentaTec
         {
             switch (Cvariables._TypePrintFaktor)
             {
-                case Cvariables.FaktorRasmi:
+                case var _ when Cvariables._TypePrintFaktor == Cvariables.FaktorRasmi:
                     tableNameFaktorKala = Class_Haraj.CPanel;
                     break;
-                case Cvariables.Resid_Rasmi:
+                case var _ when Cvariables._TypePrintFaktor == Cvariables.Resid_Rasmi:
                     tableNameFaktorKala = Class_Haraj.CResid_Kala;
                     break;
-                case Cvariables.PishFaktorRasmi:
+                case var _ when Cvariables._TypePrintFaktor == Cvariables.PishFaktorRasmi:
                     tableNameFaktorKala = Class_Haraj.CPishfaktor_Kala;
                     break;
-                case Cvariables.TakmilSefaresh:
+                case var _ when Cvariables._TypePrintFaktor == Cvariables.TakmilSefaresh:
                     tableNameFaktorKala = Class_Haraj.COrder_Kala;
                     break;
             }

@@ -264,7 +264,7 @@ namespace FentaTec
 
             if (Caccounting.CheckDaramadManfi(daramad))
             {
-                if (Caccounting.CanSellEditRecord(codeKala, txtTedad.Text, cmbVahed.Text, oldCodeKala, oldTedad))
+                if (Caccounting.CanSellEditRecord(codeKala, txtTedad.Text, cmbVahed.Text, oldQty, oldUnit))
                 {
                     DB.Update(Obfuscation.Strings.Get(23958), Obfuscation.Strings.Get(20810) + idRecord, Obfuscation.Numbers.GetInt32(87325) != 0);
                     Caccounting.UpdateMojoidKala(codeKala);

@@ -10,8 +10,8 @@ namespace FentaTec
         private System.ComponentModel.IContainer components = null;
         private Panel panel1;
         private DataGridView Grd_Show;
-        private FentaTec.MyTextBox_Str txt_From;
-        private FentaTec.MyTextBox_Str txt_To;
+        private FentaTec.MyMaskedTextBox txt_From;
+        private FentaTec.MyMaskedTextBox txt_To;
         private FentaTec.ShortcutButton label3;
         private FentaTec.ShortcutButton label2;
         private FentaTec.ShortcutButton btn_Refresh;
@@ -65,8 +65,8 @@ namespace FentaTec
             this.btn_filter = new FentaTec.ShortcutButton();
             this.label1 = new System.Windows.Forms.Label();
             this.btn_AddFromList = new FentaTec.ShortcutButton();
-            this.txt_To = new FentaTec.MyTextBox_Str();
-            this.txt_From = new FentaTec.MyTextBox_Str();
+            this.txt_To = new FentaTec.MyMaskedTextBox();
+            this.txt_From = new FentaTec.MyMaskedTextBox();
             this.label3 = new FentaTec.ShortcutButton();
             this.label2 = new FentaTec.ShortcutButton();
             this.Grd_Show = new System.Windows.Forms.DataGridView();

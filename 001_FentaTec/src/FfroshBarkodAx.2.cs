@@ -1,16 +1,8 @@
-using FentaTec.Classes;
-using FentaTec.Classes.F1;
-using FentaTec.Classes.Func;
-using FentaTec.Classes.Sana;
-using FentaTec.Models;
-using PosInformation;
-using Sadad.PcPos.Core;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static FentaTec.Controller.GeneralController;
 
 namespace FentaTec
 {

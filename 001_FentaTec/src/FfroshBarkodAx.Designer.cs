@@ -348,7 +348,7 @@ namespace FentaTec
             this.cf18b50e6f75236b23e6b7119275cc57f.Dock = System.Windows.Forms.DockStyle.Right;
             this.cf18b50e6f75236b23e6b7119275cc57f.Font = new System.Drawing.Font("Segoe UI Semibold", 8.25F, System.Drawing.FontStyle.Bold);
             this.cf18b50e6f75236b23e6b7119275cc57f.ForeColor = System.Drawing.Color.White;
-            this.cf18b50e6f75236b23e6b7119275cc57f.Image = global::A.cd2c49a2fb9b113bfa2d05d3e1e91b61c.Search_32;
+            this.cf18b50e6f75236b23e6b7119275cc57f.Image = global::FentaTec.Properties.Resources.Search_32;
             this.cf18b50e6f75236b23e6b7119275cc57f.Location = new System.Drawing.Point(257, 0);
             this.cf18b50e6f75236b23e6b7119275cc57f.Name = "c5d5c9391ad2f30f2f75cf5604951e5c0";
             this.cf18b50e6f75236b23e6b7119275cc57f.OriginalChange = true;
@@ -791,7 +791,7 @@ namespace FentaTec
             // c1bddf45a27d658d274f7c826973942a8
             // 
             this.c1bddf45a27d658d274f7c826973942a8.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c1bddf45a27d658d274f7c826973942a8.Image = global::A.cd2c49a2fb9b113bfa2d05d3e1e91b61c.star_24p;
+            this.c1bddf45a27d658d274f7c826973942a8.Image = global::FentaTec.Properties.Resources.star_24p;
             this.c1bddf45a27d658d274f7c826973942a8.Location = new System.Drawing.Point(0, 0);
             this.c1bddf45a27d658d274f7c826973942a8.Name = "cc2a66f73c502c33810bc711b6331332f";
             this.c1bddf45a27d658d274f7c826973942a8.Size = new System.Drawing.Size(195, 140);
@@ -929,7 +929,7 @@ namespace FentaTec
             // 
             this.c1049883f3e3debc75984a9148917e62c.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.c1049883f3e3debc75984a9148917e62c.ForeColor = System.Drawing.Color.Crimson;
-            this.c1049883f3e3debc75984a9148917e62c.Image = global::A.cd2c49a2fb9b113bfa2d05d3e1e91b61c.LeftArrow;
+            this.c1049883f3e3debc75984a9148917e62c.Image = global::FentaTec.Properties.Resources.LeftArrow;
             this.c1049883f3e3debc75984a9148917e62c.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.c1049883f3e3debc75984a9148917e62c.Location = new System.Drawing.Point(106, 514);
             this.c1049883f3e3debc75984a9148917e62c.Name = "c877d9b7472fa0678972ea2d8f0b3a29c";
@@ -1008,7 +1008,7 @@ namespace FentaTec
             // ce6bf4bb306ecfe800634f0e3a1e6e6a9
             // 
             this.ce6bf4bb306ecfe800634f0e3a1e6e6a9.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ce6bf4bb306ecfe800634f0e3a1e6e6a9.Image = global::A.cd2c49a2fb9b113bfa2d05d3e1e91b61c.complete25;
+            this.ce6bf4bb306ecfe800634f0e3a1e6e6a9.Image = global::FentaTec.Properties.Resources.complete25;
             this.ce6bf4bb306ecfe800634f0e3a1e6e6a9.Location = new System.Drawing.Point(539, 495);
             this.ce6bf4bb306ecfe800634f0e3a1e6e6a9.Name = "c85bdf4fab46f9feba5bdeae8e62b2544";
             this.ce6bf4bb306ecfe800634f0e3a1e6e6a9.Radius = ((short)(5));

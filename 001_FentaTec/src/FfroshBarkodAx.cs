@@ -8,6 +8,11 @@ using System.Linq;
 using System.Management;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyPanel = A.RoundedPanel;
+using MyTextBox = A.NumberSeparatorTextBox; // the designer builds these six boxes as NumberSeparatorTextBox
 
 namespace FentaTec
 {
@@ -35,7 +40,7 @@ namespace FentaTec
         private MyComboBox cmbKind;
         private MyTextBox_Str txtFID;
         private MyLabel myLabel2;
-        private MyMaskedTextBox txtDate;
+        private A.PersianDateTextBox txtDate;
         private MyLabel myLabel3;
         private System.Windows.Forms.DataGridView myDataGridView1;
         private System.Windows.Forms.Panel panel3;
@@ -56,11 +61,11 @@ namespace FentaTec
         private MyComboBox myDataGridViewComboBoxColumn11;
         private MyTextBox masiremoshtari;
         private MyLabel myLabel7;
-        private MyPanel myPanel2;
+        private A.RoundedButtonLabel myPanel2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private MyPanel myPanel3;
+        private A.RoundedButtonLabel myPanel3;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
@@ -74,7 +79,7 @@ namespace FentaTec
         private System.Windows.Forms.DataGridViewTextBoxColumn Column9;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column10;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column11;
-        private MyNumericBox myNumericBox1;
+        private MyButton myNumericBox1;
         private System.Windows.Forms.TextBox textBox1;
         private MyLabel myLabel8;
         private System.Windows.Forms.Label label7;
@@ -95,7 +100,7 @@ namespace FentaTec
         /// Declared here and then used throughout as the keyboard focus target after load,
         /// save-free clearing and when an existing invoice is opened.
         /// </summary>
-        private MyMaskedTextBox lblClock;
+        private A.PersianDateTextBox lblClock;
         private System.Windows.Forms.Panel pnlListKala;
         private MyButton MyButtonEditTime;
         private MyButton myButton1;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using static FentaTec.Verified;
 
 namespace FentaTec {
     /// <summary>فرم فروش بارکد با قابلیت تخفیف محصول</summary>
@@ -235,7 +236,7 @@ namespace FentaTec {
         {
             // The barcode text is selected after the Shown handler returns. Selecting it during
             // Shown can be undone when focus settles.
-            BeginInvoke(new Action(SelectBarcodeText));
+            BeginInvoke(new Action(SelectInputText));
             txtBarcode.Focus();
         }
         private void btnClose_Click(object a, EventArgs b)

@@ -17,7 +17,7 @@ namespace FentaTec
             string KalaId = DT[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62433)].ToString();
             // The row count is read before the new row is added, so the line number shown is based
             // on the rows already in the grid.
-            int rowNumber = c5142a7e1b558a572df0b5513552db8d5.RowCount;
+            int rowNumber = grd_barkod_list.RowCount;
 
             string[] priceRow = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(120400) + KalaId);
 
@@ -80,47 +80,47 @@ namespace FentaTec
                 cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62557)] = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(70143);
                 // The row is appended only after every cell is filled, so the grid never shows a
                 // partial line.
-                c5142a7e1b558a572df0b5513552db8d5.Rows.Add(cells);
+                grd_barkod_list.Rows.Add(cells);
 
-                c0130d41cceb85da6cba99a568fd5962c.Text = "";
-                c0130d41cceb85da6cba99a568fd5962c.Focus();
-                c22c9f60f32c0f1532f12028965b8d1c6.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62561) != 0;
+                txt_barkodTedad.Text = "";
+                txt_barkodTedad.Focus();
+                lbl_Warning.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62561) != 0;
 
                 // The newly added last row is selected, made current and scrolled into view, so
                 // the cashier sees the item just scanned.
-                if (c5142a7e1b558a572df0b5513552db8d5.Rows.Count > A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62565))
+                if (grd_barkod_list.Rows.Count > A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62565))
                 {
-                    int lastIndex = c5142a7e1b558a572df0b5513552db8d5.Rows.Count - A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62569);
-                    c5142a7e1b558a572df0b5513552db8d5.ClearSelection();
-                    c5142a7e1b558a572df0b5513552db8d5.Rows[lastIndex].Selected = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62573) != 0;
-                    c5142a7e1b558a572df0b5513552db8d5.CurrentCell =
-                        c5142a7e1b558a572df0b5513552db8d5.Rows[lastIndex].Cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62577)];
-                    c5142a7e1b558a572df0b5513552db8d5.FirstDisplayedScrollingRowIndex = lastIndex;
+                    int lastIndex = grd_barkod_list.Rows.Count - A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62569);
+                    grd_barkod_list.ClearSelection();
+                    grd_barkod_list.Rows[lastIndex].Selected = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62573) != 0;
+                    grd_barkod_list.CurrentCell =
+                        grd_barkod_list.Rows[lastIndex].Cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62577)];
+                    grd_barkod_list.FirstDisplayedScrollingRowIndex = lastIndex;
                 }
             }
             else
             {
-                c22c9f60f32c0f1532f12028965b8d1c6.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62581) != 0;
-                c0130d41cceb85da6cba99a568fd5962c.Focus();
-                c0130d41cceb85da6cba99a568fd5962c.SelectAll();
+                lbl_Warning.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62581) != 0;
+                txt_barkodTedad.Focus();
+                txt_barkodTedad.SelectAll();
             }
 
             // This runs on both the found and not-found paths.
-            cb53637ae321aa52aee441c725f25fffc();
-            c55d3545d20b11e8b3e2081a51f5b8e9b = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62585) != 0;
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62589) != 0;
+            CalculateTotals();
+            gridChanged = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62585) != 0;
+            Pnl_Tedad.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62589) != 0;
 
             // This Focus call comes last, so it takes focus after the earlier Focus calls in
             // either branch.
-            c54fd9979fb7ee4aaed095b50aa562e1b.Text = "";
-            c54fd9979fb7ee4aaed095b50aa562e1b.Focus();
+            txt_Search.Text = "";
+            txt_Search.Focus();
         }
 
         #region ButtonClicked
 
         private void SelectInputText()
         {
-            cc0a0fb6cdab1bb8bb408d33521f6c0bf.Select(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62425), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62429));
+            cbo_Tak_Goods_Group.Select(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62425), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62429));
         }
 
         #endregion ButtonClicked

@@ -21,7 +21,7 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FfroshBarkodAx_takhfif));
-            this.pp_toolTip = new A.FlatButton();
+            this.pp_toolTip = new FentaTec.ShortcutButton();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.pnl_root = new System.Windows.Forms.Panel();
             this.grd_barkod_list = new System.Windows.Forms.DataGridView();
@@ -40,54 +40,54 @@ namespace FentaTec
             this.colMovazi_Percent = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_Movazi_FinalAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnl_Con1 = new System.Windows.Forms.Panel();
-            this.lbl_Load = new A.LabelEx();
+            this.lbl_Load = new A.CaptionLabel();
             this.lbl_Hint = new System.Windows.Forms.Label();
-            this.pnl_Search = new A.RoundPanel();
+            this.pnl_Search = new A.RoundedPanel();
             this.txt_Search = new System.Windows.Forms.TextBox();
-            this.lbl_SearchIcon = new A.LabelEx();
+            this.lbl_SearchIcon = new A.CaptionLabel();
             this.lbl_SearchSpacer = new System.Windows.Forms.Label();
             this.btn_SelectColFord = new System.Windows.Forms.Button();
-            this.lbl_BarkodTedad = new A.LabelEx();
+            this.lbl_BarkodTedad = new A.CaptionLabel();
             this.txt_barkodTedad = new MyTextBox_Str();
             this.lbl_Warning = new System.Windows.Forms.Label();
             this.pnl_Con2 = new System.Windows.Forms.Panel();
-            this.txt_TarikhShoro1 = new A.MaskedTextBoxEx();
-            this.lbl_ShowData = new A.LabelEx();
-            this.txt_TarikhPayan = new A.MaskedTextBoxEx();
-            this.lbl_TarikhPayan = new A.LabelEx();
+            this.txt_TarikhShoro1 = new FentaTec.MyMaskedTextBox();
+            this.lbl_ShowData = new A.CaptionLabel();
+            this.txt_TarikhPayan = new FentaTec.MyMaskedTextBox();
+            this.lbl_TarikhPayan = new A.CaptionLabel();
             this.txt_GoodsName = new MyTextBox_Str();
-            this.lbl_GoodsName = new A.LabelEx();
-            this.cbo_Tak_Goods_Group = new A.ComboBoxEx();
-            this.lbl_Tak_Goods_Group = new A.LabelEx();
+            this.lbl_GoodsName = new A.CaptionLabel();
+            this.cbo_Tak_Goods_Group = new FentaTec.BrilatraComboBox();
+            this.lbl_Tak_Goods_Group = new A.CaptionLabel();
             this.pnl_titr4 = new System.Windows.Forms.Panel();
             this.lbl_MosalasBarkod = new System.Windows.Forms.Label();
-            this.SaveDataBtn = new A.FlatButton();
-            this.SettingsBtn = new A.FlatButton();
+            this.SaveDataBtn = new FentaTec.ShortcutButton();
+            this.SettingsBtn = new FentaTec.ShortcutButton();
             this.lbl_TypeOfTakhfif = new System.Windows.Forms.Label();
             this.panel4 = new System.Windows.Forms.Panel();
-            this.num_Price = new A.NumTxt();
+            this.num_Price = new FentaTec.NumericTextBox();
             this.lbl_TakPercentTitle = new System.Windows.Forms.Label();
             this.lbl_PriceValue = new System.Windows.Forms.Label();
             this.lbl_PercentTitle = new System.Windows.Forms.Label();
-            this.num_Percent = new A.NumTxt();
-            this.lbl_Price = new A.LabelEx();
-            this.lbl_Percent = new A.LabelEx();
+            this.num_Percent = new FentaTec.NumericTextBox();
+            this.lbl_Price = new A.CaptionLabel();
+            this.lbl_Percent = new A.CaptionLabel();
             this.lbl_Section = new System.Windows.Forms.Label();
             this.pnl_TitrTab2 = new System.Windows.Forms.Panel();
             this.lbl_headtitle = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.cbo_Tak_Goods_type = new A.ComboBoxEx();
+            this.cbo_Tak_Goods_type = new FentaTec.BrilatraComboBox();
             this.txt_Description = new MyTextBox_Str();
-            this.lbl_Description = new A.LabelEx();
-            this.num_PriceAfter = new A.NumTxt();
-            this.lbl_PriceAfter = new A.LabelEx();
-            this.cbo_Tak_TypeFid = new A.ComboBoxEx();
-            this.num_TafsiliGift = new A.NumTxt();
-            this.lbl_TafsiliGift = new A.LabelEx();
+            this.lbl_Description = new A.CaptionLabel();
+            this.num_PriceAfter = new FentaTec.NumericTextBox();
+            this.lbl_PriceAfter = new A.CaptionLabel();
+            this.cbo_Tak_TypeFid = new FentaTec.BrilatraComboBox();
+            this.num_TafsiliGift = new FentaTec.NumericTextBox();
+            this.lbl_TafsiliGift = new A.CaptionLabel();
             this.lbl_Arrow = new System.Windows.Forms.Label();
             this.Pnl_Tedad = new System.Windows.Forms.Panel();
-            this.btn_Refresh = new A.RoundPictureBox();
-            this.btn_Complete = new A.RoundPictureBox();
+            this.btn_Refresh = new A.RoundedButtonLabel();
+            this.btn_Complete = new A.RoundedButtonLabel();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.pnl_root.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grd_barkod_list)).BeginInit();
@@ -188,8 +188,8 @@ namespace FentaTec
             this.grd_barkod_list.Size = new System.Drawing.Size(A.Constants.Int(60049), A.Constants.Int(60053));
             this.grd_barkod_list.TabIndex = A.Constants.Int(60057);
             this.grd_barkod_list.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grd_barkod_list_CellClick);
-            this.grd_barkod_list.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.grd_barkod_list_CellEndEdit);
-            this.grd_barkod_list.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.grd_barkod_list_DataError);
+            this.grd_barkod_list.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewItems_CellEndEdit);
+            this.grd_barkod_list.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.grdProd_DataError);
             // 
             // colID
             // 
@@ -366,7 +366,7 @@ namespace FentaTec
             this.txt_Search.Size = new System.Drawing.Size(A.Constants.Int(60425), A.Constants.Int(60429));
             this.txt_Search.TabIndex = A.Constants.Int(60433);
             this.txt_Search.TabStop = A.Constants.Int(60437) != 0;
-            this.txt_Search.TextChanged += new System.EventHandler(this.txt_Search_TextChanged);
+            this.txt_Search.TextChanged += new System.EventHandler(this.SearchText_TextChanged);
             // 
             // lbl_SearchIcon
             // 
@@ -375,7 +375,7 @@ namespace FentaTec
             this.lbl_SearchIcon.Dock = ((System.Windows.Forms.DockStyle)(A.Constants.Int(60453)));
             this.lbl_SearchIcon.Font = new System.Drawing.Font(A.Strings.Get(33176), A.Constants.Float(60457), ((System.Drawing.FontStyle)(A.Constants.Int(60461))));
             this.lbl_SearchIcon.ForeColor = System.Drawing.Color.White;
-            this.lbl_SearchIcon.Image = A.Images.Search_32;
+            this.lbl_SearchIcon.Image = FentaTec.Properties.Resources.Search_32;
             this.lbl_SearchIcon.Location = new System.Drawing.Point(A.Constants.Int(60465), A.Constants.Int(60469));
             this.lbl_SearchIcon.Name = A.Strings.Get(60166);
             this.lbl_SearchIcon.OriginalChange = A.Constants.Int(60473) != 0;
@@ -430,8 +430,8 @@ namespace FentaTec
             this.txt_barkodTedad.Size = new System.Drawing.Size(A.Constants.Int(60633), A.Constants.Int(60637));
             this.txt_barkodTedad.SmallSize = A.Constants.Int(60641) != 0;
             this.txt_barkodTedad.TabIndex = A.Constants.Int(60645);
-            this.txt_barkodTedad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_barkodTedad_KeyDown);
-            this.txt_barkodTedad.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.txt_barkodTedad_PreviewKeyDown);
+            this.txt_barkodTedad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSearchbox_KeyDown);
+            this.txt_barkodTedad.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.grdProd_PreviewKeyDown_1);
             // 
             // lbl_Warning
             // 
@@ -619,7 +619,7 @@ namespace FentaTec
             this.SaveDataBtn.TabIndex = A.Constants.Int(61185);
             this.SaveDataBtn.Text = A.Strings.Get(119590);
             this.SaveDataBtn.TextAlign = ((System.Drawing.ContentAlignment)(A.Constants.Int(61189)));
-            this.SaveDataBtn.Click += new System.EventHandler(this.SaveDataBtn_Click);
+            this.SaveDataBtn.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // SettingsBtn
             // 
@@ -800,7 +800,7 @@ namespace FentaTec
             // pictureBox1
             // 
             this.pictureBox1.Dock = ((System.Windows.Forms.DockStyle)(A.Constants.Int(61753)));
-            this.pictureBox1.Image = A.Images.star_24p;
+            this.pictureBox1.Image = FentaTec.Properties.Resources.star_24p;
             this.pictureBox1.Location = new System.Drawing.Point(A.Constants.Int(61757), A.Constants.Int(61761));
             this.pictureBox1.Name = A.Strings.Get(33450);
             this.pictureBox1.Size = new System.Drawing.Size(A.Constants.Int(61765), A.Constants.Int(61769));
@@ -941,7 +941,7 @@ namespace FentaTec
             this.lbl_Arrow.Anchor = ((System.Windows.Forms.AnchorStyles)(A.Constants.Int(62177)));
             this.lbl_Arrow.Font = new System.Drawing.Font(A.Strings.Get(24065), A.Constants.Float(62181), ((System.Drawing.FontStyle)(A.Constants.Int(62185))), ((System.Drawing.GraphicsUnit)(A.Constants.Int(62189))), ((byte)(A.Constants.Int(62193))));
             this.lbl_Arrow.ForeColor = System.Drawing.Color.Gray;
-            this.lbl_Arrow.Image = A.Images.LeftArrow;
+            this.lbl_Arrow.Image = FentaTec.Properties.Resources.LeftArrow;
             this.lbl_Arrow.ImageAlign = ((System.Drawing.ContentAlignment)(A.Constants.Int(62197)));
             this.lbl_Arrow.Location = new System.Drawing.Point(A.Constants.Int(62201), A.Constants.Int(62205));
             this.lbl_Arrow.Name = A.Strings.Get(120097);
@@ -974,7 +974,7 @@ namespace FentaTec
             // btn_Complete
             // 
             this.btn_Complete.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btn_Complete.Image = A.Images.complete25;
+            this.btn_Complete.Image = FentaTec.Properties.Resources.complete25;
             this.btn_Complete.Location = new System.Drawing.Point(A.Constants.Int(62277), A.Constants.Int(62281));
             this.btn_Complete.Name = A.Strings.Get(120265);
             this.btn_Complete.Radius = ((short)(A.Constants.Int(62285)));
@@ -1006,8 +1006,8 @@ namespace FentaTec
             this.Controls.Add(this.lbl_PriceAfter);
             this.Name = A.Strings.Get(120298);
             this.Text = A.Strings.Get(120343);
-            this.Activated += new System.EventHandler(this.FfroshBarkodAx_takhfif_Activated);
-            this.Load += new System.EventHandler(this.FfroshBarkodAx_takhfif_Load);
+            this.Activated += new System.EventHandler(this.FroshForm_Shown);
+            this.Load += new System.EventHandler(this.ctl_Tick2);
             this.Controls.SetChildIndex(this.lbl_PriceAfter, A.Constants.Int(62325));
             this.Controls.SetChildIndex(this.lbl_TafsiliGift, A.Constants.Int(62329));
             this.Controls.SetChildIndex(this.lbl_Description, A.Constants.Int(62333));

@@ -2,6 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using FentaTec.Properties;
+using Der_lable = A.CaptionLabel;
+using Der_combobox = FentaTec.BrilatraComboBox;
+using Der_txt = FentaTec.NumericTextBox;
+using Der_txtTarikh = FentaTec.MyMaskedTextBox;
+using Entekhab = FentaTec.ShortcutButton;
+using Yelow = A.CaptionLabel;
 namespace FentaTec
 {
     public partial class FfroshBarkodAx_takhfif:FInheritance	{
@@ -147,7 +153,7 @@ namespace FentaTec
     		ToolTip toolTip1=new ToolTip();
     		toolTip1.SetToolTip(yelow_Asnad,Resources.offmsg);
     		timer1.Interval=Cdb.R_HDntry(58409);
-    		timer1.Tick+=new EventHandler(TimerTick);
+    		timer1.Tick+=new EventHandler(DebounceTimer_Tick);
     		Cvariables.width_pnlKala=pnlKala.Width;
     		if(Cvariables._CanChangeFroshPrice==Resources.s_CanChangeFroshPrice){
                 dgv.Columns[Resources.fk_kala].ReadOnly= Cdb.R_HDntry(58413)!=0;}

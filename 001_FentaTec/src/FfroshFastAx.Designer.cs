@@ -4,6 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using RoundedPictureBox = FentaTec.ShortcutButton;
 
 namespace FentaTec
 {
@@ -551,7 +556,7 @@ namespace FentaTec
 			myComboBox6.TabIndex = ValuePool.Int(151025);
 			myComboBox6.TabStop = ValuePool.Int(151029) != 0;
 			myComboBox6.Visible = ValuePool.Int(151033) != 0;
-			myComboBox6.SelectedIndexChanged += new System.EventHandler(myComboBox6_SelectedIndexChanged);
+			myComboBox6.SelectedIndexChanged += new System.EventHandler(myComboBox5_SelectedIndexChanged);
 			myMaskedTextBox2.BorderColor = System.Drawing.Color.Silver;
 			myMaskedTextBox2.Font = new System.Drawing.Font(StringPool.Get(103), ValuePool.Float(151037));
 			myMaskedTextBox2.ShowBorder = ValuePool.Int(151041) != 0;

@@ -7,6 +7,11 @@ using System.Security;
 using System.Threading;
 using System.Windows.Forms;
 using FentaTec;
+using MyLabel = A.CaptionLabel;
+using MyButton = FentaTec.ShortcutButton;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using RoundedPictureBox = FentaTec.ShortcutButton;
 
 namespace FentaTec
 {
@@ -44,6 +49,10 @@ namespace FentaTec
 
         private double _dbl3;
 
+        // The quantity of the line being edited, given back to the stock before FillRecord works out
+        // the income (read only there).
+        private double _oldTedadAmount;
+
         private bool _flag1;
 
         private bool _flag2;
@@ -54,101 +63,101 @@ namespace FentaTec
 
         private IContainer components;
 
-        private Label label5;
+        private MyLabel myLabel1;
 
-        private Panel panel1;
+        private Panel pnlButtons;
 
-        private Button btn_Save;
+        private MyButton myButton1;
 
-        private Label label2;
+        private MyLabel myLabel2;
 
-        private ComboBox cbo_Group;
+        private MyComboBox myComboBox1;
 
-        private ComboBox cbo_Kala;
+        private MyComboBox myComboBox2;
 
-        private Label label3;
+        private MyLabel myLabel3;
 
-        private TextBox txt_Tedad;
+        private MyTextBox_Num myTextBoxNum1;
 
-        private TextBox txt_Fee;
+        private MyTextBox_Num myTextBoxNum2;
 
-        private Label label4;
+        private MyLabel myLabel4;
 
-        private TextBox txt_Mablagh;
+        private MyTextBox_Num myTextBoxNum3;
 
-        private Label label6;
-
-        private Label label15;
-
-        private Label Txt_Jam;
-
-        private Button btn_Delete;
-
-        private Button btn_Edit;
-
-        private MyTextBox_Str txt_NameMoshtari;
-
-        private Label label7;
-
-        private ErrorProvider errorProvider1;
-
-        private ComboBox Cbo_KindPardakht;
+        private MyLabel myLabel5;
 
         private Label label1;
 
-        private ComboBox cbo_Karmand;
+        private MyLabel myLabel6;
 
-        private Label label8;
+        private MyButton myButton2;
 
-        private MyTextBox_Str txt_Tozih;
+        private MyButton myButton3;
 
-        private Label label9;
+        private MyTextBox_Str myTextBoxStr1;
 
-        private Label label10;
+        private MyLabel myLabel7;
 
-        private MyTextBox_Str txt_Sharh;
+        private ErrorProvider errorProvider1;
 
-        private Label label11;
+        private MyComboBox myComboBox3;
 
-        private Label label16;
+        private MyLabel myLabel8;
 
-        private Label label12;
+        private MyComboBox myComboBox4;
 
-        private TextBox txt_Tarikh;
+        private MyLabel myLabel9;
 
-        private ComboBox cbo_Vahed;
+        private MyTextBox_Str myTextBoxStr2;
 
-        private Label label17;
+        private MyLabel myLabel10;
+
+        private MyLabel myLabel11;
+
+        private MyTextBox_Str myTextBoxStr3;
+
+        private MyLabel myLabel12;
+
+        private Label label2;
+
+        private MyLabel myLabel13;
+
+        private MyMaskedTextBox myMaskedTextBox1;
+
+        private MyComboBox myComboBox5;
+
+        private Label label3;
+
+        private Panel panel1;
+
+        private Label label5;
+
+        private RoundedPanel roundedPanel1;
+
+        private TextBox textBox1;
+
+        private MyLabel myLabel14;
+
+        private Label label4;
+
+        private TextBox textBox2;
+
+        private Label label6;
+
+        private Label label7;
 
         private Panel panel2;
 
-        private Label label18;
+        private MyComboBox myComboBox6;
 
-        private Control control1;
+        private MyMaskedTextBox myMaskedTextBox2;
 
-        private TextBox txtBarcode;
+        private Panel panel3;
 
-        private Label label13;
+        private Label label8;
 
-        private Label label19;
-
-        private TextBox txt_Code;
-
-        private Label label20;
-
-        private Label label21;
-
-        private Panel panel5;
-
-        private ComboBox cbo_Kol_BK;
-
-        private TextBox txt_Time;
-
-        private Panel pnl_Kala;
-
-        private Label label22;
-
-        private PictureBox pic_New;
+        private RoundedPictureBox roundedPictureBox1;
 
         public FfroshFastAx(string Date)
         {
@@ -170,7 +179,7 @@ namespace FentaTec
             this._str6 = "";
             this.components = null;
             this.InitializeComponent();
-            txt_Tarikh.Text = Date;
+            myMaskedTextBox1.Text = Date;
         }
         public FfroshFastAx(string Date, string idRecord)
         {
@@ -195,7 +204,7 @@ namespace FentaTec
             // Must follow InitializeComponent so the id is in place before Load runs; a non-empty
             // id switches Load into edit mode.
             _idRecord = idRecord;
-            txt_Tarikh.Text = Date;
+            myMaskedTextBox1.Text = Date;
         }
         private void FfroshFastAx_Load(object a, EventArgs b)
         {
@@ -203,74 +212,74 @@ namespace FentaTec
             // Subscribed in Load, so each extra Load on the same instance would add another Tick
             // handler.
             this.Timer1.Tick += new EventHandler(this.Timer1_Tick);
-            Cvariables.width_pnlKala = pnl_Kala.Width;
+            Cvariables.width_pnlKala = panel3.Width;
             ToolTip toolTip = new System.Windows.Forms.ToolTip();
-            toolTip.SetToolTip(this.pic_New, A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(116556));
+            toolTip.SetToolTip(this.roundedPictureBox1, A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(116556));
             // The base price is reset here, so it only keeps a value when the edit branch below
             // recomputes it.
             this._basePrice = A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(148533);
-            this.txt_Time.Text = Cdate.Time();
+            this.myMaskedTextBox2.Text = Cdate.Time();
             if (Cvariables._CanChangeFroshPrice == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(49665))
             {
-                this.txt_Fee.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148541) != 0);
+                this.myTextBoxNum2.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148541) != 0);
             }
             if (Cvariables._UseBarcodeKharid == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51745))
             {
-                panel5.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148545) != 0);
+                panel2.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148545) != 0);
             }
             else
             {
-                panel5.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148549) != 0);
+                panel2.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148549) != 0);
             }
             if (Cvariables._HideDaramad == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(49665))
             {
-                this.Txt_Jam.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148553) != 0);
+                this.myLabel6.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148553) != 0);
             }
             // The product list is loaded once per form load and kept in _listKala.
             this._listKala = DB.AddToList(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(217614));
-            this.txt_NameMoshtari.Text = Cvariables.FastNameMoshtari;
-            this.txt_NameMoshtari._AutoComplate = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148557) != 0);
-            Ccommon.AutoTextCamplete(this.txt_NameMoshtari, A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(217693), A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(70931));
-            DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(217706), this.cbo_Group);
-            DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(64957), this.Cbo_KindPardakht);
-            this.Cbo_KindPardakht.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148561);
-            int countPardakht = this.Cbo_KindPardakht.Items.Count;
+            this.myTextBoxStr1.Text = Cvariables.FastNameMoshtari;
+            this.myTextBoxStr1._AutoComplate = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148557) != 0);
+            Ccommon.AutoTextCamplete(this.myTextBoxStr1, A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(217693), A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(70931));
+            DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(217706), this.myComboBox1);
+            DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(64957), this.myComboBox3);
+            this.myComboBox3.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148561);
+            int countPardakht = this.myComboBox3.Items.Count;
             if (countPardakht == A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148565))
             {
-                this.Cbo_KindPardakht.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148569) != 0);
-                this.label1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148573) != 0);
+                this.myComboBox3.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148569) != 0);
+                this.myLabel8.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148573) != 0);
             }
             else
             {
-                this.Cbo_KindPardakht.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148577) != 0);
-                this.label1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148581) != 0);
+                this.myComboBox3.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148577) != 0);
+                this.myLabel8.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148581) != 0);
             }
             // An empty id means a new entry: the group is preselected and the Save, Edit and
             // Delete buttons are arranged for a new record. Everything after this block runs only
             // when editing.
             if (this._idRecord == "")
             {
-                int countGroup = this.cbo_Group.Items.Count;
+                int countGroup = this.myComboBox1.Items.Count;
                 if (countGroup == A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148585))
                 {
-                    this.cbo_Group.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148589);
-                    this.cbo_Group.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148593) != 0);
-                    this.label5.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148597) != 0);
+                    this.myComboBox1.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148589);
+                    this.myComboBox1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148593) != 0);
+                    this.myLabel1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148597) != 0);
                 }
                 else
                 {
-                    this.cbo_Group.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148601);
-                    this.cbo_Group.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148605) != 0);
-                    this.label5.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148609) != 0);
+                    this.myComboBox1.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148601);
+                    this.myComboBox1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148605) != 0);
+                    this.myLabel1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148609) != 0);
                 }
-                this.btn_Save.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148613) != 0);
-                this.btn_Edit.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148617) != 0);
-                this.btn_Delete.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148621) != 0);
+                this.myButton1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148613) != 0);
+                this.myButton3.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148617) != 0);
+                this.myButton2.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148621) != 0);
                 return;
             }
-            this.btn_Save.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148625) != 0);
-            this.btn_Edit.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148629) != 0);
-            this.btn_Delete.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148633) != 0);
+            this.myButton1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148625) != 0);
+            this.myButton3.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148629) != 0);
+            this.myButton2.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148633) != 0);
             // The record id is appended directly to the query text.
             string[] row = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(217757) + _idRecord);
             string kalaId = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148637)].ToString();
@@ -278,34 +287,34 @@ namespace FentaTec
             string groupId = kalaRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148641)].ToString();
             string kalaName = kalaRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148645)].ToString();
             string groupName = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(74568) + groupId);
-            // Setting the group text can raise cbo_Group_SelectedIndexChanged, which reloads the
-            // product list and clears cbo_Kala.Text. The product name therefore has to be set
+            // Setting the group text can raise myComboBox1_SelectedIndexChanged, which reloads the
+            // product list and clears myComboBox2.Text. The product name therefore has to be set
             // after this line.
-            this.cbo_Group.Text = groupName;
-            this.cbo_Kala.Text = kalaName;
+            this.myComboBox1.Text = groupName;
+            this.myComboBox2.Text = kalaName;
             // The group and product of an existing record are locked, so only its other fields can
             // be edited.
-            this.cbo_Group.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148649) != 0);
-            this.cbo_Kala.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148653) != 0);
-            this.txt_NameMoshtari.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148657)].ToString();
-            this.txt_Tedad.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148661)].ToString();
-            this.txt_Sharh.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148665)].ToString();
-            this.cbo_Vahed.SelectedItem = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148669)].ToString();
-            this.txt_Fee.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148673)].ToString();
-            this.txt_Mablagh.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148677)].ToString();
-            this.txt_Tarikh.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148681)].ToString();
+            this.myComboBox1.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148649) != 0);
+            this.myComboBox2.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148653) != 0);
+            this.myTextBoxStr1.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148657)].ToString();
+            this.myTextBoxNum1.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148661)].ToString();
+            this.myTextBoxStr3.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148665)].ToString();
+            this.myComboBox5.SelectedItem = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148669)].ToString();
+            this.myTextBoxNum2.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148673)].ToString();
+            this.myTextBoxNum3.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148677)].ToString();
+            this.myMaskedTextBox1.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148681)].ToString();
             string pardakhtId = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148685)].ToString();
             string pardakhtName = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(133909) + pardakhtId);
-            this.Cbo_KindPardakht.SelectedItem = pardakhtName;
-            this.cbo_Karmand.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148689)].ToString();
-            this.txt_Tozih.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148693)].ToString();
-            this.cbo_Kol_BK.SelectedItem = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148697)].ToString();
-            this.txt_Time.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148701)].ToString();
+            this.myComboBox3.SelectedItem = pardakhtName;
+            this.myComboBox4.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148689)].ToString();
+            this.myTextBoxStr2.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148693)].ToString();
+            this.myComboBox6.SelectedItem = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148697)].ToString();
+            this.myMaskedTextBox2.Text = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148701)].ToString();
             // These snapshots are taken only after the fields are filled from the record, so they
             // hold the values as loaded rather than any later edits.
-            this._oldTedad = this.txt_Tedad.Text;
-            this._oldVahed = this.cbo_Vahed.Text;
-            this._oldFee = this.txt_Fee.Text;
+            this._oldTedad = this.myTextBoxNum1.Text;
+            this._oldVahed = this.myComboBox5.Text;
+            this._oldFee = this.myTextBoxNum2.Text;
             string vahed = row[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148705)].ToString();
             string[] vahedRow = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128289) + kalaId);
             string vahedAsli = vahedRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148709)].ToString();
@@ -331,7 +340,7 @@ namespace FentaTec
         /// </summary>
         private void ClearForm()
         {
-            string text = this.txt_NameMoshtari.Text;
+            string text = this.myTextBoxStr1.Text;
             // Only TextBoxes that are direct children of the form are cleared. TextBoxes inside
             // panels, and the combo boxes, keep their contents.
             foreach (Control control in this.Controls)
@@ -341,35 +350,35 @@ namespace FentaTec
                     control.Text = "";
                 }
             }
-            this.txt_NameMoshtari.Text = text;
+            this.myTextBoxStr1.Text = text;
             // Focus goes to the product box, unless the barcode flag is set, in which case the
             // barcode box takes focus instead.
-            this.cbo_Kala.Focus();
+            this.myComboBox2.Focus();
             if (this._focusBarcode)
             {
-                this.txtBarcode.Focus();
+                this.textBox1.Focus();
             }
             // The flag is reset right after it is used, so the barcode focus applies only to the
             // clear that follows the flag being set.
             this._focusBarcode = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148725) != 0);
-            this.Txt_Jam.Text = "";
+            this.myLabel6.Text = "";
         }
-        private void cbo_Group_SelectedIndexChanged(object a, EventArgs b)
+        private void myComboBox1_SelectedIndexChanged(object a, EventArgs b)
         {
             // Single quotes in the group name are doubled so the name can sit inside a quoted SQL
             // literal without ending it.
-            this._groupId = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(75075) + this.cbo_Group.Text.Replace("'", "''") + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910));
+            this._groupId = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(75075) + this.myComboBox1.Text.Replace("'", "''") + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910));
             if (Cvariables._ShowMojodiSefr == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(49665))
             {
-                DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(94959) + this._groupId + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95030), this.cbo_Kala);
+                DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(94959) + this._groupId + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95030), this.myComboBox2);
             }
             else
             {
-                DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(94959) + this._groupId + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95089), this.cbo_Kala);
+                DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(94959) + this._groupId + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95089), this.myComboBox2);
             }
             // The product text is cleared after the list is refilled, so a name from the previous
             // group does not stay showing.
-            this.cbo_Kala.Text = "";
+            this.myComboBox2.Text = "";
             // The first product is auto-selected only for a new entry. In edit mode Load sets the
             // product name itself.
             if (this._idRecord == "")
@@ -378,15 +387,15 @@ namespace FentaTec
                 // exception is swallowed, so a group with no products leaves nothing selected.
                 try
                 {
-                    this.cbo_Kala.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148729);
+                    this.myComboBox2.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148729);
                 }
                 catch
                 {
                 }
             }
-            this.label15.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148733) != 0);
+            this.label1.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148733) != 0);
         }
-        private void pic_New_Click(object a, EventArgs b)
+        private void roundedPictureBox1_Click(object a, EventArgs b)
         {
             this.ClearForm();
         }
@@ -394,13 +403,13 @@ namespace FentaTec
         /// The quantity and price handlers both recompute the line total, so editing either field
         /// keeps the amount current.
         /// </summary>
-        private void txt_Tedad_TextChanged(object a, EventArgs b)
+        private void myTextBoxNum1_TextChanged(object a, EventArgs b)
         {
-            Caccounting.Zarb(this.txt_Tedad, this.txt_Fee, this.txt_Mablagh);
+            Caccounting.Zarb(this.myTextBoxNum1, this.myTextBoxNum2, this.myTextBoxNum3);
         }
-        private void txt_Fee_TextChanged(object a, EventArgs b)
+        private void myTextBoxNum2_TextChanged(object a, EventArgs b)
         {
-            Caccounting.Zarb(this.txt_Tedad, this.txt_Fee, this.txt_Mablagh);
+            Caccounting.Zarb(this.myTextBoxNum1, this.myTextBoxNum2, this.myTextBoxNum3);
         }
     }
 }

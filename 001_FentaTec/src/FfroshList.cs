@@ -274,7 +274,7 @@ namespace FentaTec
                             _ = DB.DeleteSingle(
                                 "KALAMOJOOD_AFTER_FROOSH", Numbers.Int(243509) != 0);
 
-                            _ = Caccounting.UpdateMojoidKala(ID_Kala);
+                            Caccounting.UpdateMojoidKala(ID_Kala);
                         }
 
                         string ID_Dft = DB.KEY("ID_Hesab, "

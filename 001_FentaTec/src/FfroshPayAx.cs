@@ -493,7 +493,7 @@ namespace FentaTec
         /// Leave handler of txtCode (wired in InitializeComponent): the code is saved as typed by
         /// FillPaymentFields, so surrounding spaces are dropped when the box is left.
         /// </summary>
-        private void cd42af51573b09d96c5bc5a0995959e77(object sender, System.EventArgs e)
+        private void txtCode_Leave(object sender, System.EventArgs e)
         {
             this.txtCode.Text = this.txtCode.Text.Trim();
         }
@@ -973,7 +973,7 @@ namespace FentaTec
             this.txtCode.Size = new Size(A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248821), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248825));
             this.txtCode.SmallSize = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248829) != 0;
             this.txtCode.TabIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248833);
-            this.txtCode.Leave += new System.EventHandler(cd42af51573b09d96c5bc5a0995959e77);
+            this.txtCode.Leave += new System.EventHandler(txtCode_Leave);
             this.label9.Anchor = (System.Windows.Forms.AnchorStyles)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248837);
             this.label9.Font = new Font(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(33176), A.c282e8eab3e79f18a3b6e61b1b166c386.c2fd6d7a7d45b8ea1ac3b56ff8b4bcef7(248841), (System.Drawing.FontStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(248845));
             this.label9.ForeColor = Color.Black;

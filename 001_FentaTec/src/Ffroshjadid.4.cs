@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Logic;
-using Library;
-using LogicDataAccess;
-
-using AriaData;
 
 namespace FentaTec
 {
@@ -135,9 +130,9 @@ namespace FentaTec
             // 
             // cb493e7b4bad2904055dcea435bb6acba
             // 
-            this.cb493e7b4bad2904055dcea435bb6acba.set_c76656905e81b9343c44daa7fb91040af(System.Drawing.Color.Silver);
+            this.cb493e7b4bad2904055dcea435bb6acba.BorderColor = System.Drawing.Color.Silver;
             this.cb493e7b4bad2904055dcea435bb6acba.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.cb493e7b4bad2904055dcea435bb6acba.set_c55234431121e2e10efe57a9fc77e91af(true);
+            this.cb493e7b4bad2904055dcea435bb6acba.TimeMode = true;
             this.cb493e7b4bad2904055dcea435bb6acba.Location = new System.Drawing.Point(2, 3);
             this.cb493e7b4bad2904055dcea435bb6acba.Mask = "00/00/0000";
             this.cb493e7b4bad2904055dcea435bb6acba.Name = "odat";
@@ -157,7 +152,7 @@ namespace FentaTec
             this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Controls.Add(this.cee5e78855a7b97af77ee0768fc6718b6);
             this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Location = new System.Drawing.Point(520, 4);
             this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Name = "_box_Jostoju2";
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.set_c5dff71cd7a46213b266d6a3f60e03ce9(0);
+            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Radius = (short)(0);
             this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Size = new System.Drawing.Size(463, 35);
             this.c5533d5f301a3cc5cf57ad8fc8021c3dd.TabIndex = 17;
             // 
@@ -292,7 +287,7 @@ namespace FentaTec
             this.c828bab61c824ec0c79cf0c3b452e3b39.Image = global::FentaTec.Properties.Resources.Search_32;
             this.c828bab61c824ec0c79cf0c3b452e3b39.Location = new System.Drawing.Point(472, 2);
             this.c828bab61c824ec0c79cf0c3b452e3b39.Name = "c219c594cac4f1b4a64810647785b010f";
-            this.c828bab61c824ec0c79cf0c3b452e3b39.set_c5dff71cd7a46213b266d6a3f60e03ce9(24);
+            this.c828bab61c824ec0c79cf0c3b452e3b39.Radius = (short)(24);
             this.c828bab61c824ec0c79cf0c3b452e3b39.Size = new System.Drawing.Size(83, 34);
             this.c828bab61c824ec0c79cf0c3b452e3b39.TabIndex = 12;
             this.c828bab61c824ec0c79cf0c3b452e3b39.Click += new System.EventHandler(this.c219c594cac4f1b4a64810647785b010f);
@@ -412,9 +407,9 @@ namespace FentaTec
             // cf0d1bd7691927feab6097eb559ee47cf
             // 
             this.cf0d1bd7691927feab6097eb559ee47cf.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.cf0d1bd7691927feab6097eb559ee47cf.set_c76656905e81b9343c44daa7fb91040af(System.Drawing.Color.Silver);
+            this.cf0d1bd7691927feab6097eb559ee47cf.BorderColor = System.Drawing.Color.Silver;
             this.cf0d1bd7691927feab6097eb559ee47cf.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.cf0d1bd7691927feab6097eb559ee47cf.set_c55234431121e2e10efe57a9fc77e91af(true);
+            this.cf0d1bd7691927feab6097eb559ee47cf.TimeMode = true;
             this.cf0d1bd7691927feab6097eb559ee47cf.Location = new System.Drawing.Point(436, 9);
             this.cf0d1bd7691927feab6097eb559ee47cf.Mask = "00:00:00";
             this.cf0d1bd7691927feab6097eb559ee47cf.Name = "_txt_saat";
@@ -851,7 +846,7 @@ namespace FentaTec
             this.c9e650a20303e82029b6ae636678672a8.Controls.Add(this.cf1bab4fd5e599659648e234877c3ccf0);
             this.c9e650a20303e82029b6ae636678672a8.Location = new System.Drawing.Point(0, 0);
             this.c9e650a20303e82029b6ae636678672a8.Name = "cd5e81bf8398a53fb87004ea7fd3be70d";
-            this.c9e650a20303e82029b6ae636678672a8.set_c5dff71cd7a46213b266d6a3f60e03ce9(150);
+            this.c9e650a20303e82029b6ae636678672a8.Radius = (short)(150);
             this.c9e650a20303e82029b6ae636678672a8.Size = new System.Drawing.Size(992, 28);
             this.c9e650a20303e82029b6ae636678672a8.TabIndex = 0;
             // 
@@ -921,7 +916,7 @@ namespace FentaTec
             this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Font = new System.Drawing.Font("B Nazanin", 12F);
             this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Location = new System.Drawing.Point(328, 11);
             this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Name = "c5faa0ecf35f4a6816e060c450ce997e6";
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.set_c5dff71cd7a46213b266d6a3f60e03ce9(95);
+            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Radius = (short)(95);
             this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Size = new System.Drawing.Size(49, 21);
             this.c8dbd335db0f8dfb796bbfbc09e3aeb55.TabIndex = 7;
             this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Text = "تکی";
@@ -959,7 +954,7 @@ namespace FentaTec
             this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Image = ((System.Drawing.Image)(resources.GetObject("c4d54e623cb064022406f4fe72c422bbf.Image")));
             this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Location = new System.Drawing.Point(492, 3);
             this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Name = "c43150bf0dd26bde50b0f2bf98be0e87b";
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.set_c5dff71cd7a46213b266d6a3f60e03ce9(23);
+            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Radius = (short)(23);
             this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Size = new System.Drawing.Size(42, 35);
             this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.TabIndex = 16;
             this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Click += new System.EventHandler(this.c43150bf0dd26bde50b0f2bf98be0e87b);
@@ -986,9 +981,9 @@ namespace FentaTec
             // 
             this.c86589521c09a949f4a8db237c95f4cea.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.c86589521c09a949f4a8db237c95f4cea.set_c76656905e81b9343c44daa7fb91040af(System.Drawing.Color.Silver);
+            this.c86589521c09a949f4a8db237c95f4cea.BorderColor = System.Drawing.Color.Silver;
             this.c86589521c09a949f4a8db237c95f4cea.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.c86589521c09a949f4a8db237c95f4cea.set_c55234431121e2e10efe57a9fc77e91af(true);
+            this.c86589521c09a949f4a8db237c95f4cea.TimeMode = true;
             this.c86589521c09a949f4a8db237c95f4cea.Location = new System.Drawing.Point(856, 10);
             this.c86589521c09a949f4a8db237c95f4cea.Mask = "00/00/0000";
             this.c86589521c09a949f4a8db237c95f4cea.Name = "c7bffed9bb3684f30a6d8a4bd896448ee";
@@ -1002,9 +997,9 @@ namespace FentaTec
             // 
             this.ca5102bb52581d2ad56793a49b28c2054.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.ca5102bb52581d2ad56793a49b28c2054.set_c76656905e81b9343c44daa7fb91040af(System.Drawing.Color.Silver);
+            this.ca5102bb52581d2ad56793a49b28c2054.BorderColor = System.Drawing.Color.Silver;
             this.ca5102bb52581d2ad56793a49b28c2054.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.ca5102bb52581d2ad56793a49b28c2054.set_c55234431121e2e10efe57a9fc77e91af(true);
+            this.ca5102bb52581d2ad56793a49b28c2054.TimeMode = true;
             this.ca5102bb52581d2ad56793a49b28c2054.Location = new System.Drawing.Point(760, 10);
             this.ca5102bb52581d2ad56793a49b28c2054.Mask = "00:00:00";
             this.ca5102bb52581d2ad56793a49b28c2054.Name = "cf7020ce6c069ba4ea26e65842b3e8c81";

@@ -6,19 +6,13 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Net;
 
-using System.Web.UI;
 
-using Col = UnionControls.UnionColor;
 using MySqlConnector;
-using XControls;
 using Microsoft.Reporting.WinForms;
 using System.Drawing.Printing;
 using System.Net.Sockets;
-using Sadad.PcPos.Core.Interface;
-using Sadad.PcPos.Core.Entity;
 using System.Numerics;
 using System.Media;
-using PosInformation;
 using System.Web;
 using A;
 using static A.TextTable;

@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using MyPanel = A.RoundedPanel;
+using MyLabel = A.CaptionLabel;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+using MyInputBox = FentaTec.MyTextBox_Str;
 
 namespace FentaTec
 {

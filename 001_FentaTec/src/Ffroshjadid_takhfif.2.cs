@@ -156,7 +156,7 @@ namespace FentaTec
             }
         }
 
-        private void Ffroshjadid_takhfif_Load(object a, EventArgs b)
+        private void Ffroshjadid_takhfif_LoadMoshtari(object a, EventArgs b)
         {
             string[] moshtariValues = DB.KEY2(StringHelper.S(131306) + MySqlHelper.EscapeString(NameMoshtari_cb.Text) + StringHelper.S(43136));
             JMoshtari = moshtariValues[IntHelper.I(70521)].ToString();

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Linq;
 using System.Globalization;
-using MyTextBox;
+using Database = FentaTec.DB;
 using Invoicing;
  
 namespace FentaTec

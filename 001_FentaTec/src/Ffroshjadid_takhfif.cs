@@ -1,5 +1,12 @@
 using System;
 using System.Windows.Forms;
+using TextBoxEx = FentaTec.MyTextBox_Str;
+using NumberBox = FentaTec.NumericTextBox;
+using ComboBoxEx = FentaTec.BrilatraComboBox;
+using LabelEx = A.CaptionLabel;
+using CaptionLabel = A.CaptionLabel;
+using GroupBoxEx = System.Windows.Forms.GroupBox;
+using ButtonEx = FentaTec.ShortcutButton;
 
 namespace FentaTec
 {

@@ -1,5 +1,4 @@
 using A;
-using FentaTec.My;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -5,7 +5,11 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Data;
 using MySqlConnector;
 using System.Runtime.CompilerServices;
-using FentaTec.FentaTec;
+using MyNumericUpDown_Dec = System.Windows.Forms.NumericUpDown;
+using MyNumericUpDown_Int = System.Windows.Forms.NumericUpDown;
+using MyLabel = A.CaptionLabel;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_Num = FentaTec.NumericTextBox;
 
 namespace FentaTec
 {

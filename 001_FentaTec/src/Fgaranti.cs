@@ -3,8 +3,6 @@ using CLabel = A.CaptionLabel;
 using CMaskedTextBox = FentaTec.MyMaskedTextBox;
 using CPanel = A.RoundedPanel;
 namespace FentaTec {
-    using PosInformation.Models;
-    using PosInformation.Services;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -49,6 +47,9 @@ namespace FentaTec {
 
         string query = "select c.name as col_name,b.safe_name,a.* ";
         string queryFooter = "";
+        // The warranty table, the one FgarantiAX writes, deletes from and reads back.
+        string ctable = "Garanti_Fardi";
+        int ctable_id;
         private System.ComponentModel.IContainer components = null;
 
         private void _Load(object sender, EventArgs e) {

@@ -160,7 +160,7 @@ namespace FentaTec
             DB.MyDictionary.Add("Remove", "False");
             DB.MyDictionary.Add("CreateAt", Cvariables.IDUser);
             DB.Insert("Garanti_Fardi", true);
-            Cvariables.ReloadForm = "True";
+            Cvariables.ReloadForm = "Garanti_Fardi";
             // The form is cleared and the saved label is shown, so the user can enter the next
             // record without reopening the screen.
             clearform();
@@ -182,7 +182,7 @@ namespace FentaTec
             // The ID is placed directly into the condition, so it has to be the row key that was
             // passed to the constructor.
             DB.Update("Garanti_Fardi", "ID = " + MyID, true);
-            Cvariables.ReloadForm = "True";
+            Cvariables.ReloadForm = "Garanti_Fardi";
             Close();
         }
 
@@ -195,7 +195,7 @@ namespace FentaTec
             // ReturnMsg; otherwise it stays open.
             if (Cvariables.ReturnMsg)
             {
-                Cvariables.ReloadForm = "True";
+                Cvariables.ReloadForm = "Garanti_Fardi";
                 Close();
             }
         }

@@ -107,10 +107,12 @@ namespace FentaTec
         {
             try
             {
-                // Any parse failure, or a count of 0 making the result infinite, lands in the
-                // catch and shows 0; Math.Round uses banker's rounding, so 1000 over 3 gives 333
-                // per row and the rows need not sum to the total.
+                // Any parse failure lands in the catch and shows 0, and so does a count of 0 (a
+                // double division by 0 does not throw, it gives infinity); Math.Round uses
+                // banker's rounding, so 1000 over 3 gives 333 per row and the rows need not sum
+                // to the total.
                 double d = System.Convert.ToDouble(cMablagh.Text) / System.Convert.ToDouble(cTedad.Text);
+                if (double.IsInfinity(d) || double.IsNaN(d)) throw new DivideByZeroException();
                 cKarmozd.Text = "" + Math.Round(d, 0);
             }
             catch

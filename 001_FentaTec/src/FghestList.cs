@@ -95,7 +95,7 @@ namespace FentaTec
             }
             string stt = "";
             string tp = "";
-            DB.ShowData(str, dgvInstallments, "HRMS_Gh_tablefg", false, false);
+            DB.ShowData(str, dgvInstallments, "HRMS_Gh_tablefg", dgvInstallments.ColumnCount - 2);
             for (int i = 0; i < dgvInstallments.Rows.Count; i++)
             {
                 // Only rows whose first cell is "0" get a days-left value and a write-back; every

@@ -1,4 +1,5 @@
 using A;
+using Cimg = FentaTec.Properties.Resources;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -133,7 +133,7 @@ namespace FentaTec
             }
             // Rows are reloaded from the query each call, so the loop below rewrites every Naeng
             // cell afresh.
-            DB.ShowData(Query, D1, CodeColumn: "3", DragDropCol: 13);
+            DB.ShowData(Query, D1, "3", 13);
             double gheymat = 0;
             string naeng = "";
             for (int i = 0; i < D1.Rows.Count; i++)

@@ -261,7 +261,7 @@ namespace FentaTec
                     FDraretoUi blackForm = new FDraretoUi();
                     blackForm.Show();
 
-                    new FfroshFastAx(selectIndex, tarikh).ShowDialog();
+                    new FfroshFastAx(tarikh, selectIndex).ShowDialog();
 
                     blackForm.Close();
                 }

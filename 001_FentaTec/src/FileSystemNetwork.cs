@@ -56,6 +56,13 @@ namespace FentaTec
             catch (Exception ex) { var m = ex.Message; return false; }
         }
        
+        // The folder of the report layouts (Fprint's .rdlc files), ending in a backslash: the Reports
+        // folder beside the program, as Fprint names it elsewhere.
+        public static string GetReportsPath()
+        {
+            return Application.StartupPath + "\\Reports\\";
+        }
+
         public static string GetLogoPath()
         {
             // An existing local logo is always returned as is and is never refreshed from the

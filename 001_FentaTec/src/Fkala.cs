@@ -9,7 +9,7 @@ using MySqlConnector;
 
 using CImageButton = FentaTec.ShortcutButton;
 using CRoundButton = FentaTec.ShortcutButton;
-using CRoundLabel = A.CaptionLabel;
+using CRoundLabel = FentaTec.ShortcutButton;
 using CRoundPanel = A.RoundedPanel;
 namespace FentaTec
 {
@@ -192,6 +192,22 @@ namespace FentaTec
 
 
         }
+        // A product that stands in an active temporary receipt is not deleted; the user is told to
+        // deactivate that receipt first (the same check the group grid makes before a delete).
+        private bool CheckDeleteKala(string IDkala)
+        {
+            string fromTemporary = DB.KEY(CNgt2.qselectFromTemporaryDelivery + IDkala);
+            if (Convert.ToInt32(fromTemporary) > CNgt2.c1)
+            {
+                string title = "هشدار عملیات حذف";
+                string t = "کالا در رسید موقت های فعال وجود دارد";
+                t = t + Environment.NewLine + "برای حذف باید رسید موقت خود را غیر فعال کنید";
+                new iPayam(CNgt2.cError2, title, t, CNgt2.c3s).ShowDialog();
+                return false;
+            }
+            return true;
+        }
+
         private void decDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -203,7 +219,7 @@ namespace FentaTec
                     {
                         DB.MyDictionary.Clear();
                         DB.MyDictionary.Add(CNgt2.cGroup2, IDkala);
-                        DB.Delete(CNgt2.cKalatbl, noActivate: true);
+                        DB.Delete(CNgt2.cKalatbl, true);
                         if (Cvariables.ReturnMsg)
                         {
                             showdatagridview("");
@@ -446,7 +462,7 @@ namespace FentaTec
                                     {
                                         DB.MyDictionary.Clear();
                                         DB.MyDictionary.Add(CNgt2.cNameKala2, p0);
-                                        DB.Insert(CNgt2.cGrohKalatbl, noActivate: true);
+                                        DB.Insert(CNgt2.cGrohKalatbl, true);
                                         K56 = DB.KEY(CNgt2.c48G);
                                     }
                                     DB.MyDictionary.Clear();
@@ -492,7 +508,7 @@ namespace FentaTec
                                     DB.MyDictionary.Add(CNgt2.cKarmozdCard2, p18);
                                     DB.MyDictionary.Add(CNgt2.cUserId2, Cvariables.IDUser);
 
-                                    DB.Insert(CNgt2.cKalatbl, noActivate: true);
+                                    DB.Insert(CNgt2.cKalatbl, true);
                                     string idkala = DB.KEY(CNgt2.c60G);
                                     if (p12 != CNgt2.c1d)
                                         Caccounting.UpdateMojoidKala(idkala);
@@ -934,7 +950,7 @@ namespace FentaTec
             this.panelSearch.Controls.Add(this.labelSearchSpacer);
             this.panelSearch.Location = new System.Drawing.Point(10, 12);
             this.panelSearch.Name = "panelSearch";
-            this.panelSearch.Rounding = ((short)(10));
+            this.panelSearch.Radius = ((short)(10));
             this.panelSearch.Size = new System.Drawing.Size(300, 36);
             this.panelSearch.TabIndex = 2;
             // 

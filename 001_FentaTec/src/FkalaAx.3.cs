@@ -1,4 +1,5 @@
 using MySqlConnector;
+using Database = FentaTec.DB;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using BrilatraHesab;
 
 using CC_PictureButton = FentaTec.ShortcutButton;
-using C_ComboBox1 = FentaTec.BrilatraComboBox;
+using C_ComboBox1 = A.RoundedPanel;
 using C_Date = A.PersianDateTextBox;
 using C_Label = A.CaptionLabel;
 namespace FentaTec
@@ -277,7 +277,7 @@ namespace FentaTec
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FkardeksKala));
             this.panel10 = new System.Windows.Forms.Panel();
-            this.c_ComboBox42 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox42 = new C_ComboBox1();
             this.txtFindKala = new System.Windows.Forms.TextBox();
             this.c_Label18 = new A.CaptionLabel();
             this.lblSearchLine = new System.Windows.Forms.Label();
@@ -289,34 +289,34 @@ namespace FentaTec
             this.c_Label119 = new A.CaptionLabel();
             this.pnlKala = new System.Windows.Forms.Panel();
             this.picBtnExelSaz = new FentaTec.ShortcutButton();
-            this.c_ComboBox4 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox4 = new C_ComboBox1();
             this.lblValue4 = new System.Windows.Forms.Label();
             this.lblTitle4 = new System.Windows.Forms.Label();
-            this.c_ComboBox1 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox1 = new C_ComboBox1();
             this.lblValue1 = new System.Windows.Forms.Label();
             this.lblTitle1 = new System.Windows.Forms.Label();
-            this.c_ComboBox6 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox6 = new C_ComboBox1();
             this.lblValue6 = new System.Windows.Forms.Label();
             this.lblTitle6 = new System.Windows.Forms.Label();
-            this.c_ComboBox3 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox3 = new C_ComboBox1();
             this.lblValue3 = new System.Windows.Forms.Label();
             this.lblTitle3 = new System.Windows.Forms.Label();
-            this.c_ComboBox2 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox2 = new C_ComboBox1();
             this.lblValue2 = new System.Windows.Forms.Label();
             this.lblTitle2 = new System.Windows.Forms.Label();
-            this.c_ComboBox5 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox5 = new C_ComboBox1();
             this.lblValue5 = new System.Windows.Forms.Label();
             this.lblTitle5 = new System.Windows.Forms.Label();
-            this.c_ComboBox7 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox7 = new C_ComboBox1();
             this.lblValue7 = new System.Windows.Forms.Label();
             this.lblTitle7 = new System.Windows.Forms.Label();
-            this.c_ComboBox11 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox11 = new C_ComboBox1();
             this.lblValue11 = new System.Windows.Forms.Label();
             this.lblTitle11 = new System.Windows.Forms.Label();
-            this.c_ComboBox9 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox9 = new C_ComboBox1();
             this.lblValue9 = new System.Windows.Forms.Label();
             this.lblTitle9 = new System.Windows.Forms.Label();
-            this.c_ComboBox10 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox10 = new C_ComboBox1();
             this.lblValue10 = new System.Windows.Forms.Label();
             this.lblTitle10 = new System.Windows.Forms.Label();
             this.c_Label3 = new System.Windows.Forms.Label();
@@ -324,7 +324,7 @@ namespace FentaTec
             this.lblBlueBar = new System.Windows.Forms.Label();
             this.lblCaption1 = new System.Windows.Forms.Label();
             this.lblCaption2 = new System.Windows.Forms.Label();
-            this.c_ComboBox8 = new FentaTec.BrilatraComboBox();
+            this.c_ComboBox8 = new C_ComboBox1();
             this.lblNote1 = new System.Windows.Forms.Label();
             this.lblNote2 = new System.Windows.Forms.Label();
             this.lblValue8 = new System.Windows.Forms.Label();
@@ -377,7 +377,7 @@ namespace FentaTec
             this.c_ComboBox42.Controls.Add(this.lblSearchLine);
             this.c_ComboBox42.Location = new System.Drawing.Point(19, 47);
             this.c_ComboBox42.Name = "c_ComboBox42";
-            this.c_ComboBox42._index = ((short)(0));
+            this.c_ComboBox42.Radius = ((short)(0));
             this.c_ComboBox42.Size = new System.Drawing.Size(282, 40);
             this.c_ComboBox42.TabIndex = 156;
             // 
@@ -461,9 +461,9 @@ namespace FentaTec
             // 
             // c_Date25
             // 
-            this.c_Date25.ColorBox = System.Drawing.Color.Silver;
+            this.c_Date25.BorderColor = System.Drawing.Color.Silver;
             this.c_Date25.Font = new System.Drawing.Font("IRANSansX", 9F);
-            this.c_Date25._IMask = false;
+            this.c_Date25.IsTime = false;
             this.c_Date25.Location = new System.Drawing.Point(19, 184);
             this.c_Date25.Mask = "0000/00/00";
             this.c_Date25.Name = "c_Date25";
@@ -475,9 +475,9 @@ namespace FentaTec
             // 
             // c_Date26
             // 
-            this.c_Date26.ColorBox = System.Drawing.Color.Silver;
+            this.c_Date26.BorderColor = System.Drawing.Color.Silver;
             this.c_Date26.Font = new System.Drawing.Font("IRANSansX", 9F);
-            this.c_Date26._IMask = false;
+            this.c_Date26.IsTime = false;
             this.c_Date26.Location = new System.Drawing.Point(19, 124);
             this.c_Date26.Mask = "0000/00/00";
             this.c_Date26.Name = "c_Date26";
@@ -534,7 +534,7 @@ namespace FentaTec
             this.c_ComboBox4.Controls.Add(this.lblTitle4);
             this.c_ComboBox4.Location = new System.Drawing.Point(1160, 130);
             this.c_ComboBox4.Name = "c_ComboBox4";
-            this.c_ComboBox4._index = ((short)(0));
+            this.c_ComboBox4.Radius = ((short)(0));
             this.c_ComboBox4.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox4.TabIndex = 4;
             // 
@@ -570,7 +570,7 @@ namespace FentaTec
             this.c_ComboBox1.Controls.Add(this.lblTitle1);
             this.c_ComboBox1.Location = new System.Drawing.Point(1160, 62);
             this.c_ComboBox1.Name = "c_ComboBox1";
-            this.c_ComboBox1._index = ((short)(0));
+            this.c_ComboBox1.Radius = ((short)(0));
             this.c_ComboBox1.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox1.TabIndex = 1;
             // 
@@ -606,7 +606,7 @@ namespace FentaTec
             this.c_ComboBox6.Controls.Add(this.lblTitle6);
             this.c_ComboBox6.Location = new System.Drawing.Point(1160, 164);
             this.c_ComboBox6.Name = "c_ComboBox6";
-            this.c_ComboBox6._index = ((short)(0));
+            this.c_ComboBox6.Radius = ((short)(0));
             this.c_ComboBox6.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox6.TabIndex = 6;
             // 
@@ -642,7 +642,7 @@ namespace FentaTec
             this.c_ComboBox3.Controls.Add(this.lblTitle3);
             this.c_ComboBox3.Location = new System.Drawing.Point(1160, 96);
             this.c_ComboBox3.Name = "c_ComboBox3";
-            this.c_ComboBox3._index = ((short)(0));
+            this.c_ComboBox3.Radius = ((short)(0));
             this.c_ComboBox3.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox3.TabIndex = 3;
             // 
@@ -678,7 +678,7 @@ namespace FentaTec
             this.c_ComboBox2.Controls.Add(this.lblTitle2);
             this.c_ComboBox2.Location = new System.Drawing.Point(1160, 210);
             this.c_ComboBox2.Name = "c_ComboBox2";
-            this.c_ComboBox2._index = ((short)(0));
+            this.c_ComboBox2.Radius = ((short)(0));
             this.c_ComboBox2.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox2.TabIndex = 2;
             // 
@@ -714,7 +714,7 @@ namespace FentaTec
             this.c_ComboBox5.Controls.Add(this.lblTitle5);
             this.c_ComboBox5.Location = new System.Drawing.Point(1160, 244);
             this.c_ComboBox5.Name = "c_ComboBox5";
-            this.c_ComboBox5._index = ((short)(0));
+            this.c_ComboBox5.Radius = ((short)(0));
             this.c_ComboBox5.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox5.TabIndex = 5;
             // 
@@ -750,7 +750,7 @@ namespace FentaTec
             this.c_ComboBox7.Controls.Add(this.lblTitle7);
             this.c_ComboBox7.Location = new System.Drawing.Point(1160, 278);
             this.c_ComboBox7.Name = "c_ComboBox7";
-            this.c_ComboBox7._index = ((short)(0));
+            this.c_ComboBox7.Radius = ((short)(0));
             this.c_ComboBox7.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox7.TabIndex = 7;
             // 
@@ -785,7 +785,7 @@ namespace FentaTec
             this.c_ComboBox11.Controls.Add(this.lblTitle11);
             this.c_ComboBox11.Location = new System.Drawing.Point(1160, 514);
             this.c_ComboBox11.Name = "c_ComboBox11";
-            this.c_ComboBox11._index = ((short)(0));
+            this.c_ComboBox11.Radius = ((short)(0));
             this.c_ComboBox11.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox11.TabIndex = 11;
             // 
@@ -819,7 +819,7 @@ namespace FentaTec
             this.c_ComboBox9.Controls.Add(this.lblTitle9);
             this.c_ComboBox9.Location = new System.Drawing.Point(1160, 446);
             this.c_ComboBox9.Name = "c_ComboBox9";
-            this.c_ComboBox9._index = ((short)(0));
+            this.c_ComboBox9.Radius = ((short)(0));
             this.c_ComboBox9.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox9.TabIndex = 9;
             // 
@@ -854,7 +854,7 @@ namespace FentaTec
             this.c_ComboBox10.Controls.Add(this.lblTitle10);
             this.c_ComboBox10.Location = new System.Drawing.Point(1160, 480);
             this.c_ComboBox10.Name = "c_ComboBox10";
-            this.c_ComboBox10._index = ((short)(0));
+            this.c_ComboBox10.Radius = ((short)(0));
             this.c_ComboBox10.Size = new System.Drawing.Size(420, 28);
             this.c_ComboBox10.TabIndex = 10;
             // 
@@ -947,7 +947,7 @@ namespace FentaTec
             this.c_ComboBox8.Controls.Add(this.lblTitle8);
             this.c_ComboBox8.Location = new System.Drawing.Point(1160, 356);
             this.c_ComboBox8.Name = "c_ComboBox8";
-            this.c_ComboBox8._index = ((short)(0));
+            this.c_ComboBox8.Radius = ((short)(0));
             this.c_ComboBox8.Size = new System.Drawing.Size(420, 84);
             this.c_ComboBox8.TabIndex = 8;
             // 

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using MySqlConnector;
 
@@ -39,34 +38,25 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// The users row whose name and password (stored as Ccommon.encryptString, as FusersAx
-        /// saves it) match, or null.
+        /// The users row (ID, NameCM, LastNameCM, Role) whose name and password (stored as
+        /// Ccommon.encryptString, as FusersAx saves it) match, or null.
         /// </summary>
-        internal static DataRow FindUser(string userName, string password)
+        internal static string[] FindUser(string userName, string password)
         {
-            const string sql = "SELECT ID, NameCM, LastNameCM, Role FROM users WHERE NameCM = @name AND PasswordCol = @pass LIMIT 1";
-            var table = new DataTable();
-            using (var cn = new MySqlConnection(Cvariables.ConnectionString))
-            using (var cmd = new MySqlCommand(sql, cn))
-            {
-                cmd.Parameters.AddWithValue("@name", userName);
-                cmd.Parameters.AddWithValue("@pass", Ccommon.encryptString(password));
-                cn.Open();
-                using (var rdr = cmd.ExecuteReader())
-                    table.Load(rdr);
-            }
-            return table.Rows.Count == 0 ? null : table.Rows[0];
+            string[] row = DB.KEY2("SELECT ID, NameCM, LastNameCM, Role FROM users WHERE NameCM = @name AND PasswordCol = @pass LIMIT 1",
+                new MySqlParameter("@name", userName), new MySqlParameter("@pass", Ccommon.encryptString(password)));
+            return row[0] == "nothing" ? null : row;
         }
 
         /// <summary>
         /// Sets the values that Main and DB read for the signed-in user from the users row.
         /// </summary>
-        internal static void SignIn(DataRow user)
+        internal static void SignIn(string[] user)
         {
-            Cvariables.IDUser = user["ID"].ToString();
-            Cvariables.UserRole = user["Role"].ToString();
-            Cvariables.UserName = user["NameCM"].ToString();
-            Cvariables.nickname = (user["NameCM"] + " " + user["LastNameCM"]).Trim();
+            Cvariables.IDUser = user[0];
+            Cvariables.UserName = user[1];
+            Cvariables.UserRole = user[3] == "nothing" ? "" : user[3];
+            Cvariables.nickname = (user[1] + " " + (user[2] == "nothing" ? "" : user[2])).Trim();
         }
 
         private void btnLogin_Click(object sender, EventArgs e)
@@ -77,7 +67,7 @@ namespace FentaTec
                 txtUser.Focus();
                 return;
             }
-            DataRow user;
+            string[] user;
             try
             {
                 Cursor = Cursors.WaitCursor;

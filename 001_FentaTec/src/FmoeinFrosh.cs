@@ -231,7 +231,7 @@ namespace FentaTec
                     }
                     else
                     {
-                        CchapFrosh.Chap(_ID);
+                        CchapFrosh.Chap(_ID, "", false);
                     }
                 }
             }

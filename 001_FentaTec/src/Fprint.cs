@@ -28,5 +28,15 @@ namespace FentaTec
         private void post()
         {
         }
+
+        private void label1_Click(object sender, System.EventArgs e)
+        {
+            reportViewer1.LocalReport.Print();
+        }
+
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            CsafePDF.ExportRDLCToPDF(reportViewer1);
+        }
     }
 }

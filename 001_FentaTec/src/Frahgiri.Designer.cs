@@ -141,7 +141,7 @@ namespace FentaTec
             this.DLable3.Dock = System.Windows.Forms.DockStyle.Right;
             this.DLable3.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular);
             this.DLable3.ForeColor = System.Drawing.Color.White;
-            this.DLable3.Image = global::FentaTec.Resources.Search_32;
+            this.DLable3.Image = global::FentaTec.Properties.Resources.Search_32;
             this.DLable3.Location = new System.Drawing.Point(451, 8);
             this.DLable3.Name = "DLable3";
             this.DLable3.OriginalChange = false;
@@ -242,7 +242,7 @@ namespace FentaTec
             this.btn_Refresh.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.btn_Refresh.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btn_Refresh.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular);
-            this.btn_Refresh.Image = global::FentaTec.Resources.refresh24;
+            this.btn_Refresh.Image = global::FentaTec.Properties.Resources.refresh24;
             this.btn_Refresh.Location = new System.Drawing.Point(190, 9);
             this.btn_Refresh.Name = "btn_Refresh";
             this.btn_Refresh.OriginalChange = false;

@@ -5,11 +5,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using A;
-using MiraLin.Context.SanadType;
-using MySqlConnectorOperator;
 
-using CButton = FentaTec.ShortcutButton;
-using CTitleText = FentaTec.MyTextBox_Str;
+using CButton = A.CaptionLabel;
 namespace FentaTec
 {
     public class FrecivedKala : FInheritance
@@ -67,7 +64,7 @@ namespace FentaTec
         {
             string Wh = $@" 
  " + weher;
-            DB.ShowData(Wh, BoardDataGridView, Cvariables.TBoard, string.Empty);
+            DB.ShowData(Wh, BoardDataGridView, Cvariables.TBoard, BoardDataGridView.Columns.Count - 2);
             for (int i = 0; i < BoardDataGridView.Rows.Count; i += 2)
             {
                 string x = BoardDataGridView.Rows[i].Cells["driver_ID"].Value.ToString();
@@ -81,10 +78,11 @@ namespace FentaTec
 
         private void OnActivf(object sender, EventArgs e)
         {
-            if (Cvariables.ReloadForm == 1)
+            // FkalaAx (opened by a double click) sets ReloadForm to "Load" after it saves.
+            if (Cvariables.ReloadForm == "Load")
             {
                 RfreshData();
-                Cvariables.ReloadForm = 0;
+                Cvariables.ReloadForm = "";
             }
         }
 

@@ -8,6 +8,7 @@ using AccZaButton = FentaTec.ShortcutButton;
 using AccZaCombo = FentaTec.BrilatraComboBox;
 using AccZaLabel = A.CaptionLabel;
 using AccZaPanel = A.RoundedPanel;
+using FGrohAx = FentaTec.FhazineGroups;
 namespace FentaTec
 {
     public class Fsefaresh : FInheritance

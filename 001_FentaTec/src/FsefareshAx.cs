@@ -9,6 +9,7 @@ using MyComboBox = FentaTec.BrilatraComboBox;
 using MyLabel = A.CaptionLabel;
 using MyTextBox = FentaTec.MyMaskedTextBox;
 using MyTextBox_Num = FentaTec.NumericTextBox;
+using FGrohAx = FentaTec.FhazineGroups;
 namespace FentaTec
 {
     public class FsefareshAx : FInheritance

@@ -66,6 +66,17 @@ namespace FentaTec
       else
       { new iPayam("ارسال پیامک", "هشدار", "پیام نوشته نشده برای ارسال ", "تایید").ShowDialog(); }
     }
+    // Sends the text of the one-person panel (txtText3, filled from the chosen template) to the
+    // chosen person's mobile (USERX, "No" when none is stored), with the same checks as the group send.
+    private void btnSendUser_Click(object sender, EventArgs e)
+    {
+      if (txtText3.Text.Length <= 3)
+      { new iPayam("ارسال پیامک", "هشدار", "پیام نوشته نشده برای ارسال ", "تایید").ShowDialog(); return; }
+      if (USERX == "" || USERX == "No")
+      { new iPayam("ارسال پیامک", "هشدار", " شماره تماس  ثبت نشده", "تایید").ShowDialog(); return; }
+      Ccommon.SendPayamakgTakiMoshtari(new[] { "", USERX }, txtText3.Text);
+    }
+
     private void CmbMethod_SelectedIndexChanged(object sender, EventArgs e)
     {
       // A value of "No" in the second slot means the group has no note, so the label is cleared.

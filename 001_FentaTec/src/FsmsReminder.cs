@@ -1,6 +1,7 @@
 using MyLabel = A.CaptionLabel;
 using MyButton = FentaTec.ShortcutButton;
 using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox = FentaTec.MyTextBox_Str;
 namespace FentaTec {
     using System;
     using System.Drawing;

@@ -5,6 +5,7 @@ using Guna_Card = FentaTec.RoundedPanel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
+using FentaTec.Properties;
 
 namespace FentaTec
 {

@@ -3,12 +3,11 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 using FentaTec;
-using ClassDB;
-using MyUC;
 using MyTextBox_Num = FentaTec.NumericTextBox;
 using AXComboBox = FentaTec.BrilatraComboBox;
 using AXLabel = A.CaptionLabel;
 using AXMaskText = FentaTec.MyMaskedTextBox;
+using MyButton = FentaTec.ShortcutButton;
 
 namespace FentaTec
 {
@@ -20,9 +19,9 @@ namespace FentaTec
 
         private Panel Panel_btns;
 
-        private MyUC.MyButton MyBtn_Javaz;
+        private MyButton MyBtn_Javaz;
 
-        private MyUC.MyButton MyBtn_Ok;
+        private MyButton MyBtn_Ok;
 
         private MyTextBox_Str Mytxt_tel;
 
@@ -40,7 +39,7 @@ namespace FentaTec
 
         private AXLabel axLabel3;
 
-        private MyUC.MyButton MyBtn_Takhfif;
+        private MyButton MyBtn_Takhfif;
 
         private Button MyBtn_Empty;
 
@@ -247,20 +246,20 @@ namespace FentaTec
 
         private void InitializeComponent()
         {
-            this.Mytxt_code = new MyUC.MyTextBox_Str();
+            this.Mytxt_code = new MyTextBox_Str();
             this.axLabel9 = new AXLabel();
             this.Panel_btns = new System.Windows.Forms.Panel();
-            this.MyBtn_Ok = new MyUC.MyButton();
+            this.MyBtn_Ok = new MyButton();
             this.MyBtn_Empty = new System.Windows.Forms.Button();
-            this.MyBtn_Takhfif = new MyUC.MyButton();
-            this.MyBtn_Javaz = new MyUC.MyButton();
-            this.Mytxt_tel = new MyUC.MyTextBox_Str();
+            this.MyBtn_Takhfif = new MyButton();
+            this.MyBtn_Javaz = new MyButton();
+            this.Mytxt_tel = new MyTextBox_Str();
             this.axLabel7 = new AXLabel();
-            this.Mytxt_adress = new MyUC.MyTextBox_Str();
+            this.Mytxt_adress = new MyTextBox_Str();
             this.AxLabel_adress = new AXLabel();
-            this.Mytxt_Name = new MyUC.MyTextBox_Str();
+            this.Mytxt_Name = new MyTextBox_Str();
             this.axLabel_Date = new AXLabel();
-            this.Mytxt_NameForoshandeh = new MyUC.MyTextBox_Str();
+            this.Mytxt_NameForoshandeh = new MyTextBox_Str();
             this.axLabel3 = new AXLabel();
             this.axMaskLabel1 = new AXLabel();
             this.axComboBox_kodDaraei_few = new AXComboBox();

@@ -70,7 +70,7 @@ namespace FentaTec
                 tolidm;
             // The built query is kept as the report query so a later print of the grid matches
             // what is shown.
-            DB.ShowData(inserquery, LifeHesab_DataGridview1, Cvariables.DataNazar);
+            DB.ShowData(inserquery, LifeHesab_DataGridview1, Cvariables.DataNazar, LifeHesab_DataGridview1.Columns.Count - 2);
             Cvariables._ReportQuery = inserquery;
             LifeHesab_DataGridview1.Focus();
         }
@@ -93,6 +93,12 @@ namespace FentaTec
             }
             catch (Exception ex) { }
         }
+        // The grid's button column opens the row's production record, as a double click does.
+        private void CAddAX()
+        {
+            LifeHesab_DataGridview1_CellDoubleClick(LifeHesab_DataGridview1, null);
+        }
+
         private void LifeHesab_DataGridview1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             try

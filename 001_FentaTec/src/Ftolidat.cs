@@ -1,4 +1,5 @@
 using Common;
+using Resources = FentaTec.Properties.Resources;
 using System;
 using System.Windows.Forms;
 
@@ -149,6 +150,12 @@ namespace FentaTec
 			catch
 			{
 			}
+		}
+
+		// A record may be deleted under the user's delete rights on the production table (DB.CanDelete).
+		private bool CanDelete(string id)
+		{
+			return DB.CanDelete(StringTable.Decode(6994), "");
 		}
 
 		private void dataGridView_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -1,4 +1,3 @@
-using MiraLin.Modules;
 using MySqlConnector;
 using System;
 using System.Collections.Generic;
@@ -6,6 +5,11 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using Fbutton = FentaTec.ShortcutButton;
+using FbuttonReset = FentaTec.ShortcutButton;
+using Flabel = A.CaptionLabel;
+using FcomboBoxEx2 = FentaTec.BrilatraComboBox;
+using FinheritanceControl8 = FentaTec.RoundedPanel;
 namespace FentaTec
 {
     public partial class FusersAx : FInheritance
@@ -304,6 +308,20 @@ namespace FentaTec
                 Close();
             }
 
+        }
+
+        // The update button of an opened user: the same fields as a new user, written over that user's
+        // row, and the permissions saved again under its id.
+        void updateBtn_Click(object sender, EventArgs ee)
+        {
+            if (NameTxt.Text != "")
+            {
+                AddToDiction();
+                DB.Update("users", "ID=" + Convert.ToInt32(columnID), false);
+                SavePermission(Convert.ToInt32(columnID), pdg);
+                Cvariables.ReloadForm = "ok";
+                Close();
+            }
         }
 
         public void LoadPermission(int iduser, DataGridView dgv, List<PermissionItem> permissions)

@@ -1,5 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
+using RoundedButton = FentaTec.ShortcutButton;
+using AutoCompleteComboEdit2 = FentaTec.BrilatraComboBox;
+using FormInheritance2editValue = A.CaptionLabel;
 
 namespace FentaTec
 {

@@ -38,7 +38,7 @@ namespace FentaTec
                     using (FDraretoUi fbk2 = new FDraretoUi())
                     {
                         fbk2.Show();
-                        new FupVersion().ShowDialog();
+                        new FAppGhest(Cvariables._AppVersionFile_url, Cvariables._AppNextVersion).ShowDialog();
                     }
                 }
             }

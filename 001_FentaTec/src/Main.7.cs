@@ -12,7 +12,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using System.Management;
-using FentaTec.Classes;
+using FGrohAx = FentaTec.FhazineGroups;
 
 
 namespace FentaTec
@@ -834,7 +834,7 @@ namespace FentaTec
         {
             FDraretoUi BALK1 = new FDraretoUi();
             BALK1.Show();
-            new FupVersion().ShowDialog();
+            new FAppGhest(Cvariables._AppVersionFile_url, Cvariables._AppNextVersion).ShowDialog();
             BALK1.Close();
         }
 

@@ -276,6 +276,10 @@ namespace FentaTec
             this.mnuWebsite = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUpdateLog = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCheckUpdate = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuServerSetup = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuConnect = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSmsReminder = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBackUpReminder = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUpVersion = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuThemeCol1 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHelpToolStrip = new System.Windows.Forms.ToolStripMenuItem();
@@ -1633,7 +1637,6 @@ namespace FentaTec
             //
             this.cmbV_soorat.Size = new System.Drawing.Size(60, 24);
             this.cmbV_soorat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbV_soorat.Items.AddRange(new object[] { "1390", "1391", "1392", "1393", "1394", "1395", "1396", "1397", "1398", "1399", "1400", "1401", "1402", "1403", "1404", "1405", "1406", "1407", "1408", "1409", "1410", "1411", "1412", "1413", "1414", "1415", "1416", "1417", "1418", "1419", "1420" });
             this.cmbV_soorat.Name = "cmbV_soorat";
             //
             // cmb_spec_Year
@@ -1976,6 +1979,10 @@ namespace FentaTec
             this.mnuWebsite,
             this.mnuUpdateLog,
             this.mnuCheckUpdate,
+            this.mnuServerSetup,
+            this.mnuConnect,
+            this.mnuSmsReminder,
+            this.mnuBackUpReminder,
             this.mnuUpVersion,
             this.mnuThemeCol1,
             this.mnuHelpToolStrip});
@@ -2361,6 +2368,30 @@ namespace FentaTec
             this.mnuCheckUpdate.Name = "mnuCheckUpdate";
             this.mnuCheckUpdate.Text = "بررسی به روز رسانی";
             this.mnuCheckUpdate.Click += new System.EventHandler(this.CheckUpdate_Click);
+            //
+            // mnuServerSetup
+            //
+            this.mnuServerSetup.Name = "mnuServerSetup";
+            this.mnuServerSetup.Text = "راه اندازی سرور";
+            this.mnuServerSetup.Click += new System.EventHandler(this.ServerSetup_Click);
+            //
+            // mnuConnect
+            //
+            this.mnuConnect.Name = "mnuConnect";
+            this.mnuConnect.Text = "اتصال به سرور";
+            this.mnuConnect.Click += new System.EventHandler(this.Connect_Click);
+            //
+            // mnuSmsReminder
+            //
+            this.mnuSmsReminder.Name = "mnuSmsReminder";
+            this.mnuSmsReminder.Text = "یادآوری پیامکی";
+            this.mnuSmsReminder.Click += new System.EventHandler(this.SmsReminder_Click);
+            //
+            // mnuBackUpReminder
+            //
+            this.mnuBackUpReminder.Name = "mnuBackUpReminder";
+            this.mnuBackUpReminder.Text = "پشتیبان روی حافظه جانبی";
+            this.mnuBackUpReminder.Click += new System.EventHandler(this.BackUpReminder_Click);
             //
             // mnuUpVersion
             //
@@ -2843,6 +2874,10 @@ namespace FentaTec
         private System.Windows.Forms.ToolStripMenuItem mnuWebsite;
         private System.Windows.Forms.ToolStripMenuItem mnuUpdateLog;
         private System.Windows.Forms.ToolStripMenuItem mnuCheckUpdate;
+        private System.Windows.Forms.ToolStripMenuItem mnuServerSetup;
+        private System.Windows.Forms.ToolStripMenuItem mnuConnect;
+        private System.Windows.Forms.ToolStripMenuItem mnuSmsReminder;
+        private System.Windows.Forms.ToolStripMenuItem mnuBackUpReminder;
         private System.Windows.Forms.ToolStripMenuItem mnuUpVersion;
         private System.Windows.Forms.ToolStripMenuItem mnuThemeCol1;
         private System.Windows.Forms.ToolStripMenuItem mnuHelpToolStrip;

@@ -52,8 +52,9 @@ namespace FentaTec
         string chart_main_filter = "_monthly_";
         bool isDarkMode = false;
 
-        // Main.7.cs
-        bool _OnlyOneStart = true;
+        // Main.7.cs. Nothing sets _OnlyOneStart, so it keeps its default (false) and the licence
+        // labels are not read again on each activation.
+        bool _OnlyOneStart;
         string _SoftwareName = "";
         bool IsComboboxChanged = false;
         string myCatagory = "";
@@ -172,6 +173,39 @@ namespace FentaTec
         private void bgw_daily_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             MethodDaily();
+        }
+
+        // Windows that nothing else opens, reached from the settings menu (cms_setting).
+        private void ServerSetup_Click(object sender, EventArgs e)
+        {
+            FDraretoUi BALK1 = new FDraretoUi();
+            BALK1.Show();
+            new FServerSetup().ShowDialog();
+            BALK1.Close();
+        }
+
+        private void Connect_Click(object sender, EventArgs e)
+        {
+            FDraretoUi BALK1 = new FDraretoUi();
+            BALK1.Show();
+            new Fconnect().ShowDialog();
+            BALK1.Close();
+        }
+
+        private void SmsReminder_Click(object sender, EventArgs e)
+        {
+            FDraretoUi BALK1 = new FDraretoUi();
+            BALK1.Show();
+            new FsmsReminder().ShowDialog();
+            BALK1.Close();
+        }
+
+        private void BackUpReminder_Click(object sender, EventArgs e)
+        {
+            FDraretoUi BALK1 = new FDraretoUi();
+            BALK1.Show();
+            new FbackUpReminder().ShowDialog();
+            BALK1.Close();
         }
 
         // Main.6.cs: the warehouse tab of the ribbon.

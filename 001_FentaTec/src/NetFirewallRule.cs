@@ -8,7 +8,7 @@ namespace FentaTec
 
         public NetFirewallRule() {}
 
-        public bool isProgram { get { return string.IsNullOrEmpty(program) == true; } }
+        public bool isProgram { get { return string.IsNullOrEmpty(program) == false; } }
         /// <summary>
         /// An equal or lower portTo, including the default 0, means a single port.
         /// </summary>

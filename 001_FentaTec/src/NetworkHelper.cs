@@ -9,8 +9,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using MySqlConnector;
 using Newtonsoft.Json;
-using PosInformation;
-using Sadad.PcPos.Core.Dto;
 using Encoding = System.Text.Encoding;
 
 namespace FentaTec

@@ -26,10 +26,11 @@ namespace FentaTec
         public static string custom54() => customCopy("resideestakhdami54.rdlc");
     }
 
-    /// <summary>Captions that Fprint puts in front of report values.</summary>
+    /// <summary>Captions: the ones Fprint puts in front of report values, and window titles.</summary>
     public static class Titles
     {
         public static string CodeVahedPool = "واحد پول: ";
+        public static string FkharidPayAX = "پرداخت فاکتور خرید";
     }
 
     /// <summary>The organization line printed under a report (its _OrganizationWatermark).</summary>

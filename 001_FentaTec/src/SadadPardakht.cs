@@ -12,6 +12,12 @@ namespace FentaTec
 {
     public static class CchapfaktorRasmi_Pish
     {
+        /// <summary>Fills the print table with the pre-invoice's layout rows before Fprint shows it.</summary>
+        public static void Chap(string ID)
+        {
+            CopyPrintLayout(ID);
+        }
+
         static void CopyPrintLayout(string a)
         {
             string aaChap = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(18402);

@@ -125,6 +125,12 @@ namespace FentaTec
                 toolTip1.Show("ثبت نشده", lblDate);
         }
 
+        // The whole title, which the one-line label may cut.
+        private void lblTitle_MouseHover(object sender, EventArgs e)
+        {
+            toolTip1.Show(lblTitle.Text, lblTitle);
+        }
+
         private void pbxDone_MouseHover(object sender, EventArgs e)
         {
             if (_IsDone == "1")

@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
+using Resource = FentaTec.Properties.Resources;
 namespace FentaTec
 {
     /// <summary>

@@ -4,7 +4,7 @@ namespace FentaTec
 {
     public static class CNumberToWords
     {
-        private static readonly string[] digitsPersian = { "", "", "دو", "سه", "چهار", "پنج", "شش", "هفت", "هشت", "نه" };
+        private static readonly string[] digitsPersian = { "", "یک", "دو", "سه", "چهار", "پنج", "شش", "هفت", "هشت", "نه" };
         private static readonly string[] levelsPersian = { "", "", "بیست", "سی", "چهل", "پنجاه", "شصت", "هفتاد", "هشتاد", "نود" };
         private static readonly string[] hundredsPersian = { "", "صد", "دویست", "سیصد", "چهارصد", "پانصد", "ششصد", "هفتصد", "هشتصد", "نهصد" };
         private static readonly string[] levelsPersian2 = { "", "ده", "یازده", "دوازده", "سیزده", "چهارده", "پانزده", "شانزده", "هفده", "هیجده", "نوزده" };

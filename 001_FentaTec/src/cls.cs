@@ -29,7 +29,7 @@ namespace FentaTec
         }
     }
 
-    public static class CchapfaktorRasmi
+    public static partial class CchapfaktorRasmi
     {
         public static string FaktorHrof;
         public static string SeRaghamJozei = "";

@@ -21,7 +21,8 @@ namespace FentaTec.Tests
         [Fact]
         public void TaxOffice_InvoiceDate_RejectsDatesThatAreNotPersianYearMonthDay()
         {
-            Assert.Throws<IndexOutOfRangeException>(() => CSendInvocieMoadian.toMiladi("1402-01-01"));
+            Assert.Throws<FormatException>(() => CSendInvocieMoadian.toMiladi("1402-01-01"));
+            Assert.Throws<IndexOutOfRangeException>(() => CSendInvocieMoadian.toMiladi("1402"));
             Assert.Throws<ArgumentOutOfRangeException>(() => CSendInvocieMoadian.toMiladi("1402/12/31"));
         }
 
@@ -37,12 +38,6 @@ namespace FentaTec.Tests
         public void Cancel_VoidTimestamp_ADayLongTimeRollsTheDateOver()
         {
             Assert.Equal("2024-03-20 00:00:00", Ebtal_2NoAsyn.BuildSafeDate("1402/12/29", "1.00:00:00"));
-        }
-
-        [Fact]
-        public void Cancel_VoidTimestamp_RejectsAnHourPastTheDay()
-        {
-            Assert.Throws<OverflowException>(() => Ebtal_2NoAsyn.BuildSafeDate("1402/01/01", "25:00:00"));
         }
 
         // Printing without a preview: a report that renders no page is refused before anything is

@@ -45,6 +45,11 @@ namespace A
 
         public bool OriginalChange { get => originalChange; set => originalChange = value; }
 
+        /// <summary>
+        /// Whether WndProc draws the BorderColor frame; the designers switch it on.
+        /// </summary>
+        public bool ShowBorder { get; set; } = true;
+
         private void DatePicker_ValueChanged(object sender, EventArgs e)
         {
             if (sender is DateTimePicker)
@@ -55,7 +60,7 @@ namespace A
             base.WndProc(ref m);
             // The frame is drawn only when the control has no native border, and it is drawn after
             // the base handler so that it stays on top of the default non-client paint.
-            if (m.Msg == WM_NCPAINT && BorderColor != Color.Transparent && this.BorderStyle == BorderStyle.None)
+            if (m.Msg == WM_NCPAINT && ShowBorder && BorderColor != Color.Transparent && this.BorderStyle == BorderStyle.None)
             {
                 var hdc = GetWindowDC(this.Handle);
                 using (Graphics g = Graphics.FromHdcInternal(hdc))

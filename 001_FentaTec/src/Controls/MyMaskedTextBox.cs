@@ -50,6 +50,19 @@ namespace FentaTec
         /// <summary>Whether a calendar is offered beside the field.</summary>
         public bool HideOrShowCaleder { get; set; }
 
+        public bool HideBorder { get { return !ShowBorder; } set { ShowBorder = !value; } }
+
+        /// <summary>Whether only a bottom line is drawn instead of a full frame.</summary>
+        public bool UnderlinedStyle { get; set; }
+
+        /// <summary>Whether the caption floats above the field once it holds text.</summary>
+        public bool HasFloatingLabel { get; set; }
+
+        /// <summary>Whether the field changes colour while it has the focus.</summary>
+        public bool ChangeColorOnFocus { get; set; }
+
+        public bool ShowCalendarButton { get { return HideOrShowCaleder; } set { HideOrShowCaleder = value; } }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)

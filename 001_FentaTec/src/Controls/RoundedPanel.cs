@@ -6,7 +6,7 @@ namespace FentaTec
 {
     /// <summary>
     /// The panel that the designers build under the name RoundedPanel and give a corner radius
-    /// (Rounding, or CornerRadius / BorderRadius). A.RoundedPanel is sealed and takes its radius
+    /// (Rounding, or CornerRadius / BorderRadius / RoundCornerRadius). A.RoundedPanel is sealed and takes its radius
     /// under another name, so this is the one control written for that name.
     /// </summary>
     public class RoundedPanel : Panel
@@ -20,6 +20,8 @@ namespace FentaTec
         }
 
         public short CornerRadius { get { return Rounding; } set { Rounding = value; } }
+
+        public short RoundCornerRadius { get { return Rounding; } set { Rounding = value; } }
 
         public int BorderRadius { get { return Rounding; } set { Rounding = (short)value; } }
 

@@ -80,3 +80,21 @@ namespace FentaTec
         public static string W(int index) => global::A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(index);
     }
 }
+
+namespace MB
+{
+    // FAllinOne.cs: the word that a yes/no setting holds for "yes" (Fsettings' combos store "بله").
+    internal static class dic
+    {
+        public const string _Yes = "بله";
+    }
+}
+
+namespace MiraLin.CodeStyle
+{
+    // FileSystemNetwork.cs
+    internal static class StringEncoding
+    {
+        public static string GetString(int index) => global::A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(index);
+    }
+}

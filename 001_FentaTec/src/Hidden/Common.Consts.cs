@@ -5,5 +5,6 @@ namespace Common
     internal static class Consts
     {
         public static int GetInt(int index) => global::A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(index);
+        public static double GetDouble(int index) => global::A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(index);
     }
 }

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+
 namespace FentaTec
 {
     /// <summary>
@@ -25,6 +29,62 @@ namespace FentaTec
         public string indatim { get; set; }
         public string irtaxid { get; set; }
         public string inno { get; set; }
+    }
+
+    /// <summary>Replies of the tax-office registration service (FtanzimatModian).</summary>
+    public static class AC_Modian
+    {
+        public class Message : ApiStatus
+        {
+            public MessageData data { get; set; }
+            public string public_key { get; set; }
+            public string token { get; set; }
+        }
+
+        public class MessageData
+        {
+            public string fiscalStatus { get; set; }
+        }
+    }
+
+    /// <summary>Posts a form to a service address and reads its JSON reply.</summary>
+    public static class jsonStoreManagers
+    {
+        /// <summary>
+        /// Sends the values form-encoded to the full url and returns the reply read as T. When the
+        /// call fails or the reply is not a success, a T with status false is returned, and its
+        /// status_internet tells whether the internet could be reached.
+        /// </summary>
+        public static T POST_FUNC<T>(string url, Dictionary<string, string> values) where T : ApiStatus, new()
+        {
+            try
+            {
+                using (var httpClient = new HttpClient())
+                using (var form = new FormUrlEncodedContent(values ?? new Dictionary<string, string>()))
+                {
+                    HttpResponseMessage response = httpClient.PostAsync(url, form).Result;
+                    if (response.IsSuccessStatusCode)
+                    {
+                        T reply = Newtonsoft.Json.JsonConvert.DeserializeObject<T>(response.Content.ReadAsStringAsync().Result);
+                        if (reply != null)
+                            return reply;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            T failed = new T();
+            failed.status = false;
+            failed.status_internet = Ccommon.IsConnectedToInternet();
+            return failed;
+        }
+    }
+
+    /// <summary>The settings key of this installation (FtanzimatModian keeps one settings row per key).</summary>
+    public static class RESORT
+    {
+        public static string ID => Cmessages.ID_Setting_user_id;
     }
 }
 

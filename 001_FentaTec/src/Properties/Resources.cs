@@ -66,6 +66,42 @@ namespace FentaTec.Properties
         internal static Bitmap Modian_Active => Blank();
         internal static Bitmap Modian_noConnection => Blank();
         internal static Bitmap Modian_notActive => Blank();
+        internal static Bitmap NotConected32 => Blank();
+        internal static Bitmap LeftArrow => Blank();
+        internal static Bitmap complete25 => Blank();
+
+        // Text resources (FfroshBarkodAx_takhfif.cs): not part of the first commit, so each is empty.
+        internal static string Bn_0_Bprbjy_btn => "";
+        internal static string MovjodinistBa => "";
+        internal static string NEW => "";
+        internal static string Radifha_tedadradif => "";
+        internal static string Select_pro_code_from_barkod_def => "";
+        internal static string abfrosh => "";
+        internal static string bp_0_BrushColor => "";
+        internal static string bp_1_BrushColor => "";
+        internal static string bp_1_BrushColor_def => "";
+        internal static string fk_kala => "";
+        internal static string key => "";
+        internal static string key2_ => "";
+        internal static string key_ => "";
+        internal static string n_0 => "";
+        internal static string offmsg => "";
+        internal static string p_EPetybarCode => "";
+        internal static string p_add_by_default => "";
+        internal static string p_baetbMikonadBa => "";
+        internal static string p_by_fix_Count => "";
+        internal static string p_by_fix_Count_def => "";
+        internal static string p_if_x_True_add_by_default => "";
+        internal static string p_page_flag => "";
+        internal static string p_when_empty_barkod_enter_in => "";
+        internal static string p_when_empty_barkod_enter_in_def => "";
+        internal static string page_settings_clr => "";
+        internal static string q => "";
+        internal static string s_CanChangeFroshPrice => "";
+        internal static string s_Ent => "";
+        internal static string s_Fin => "";
+        internal static string s_by_anbar => "";
+        internal static string sp => "";
     }
 }
 
@@ -75,6 +111,8 @@ namespace BrilatraHesab.Properties
     {
         internal static System.Drawing.Bitmap Search_32 => FentaTec.Properties.Resources.Search_32;
         internal static System.Drawing.Bitmap blankKardeks => FentaTec.Properties.Resources.Blank();
+        internal static System.Drawing.Bitmap _3dot_32 => FentaTec.Properties.Resources._3dot_32;
+        internal static System.Drawing.Bitmap refresh24 => FentaTec.Properties.Resources.refresh24;
     }
 }
 
@@ -83,5 +121,6 @@ namespace MiraLin.Properties
     internal static class Resources
     {
         internal static System.Drawing.Bitmap Search_32 => FentaTec.Properties.Resources.Search_32;
+        internal static System.Drawing.Bitmap refresh24 => FentaTec.Properties.Resources.refresh24;
     }
 }

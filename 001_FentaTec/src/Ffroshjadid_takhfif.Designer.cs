@@ -1,0 +1,397 @@
+using System;
+using System.Windows.Forms;
+using TextBoxEx = FentaTec.MyTextBox_Str;
+using NumberBox = FentaTec.NumericTextBox;
+using ComboBoxEx = FentaTec.BrilatraComboBox;
+using LabelEx = A.CaptionLabel;
+using CaptionLabel = A.CaptionLabel;
+using GroupBoxEx = System.Windows.Forms.GroupBox;
+using ButtonEx = FentaTec.ShortcutButton;
+
+namespace FentaTec
+{
+    /// <summary>
+    /// The designer part of Ffroshjadid_takhfif, which no file held. Its pieces call the same
+    /// controls and values under two sets of names: Ffroshjadid_takhfif.cs (bigGridview,
+    /// txtFaktorFroosh, cmbMoshtari, ...) and Ffroshjadid_takhfif.2.cs (dgvFactor, Codefactor_tb,
+    /// NameMoshtari_cb, ...); the second names are joined to the first below. The return-of-sale
+    /// panel of Ffroshjadid_takhfif.3.cs keeps its own controls.
+    /// </summary>
+    public partial class Ffroshjadid_takhfif
+    {
+        // Ffroshjadid_takhfif.2.cs names for the controls and values of Ffroshjadid_takhfif.cs.
+        private DataGridView dgvFactor => bigGridview;
+        private MyTextBox_Str Codefactor_tb => txtFaktorFroosh;
+        private ComboBoxEx NameMoshtari_cb => cmbMoshtari;
+        private TextBoxEx Tarikh_pr => txtDate;
+        // The time box: the .cs piece fills txtazdayat with Cdate.Time(); MojodiSaz saves ID_cb under the time column.
+        private TextBoxEx ID_cb => txtazdayat;
+        // The product/customer suggestion panel: Load stores panel2's width as Cvariables.width_pnlKala.
+        private Panel pnl_Kala => panel2;
+        private Timer timerSearch => TimerJostoKala;
+        // "0" while the invoice is new, the other value once it is saved or opened (the .cs piece's mohasebe).
+        private string SV { get { return mohasebe; } set { mohasebe = value; } }
+        // The customer's id, which DGrid hands to CfroshHesab.Hesab as carn.
+        private string JMoshtari { get { return carn; } set { carn = value; } }
+        private System.ComponentModel.IContainer c07f00e30cc005fd02c12482ad28663db => components;
+
+        private string JHesabMoshtari = "";
+        private string SaveMode = "";
+        private bool AddHesabMoshtari;
+        private string lastSearchText = "";
+        private string cf71dcdec557c0ba02484f8b499c25b61 = "";
+        private string c3c9cb426619ba53064f2aa71bb5e8fcf = "";
+
+        private NumberBox TMHK_kol;
+        private NumberBox Pardakhti_txt;
+        private NumberBox Mandeh_txt;
+        private TextBoxEx ShomaraFaktor_txt;
+        private TextBoxEx CodeMoshtari_tx;
+        private LabelEx BedOrBes_lbl;
+        private ButtonEx AddMashtari1;
+        private ButtonEx btnSelectName;
+        private ButtonEx btnNewName;
+        private ButtonEx btnPriceList;
+        private ButtonEx btnPay;
+        private ButtonEx Save_Print;
+        private ComboBox cbChapTwoLine;
+        private PictureBox pictureBox_Sabad;
+        private Panel pnlSabad;
+        private TextBox Ghlm1;
+
+        // The return-of-sale panel (Ffroshjadid_takhfif.3.cs).
+        private TextBox cbb17b76d613de871776cc68de261d992;
+        private TextBox c2a8600b5f7f1e6153be0fc9b9a3ca6f7;
+        private DataGridView c5142a7e1b558a572df0b5513552db8d5;
+        private CheckBox c6f9de2a7ea2923cf24b81a655170ca34;
+        private Panel cb3c2dac5a6fa3af09f08dcddce540bcf;
+        private TextBox c536323df4b921a243786c3e772df08cc;
+        private TextBox ca5102bb52581d2ad56793a49b28c2054;
+        private TextBox c86589521c09a949f4a8db237c95f4cea;
+        private TextBox cad640e867cc938ed21eb0172f01fee27;
+        private TextBox cc0a0fb6cdab1bb8bb408d33521f6c0bf;
+        private NumericUpDown c9b7a5d5b835fdf17292d76d1b9f89445;
+        private Button btnstore;
+        private Button btndelete;
+
+        /// <summary>The .cs piece's search timer ticks into the customer search of the .2 piece.</summary>
+        private void TimerJostoKala_Tick(object sender, EventArgs e)
+        {
+            timerSearch_Tick(sender, e);
+        }
+
+        /// <summary>Reloads the lines and totals (the .cs piece's DGrid).</summary>
+        private void TZahrFill()
+        {
+            DGrid();
+        }
+
+        /// <summary>Runs over the lines just loaded: count with unit, return marks and the total (DoMasir).</summary>
+        private void CheckNoeFaktor()
+        {
+            DoMasir();
+        }
+
+        /// <summary>A customer picked from the suggestion panel becomes the invoice's customer.</summary>
+        private void NameMoshtari_cb_SelectionChanged(string name)
+        {
+            NameMoshtari_cb.Text = name;
+            NameMoshtari_cb.SelectedItem = name;
+            pnl_Kala.Visible = false;
+            Ffroshjadid_takhfif_LoadMoshtari(this, EventArgs.Empty);
+        }
+
+        /// <summary>Skins the person grid of the return-of-sale panel after each search.</summary>
+        private void c69b2371586356cf655083bb1b75e5a44()
+        {
+            DB.DatagridSkin(c5142a7e1b558a572df0b5513552db8d5);
+        }
+
+        private void InitializeComponent()
+        {
+            panel1 = new Panel();
+            bigGridview = new DataGridView();
+            txtFaktorFroosh = new MyTextBox_Str();
+            txtDate = new TextBoxEx();
+            cmbMoshtari = new ComboBoxEx();
+            txtMablaghAsli = new NumberBox();
+            panel3 = new Panel();
+            panel4 = new Panel();
+            labelEx1 = new LabelEx();
+            labelEx2 = new LabelEx();
+            labelEx3 = new LabelEx();
+            labelEx4 = new LabelEx();
+            captionLabel1 = new CaptionLabel();
+            captionLabel2 = new CaptionLabel();
+            captionLabel3 = new CaptionLabel();
+            captionLabel4 = new CaptionLabel();
+            captionLabel5 = new CaptionLabel();
+            captionLabel6 = new CaptionLabel();
+            captionLabel7 = new CaptionLabel();
+            captionLabel8 = new CaptionLabel();
+            captionLabel9 = new CaptionLabel();
+            captionLabel10 = new CaptionLabel();
+            txtNoeFaktor = new NumberBox();
+            label1 = new Label();
+            label2 = new Label();
+            label3 = new Label();
+            label4 = new Label();
+            label5 = new Label();
+            label6 = new Label();
+            label7 = new Label();
+            label8 = new Label();
+            label9 = new Label();
+            label10 = new Label();
+            label11 = new Label();
+            groupBoxEx1 = new GroupBoxEx();
+            groupBoxEx2 = new GroupBoxEx();
+            textBox1 = new TextBox();
+            textBox2 = new TextBox();
+            txtTAkhfifextra = new NumberBox();
+            txtMablaghNH = new NumberBox();
+            cmbNoe = new ComboBoxEx();
+            Column1 = new DataGridViewTextBoxColumn();
+            Column2 = new DataGridViewTextBoxColumn();
+            Column3 = new DataGridViewTextBoxColumn();
+            Column4 = new DataGridViewTextBoxColumn();
+            Column5 = new DataGridViewTextBoxColumn();
+            Column6 = new DataGridViewTextBoxColumn();
+            Column7 = new DataGridViewTextBoxColumn();
+            Column8 = new DataGridViewTextBoxColumn();
+            Column9 = new DataGridViewTextBoxColumn();
+            Column10 = new DataGridViewTextBoxColumn();
+            Column11 = new DataGridViewTextBoxColumn();
+            txtazdayat = new TextBoxEx();
+            panel2 = new Panel();
+            panel5 = new Panel();
+            panel6 = new Panel();
+            buttonEx1 = new ButtonEx();
+            button1 = new Button();
+            button2 = new Button();
+            EditK = new ButtonEx();
+            BtnNegative = new ButtonEx();
+            txtDetail1 = new NumberBox();
+            txtDetail2 = new TextBoxEx();
+            txtDetail3 = new TextBoxEx();
+            cmbForushande = new ComboBoxEx();
+            CheckReservble = new CheckBox();
+            TMHK_kol = new NumberBox();
+            Pardakhti_txt = new NumberBox();
+            Mandeh_txt = new NumberBox();
+            ShomaraFaktor_txt = new TextBoxEx();
+            CodeMoshtari_tx = new TextBoxEx();
+            BedOrBes_lbl = new LabelEx();
+            AddMashtari1 = new ButtonEx();
+            btnSelectName = new ButtonEx();
+            btnNewName = new ButtonEx();
+            btnPriceList = new ButtonEx();
+            btnPay = new ButtonEx();
+            Save_Print = new ButtonEx();
+            cbChapTwoLine = new ComboBox();
+            pictureBox_Sabad = new PictureBox();
+            pnlSabad = new Panel();
+            Ghlm1 = new TextBox();
+            cbb17b76d613de871776cc68de261d992 = new TextBox();
+            c2a8600b5f7f1e6153be0fc9b9a3ca6f7 = new TextBox();
+            c5142a7e1b558a572df0b5513552db8d5 = new DataGridView();
+            c6f9de2a7ea2923cf24b81a655170ca34 = new CheckBox();
+            cb3c2dac5a6fa3af09f08dcddce540bcf = new Panel();
+            c536323df4b921a243786c3e772df08cc = new TextBox();
+            ca5102bb52581d2ad56793a49b28c2054 = new TextBox();
+            c86589521c09a949f4a8db237c95f4cea = new TextBox();
+            cad640e867cc938ed21eb0172f01fee27 = new TextBox();
+            cc0a0fb6cdab1bb8bb408d33521f6c0bf = new TextBox();
+            c9b7a5d5b835fdf17292d76d1b9f89445 = new NumericUpDown();
+            btnstore = new Button();
+            btndelete = new Button();
+            ((System.ComponentModel.ISupportInitialize)bigGridview).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)c5142a7e1b558a572df0b5513552db8d5).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)c9b7a5d5b835fdf17292d76d1b9f89445).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pictureBox_Sabad).BeginInit();
+            SuspendLayout();
+
+            // bigGridview: the invoice lines (the .2 piece's dgvFactor)
+            bigGridview.Columns.AddRange(new DataGridViewColumn[] { Column1, Column2, Column3, Column4, Column5, Column6, Column7, Column8, Column9, Column10, Column11 });
+            bigGridview.Dock = DockStyle.Fill;
+            bigGridview.AllowUserToAddRows = false;
+            bigGridview.ReadOnly = true;
+            bigGridview.RowHeadersVisible = false;
+            bigGridview.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            bigGridview.CellContentClick += new DataGridViewCellEventHandler(dgvFactor_CellContentClick);
+            bigGridview.CellDoubleClick += new DataGridViewCellEventHandler(dgvFactor_CellDoubleClick);
+            bigGridview.CellDoubleClick += new DataGridViewCellEventHandler(CountaetID_DoubleClick);
+
+            // panel1: the invoice header
+            panel1.Dock = DockStyle.Top;
+            panel1.Height = 150;
+            Control[] header = { txtFaktorFroosh, txtDate, txtazdayat, cmbMoshtari, CodeMoshtari_tx, txtNoeFaktor, ShomaraFaktor_txt, cmbNoe, cmbForushande, txtDetail1, txtDetail2, txtDetail3 };
+            Label[] headerLabels = { captionLabel1, captionLabel2, captionLabel3, captionLabel4, captionLabel5, captionLabel6, captionLabel7, captionLabel8, captionLabel9, captionLabel10, label1, label2 };
+            for (int i = 0; i < header.Length; i++)
+            {
+                header[i].Location = new System.Drawing.Point(660 - (i % 4) * 215, 8 + (i / 4) * 34);
+                header[i].Size = new System.Drawing.Size(120, 26);
+                headerLabels[i].Location = new System.Drawing.Point(782 - (i % 4) * 215, 10 + (i / 4) * 34);
+                headerLabels[i].Size = new System.Drawing.Size(88, 24);
+                panel1.Controls.Add(header[i]);
+                panel1.Controls.Add(headerLabels[i]);
+            }
+            cmbMoshtari.TextChanged += new EventHandler(NameMoshtari_cb_TextChanged);
+            cmbMoshtari.KeyDown += new KeyEventHandler(NameMoshtari_cb_KeyDown);
+            CodeMoshtari_tx.TextChanged += new EventHandler(CodeMoshtari_tx_TextChanged);
+            CodeMoshtari_tx.TextChanged += new EventHandler(SearchMoshtari_Changed);
+            cmbNoe.Items.AddRange(new object[] { "", "" });
+            cmbForushande.DropDownStyle = ComboBoxStyle.DropDownList;
+            BedOrBes_lbl.Location = new System.Drawing.Point(10, 112);
+            BedOrBes_lbl.Size = new System.Drawing.Size(300, 26);
+            CheckReservble.Location = new System.Drawing.Point(330, 112);
+            CheckReservble.Size = new System.Drawing.Size(120, 24);
+            panel1.Controls.Add(BedOrBes_lbl);
+            panel1.Controls.Add(CheckReservble);
+
+            // panel2: the suggestion panel of the customer search (the .2 piece's pnl_Kala)
+            panel2.Location = new System.Drawing.Point(445, 76);
+            panel2.Size = new System.Drawing.Size(250, 120);
+            panel2.Visible = false;
+            panel2.AutoScroll = true;
+
+            // panel3: the buttons
+            panel3.Dock = DockStyle.Right;
+            panel3.Width = 130;
+            ButtonEx[] buttons = { btnSelectName, btnNewName, AddMashtari1, btnPriceList, btnPay, Save_Print, EditK, BtnNegative, buttonEx1 };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                buttons[i].Location = new System.Drawing.Point(8, 8 + i * 40);
+                buttons[i].Size = new System.Drawing.Size(114, 34);
+                buttons[i].TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                panel3.Controls.Add(buttons[i]);
+            }
+            btnSelectName.Click += new EventHandler(btnSelectName_Click);
+            btnNewName.Click += new EventHandler(btnNewName_Click);
+            AddMashtari1.Click += new EventHandler(addMashtari_Click);
+            btnPriceList.Click += new EventHandler(btnPriceList_Click);
+            btnPay.Click += new EventHandler(btnPay_Click);
+            Save_Print.Click += new EventHandler(Save_Print_Click);
+            cbChapTwoLine.DropDownStyle = ComboBoxStyle.DropDownList;
+            cbChapTwoLine.Items.AddRange(new object[] { "", "", "" });
+            cbChapTwoLine.Location = new System.Drawing.Point(8, 8 + buttons.Length * 40);
+            cbChapTwoLine.Size = new System.Drawing.Size(114, 26);
+            cbChapTwoLine.SelectedIndexChanged += new EventHandler(cbChapTwoLine_SelectedIndexChanged);
+            button1.Location = new System.Drawing.Point(8, 48 + buttons.Length * 40);
+            button1.Size = new System.Drawing.Size(114, 30);
+            button2.Location = new System.Drawing.Point(8, 84 + buttons.Length * 40);
+            button2.Size = new System.Drawing.Size(114, 30);
+            panel3.Controls.Add(cbChapTwoLine);
+            panel3.Controls.Add(button1);
+            panel3.Controls.Add(button2);
+
+            // panel4: the totals and the payment
+            panel4.Dock = DockStyle.Bottom;
+            panel4.Height = 76;
+            panel4.Paint += new PaintEventHandler(OikTxt_Paint);
+            Control[] totals = { txtMablaghAsli, txtTAkhfifextra, txtMablaghNH, TMHK_kol, Pardakhti_txt, Mandeh_txt };
+            Label[] totalLabels = { labelEx1, labelEx2, labelEx3, labelEx4, label3, label4 };
+            for (int i = 0; i < totals.Length; i++)
+            {
+                totals[i].Location = new System.Drawing.Point(660 - (i % 3) * 240, 6 + (i / 3) * 34);
+                totals[i].Size = new System.Drawing.Size(130, 26);
+                totalLabels[i].Location = new System.Drawing.Point(792 - (i % 3) * 240, 8 + (i / 3) * 34);
+                totalLabels[i].Size = new System.Drawing.Size(96, 24);
+                panel4.Controls.Add(totals[i]);
+                panel4.Controls.Add(totalLabels[i]);
+            }
+            Pardakhti_txt.TextChanged += new EventHandler(Pardakhti_txt_TextChanged);
+            TMHK_kol.TextChanged += new EventHandler(CCTwoTxt_TextChanged);
+            Mandeh_txt.ReadOnly = true;
+            pictureBox_Sabad.Location = new System.Drawing.Point(10, 6);
+            pictureBox_Sabad.Size = new System.Drawing.Size(32, 32);
+            pictureBox_Sabad.Cursor = Cursors.Hand;
+            pictureBox_Sabad.Click += new EventHandler(pictureBox_Sabad_Click);
+            panel4.Controls.Add(pictureBox_Sabad);
+
+            // pnlSabad: the basket entry, shown by the basket picture
+            pnlSabad.Location = new System.Drawing.Point(10, 200);
+            pnlSabad.Size = new System.Drawing.Size(260, 80);
+            pnlSabad.Visible = false;
+            Ghlm1.Location = new System.Drawing.Point(10, 10);
+            Ghlm1.Size = new System.Drawing.Size(240, 26);
+            pnlSabad.Controls.Add(Ghlm1);
+            pnlSabad.Controls.Add(groupBoxEx1);
+            groupBoxEx1.Location = new System.Drawing.Point(10, 40);
+            groupBoxEx1.Size = new System.Drawing.Size(240, 36);
+            groupBoxEx1.Controls.Add(textBox1);
+            textBox1.Location = new System.Drawing.Point(6, 10);
+
+            // cb3c2dac…: the return-of-sale panel (Ffroshjadid_takhfif.3.cs), opened by its check box
+            c6f9de2a7ea2923cf24b81a655170ca34.Location = new System.Drawing.Point(480, 112);
+            c6f9de2a7ea2923cf24b81a655170ca34.Size = new System.Drawing.Size(120, 24);
+            c6f9de2a7ea2923cf24b81a655170ca34.CheckedChanged += new EventHandler(Ptakhfif_VisibleChanged);
+            panel1.Controls.Add(c6f9de2a7ea2923cf24b81a655170ca34);
+            cb3c2dac5a6fa3af09f08dcddce540bcf.Location = new System.Drawing.Point(280, 200);
+            cb3c2dac5a6fa3af09f08dcddce540bcf.Size = new System.Drawing.Size(420, 260);
+            cb3c2dac5a6fa3af09f08dcddce540bcf.Visible = false;
+            Control[] ret = { c2a8600b5f7f1e6153be0fc9b9a3ca6f7, cbb17b76d613de871776cc68de261d992, c9b7a5d5b835fdf17292d76d1b9f89445, c536323df4b921a243786c3e772df08cc, ca5102bb52581d2ad56793a49b28c2054, c86589521c09a949f4a8db237c95f4cea, cad640e867cc938ed21eb0172f01fee27, cc0a0fb6cdab1bb8bb408d33521f6c0bf };
+            for (int i = 0; i < ret.Length; i++)
+            {
+                ret[i].Location = new System.Drawing.Point(290 - (i % 2) * 140, 8 + (i / 2) * 30);
+                ret[i].Size = new System.Drawing.Size(120, 24);
+                cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(ret[i]);
+            }
+            c2a8600b5f7f1e6153be0fc9b9a3ca6f7.TextChanged += new EventHandler(ExeQ0);
+            cbb17b76d613de871776cc68de261d992.TextChanged += new EventHandler(ExeQ);
+            c9b7a5d5b835fdf17292d76d1b9f89445.Maximum = decimal.MaxValue;
+            c9b7a5d5b835fdf17292d76d1b9f89445.ValueChanged += new EventHandler(txttedadroozha_ValueChanged);
+            c5142a7e1b558a572df0b5513552db8d5.Location = new System.Drawing.Point(10, 130);
+            c5142a7e1b558a572df0b5513552db8d5.Size = new System.Drawing.Size(400, 90);
+            c5142a7e1b558a572df0b5513552db8d5.ReadOnly = true;
+            c5142a7e1b558a572df0b5513552db8d5.AllowUserToAddRows = false;
+            btnstore.Location = new System.Drawing.Point(310, 226);
+            btnstore.Size = new System.Drawing.Size(100, 28);
+            btnstore.Click += new EventHandler(btnstore_Click);
+            btndelete.Location = new System.Drawing.Point(200, 226);
+            btndelete.Size = new System.Drawing.Size(100, 28);
+            btndelete.Click += new EventHandler(btndelete_Click);
+            cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(c5142a7e1b558a572df0b5513552db8d5);
+            cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(btnstore);
+            cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(btndelete);
+
+            panel5.Dock = DockStyle.Fill;
+            panel5.Controls.Add(bigGridview);
+            panel6.Dock = DockStyle.Top;
+            panel6.Height = 0;
+            panel6.Controls.Add(groupBoxEx2);
+            groupBoxEx2.Controls.Add(textBox2);
+            groupBoxEx2.Controls.Add(label5);
+            groupBoxEx2.Controls.Add(label6);
+            groupBoxEx2.Controls.Add(label7);
+            groupBoxEx2.Controls.Add(label8);
+            groupBoxEx2.Controls.Add(label9);
+            groupBoxEx2.Controls.Add(label10);
+            groupBoxEx2.Controls.Add(label11);
+
+            // Ffroshjadid_takhfif
+            ClientSize = new System.Drawing.Size(1000, 600);
+            Controls.Add(cb3c2dac5a6fa3af09f08dcddce540bcf);
+            Controls.Add(pnlSabad);
+            Controls.Add(panel2);
+            Controls.Add(panel5);
+            Controls.Add(panel6);
+            Controls.Add(panel4);
+            Controls.Add(panel3);
+            Controls.Add(panel1);
+            panel2.BringToFront();
+            pnlSabad.BringToFront();
+            cb3c2dac5a6fa3af09f08dcddce540bcf.BringToFront();
+            Name = "Ffroshjadid_takhfif";
+            RightToLeft = RightToLeft.Yes;
+            StartPosition = FormStartPosition.CenterScreen;
+            Load += new EventHandler(Ffroshjadid_takhfif_Load);
+            Load += new EventHandler(Ffroshjadid_takhfif_LoadMoshtari);
+            FormClosing += new FormClosingEventHandler(Ffroshjadid_takhfif_FormClosing);
+            ((System.ComponentModel.ISupportInitialize)bigGridview).EndInit();
+            ((System.ComponentModel.ISupportInitialize)c5142a7e1b558a572df0b5513552db8d5).EndInit();
+            ((System.ComponentModel.ISupportInitialize)c9b7a5d5b835fdf17292d76d1b9f89445).EndInit();
+            ((System.ComponentModel.ISupportInitialize)pictureBox_Sabad).EndInit();
+            ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,303 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using MySqlConnector;
+using MyNumericUpDown_Dec = System.Windows.Forms.NumericUpDown;
+using MyLabel = A.CaptionLabel;
+using MyComboBox = FentaTec.BrilatraComboBox;
+using MyTextBox_Num = FentaTec.NumericTextBox;
+
+namespace FentaTec
+{
+    /// <summary>
+    /// The designer part of Ffroshjadid_takhfifAx (a line of a sale with discount), which no file
+    /// held. Ffroshjadid_takhfifAx.cs names the controls and values in plain words; the .2, .3 and
+    /// .4 pieces call the same ones under renamed identifiers, which are joined to them below by
+    /// what the pieces do with them (e.g. the discount percent box is the one whose text is kept
+    /// between the two bounds and multiplied with the unit price into the discount amount).
+    /// </summary>
+    public partial class Ffroshjadid_takhfifAx
+    {
+        // Controls.
+        private MyTextBox_Num cf2e057a4118a9cdbec852f508e88aaf5 => txtCount;
+        private MyTextBox_Num cc0bd34749caa0d89ead7f0ad994bcc94 => txtPrice;
+        private MyTextBox_Num ce93493965b66cc098170d501c32fff3e => txtTakhfif;
+        private MyTextBox_Num c9b5b6e9968a6b1a9fe06ff4de6e7d2e5 => txtTakhfifPercent;
+        // The net unit price (price less discount), which Zarb multiplies by the count into the total.
+        private MyTextBox_Num c896c6b0f59c6b7934194ac59e6ecce8e => txtTotalPrice;
+        private MyTextBox_Num c3b91034cd8bf3857ad1ee6a0e54d22f2 => txtTotal;
+        private MyComboBox c883413dff2e8e74457b15bfbfafb188e => cmbUnit;
+        private MyComboBox c869648c5aefca62ddf46bde328fb3cce => cmbKala;
+        private MyComboBox cd77f2d54773f7737a0da9f698083cf25 => cmbAnbar;
+        private MyComboBox c7092dd49ec101b0cab79c649ba8997be => cmbType;
+        private MyComboBox c6a378f65a184cf63308628a5fef517f2 => cmbArz;
+        private Label caa5b859e81b2adaa5cb04e2672fd140f => lblWarning;
+        private Label c212ea45c8224e0d6c44f3766394b4b74 => lblDaramad;
+        private CheckBox c8b6c91a8cefd0ded1aea7f076897f3e3 => chkOption;
+        private Panel cdb016da3bc752c1265d0814fc75c2042 => pnlGrid;
+        private DataGridView cc1f7e75168f0a1a2e6765cd9394452c0 => dgvItems;
+        private RadioButton caaeb15aa34492d9a99569c866d22f612 => rdbOption1;
+        private ErrorProvider c36657abb16cfcee7ede6a1261462550d => errorProvider1;
+        private MyTextBox_Str c0130d41cceb85da6cba99a568fd5962c => txtBarcode;
+        private TextBox c54fd9979fb7ee4aaed095b50aa562e1b => txtSearch;
+        private Panel ce32a8d4cbdd08e9bd9754da22499d8ec => pnlKala;
+        private Timer c3c92967b334b8c9ebb4f1ccca3eddfe3 => _timer;
+        private System.ComponentModel.IContainer c07f00e30cc005fd02c12482ad28663db => components;
+
+        // Values of the record being edited.
+        private string cbbdb5e5681d103701cc2373796ce0342 { get { return _idRecord; } set { _idRecord = value; } }
+        private string cfcb6b9290b470aa68a613ce282a1dc75 { get { return _fkFaktor; } set { _fkFaktor = value; } }
+        private string cf53003f138e8e36ce2be7e0ae77e4a31 { get { return _oldCount; } set { _oldCount = value; } }
+        private string c59b308b37081710b7e86e4fe257e5218 { get { return _oldUnit; } set { _oldUnit = value; } }
+        private string cde8e19f5bf6dc78258c8f3e9ab5e9714 { get { return _oldPrice; } set { _oldPrice = value; } }
+
+        // Values of the product chosen, which only the renamed pieces use.
+        private string ceec9a642da9bcbfd9434f195fb4d5655 = "";
+        private double ca82fa6f26fcd518d47e0d2070f2d3dc6;
+        private double c176669a7573e0f213a694c789a3dfd2d;
+        private double c45538b4fe22605d2b665c07f1ac3f864;
+        private double c91295e5d54d9cbae6f0c42f4f88cfd83;
+        private double cb63c25f53f8d6f9718e564b5021536ad;
+        private string c91f2ee08a1b571d02ec0b2c742e3c7d9 = "";
+        private string cfdce34774ef09e2856a5d9b1a81eb75c = "";
+        private string c4e06a62c80421a53474c0d3254a19cc4 = "";
+        private string cdeb8ee2307bc40c8a979283238452728 = "";
+        private string c64d09131ef317aaa59af37a444e0a4ca = "";
+        private string c9ca2f596b24d893753fe9d3827abcc52 = "";
+        private bool c42c4b44f362c8adcc1e6baa635f19bf9;
+        private bool ccd8d174a7d3b8d95d11c29ad618716ad;
+        private bool c396096489a6d6822b55487488540f740;
+        private bool c3d0d0df30c830d75d2c8fc973b198c6a;
+
+        private TextBox c704a08096fc0258ed25798f0257e3bf2;
+        private Label c57822b69395baca3d75ba6b5e57a03b6;
+        private Label c369bca489910ff3861a3b1823770d2fa;
+        private Button btnEdit;
+        private Button btnDelete;
+        private Button btnClear;
+        private Button btnNewKala;
+
+        /// <summary>The search timer (_timer) ticks into the product search of the .3 piece.</summary>
+        private void Timer_Tick(object sender, EventArgs e)
+        {
+            OnTimerTick(sender, e);
+        }
+
+        /// <summary>A product picked from the suggestion panel is loaded into the line (_Search).</summary>
+        private void OnItemClicked(string name)
+        {
+            _Search(name);
+        }
+
+        /// <summary>After the unit price changes, the purchase price and profit line is refreshed.</summary>
+        private void i_tavizeh_Leave(object sender, EventArgs e)
+        {
+            cfd23e6a3b271a3ea8e0a475dad1c4386(sender, e);
+        }
+
+        /// <summary>
+        /// Enter in the grid takes the barcode typed in txtBarcode (which the caller clears
+        /// afterwards) and loads its product into the line.
+        /// </summary>
+        private void F_Enter()
+        {
+            string barcode = txtBarcode.Text.Trim();
+            if (barcode == "")
+                return;
+            string name = DB.KEY("select namekala from kala where barcode = @barcode", new MySqlParameter("@barcode", barcode));
+            if (name != "")
+                _Search(name);
+        }
+
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            panel1 = new Panel();
+            lblTitle = new Label();
+            lblAnbar = new MyLabel();
+            cmbAnbar = new MyComboBox();
+            nudAnbar = new MyNumericUpDown_Dec();
+            lblKala = new MyLabel();
+            cmbKala = new MyComboBox();
+            nudKala = new MyNumericUpDown_Dec();
+            lblCount = new MyLabel();
+            txtCount = new MyTextBox_Num();
+            nudCount = new MyNumericUpDown_Dec();
+            cmbUnit = new MyComboBox();
+            nudUnit = new MyNumericUpDown_Dec();
+            cmbType = new MyComboBox();
+            cmbArz = new MyComboBox();
+            txtPrice = new MyTextBox_Num();
+            nudPrice = new MyNumericUpDown_Dec();
+            txtTakhfifPercent = new MyTextBox_Num();
+            nudTakhfifPercent = new MyNumericUpDown_Dec();
+            txtTakhfif = new MyTextBox_Num();
+            nudTakhfifAmount = new MyNumericUpDown_Dec();
+            nudTakhfif = new MyNumericUpDown_Dec();
+            txtTotalPrice = new MyTextBox_Num();
+            txtTotal = new MyTextBox_Num();
+            nudTotal = new MyNumericUpDown_Dec();
+            nudMojodi = new MyNumericUpDown_Dec();
+            txtDescription = new MyTextBox_Str();
+            lblWarning = new Label();
+            lblDaramad = new Label();
+            label1 = new Label();
+            label2 = new Label();
+            label3 = new Label();
+            label4 = new Label();
+            label5 = new Label();
+            label6 = new Label();
+            label7 = new Label();
+            btnSave = new Button();
+            btnEdit = new Button();
+            btnDelete = new Button();
+            btnClear = new Button();
+            btnNewKala = new Button();
+            chkOption = new CheckBox();
+            pnlGrid = new Panel();
+            dgvItems = new DataGridView();
+            colColumn1 = new DataGridViewTextBoxColumn();
+            colColumn2 = new DataGridViewTextBoxColumn();
+            colColumn3 = new DataGridViewTextBoxColumn();
+            colColumn4 = new DataGridViewTextBoxColumn();
+            pnlRadio = new Panel();
+            rdbOption1 = new RadioButton();
+            rdbOption2 = new RadioButton();
+            errorProvider1 = new ErrorProvider(components);
+            errorProvider2 = new ErrorProvider(components);
+            pnlSearch = new Panel();
+            nudSearch = new System.Windows.Forms.NumericUpDown();
+            txtSearch = new TextBox();
+            pnlBarcode = new Panel();
+            txtBarcode = new MyTextBox_Str();
+            nudBarcode = new MyNumericUpDown_Dec();
+            pnlKala = new Panel();
+            c704a08096fc0258ed25798f0257e3bf2 = new TextBox();
+            c57822b69395baca3d75ba6b5e57a03b6 = new Label();
+            c369bca489910ff3861a3b1823770d2fa = new Label();
+            ((System.ComponentModel.ISupportInitialize)dgvItems).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)errorProvider1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)errorProvider2).BeginInit();
+            SuspendLayout();
+
+            // panel1: the line's fields
+            panel1.Dock = DockStyle.Top;
+            panel1.Height = 260;
+            lblTitle.Dock = DockStyle.Top;
+            lblTitle.Height = 30;
+            lblTitle.TextAlign = ContentAlignment.MiddleCenter;
+            panel1.Controls.Add(lblTitle);
+            Control[] fields = { cmbAnbar, cmbKala, cmbType, txtCount, cmbUnit, cmbArz, txtPrice, txtTakhfifPercent, txtTakhfif, txtTotalPrice, txtTotal, txtDescription, c704a08096fc0258ed25798f0257e3bf2 };
+            Label[] labels = { lblAnbar, lblKala, label1, lblCount, label2, label3, label4, label5, label6, label7, c57822b69395baca3d75ba6b5e57a03b6, new Label(), new Label() };
+            for (int i = 0; i < fields.Length; i++)
+            {
+                fields[i].Location = new Point(470 - (i % 3) * 230, 40 + (i / 3) * 36);
+                fields[i].Size = new Size(140, 26);
+                labels[i].Location = new Point(612 - (i % 3) * 230, 42 + (i / 3) * 36);
+                labels[i].Size = new Size(80, 24);
+                panel1.Controls.Add(fields[i]);
+                panel1.Controls.Add(labels[i]);
+            }
+            cmbType.Items.AddRange(new object[] { "خر", "فر" });
+            cmbAnbar.SelectedIndexChanged += new EventHandler(cmbAnbar_SelectedIndexChanged);
+            cmbAnbar.DoubleClick += new EventHandler(KalaGroup_DoubleClick);
+            cmbKala.SelectedIndexChanged += new EventHandler(ce3ec8f54ae0a1b36f6be228bc20e6cf5);
+            cmbUnit.SelectedIndexChanged += new EventHandler(ID_CheckedChanged);
+            cmbArz.SelectedIndexChanged += new EventHandler(ID_CheckedChanged);
+            txtCount.TextChanged += new EventHandler(c4ab0fdf88c5ae2aa34d4d3a828d4a13a);
+            txtCount.TextChanged += new EventHandler(ce0599a662e3aa9015bc46f0415f02a73);
+            txtTotalPrice.TextChanged += new EventHandler(cd797567cc410eca94edf6edb4b68fcaa);
+            txtTotal.TextChanged += new EventHandler(cfd23e6a3b271a3ea8e0a475dad1c4386);
+            txtTakhfifPercent.TextChanged += new EventHandler(Takhfif_txt_TextChanged);
+            txtTakhfifPercent.TextChanged += new EventHandler(TakhfifPercent_TextChanged);
+            txtTakhfif.TextChanged += new EventHandler(TakhfifMablgh_TextChanged);
+            txtTotal.ReadOnly = true;
+            lblWarning.Location = new Point(250, 220);
+            lblWarning.Size = new Size(200, 24);
+            lblDaramad.Location = new Point(20, 220);
+            lblDaramad.Size = new Size(220, 24);
+            c369bca489910ff3861a3b1823770d2fa.Location = new Point(470, 220);
+            c369bca489910ff3861a3b1823770d2fa.Size = new Size(200, 24);
+            panel1.Controls.Add(lblWarning);
+            panel1.Controls.Add(lblDaramad);
+            panel1.Controls.Add(c369bca489910ff3861a3b1823770d2fa);
+
+            // pnlSearch / pnlBarcode / pnlKala: the product search, the barcode box and the suggestions
+            pnlSearch.Location = new Point(20, 40);
+            pnlSearch.Size = new Size(200, 30);
+            txtSearch.Dock = DockStyle.Fill;
+            txtSearch.TextChanged += new EventHandler(OnTextChanged);
+            pnlSearch.Controls.Add(txtSearch);
+            pnlBarcode.Location = new Point(20, 76);
+            pnlBarcode.Size = new Size(200, 30);
+            txtBarcode.Dock = DockStyle.Fill;
+            pnlBarcode.Controls.Add(txtBarcode);
+            panel1.Controls.Add(pnlSearch);
+            panel1.Controls.Add(pnlBarcode);
+            pnlKala.Location = new Point(20, 110);
+            pnlKala.Size = new Size(200, 120);
+            pnlKala.Visible = false;
+            pnlKala.AutoScroll = true;
+            pnlKala.Paint += new PaintEventHandler(SuggestionPanel_Paint);
+
+            // the buttons
+            Button[] buttons = { btnSave, btnEdit, btnDelete, btnClear, btnNewKala };
+            string[] texts = { "ثبت", "ویرایش", "حذف", "جدید", "کالای جدید" };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                buttons[i].Text = texts[i];
+                buttons[i].Location = new Point(560 - i * 110, 270);
+                buttons[i].Size = new Size(100, 30);
+                Controls.Add(buttons[i]);
+            }
+            btnSave.Click += new EventHandler(c98741944b97bd9954d8fad584d496a73);
+            btnEdit.Click += new EventHandler(c98741944b97bd9954d8fad584d496a73);
+            btnDelete.Click += new EventHandler(ce353eae65a0b1d3d40dcc59ee4de5c11);
+            btnClear.Click += new EventHandler(btnClear_Click);
+            btnNewKala.Click += new EventHandler(c15e4cd12ed80b1da57e8686205045581);
+
+            // the sale history of the product (chkOption shows it; the radio buttons choose all customers or this one)
+            chkOption.Location = new Point(560, 310);
+            chkOption.Size = new Size(110, 24);
+            chkOption.CheckedChanged += new EventHandler(ce5304d0a9b7dcdd665faa45095043bb0);
+            pnlRadio.Location = new Point(300, 306);
+            pnlRadio.Size = new Size(250, 30);
+            rdbOption1.Location = new Point(130, 4);
+            rdbOption1.Size = new Size(110, 22);
+            rdbOption1.Checked = true;
+            rdbOption1.CheckedChanged += new EventHandler(cf518c049c3c8eb7cc508f1e41deaef2c);
+            rdbOption2.Location = new Point(10, 4);
+            rdbOption2.Size = new Size(110, 22);
+            rdbOption2.CheckedChanged += new EventHandler(ce335541c5362752aeb7d0a9209d57844);
+            pnlRadio.Controls.Add(rdbOption1);
+            pnlRadio.Controls.Add(rdbOption2);
+            dgvItems.Columns.AddRange(new DataGridViewColumn[] { colColumn1, colColumn2, colColumn3, colColumn4 });
+            dgvItems.Dock = DockStyle.Fill;
+            dgvItems.ReadOnly = true;
+            dgvItems.AllowUserToAddRows = false;
+            dgvItems.PreviewKeyDown += new PreviewKeyDownEventHandler(Datagridview1_PreviewKeyDown);
+            dgvItems.KeyDown += new KeyEventHandler(Datagridview1_KeyDown);
+            pnlGrid.Location = new Point(10, 340);
+            pnlGrid.Size = new Size(670, 180);
+            pnlGrid.Visible = false;
+            pnlGrid.Controls.Add(dgvItems);
+
+            // Ffroshjadid_takhfifAx
+            ClientSize = new Size(690, 530);
+            Controls.Add(pnlKala);
+            Controls.Add(pnlGrid);
+            Controls.Add(pnlRadio);
+            Controls.Add(chkOption);
+            Controls.Add(panel1);
+            pnlKala.BringToFront();
+            Name = "Ffroshjadid_takhfifAx";
+            RightToLeft = RightToLeft.Yes;
+            StartPosition = FormStartPosition.CenterScreen;
+            Load += new EventHandler(Ffroshjadid_takhfifAx_Load);
+            ((System.ComponentModel.ISupportInitialize)dgvItems).EndInit();
+            ((System.ComponentModel.ISupportInitialize)errorProvider1).EndInit();
+            ((System.ComponentModel.ISupportInitialize)errorProvider2).EndInit();
+            ResumeLayout(false);
+        }
+    }
+}
