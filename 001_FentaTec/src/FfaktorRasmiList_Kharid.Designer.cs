@@ -121,6 +121,7 @@ namespace FentaTec
             this.txt_filter.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(77)))));
             this.txt_filter.Location = new System.Drawing.Point(3, 37);
             this.txt_filter.Name = "txt_filter";
+            this.txt_filter.TextChanged += new EventHandler(this.txt_filter_TextChanged);
             this.txt_filter.Size = new System.Drawing.Size(158, 29);
             this.txt_filter.TabIndex = 0;
             this.txt_filter.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_filter_KeyDown);

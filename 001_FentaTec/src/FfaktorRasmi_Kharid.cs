@@ -686,6 +686,7 @@ namespace FentaTec
             this.btn_OkAndNext.ImageAlign = (ContentAlignment)Function_Microsoft.tsl(44605);
             this.btn_OkAndNext.Location = new Point(Function_Microsoft.tsl(44609), Function_Microsoft.tsl(44613));
             this.btn_OkAndNext.Name = Converts.NTS(105807);
+            this.btn_OkAndNext.Click += new EventHandler(this.btn_NewFaktor_Click);
             this.btn_OkAndNext.Rounding = (short)Function_Microsoft.tsl(44617);
             this.btn_OkAndNext.ShortcutKey = (Keys)Function_Microsoft.tsl(44621);
             this.btn_OkAndNext.ShortcutText = Converts.NTS(33058);
@@ -720,6 +721,7 @@ namespace FentaTec
             this._Txt_hesab.ForeColor = Color.Black;
             this._Txt_hesab.Location = new Point(Function_Microsoft.tsl(44701), Function_Microsoft.tsl(44705));
             this._Txt_hesab.Name = Converts.NTS(100219);
+            this._Txt_hesab.TextChanged += new EventHandler(this._Txt_hesab_TextChanged);
             this._Txt_hesab.OriginalChange = Function_Microsoft.tsl(44709) != 0;
             this._Txt_hesab.Size = new Size(Function_Microsoft.tsl(44713), Function_Microsoft.tsl(44717));
             this._Txt_hesab.TabIndex = Function_Microsoft.tsl(44721);

@@ -272,6 +272,7 @@ namespace FentaTec {
             this.textBoxSafeName.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.textBoxSafeName.Location = new System.Drawing.Point(36, 0);
             this.textBoxSafeName.Name = "textBoxSafeName";
+            this.textBoxSafeName.KeyUp += new KeyEventHandler(this.textBoxSafeName_KeyUp);
             this.textBoxSafeName.Size = new System.Drawing.Size(254, 17);
             this.textBoxSafeName.TabIndex = 0;
             this.textBoxSafeName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSafeName_KeyDown);
@@ -457,6 +458,7 @@ namespace FentaTec {
             this.tbToDate.Location = new System.Drawing.Point(620, 10);
             this.tbToDate.Mask = "0000/00/00";
             this.tbToDate.Name = "tbToDate";
+            this.tbToDate.Leave += new EventHandler(this.tbToDate_Leave);
             this.tbToDate.OriginalChange = false;
             this.tbToDate.Size = new System.Drawing.Size(100, 24);
             this.tbToDate.TabIndex = 1;

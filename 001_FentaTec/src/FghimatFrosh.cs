@@ -423,6 +423,7 @@ namespace FentaTec
             this.TxtSearch.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(155)))), ((int)(((byte)(155)))), ((int)(((byte)(155)))));
             this.TxtSearch.Location = new System.Drawing.Point(0, 37);
             this.TxtSearch.Name = "TxtSearch";
+            this.TxtSearch.TextChanged += new EventHandler(this.TxtSearch_TextChanged);
             this.TxtSearch.Size = new System.Drawing.Size(179, 26);
             this.TxtSearch.TabIndex = 3;
             this.TxtSearch.TextChanged += new System.EventHandler(this.TxtTarikh_TextChanged);
@@ -490,6 +491,7 @@ namespace FentaTec
             ""});
             this.cmbGoroh.Location = new System.Drawing.Point(251, 22);
             this.cmbGoroh.Name = "cmbGoroh";
+            this.cmbGoroh.SelectedIndexChanged += new EventHandler(this.cmbGoroh_SelectedIndexChanged);
             this.cmbGoroh.OriginalChange = true;
             this.cmbGoroh.Size = new System.Drawing.Size(195, 28);
             this.cmbGoroh.TabIndex = 6;

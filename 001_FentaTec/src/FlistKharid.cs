@@ -616,6 +616,7 @@ namespace FentaTec
             this.Gdata.Location = new Point(0, 75);
             this.Gdata.MultiSelect = false;
             this.Gdata.Name = "Gdata";
+            this.Gdata.CellContentClick += new DataGridViewCellEventHandler(this.Gdata_CellContentClick);
             this.Gdata.ReadOnly = true;
             this.Gdata.RowHeadersVisible = false;
             dataGridViewCellStyle3.BackColor = Color.White;

@@ -419,6 +419,7 @@ namespace FentaTec
             this.txtSearch.ForeColor = System.Drawing.Color.FromArgb(NumberPool.Int(266477), NumberPool.Int(266481), NumberPool.Int(266485));
             this.txtSearch.Location = new System.Drawing.Point(NumberPool.Int(266489), NumberPool.Int(266493));
             this.txtSearch.Name = StringPool.Get(60151);
+            this.txtSearch.KeyDown += new KeyEventHandler(this.txtSearch_KeyDown);
             this.txtSearch.Size = new System.Drawing.Size(NumberPool.Int(266497), NumberPool.Int(266501));
             this.txtSearch.TabIndex = NumberPool.Int(266505);
             this.txtSearch.KeyDown += new KeyEventHandler(this.txtTellSearch_KeyDown);

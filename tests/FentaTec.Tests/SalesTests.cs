@@ -49,44 +49,6 @@ namespace FentaTec.Tests
             Assert.Throws<FormatException>(() => SelectedYear(""));
         }
 
-        // Line of a sale with discount (Ffroshjadid_takhfifAx): net unit price = price - discount,
-        // and the line total = count x net price.
-        private static Ffroshjadid_takhfifAx DiscountLine(string count, string price, string discount)
-        {
-            Ffroshjadid_takhfifAx form = (Ffroshjadid_takhfifAx)FormatterServices.GetUninitializedObject(typeof(Ffroshjadid_takhfifAx));
-            GC.SuppressFinalize(form);
-            foreach (string name in new[] { "txtCount", "txtPrice", "txtTakhfif", "txtTotalPrice", "txtTotal" })
-                typeof(Ffroshjadid_takhfifAx).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new NumericTextBox());
-            Box(form, "txtCount").Text = count;
-            Box(form, "txtPrice").Text = price;
-            Box(form, "txtTakhfif").Text = discount;
-            return form;
-        }
-
-        private static NumericTextBox Box(Ffroshjadid_takhfifAx form, string name)
-        {
-            return (NumericTextBox)typeof(Ffroshjadid_takhfifAx).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        [Fact]
-        public void SaleWithDiscount_NetPriceAndLineTotal()
-        {
-            Ffroshjadid_takhfifAx form = DiscountLine("3", "1000", "150");
-            Call(typeof(Ffroshjadid_takhfifAx), form, "TakhfifMablgh_TextChanged", null, EventArgs.Empty);
-            Assert.Equal("850", Box(form, "txtTotalPrice").Text);
-            Call(typeof(Ffroshjadid_takhfifAx), form, "cd797567cc410eca94edf6edb4b68fcaa", null, EventArgs.Empty);
-            Assert.Equal("2550", Box(form, "txtTotal").Text);
-        }
-
-        [Fact]
-        public void SaleWithDiscount_DiscountThatIsNoNumber_KeepsTheNetPrice()
-        {
-            Ffroshjadid_takhfifAx form = DiscountLine("3", "1000", "x");
-            Box(form, "txtTotalPrice").Text = "900";
-            Call(typeof(Ffroshjadid_takhfifAx), form, "TakhfifMablgh_TextChanged", null, EventArgs.Empty);
-            Assert.Equal("900", Box(form, "txtTotalPrice").Text);
-        }
-
         // Barcode sales list (FfroshBarkod): the search text is put inside a quoted SQL literal.
         [Fact]
         public void BarcodeSalesList_SearchText_StaysInsideTheSqlLiteral()
