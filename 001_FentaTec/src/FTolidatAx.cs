@@ -19,16 +19,16 @@ namespace FentaTec
     {
         private string Mahsool;
         private Panel panel1;
-        private MyPanel Panel_SabtBC2;
-        private MyPanel Panel_SabtBC1;
-        private MyTextBox_Str TB_Name;
-        private MyTextBox_Str TB_EnglishName;
-        private MyPanel Panel_BCTxt2;
-        private MyComboBox CB_Mahsool;
-        private MyComboBox CB_NahveMasraf;
+        private MyPanel roundButton1;
+        private MyPanel roundButton2;
+        private MyTextBox_Str myTextBox_Str1;
+        private MyTextBox_Str myTextBox_Str2;
+        private MyPanel roundButton3;
+        private MyComboBox myComboBox1;
+        private MyComboBox myComboBox2;
         private Button button1;
-        private MyTextBox TB_BCTxt1;
-        private MyTextBox TB_Anbar;
+        private MyTextBox myTextBox_Num1;
+        private MyTextBox myTextBox_Num2;
         private MyLabel myLabel1;
         private MyLabel myLabel2;
         private MyLabel myLabel3;
@@ -37,10 +37,10 @@ namespace FentaTec
         private MyLabel myLabel6;
         private Panel panel2;
         private MyLabel myLabel7;
-        private MyTextBox_Str TB_BCTxt2;
+        private MyTextBox_Str myTextBox_Str3;
         private Label label1;
         private MyLabel myLabel8;
-        private MyTextBox TB_Onvan;
+        private MyTextBox myTextBox_Num3;
         private Label label2;
         private Button button2;
         private Button button3;
@@ -48,33 +48,33 @@ namespace FentaTec
         private BarCodeCtrl barCodeCtrl2;
         private Button button4;
         private MyLabel myLabel9;
-        private MyTextBox_Str TB_Matn2;
+        private MyTextBox_Str myTextBox_Str4;
         private Button button5;
         private Button button6;
         private Button button7;
         private Label label3;
         private ErrorProvider errorProvider1;
         private Panel panel3;
-        private DataGridView DG;
-        private MyPanel myPanel1;
-        private MyTextBox myTextBox1;
-        private MyTextBox TB_Barcode2;
+        private DataGridView dataGridView1;
+        private MyPanel roundButton4;
+        private MyTextBox myTextBox_Num4;
+        private MyTextBox myTextBox_Num5;
         private MyLabel myLabel10;
         private Panel panel4;
-        private MyTextBox TB_MatnSite;
+        private MyTextBox myTextBox_Num6;
         private MyLabel myLabel11;
-        private MyTextBox TB_SearchBarcode;
+        private MyTextBox myTextBox_Num7;
         private MyLabel myLabel12;
-        private DataGridViewTextBoxColumn Column1;
-        private DataGridViewTextBoxColumn Column2;
-        private DataGridViewTextBoxColumn Column3;
-        private DataGridViewTextBoxColumn Column4;
-        private DataGridViewTextBoxColumn Column5;
-        private DataGridViewTextBoxColumn Column6;
-        private DataGridViewTextBoxColumn Column7;
-        private Button Btn_ComboOnvan;
+        private DataGridViewTextBoxColumn colIndex;
+        private DataGridViewTextBoxColumn colBarcode;
+        private DataGridViewTextBoxColumn colName;
+        private DataGridViewTextBoxColumn colPrice;
+        private DataGridViewTextBoxColumn colQuantity;
+        private DataGridViewTextBoxColumn colDate;
+        private DataGridViewTextBoxColumn colUnit;
+        private Button button8;
         private MyLabel myLabel13;
-        private MyTextBox TB_Comment;
+        private MyTextBox myTextBox_Num8;
         string ID = "";
         string PicFile2 = "";
         string KalaFilePath = Cvariables._KalaFilePath;
@@ -86,7 +86,7 @@ namespace FentaTec
         public FTolidatAx()
         {
             InitializeComponent();
-            DB.DatagridSkin(DG);
+            DB.DatagridSkin(dataGridView1);
 
         }
         /// <summary>
@@ -96,7 +96,7 @@ namespace FentaTec
         public FTolidatAx(string ID)
         {
             InitializeComponent();
-            DB.DatagridSkin(DG);
+            DB.DatagridSkin(dataGridView1);
             this.ID = ID;
             Cvariables._VahedPoli = DB.KEY(Mofradat.Get(19570));
         }
@@ -104,87 +104,87 @@ namespace FentaTec
         {
             SetColumnsWidth();
             PicFile2 = Common.Paths.AppFolder + Mofradat.Get(74090);
-            Common.ComboUtil.Setup(CB_NahveMasraf);
-            DB.AddToComboBox(Mofradat.Get(62920), CB_Mahsool);
-            TB_Name.Focus();
+            Common.ComboUtil.Setup(myComboBox2);
+            DB.AddToComboBox(Mofradat.Get(62920), myComboBox1);
+            myTextBox_Str1.Focus();
             // An empty ID means a new entry. Panel and button visibility come from separate
             // settings for the new and edit cases.
             if (ID == "")
             {
-                Panel_SabtBC1.Visible = Numbers.Int(46917) != 0;
-                Panel_SabtBC2.Visible = Numbers.Int(46921) != 0;
-                Panel_BCTxt2.Visible = Numbers.Int(46925) != 0;
-                Btn_ComboOnvan.Visible = Numbers.Int(46929) != 0;
+                roundButton2.Visible = Numbers.Int(46917) != 0;
+                roundButton1.Visible = Numbers.Int(46921) != 0;
+                roundButton3.Visible = Numbers.Int(46925) != 0;
+                button8.Visible = Numbers.Int(46929) != 0;
                 // If the configured default index is out of range for the loaded list, the
                 // exception is swallowed and the category is left unselected.
                 try
                 {
-                    CB_Mahsool.SelectedIndex = Numbers.Int(46933);
+                    myComboBox1.SelectedIndex = Numbers.Int(46933);
                 }
                 catch { }
             }
             else
             {
-                Panel_SabtBC1.Visible = Numbers.Int(46937) != 0;
-                Panel_SabtBC2.Visible = Numbers.Int(46941) != 0;
-                Panel_BCTxt2.Visible = Numbers.Int(46945) != 0;
-                Btn_ComboOnvan.Visible = Numbers.Int(46949) != 0;
+                roundButton2.Visible = Numbers.Int(46937) != 0;
+                roundButton1.Visible = Numbers.Int(46941) != 0;
+                roundButton3.Visible = Numbers.Int(46945) != 0;
+                button8.Visible = Numbers.Int(46949) != 0;
                 string[] KalaRow = DB.KEY2(Mofradat.Get(108303) + ID);
                 string MahsoolIDshow = KalaRow[Numbers.Int(46953)].ToString();
                 string MahsoolName = DB.KEY(Mofradat.Get(74568) + MahsoolIDshow);
-                CB_Mahsool.SelectedItem = MahsoolName;
-                TB_Name.Text = KalaRow[Numbers.Int(46957)].ToString();
-                TB_EnglishName.Text = KalaRow[Numbers.Int(46961)].ToString();
-                CB_NahveMasraf.Text = KalaRow[Numbers.Int(46965)].ToString();
-                TB_BCTxt1.Text = KalaRow[Numbers.Int(46969)].ToString();
-                TB_Barcode2.Text = KalaRow[Numbers.Int(46973)].ToString();
-                TB_BCTxt2.Text = KalaRow[Numbers.Int(46977)].ToString();
-                TB_Onvan.Text = KalaRow[Numbers.Int(46981)].ToString();
-                TB_Matn2.Text = KalaRow[Numbers.Int(46985)].ToString();
+                myComboBox1.SelectedItem = MahsoolName;
+                myTextBox_Str1.Text = KalaRow[Numbers.Int(46957)].ToString();
+                myTextBox_Str2.Text = KalaRow[Numbers.Int(46961)].ToString();
+                myComboBox2.Text = KalaRow[Numbers.Int(46965)].ToString();
+                myTextBox_Num1.Text = KalaRow[Numbers.Int(46969)].ToString();
+                myTextBox_Num5.Text = KalaRow[Numbers.Int(46973)].ToString();
+                myTextBox_Str3.Text = KalaRow[Numbers.Int(46977)].ToString();
+                myTextBox_Num3.Text = KalaRow[Numbers.Int(46981)].ToString();
+                myTextBox_Str4.Text = KalaRow[Numbers.Int(46985)].ToString();
                 // Blank values are saved as the same placeholder that LoadVariables substitutes.
                 // This turns it back into an empty box so the user never sees it.
-                if (TB_Matn2.Text == Mofradat.Get(17059))
-                    TB_Matn2.Text = "";
+                if (myTextBox_Str4.Text == Mofradat.Get(17059))
+                    myTextBox_Str4.Text = "";
 
-                TB_MatnSite.Text = KalaRow[Numbers.Int(46989)].ToString();
-                TB_SearchBarcode.Text = KalaRow[Numbers.Int(46993)].ToString();
-                TB_Anbar.Text = KalaRow[Numbers.Int(46997)].ToString();
+                myTextBox_Num6.Text = KalaRow[Numbers.Int(46989)].ToString();
+                myTextBox_Num7.Text = KalaRow[Numbers.Int(46993)].ToString();
+                myTextBox_Num2.Text = KalaRow[Numbers.Int(46997)].ToString();
                 // Setting Text in code runs the handler anyway. The direct call makes sure
                 // whatever depends on the stock field is refreshed after loading.
-                TB_Anbar_TextChanged(sender, e);
-                TB_Comment.Text = KalaRow[Numbers.Int(47001)].ToString();
+                myTextBox_Num2_TextChanged(sender, e);
+                myTextBox_Num8.Text = KalaRow[Numbers.Int(47001)].ToString();
                 string Str3 = Mofradat.Get(108593) + ID;
-                DB.ShowData(Str3, DG, Mofradat.Get(109045), Numbers.Int(47005));
+                DB.ShowData(Str3, dataGridView1, Mofradat.Get(109045), Numbers.Int(47005));
             }
         }
         private void SetColumnsWidth()
         {
-            DG.Columns[Numbers.Int(47009)].Width = Numbers.Int(47013);
-            DG.Columns[Numbers.Int(47017)].Width = Numbers.Int(47021);
-            DG.Columns[Numbers.Int(47025)].Width = Numbers.Int(47029);
-            DG.Columns[Numbers.Int(47033)].Width = Numbers.Int(47037);
-            DG.Columns[Numbers.Int(47041)].Width = Numbers.Int(47045);
+            dataGridView1.Columns[Numbers.Int(47009)].Width = Numbers.Int(47013);
+            dataGridView1.Columns[Numbers.Int(47017)].Width = Numbers.Int(47021);
+            dataGridView1.Columns[Numbers.Int(47025)].Width = Numbers.Int(47029);
+            dataGridView1.Columns[Numbers.Int(47033)].Width = Numbers.Int(47037);
+            dataGridView1.Columns[Numbers.Int(47041)].Width = Numbers.Int(47045);
             // The last column takes whatever width is left after the fixed columns, so the grid
             // fills its own width.
-            int margin = DG.Width - Numbers.Int(47049) - Numbers.Int(47053);
-            DG.Columns[Numbers.Int(47057)].Width = margin;
+            int margin = dataGridView1.Width - Numbers.Int(47049) - Numbers.Int(47053);
+            dataGridView1.Columns[Numbers.Int(47057)].Width = margin;
         }
         /// <summary>
-        /// The boxes a record needs before Btn_Submit/Btn_Update save it: a name and a chosen category
+        /// The boxes a record needs before roundButton2_Click (new) or roundButton1_Click (edit) saves it: a name and a chosen category
         /// (Mahsool). The same holds for a new record ("") and the one being edited (its ID).
         /// </summary>
         private bool CheckData(string id)
         {
-            return TB_Name.Text.Trim() != "" && !string.IsNullOrEmpty(Mahsool);
+            return myTextBox_Str1.Text.Trim() != "" && !string.IsNullOrEmpty(Mahsool);
         }
 
         // The stock box's handler; the load path calls it after filling the box. No other control of
         // this window derives from the stock value, so there is nothing further to refresh.
-        private void TB_Anbar_TextChanged(object sender, EventArgs e)
+        private void myTextBox_Num2_TextChanged(object sender, EventArgs e)
         {
         }
 
-        private void CB_Mahsool_TextUpdate(object sender, EventArgs e)
+        private void myComboBox1_TextUpdate(object sender, EventArgs e)
         {
 
         }
@@ -194,34 +194,34 @@ namespace FentaTec
         /// </summary>
         private void LoadVariables()
         {
-            // Mahsool is set only in CB_Mahsool_SelectedIndexChanged. If no category was ever
+            // Mahsool is set only in myComboBox1_SelectedIndexChanged. If no category was ever
             // selected, it is still null here.
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add(Mofradat.Get(74806), Mahsool);
-            DB.MyDictionary.Add(Mofradat.Get(5465), TB_Name.Text);
-            DB.MyDictionary.Add(Mofradat.Get(67966), CB_NahveMasraf.Text);
-            DB.MyDictionary.Add(Mofradat.Get(19776), TB_EnglishName.Text);
+            DB.MyDictionary.Add(Mofradat.Get(5465), myTextBox_Str1.Text);
+            DB.MyDictionary.Add(Mofradat.Get(67966), myComboBox2.Text);
+            DB.MyDictionary.Add(Mofradat.Get(19776), myTextBox_Str2.Text);
             // Empty fields are written back into the text boxes as the placeholder. The form shows
             // the substituted value, and the same text is saved.
-            if (TB_BCTxt1.Text == "")
-                TB_BCTxt1.Text = Mofradat.Get(17059);
-            DB.MyDictionary.Add(Mofradat.Get(19918), TB_BCTxt1.Text);
-            if (TB_Anbar.Text == "")
-                TB_Anbar.Text = Mofradat.Get(17059);
-            DB.MyDictionary.Add(Mofradat.Get(23958), TB_Barcode2.Text);
+            if (myTextBox_Num1.Text == "")
+                myTextBox_Num1.Text = Mofradat.Get(17059);
+            DB.MyDictionary.Add(Mofradat.Get(19918), myTextBox_Num1.Text);
+            if (myTextBox_Num2.Text == "")
+                myTextBox_Num2.Text = Mofradat.Get(17059);
+            DB.MyDictionary.Add(Mofradat.Get(23958), myTextBox_Num5.Text);
             DB.MyDictionary.Add(Mofradat.Get(109062), Mofradat.Get(16961));
-            DB.MyDictionary.Add(Mofradat.Get(74838), TB_BCTxt2.Text);
-            DB.MyDictionary.Add(Mofradat.Get(109081), TB_Anbar.Text);
-            DB.MyDictionary.Add(Mofradat.Get(108280), TB_MatnSite.Text);
-            DB.MyDictionary.Add(Mofradat.Get(109108), TB_SearchBarcode.Text);
+            DB.MyDictionary.Add(Mofradat.Get(74838), myTextBox_Str3.Text);
+            DB.MyDictionary.Add(Mofradat.Get(109081), myTextBox_Num2.Text);
+            DB.MyDictionary.Add(Mofradat.Get(108280), myTextBox_Num6.Text);
+            DB.MyDictionary.Add(Mofradat.Get(109108), myTextBox_Num7.Text);
             double dblPrice = Numbers.Double(47061);
             DB.MyDictionary.Add(Mofradat.Get(63450), dblPrice.ToString());
-            DB.MyDictionary.Add(Mofradat.Get(74905), TB_Comment.Text);
-            DB.MyDictionary.Add(Mofradat.Get(75039), TB_BCTxt1.Text);
-            if (TB_Onvan.Text == "")
-                TB_Onvan.Text = Mofradat.Get(17059);
-            DB.MyDictionary.Add(Mofradat.Get(74980), TB_Onvan.Text);
-            DB.MyDictionary.Add(Mofradat.Get(74995), TB_Matn2.Text);
+            DB.MyDictionary.Add(Mofradat.Get(74905), myTextBox_Num8.Text);
+            DB.MyDictionary.Add(Mofradat.Get(75039), myTextBox_Num1.Text);
+            if (myTextBox_Num3.Text == "")
+                myTextBox_Num3.Text = Mofradat.Get(17059);
+            DB.MyDictionary.Add(Mofradat.Get(74980), myTextBox_Num3.Text);
+            DB.MyDictionary.Add(Mofradat.Get(74995), myTextBox_Str4.Text);
             DB.MyDictionary.Add(Mofradat.Get(75060), Mofradat.Get(17059));
         }
         /// <summary>
@@ -235,30 +235,30 @@ namespace FentaTec
                 if (control is TextBox)
                     control.Text = "";
             }
-            TB_Anbar.Text = Mofradat.Get(17059);
-            TB_BCTxt1.Text = Mofradat.Get(17059);
-            TB_BCTxt2.Text = "";
-            TB_Matn2.Text = "";
-            CB_Mahsool.Focus();
+            myTextBox_Num2.Text = Mofradat.Get(17059);
+            myTextBox_Num1.Text = Mofradat.Get(17059);
+            myTextBox_Str3.Text = "";
+            myTextBox_Str4.Text = "";
+            myComboBox1.Focus();
         }
-        private void CB_Mahsool_SelectedIndexChanged(object sender, EventArgs e)
+        private void myComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Single quotes are doubled so the category name stays inside the SQL string literal.
-            Mahsool = DB.KEY(Mofradat.Get(75075) + CB_Mahsool.Text.Replace("'", "''") + Mofradat.Get(45910));
-            TB_Name.Focus();
+            Mahsool = DB.KEY(Mofradat.Get(75075) + myComboBox1.Text.Replace("'", "''") + Mofradat.Get(45910));
+            myTextBox_Str1.Focus();
         }
 
-        private void Btn_Clear_Click(object sender, EventArgs e)
+        private void roundButton3_Click(object sender, EventArgs e)
         {
             ClearAll();
         }
 
-        private void Btn_Submit_Click(object sender, EventArgs e)
+        private void roundButton2_Click(object sender, EventArgs e)
         {
             if (CheckData(""))
             {
                 //if name is duplicated
-                string BCCheck = DB.KEY(Mofradat.Get(67848) + TB_Name.Text.Replace("'", "''") + Mofradat.Get(45910));
+                string BCCheck = DB.KEY(Mofradat.Get(67848) + myTextBox_Str1.Text.Replace("'", "''") + Mofradat.Get(45910));
                 if (BCCheck == Mofradat.Get(17059))
                 {
                     // LoadVariables clears the dictionary, so it must run before the insert-only
@@ -281,13 +281,13 @@ namespace FentaTec
                 else
                 {
                     new iPayam(Mofradat.Get(75367), Mofradat.Get(75398), "", Mofradat.Get(8171)).ShowDialog();
-                    TB_Name.Focus();
+                    myTextBox_Str1.Focus();
                 }
             }
             else
             {
                 new iPayam(Mofradat.Get(75367), Mofradat.Get(75449), Mofradat.Get(75536), Mofradat.Get(8171)).ShowDialog();
-                TB_Name.Focus();
+                myTextBox_Str1.Focus();
             }
         }
 
@@ -297,15 +297,15 @@ namespace FentaTec
         /// </summary>
         private void InsertToKalaDrugDB(string KalaID)
         {
-            for (int i = Numbers.Int(47129); i < DG.Rows.Count; i += Numbers.Int(47153))
+            for (int i = Numbers.Int(47129); i < dataGridView1.Rows.Count; i += Numbers.Int(47153))
             {
                 DB.MyDictionary.Clear();
                 // Value.ToString() throws if a cell is empty (null), so every row read here must
                 // have all four cells filled.
-                string TozihAmraz = DG.Rows[i].Cells[Numbers.Int(47133)].Value.ToString();
-                string ToziheMasraf = DG.Rows[i].Cells[Numbers.Int(47137)].Value.ToString();
-                string NahveMasraf = DG.Rows[i].Cells[Numbers.Int(47141)].Value.ToString();
-                string Dafaat = DG.Rows[i].Cells[Numbers.Int(47145)].Value.ToString();
+                string TozihAmraz = dataGridView1.Rows[i].Cells[Numbers.Int(47133)].Value.ToString();
+                string ToziheMasraf = dataGridView1.Rows[i].Cells[Numbers.Int(47137)].Value.ToString();
+                string NahveMasraf = dataGridView1.Rows[i].Cells[Numbers.Int(47141)].Value.ToString();
+                string Dafaat = dataGridView1.Rows[i].Cells[Numbers.Int(47145)].Value.ToString();
                 DB.MyDictionary.Add(Mofradat.Get(67930), TozihAmraz);
                 DB.MyDictionary.Add(Mofradat.Get(4432), ToziheMasraf);
                 DB.MyDictionary.Add(Mofradat.Get(67966), NahveMasraf);
@@ -319,7 +319,7 @@ namespace FentaTec
         /// <summary>
         /// The edit path skips the duplicate-name check that Submit performs.
         /// </summary>
-        private void Btn_Update_Click(object sender, EventArgs e)
+        private void roundButton1_Click(object sender, EventArgs e)
         {
             if (CheckData(ID))
             {
@@ -336,7 +336,7 @@ namespace FentaTec
             else
             {
                 new iPayam(Mofradat.Get(75367), Mofradat.Get(75449), Mofradat.Get(75536), Mofradat.Get(8171)).ShowDialog();
-                TB_Name.Focus();
+                myTextBox_Str1.Focus();
             }
 
         }

@@ -7,7 +7,7 @@ namespace FentaTec
         /// <summary>
         /// <para>(Fa:تغییر قیمت در صد)</para>
         /// </summary>
-        private A.CaptionLabel CbtnEdit;
+        private FentaTec.ShortcutButton CbtnEdit;
 
         /// <summary>
         /// <para>(Fa:لیست آیتم های سیستم)</para>
@@ -27,7 +27,7 @@ namespace FentaTec
         /// <summary>
         /// <para>(Fa:تغییر قیمت در صد)</para>
         /// </summary>
-        private A.CaptionLabel CbtnEdit_;
+        private FentaTec.ShortcutButton CbtnEdit_;
 
         /// <summary>
         /// <para>(Fa:تغییر قیمت در صد)</para>
@@ -79,11 +79,11 @@ namespace FentaTec
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            CbtnEdit_ = new A.CaptionLabel();
+            CbtnEdit_ = new FentaTec.ShortcutButton();
             cboitem = new FentaTec.BrilatraComboBox();
             cboitem_Label = new System.Windows.Forms.Label();
             ctxtchangeprice = new FentaTec.NumericTextBox();
-            CbtnEdit = new A.CaptionLabel();
+            CbtnEdit = new FentaTec.ShortcutButton();
             CbtnEdit_ep = new System.Windows.Forms.ErrorProvider(components);
             pnlTopBottomCaptionBar = new System.Windows.Forms.Panel();
             cbtnBack = new FentaTec.ShortcutButton();

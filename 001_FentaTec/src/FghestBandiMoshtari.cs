@@ -105,19 +105,26 @@ namespace FentaTec
         /// </summary>
         private void ChangeAghsat()
         {
+            cKarmozd.Text = InstalmentAmount(cMablagh.Text, cTedad.Text);
+        }
+
+        /// <summary>
+        /// One instalment: the total over the number of instalments, rounded to a whole amount.
+        /// Any parse failure gives "0", and so does a count of 0 (a double division by 0 does not
+        /// throw, it gives infinity); Math.Round uses banker's rounding, so 1000 over 3 gives 333
+        /// per row and the rows need not sum to the total.
+        /// </summary>
+        internal static string InstalmentAmount(string total, string count)
+        {
             try
             {
-                // Any parse failure lands in the catch and shows 0, and so does a count of 0 (a
-                // double division by 0 does not throw, it gives infinity); Math.Round uses
-                // banker's rounding, so 1000 over 3 gives 333 per row and the rows need not sum
-                // to the total.
-                double d = System.Convert.ToDouble(cMablagh.Text) / System.Convert.ToDouble(cTedad.Text);
-                if (double.IsInfinity(d) || double.IsNaN(d)) throw new DivideByZeroException();
-                cKarmozd.Text = "" + Math.Round(d, 0);
+                double d = System.Convert.ToDouble(total) / System.Convert.ToDouble(count);
+                if (double.IsInfinity(d) || double.IsNaN(d)) return "0";
+                return "" + Math.Round(d, 0);
             }
             catch
             {
-                cKarmozd.Text = "0";
+                return "0";
             }
         }
         /// <summary>

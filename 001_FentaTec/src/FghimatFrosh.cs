@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using PenhaniCombo = FentaTec.BrilatraComboBox;
 using PenhaniTxt = FentaTec.ShortcutButton;
-using PenhaniImg = A.CaptionLabel;
+using PenhaniImg = FentaTec.ShortcutButton;
 using Pelak = A.RoundedPanel;
 namespace FentaTec
 {

@@ -14,6 +14,7 @@ namespace FentaTec
         private Button btnSettings;
         private Button btnExit;
         private Label lblStatus;
+        private LinkLabel lnkForgot;
 
         protected override void Dispose(bool disposing)
         {
@@ -32,6 +33,7 @@ namespace FentaTec
             this.btnSettings = new Button();
             this.btnExit = new Button();
             this.lblStatus = new Label();
+            this.lnkForgot = new LinkLabel();
             this.SuspendLayout();
             this.lblUser.Location = new Point(250, 24);
             this.lblUser.Name = "lblUser";
@@ -68,13 +70,20 @@ namespace FentaTec
             this.btnExit.TabIndex = 4;
             this.btnExit.Text = "خروج";
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            this.lnkForgot.Location = new Point(24, 140);
+            this.lnkForgot.Name = "lnkForgot";
+            this.lnkForgot.Size = new Size(316, 20);
+            this.lnkForgot.TabIndex = 5;
+            this.lnkForgot.TabStop = true;
+            this.lnkForgot.Text = "رمز عبور را فراموش کرده‌ام";
+            this.lnkForgot.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkForgot_LinkClicked);
             this.lblStatus.ForeColor = Color.DarkRed;
-            this.lblStatus.Location = new Point(24, 140);
+            this.lblStatus.Location = new Point(24, 164);
             this.lblStatus.Name = "lblStatus";
             this.lblStatus.Size = new Size(316, 60);
             this.AcceptButton = this.btnLogin;
             this.CancelButton = this.btnExit;
-            this.ClientSize = new Size(364, 210);
+            this.ClientSize = new Size(364, 234);
             this.Controls.Add(this.lblUser);
             this.Controls.Add(this.txtUser);
             this.Controls.Add(this.lblPassword);
@@ -82,6 +91,7 @@ namespace FentaTec
             this.Controls.Add(this.btnLogin);
             this.Controls.Add(this.btnSettings);
             this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.lnkForgot);
             this.Controls.Add(this.lblStatus);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

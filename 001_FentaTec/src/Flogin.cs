@@ -22,14 +22,15 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Reads Data\cfg.dat; a file that can't be read is reported and the built-in connection
-        /// values stay in place.
+        /// Reads Data\cfg.dat, then the server address that Fconnect saves (Data\dbserver.dat); a
+        /// file that can't be read is reported and the built-in connection values stay in place.
         /// </summary>
         private void LoadConfig()
         {
             try
             {
                 Cvariables.LoadCloudConfig();
+                CMariaService.LoadDBConfig();
             }
             catch (Exception ex)
             {
@@ -111,6 +112,12 @@ namespace FentaTec
             using (var f = new FsetLogin())
                 f.ShowDialog(this);
             LoadConfig();
+        }
+
+        private void lnkForgot_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            using (var f = new FrecoveyPassword())
+                f.ShowDialog(this);
         }
 
         private void btnExit_Click(object sender, EventArgs e)

@@ -6,7 +6,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using A;
 
-using CButton = A.CaptionLabel;
+using CButton = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     public class FrecivedKala : FInheritance

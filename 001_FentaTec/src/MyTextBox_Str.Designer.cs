@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Drawing;
 using MiraLin;
+using static FentaTec.User32;
 
 namespace FentaTec
 {
@@ -17,12 +18,6 @@ namespace FentaTec
         #endregion
 
         #region Dll Windows
-        [DllImport("user32.dll")]
-        private static extern IntPtr GetWindowDC(IntPtr hWnd);
-        [DllImport("user32.dll")]
-        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
-        [DllImport("user32.dll")]
-        private static extern bool RedrawWindow(IntPtr hWnd, IntPtr lprcUpdate, IntPtr hrgnUpdate, uint flags);
         #endregion
 
         /// <summary>
@@ -34,6 +29,12 @@ namespace FentaTec
 
         }
 
+
+        /// <summary>
+        /// Set by the designers of plain text boxes; digit grouping itself is done by the numeric
+        /// boxes built on this one (NumericTextBox, A.NumberSeparatorTextBox), which hide it.
+        /// </summary>
+        public bool ShowSeparator { get; set; }
 
         #region Border Color
 
@@ -63,6 +64,7 @@ namespace FentaTec
                 && this.BorderStyle == BorderStyle.FixedSingle)
             {
                 IntPtr hdc = GetWindowDC(this.Handle);
+                if (hdc == IntPtr.Zero) return;
                 using (Graphics g = Graphics.FromHdcInternal(hdc))
                 {
                     using (Pen p = new Pen(BorderColor))

@@ -59,13 +59,13 @@ namespace FentaTec
 
             // When the saved address is the fallback, it was already tried above, so it is not
             // retried.
-            if (savedIp != "172.16.0.166")
+            if (savedIp != FallbackServerIp)
             {
-                onProgress?.Invoke("بررسی آدرس fallback 172.16.0.166 …");
-                if (CanConnectMariaDb("172.16.0.166"))
+                onProgress?.Invoke("بررسی آدرس fallback " + FallbackServerIp + " …");
+                if (CanConnectMariaDb(FallbackServerIp))
                 {
-                    onProgress?.Invoke("اتصال به 172.16.0.166 برقرار شد ✅");
-                    return "172.16.0.166";
+                    onProgress?.Invoke("اتصال به " + FallbackServerIp + " برقرار شد ✅");
+                    return FallbackServerIp;
                 }
             }
 
@@ -108,13 +108,13 @@ namespace FentaTec
                 onProgress?.Invoke("⚠️ IP ذخیره‌شده عمومی است یا پاسخ نداد – اسکن محلی شروع می‌شود…");
             }
 
-            if (savedIp != "172.16.0.166")
+            if (savedIp != FallbackServerIp)
             {
-                onProgress?.Invoke("بررسی آدرس fallback 172.16.0.166 …");
-                if (CanConnectMariaDb("172.16.0.166"))
+                onProgress?.Invoke("بررسی آدرس fallback " + FallbackServerIp + " …");
+                if (CanConnectMariaDb(FallbackServerIp))
                 {
-                    onProgress?.Invoke("اتصال به 172.16.0.166 برقرار شد ✅");
-                    return "172.16.0.166";
+                    onProgress?.Invoke("اتصال به " + FallbackServerIp + " برقرار شد ✅");
+                    return FallbackServerIp;
                 }
             }
 

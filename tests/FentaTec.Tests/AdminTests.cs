@@ -27,6 +27,12 @@ namespace FentaTec.Tests
         }
 
         [Fact]
+        public void NetworkHelper_FallbackServerIsThisMachineByDefault()
+        {
+            Assert.Equal("127.0.0.1", NetworkHelper.FallbackServerIp);
+        }
+
+        [Fact]
         public void FirewallRule_WithProgramIsAProgramRule()
         {
             Assert.True(new NetFirewallRule { name = "p", program = @"C:\mysql\bin\mysqld.exe" }.isProgram);

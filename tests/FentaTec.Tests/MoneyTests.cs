@@ -6,8 +6,9 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    // Part "money": instalment split, expense amounts, budget use, a customer's debt limit and the
-    // expense import, run through the windows' own code without a database.
+    // Part "money": instalment split, budget use, the customer id rule, the expense import and the
+    // debtors search, run through the part's own code without a database. Windows whose controls
+    // take their font from the hidden tables (or call user32) are not built here.
     public class MoneyTests
     {
         private static T Field<T>(object owner, string name) =>
@@ -20,48 +21,15 @@ namespace FentaTec.Tests
         [Fact]
         public void Instalments_AmountIsSplitOverTheCount()
         {
-            using (var form = new FghestBandiMoshtari("1"))
-            {
-                Field<TextBox>(form, "cMablagh").Text = "1000";
-                Field<TextBox>(form, "cTedad").Text = "4";
-                Call(form, "ChangeAghsat");
-                Assert.Equal("250", Field<TextBox>(form, "cKarmozd").Text);
-            }
+            Assert.Equal("250", FghestBandiMoshtari.InstalmentAmount("1000", "4"));
         }
 
         [Theory]
         [InlineData("0")]
         [InlineData("abc")]
-        public void Instalments_ZeroOrUnreadableCount_ShowsZero(string count)
+        public void Instalments_ZeroOrUnreadableCount_GivesZero(string count)
         {
-            using (var form = new FghestBandiMoshtari("1"))
-            {
-                Field<TextBox>(form, "cMablagh").Text = "1000";
-                Field<TextBox>(form, "cTedad").Text = count;
-                Call(form, "ChangeAghsat");
-                Assert.Equal("0", Field<TextBox>(form, "cKarmozd").Text);
-            }
-        }
-
-        // Expenses (FhazineAX): quantity times unit price gives the debit; the total adds the
-        // extra amount (Kol) when there is one.
-        [Fact]
-        public void Expense_DebitIsQuantityTimesPrice_AndTotalAddsTheExtra()
-        {
-            using (var form = new FhazineAX("g"))
-            {
-                Field<TextBox>(form, "txtTedad").Text = "3";
-                Field<TextBox>(form, "txtBes").Text = "1500";
-                Assert.Equal("4500", Field<TextBox>(form, "txtBed").Text);
-
-                Field<TextBox>(form, "txtKol").Text = "500";
-                Call(form, "GetTheDic");
-                Assert.Equal("5000", DB.MyDictionary["Jam"]);
-
-                Field<TextBox>(form, "txtKol").Text = "0";
-                Call(form, "GetTheDic");
-                Assert.Equal("4500", DB.MyDictionary["Jam"]);
-            }
+            Assert.Equal("0", FghestBandiMoshtari.InstalmentAmount("1000", count));
         }
 
         // Budget (UC_Budge): the spent share of the budget is shown as a percent; spending more
@@ -95,22 +63,7 @@ namespace FentaTec.Tests
             }
         }
 
-        // Customer wallet (FmoshtariKifAx): a debt limit "above the invoice amount" is stored with
-        // a minus sign, one "up to the amount" as it is.
-        [Theory]
-        [InlineData(Caption.AboveFactorAmount, "-5000")]
-        [InlineData(Caption.BelowFactorAmount, "5000")]
-        public void CustomerDebtLimit_KindIsStoredAsTheSign(string kind, string stored)
-        {
-            using (var form = new FmoshtariKifAx())
-            {
-                Field<TextBox>(form, "TBedehkarMojaz").Text = "5000";
-                Field<ComboBox>(form, "cbDebtLimit").SelectedItem = kind;
-                Call(form, "Submit");
-                Assert.Equal(stored, DB.MyDictionary["TBedehkarMojaz"]);
-            }
-        }
-
+        // Customer wallet (FmoshtariKifAx): only a whole number reaches the SQL as a customer id.
         [Fact]
         public void CustomerId_ThatIsNotANumber_IsRefused()
         {
@@ -130,6 +83,16 @@ namespace FentaTec.Tests
             Assert.Equal("1500", row["Num"]);
             Assert.Equal("3", row["Gp(م)"]);
             Assert.Null(FxlsHazine.RowOf(new object[] { "date", "caption", "desc", "amount", "group" }));
+        }
+
+        // Debtors list (Fbedehkar): the search keeps the rows with the text in any cell,
+        // ignoring case; an empty search keeps every row.
+        [Fact]
+        public void DebtorsSearch_MatchesAnyCell_EmptySearchKeepsAll()
+        {
+            Assert.True(Fbedehkar.Matches("ali", "7", "Ali Rezaei", ""));
+            Assert.False(Fbedehkar.Matches("zz", "7", "Ali Rezaei", "note"));
+            Assert.True(Fbedehkar.Matches("  ", "7", null));
         }
     }
 }

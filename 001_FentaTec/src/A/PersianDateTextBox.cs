@@ -5,6 +5,7 @@ using FentaTec;
 using System.Drawing;
 using System.Diagnostics;
 using System.Globalization;
+using static FentaTec.User32;
 
 namespace A
 {
@@ -14,12 +15,6 @@ namespace A
         private static uint RDW_INVALIDATE = 0x1;
         private static uint RDW_IUPDATENOW = 0x100;
         private static uint RDW_FRAME = 0x400;
-        [DllImport("user32.dll")]
-        private static extern IntPtr GetWindowDC(IntPtr hWnd);
-        [DllImport("user32.dll")]
-        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
-        [DllImport("user32.dll")]
-        private static extern bool RedrawWindow(IntPtr hWnd, IntPtr lprcUpdate, IntPtr hrgnUpdate, uint flags);
         private Color borderColor;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool originalChange = false;
@@ -63,6 +58,7 @@ namespace A
             if (m.Msg == WM_NCPAINT && ShowBorder && BorderColor != Color.Transparent && this.BorderStyle == BorderStyle.None)
             {
                 var hdc = GetWindowDC(this.Handle);
+                if (hdc == IntPtr.Zero) return;
                 using (Graphics g = Graphics.FromHdcInternal(hdc))
                 {
                     using (Pen pen = new Pen(BorderColor))

@@ -6,7 +6,7 @@ using System.ComponentModel.Design;
 
 namespace FentaTec.BrilatraMySqlDataSetTableAdapters
 {
-    public partial class ghest2TableAdapter : Component
+    public partial class ghest2TableAdapter : TableAdapterBase
     {
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [DataObjectMethod(DataObjectMethodType.Insert, true)]

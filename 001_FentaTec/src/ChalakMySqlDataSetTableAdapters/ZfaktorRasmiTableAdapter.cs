@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Data;
 using MySqlConnector;
 
-namespace FentaTec.ChalakMySqlDataSetTableAdapters
+namespace FentaTec.BrilatraMySqlDataSetTableAdapters
 {
-    public partial class ZfaktorRasmiTableAdapter : Component
+    public partial class ZfaktorRasmiTableAdapter : TableAdapterBase
     {
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]

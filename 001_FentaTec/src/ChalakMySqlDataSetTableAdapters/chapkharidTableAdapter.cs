@@ -1,4 +1,4 @@
-namespace FentaTec.ChalakMySqlDataSetTableAdapters {
+namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
     /// <summary>
     ///تعریف عملیات مورد استفاده برای دسترسی و به روز آوری داده ها 
     ///</summary>

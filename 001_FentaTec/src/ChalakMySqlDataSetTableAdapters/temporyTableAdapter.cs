@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ComponentModel.Design;
 using System.Data;
 using System.Data.OleDb;
 using System.Diagnostics;
@@ -7,9 +8,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.CodeDom.Compiler;
 
-namespace FentaTec.ChalakMySqlDataSetTableAdapters
+namespace FentaTec.BrilatraMySqlDataSetTableAdapters
 {
-	public partial class temporyTableAdapter : Component
+	public partial class temporyTableAdapter : TableAdapterBase
 	{
 		[DebuggerNonUserCode]
 		[HelpKeyword("vs.data.TableAdapter")]

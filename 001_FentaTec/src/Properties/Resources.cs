@@ -67,6 +67,14 @@ namespace FentaTec.Properties
         internal static Bitmap Modian_noConnection => Blank();
         internal static Bitmap Modian_notActive => Blank();
         internal static Bitmap NotConected32 => Blank();
+        internal static Bitmap Warning32 => Blank();
+        internal static Bitmap blankReminder => Blank();
+        internal static Bitmap DocFile => Blank();
+        internal static Bitmap ExelFile => Blank();
+        internal static Bitmap PdfFile => Blank();
+        internal static Bitmap Picfile => Blank();
+        internal static Bitmap Rarfile => Blank();
+        internal static Bitmap WordFile => Blank();
         internal static Bitmap LeftArrow => Blank();
         internal static Bitmap complete25 => Blank();
 
