@@ -44,6 +44,8 @@ namespace FentaTec
             dgvOrders.Name = "dgvOrders";
             ClientSize = new Size(800, 480);
             Controls.Add(dgvOrders);
+            // Docked after the caption bar that FInheritance adds, so it sits below it.
+            dgvOrders.BringToFront();
             Name = "FRecivedOrders";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;

@@ -81,6 +81,9 @@ namespace FentaTec
             ClientSize = new Size(420, 360);
             Controls.Add(lstKala);
             Controls.Add(txtSearch);
+            // Docked after the caption bar that FInheritance adds, so they sit below it.
+            txtSearch.BringToFront();
+            lstKala.BringToFront();
             Name = "FSerachKala";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;

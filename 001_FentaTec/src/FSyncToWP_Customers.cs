@@ -25,6 +25,10 @@ namespace FentaTec
         public FSyncToWP_Customers()
         {
             InitializeComponent();
+        }
+
+        private void FSyncToWP_Customers_Load(object sender, EventArgs e)
+        {
             string[] KEYS = DB.KEY2("select AccessCode,URI from [users] WHERE ID=1");
             if (KEYS[0] != null)
             {
@@ -110,10 +114,14 @@ namespace FentaTec
             ClientSize = new Size(800, 480);
             Controls.Add(dgvCustomers);
             Controls.Add(panelTop);
+            // Docked after the caption bar that FInheritance adds, so they sit below it.
+            panelTop.BringToFront();
+            dgvCustomers.BringToFront();
             Name = "FSyncToWP_Customers";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "همگام سازی مشتریان";
+            Load += new EventHandler(FSyncToWP_Customers_Load);
             ((System.ComponentModel.ISupportInitialize)dgvCustomers).EndInit();
             ResumeLayout(false);
         }

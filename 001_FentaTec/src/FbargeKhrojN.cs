@@ -111,6 +111,7 @@ namespace FentaTec
             Control[] boxes = { txtBargeCode, txtDate, txtSader, txtPort, txtDestination, txtAddress, txtBargeWasla };
             for (int i = 0; i < boxes.Length; i++)
             {
+                table.RowStyles.Add(new RowStyle(SizeType.Absolute, 32F));
                 boxes[i].Dock = DockStyle.Fill;
                 table.Controls.Add(new Label { Text = captions[i], Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleRight }, 0, i);
                 table.Controls.Add(boxes[i], 1, i);
@@ -123,9 +124,12 @@ namespace FentaTec
             btnSabt.TextAlign = ContentAlignment.MiddleCenter;
             btnSabt.Dock = DockStyle.Fill;
             btnSabt.Click += new EventHandler(btnSabt_Click);
+            table.RowStyles.Add(new RowStyle(SizeType.Absolute, 44F));
             table.Controls.Add(btnSabt, 1, boxes.Length);
-            ClientSize = new Size(480, 300);
+            ClientSize = new Size(480, 320);
             Controls.Add(table);
+            // Docked after the caption bar that FInheritance adds, so it sits below it.
+            table.BringToFront();
             Name = "FbargeKhrojN";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;

@@ -185,6 +185,7 @@ namespace FentaTec
             Control[] boxes = { cmbTolidkonande, txtTarikh, numMablagh, numTasfie, txtKalaKhadamat, txtShart, txtForuxande, txtTozihat };
             for (int i = 0; i < boxes.Length; i++)
             {
+                table.RowStyles.Add(new RowStyle(SizeType.Absolute, 32F));
                 boxes[i].Dock = DockStyle.Fill;
                 table.Controls.Add(Caption(captions[i]), 0, i);
                 table.Controls.Add(boxes[i], 1, i);
@@ -192,9 +193,12 @@ namespace FentaTec
             btnSabt.Dock = DockStyle.Fill;
             btnItems.Dock = DockStyle.Fill;
             table.Controls.Add(btnItems, 0, boxes.Length);
+            table.RowStyles.Add(new RowStyle(SizeType.Absolute, 44F));
             table.Controls.Add(btnSabt, 1, boxes.Length);
             ClientSize = new Size(520, 360);
             Controls.Add(table);
+            // Docked after the caption bar that FInheritance adds, so it sits below it.
+            table.BringToFront();
             Name = "Fkharid";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;

@@ -133,6 +133,9 @@ namespace FentaTec
             ClientSize = new Size(800, 480);
             Controls.Add(dgvPay);
             Controls.Add(panelTop);
+            // Docked after the caption bar that FInheritance adds, so they sit below it.
+            panelTop.BringToFront();
+            dgvPay.BringToFront();
             Name = "FkharidPay";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
