@@ -9,7 +9,9 @@ out=$(mktemp -d)
 dotnet build All.sln -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/*/tools/net48 | tail -n 1)
 x=""; [ -z "${DISPLAY:-}" ] && x="xvfb-run -a"
-$x mono "$runner/xunit.console.exe" tests/FentaTec.Tests/bin/Debug/net48/FentaTec.Tests.dll -noshadow -xml "$out/fentatec.xml"
+# one test at a time: Mono's WinForms and libgdiplus are not safe across threads
+$x mono "$runner/xunit.console.exe" tests/FentaTec.Tests/bin/Debug/net48/FentaTec.Tests.dll -noshadow -parallel none -xml "$out/fentatec.xml"
+[ -s "$out/fentatec.xml" ] || echo '<assembly name="FentaTec.Tests" passed="0" failed="0" errors="1" />' > "$out/fentatec.xml"
 dotnet test tests/SynoVio.Tests --no-build -nologo --logger "trx;LogFileName=$out/synovio.trx"
 python3 - "$out" <<'PY'
 import sys, glob, re
