@@ -1,4 +1,5 @@
 using System;
+using MySqlConnector;
 
 namespace FentaTec
 {
@@ -28,12 +29,14 @@ namespace FentaTec
         /// </summary>
         static void AddSanadRow(string radif, string sanad, string FK_taraf)
         {
-            string mande = DB.KEY("select sum(bed - bes) from hesab where FK_sanad=" + Literal(sanad) + " and FK_taraf=" + Literal(FK_taraf));
+            string mande = DB.KEY("select sum(bed - bes) from hesab where FK_sanad=@sanad and FK_taraf=@taraf",
+                new MySqlParameter("@sanad", sanad), new MySqlParameter("@taraf", FK_taraf));
             double amount;
             if (!double.TryParse(mande, out amount))
                 amount = 0;
             total += amount;
-            string noe = DB.KEY("select ex_type from sanad where id=" + Literal(sanad) + " and FK_taraf=" + Literal(FK_taraf));
+            string noe = DB.KEY("select ex_type from sanad where id=@sanad and FK_taraf=@taraf",
+                new MySqlParameter("@sanad", sanad), new MySqlParameter("@taraf", FK_taraf));
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("num1", "سند شماره " + sanad);
             DB.MyDictionary.Add("radif", radif);

@@ -20,7 +20,7 @@ namespace FentaTec
             string kalaId = DB.KEY("select ID from kala where name=@name", new MySqlParameter("@name", lastName));
             if (kalaId == "nothing")
                 return;
-            string[] pack = DB.KEY2("SELECT Pack,SQty FROM kala where ID=" + kalaId);
+            string[] pack = DB.KEY2("SELECT Pack,SQty FROM kala where ID=@id", new MySqlParameter("@id", kalaId));
             lblValue1.Text = pack[0] ?? "-";
             lblValue3.Text = pack[1] ?? "-";
             lblValue2.Text = Figure(DB.KEY("select max(Tarikh) from buysall where kalaId=@id", new MySqlParameter("@id", kalaId)));
