@@ -233,7 +233,7 @@ namespace FentaTec
         {
             long code;
             if (!long.TryParse(codeFaktor, out code)) return;
-            Cvariables._ReportQuery = "select * from pish_child where pish_child.FactorD = '" + code.Replace("'", "''") + "'";
+            Cvariables._ReportQuery = "select * from pish_child where pish_child.FactorD = '" + code + "'";
             Cvariables._ReportTable = paperSize == "A5" ? "pish_A5" : "pish";
             FDraretoUi ui = new FDraretoUi();
             ui.Show();
