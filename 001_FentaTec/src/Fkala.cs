@@ -167,15 +167,7 @@ namespace FentaTec
                 if (e.ColumnIndex == CNgt2.c2)
                 {
                     string IDkala = bsnDataGridView1.CurrentRow.Cells[CNgt2.cConditionShow2].Value.ToString();
-                    string fromTemporary = DB.KEY(CNgt2.qselectFromTemporaryDelivery + IDkala);
-                    if (Convert.ToInt32(fromTemporary) > CNgt2.c1)
-                    {
-                        string title = "هشدار عملیات حذف";
-                        string t = "کالا در رسید موقت های فعال وجود دارد";
-                        t = t + Environment.NewLine + "برای حذف باید رسید موقت خود را غیر فعال کنید";
-                        new iPayam(CNgt2.cError2, title, t, CNgt2.c3s).ShowDialog();
-                    }
-                    else
+                    if (CheckDeleteKala(IDkala))
                     {
                         DB.MyDictionary.Clear();
                         DB.MyDictionary.Add(CNgt2.cGroup2, IDkala);
@@ -193,7 +185,7 @@ namespace FentaTec
 
         }
         // A product that stands in an active temporary receipt is not deleted; the user is told to
-        // deactivate that receipt first (the same check the group grid makes before a delete).
+        // deactivate that receipt first. The product grid and the group grid both check with it before a delete.
         private bool CheckDeleteKala(string IDkala)
         {
             string fromTemporary = DB.KEY(CNgt2.qselectFromTemporaryDelivery + IDkala);

@@ -14,20 +14,26 @@ namespace FentaTec
         public string Amount { get; }
 
         public FSendToPos(string amount)
+            : this("POS", (amount ?? "") + Environment.NewLine + "No card terminal is connected.", 120)
         {
             Amount = amount ?? "";
-            Text = "POS";
+            RightToLeft = RightToLeft.Yes;
+        }
+
+        // The window both card-terminal stand-ins show: a message and an OK button.
+        protected FSendToPos(string title, string message, int height)
+        {
+            Text = title;
             StartPosition = FormStartPosition.CenterScreen;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MinimizeBox = false;
             MaximizeBox = false;
-            ClientSize = new Size(320, 120);
-            RightToLeft = RightToLeft.Yes;
+            ClientSize = new Size(320, height);
 
             Label label = new Label();
             label.Dock = DockStyle.Fill;
             label.TextAlign = ContentAlignment.MiddleCenter;
-            label.Text = Amount + Environment.NewLine + "No card terminal is connected.";
+            label.Text = message;
             Controls.Add(label);
 
             Button close = new Button();
