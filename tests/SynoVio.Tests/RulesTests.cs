@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using SynoVio.Models;
 using SynoVio.Services;
 using SynoVio.ViewModels;
@@ -137,5 +140,18 @@ public class RulesTests
 
         g.Delete();
         Assert.Equal("ALTER TABLE `b` DROP COLUMN `score`", Assert.Single(plans[1].AlterStatements("c")));
+    }
+
+    [Fact]
+    public void Results_grid_shows_each_tables_notes()
+    {
+        // The bindings of the results grid in the window, evaluated on a result that holds a note.
+        var xaml = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "../../../../../002_SynoVio/src/Views/MainWindow.xaml"));
+        var grid = xaml[xaml.IndexOf("ItemsSource=\"{Binding Results}\"")..];
+        var result = new TableResult();
+        result.Notes.Add("Joined: 1 date set to NULL");
+        var shown = Regex.Matches(grid[..grid.IndexOf("</DataGrid>")], @"Binding=""\{Binding (\w+)")
+            .Select(m => typeof(TableResult).GetProperty(m.Groups[1].Value)!.GetValue(result)?.ToString());
+        Assert.Contains("Joined: 1 date set to NULL", shown);
     }
 }

@@ -31,6 +31,7 @@ namespace SynoVio.Models
         /// Joins errors one per line for display; an empty list gives an empty string.
         /// </summary>
         public string ErrorsText => string.Join(System.Environment.NewLine, Errors);
+        public string NotesText => string.Join(System.Environment.NewLine, Notes);
         public string ValidText => Valid is null ? "—" : Valid.Value ? "✔" : "✘";
     }
 }
