@@ -412,8 +412,13 @@ namespace FentaTec
                 cbNoePrice_SelectedIndexChanged(sender, e);
         }
 
+        // FkalaAx (btnAddKala_Click) sets ReloadForm to "Load" after it saves a product; the products
+        // of the chosen group are read again.
         private void FPishMainAx_Activated(object sender, EventArgs e)
         {
+            if (Cvariables.ReloadForm != "Load") return;
+            cbGroupKala_SelectedIndexChanged(sender, e);
+            Cvariables.ReloadForm = "";
         }
 
         private void cbNoePrice_SelectedIndexChanged(object sender, EventArgs e)

@@ -129,8 +129,12 @@ ORDER BY {filterQuery} DESC";
             DG.ResumeLayout();
             DG.Focus();
         }
+        // The row's buttons (okok: send, okok2: status) open the row as a double-click does: a voided
+        // invoice in FEbtalResend, whose button sends it again, any other in its invoice window.
         private void DG_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex >= 0 && DG.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
+                DG_CellDoubleClick(sender, e);
         }
         private void checkBoxShowAll_CheckedChanged(object sender, EventArgs e)
         {

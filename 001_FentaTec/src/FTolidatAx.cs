@@ -184,9 +184,12 @@ namespace FentaTec
         {
         }
 
+        // Typed text is no chosen category: Mahsool is set again only when an item of the list is
+        // selected (myComboBox1_SelectedIndexChanged), so CheckData refuses a name that was not chosen
+        // instead of saving the category chosen before.
         private void myComboBox1_TextUpdate(object sender, EventArgs e)
         {
-
+            Mahsool = null;
         }
         /// <summary>
         /// Fills the shared DB.MyDictionary with the column values for the main record. It clears

@@ -216,8 +216,12 @@ namespace FentaTec
                 }
         }
 
+        // label6, the confirm label beside the code box (textBox2), takes the typed code as Enter
+        // in that box does (textBox2_KeyDown).
         private void label6_Click(object sender, EventArgs e)
         {
+            AddKalaByBarcode();
+            textBox2.Clear();
         }
 
         private void btnSendToPos_Click(object sender, EventArgs e)
@@ -312,9 +316,10 @@ namespace FentaTec
             }
         }
 
+        // The customer name is kept for the next fast sale line, which Load fills from it.
         private void myTextBoxStr1_TextChanged(object sender, EventArgs e)
         {
-
+            Cvariables.FastNameMoshtari = myTextBoxStr1.Text;
         }
         private void myComboBox5_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -47,6 +47,28 @@ namespace FentaTec.Tests
             Assert.Equal("7500", mablagh.Text);
         }
 
+        // Fast sale line (FfroshFastAx): the customer name typed in a line is kept for the next
+        // line, whose Load fills the name box from Cvariables.FastNameMoshtari.
+        [Fact]
+        public void FastSale_CustomerName_IsKeptForTheNextLine()
+        {
+            string before = Cvariables.FastNameMoshtari;
+            try
+            {
+                FfroshFastAx form = NewForm<FfroshFastAx>();
+                MyTextBox_Str name = new MyTextBox_Str { Text = "علی رضایی" };
+                Set(form, "myTextBoxStr1", name);
+
+                Call(form, "myTextBoxStr1_TextChanged", name, EventArgs.Empty);
+
+                Assert.Equal("علی رضایی", Cvariables.FastNameMoshtari);
+            }
+            finally
+            {
+                Cvariables.FastNameMoshtari = before;
+            }
+        }
+
         // Sale payment (FfroshPay): the report of the customer's payments puts the two dates
         // into the query with their quotes doubled.
         [Fact]
