@@ -208,6 +208,7 @@ namespace FentaTec {
             this.c115bac0724747269fc3aa5352a386e74.Size = new System.Drawing.Size(30, 30);
             this.c115bac0724747269fc3aa5352a386e74.TabIndex = 327;
             this.c115bac0724747269fc3aa5352a386e74.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.c115bac0724747269fc3aa5352a386e74.Click += new System.EventHandler(this.ssspp);
             // 
             // cee5e78855a7b97af77ee0768fc6718b6
             // 
@@ -235,7 +236,7 @@ namespace FentaTec {
             this.ccba698d6df5c699a7fb19488b6cea6bc.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // Clicking the form title label runs a handler, so this label also acts as a clickable
             // control.
-            this.ccba698d6df5c699a7fb19488b6cea6bc.Click += new System.EventHandler(this.c5ecd36a140a3006cd5c64ab6400920de);
+            this.ccba698d6df5c699a7fb19488b6cea6bc.Click += new System.EventHandler(this.LblInsertNoce_Click);
             // 
             // cdecada9c4aff11cb89b984400f6131c9
             // 
@@ -316,7 +317,7 @@ namespace FentaTec {
             // Starts hidden, so its F11 shortcut and click handler are reachable only after other
             // code shows it.
             this.cc5558fca16e818d8e8893bab27964343.Visible = false;
-            this.cc5558fca16e818d8e8893bab27964343.Click += new System.EventHandler(this.cb794b1626674196b1c5b1fc776447792);
+            this.cc5558fca16e818d8e8893bab27964343.Click += new System.EventHandler(this.LblInsertNoce_Click);
             // 
             // cdc4af9e45ce689322d2ce9b05091d1a6
             // 
@@ -352,7 +353,7 @@ namespace FentaTec {
             this.c86d6831bc8130a785c8bf3ee8a7ab183.TabIndex = 338;
             this.c86d6831bc8130a785c8bf3ee8a7ab183.Text = "فاکتور  پیش فروش\r\n";
             this.c86d6831bc8130a785c8bf3ee8a7ab183.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Click += new System.EventHandler(this.c8f4477a94ca81a76233f62d2976e25fc);
+            this.c86d6831bc8130a785c8bf3ee8a7ab183.Click += new System.EventHandler(this.BtnCustomerKif_Click);
             // 
             // caf588adcfc757ba853a28d6ddba2cc6b
             // 
@@ -431,7 +432,7 @@ namespace FentaTec {
             this.ca3ee2f5a9ff9dbf3944d06b1e7e9412b.TabIndex = 339;
             this.ca3ee2f5a9ff9dbf3944d06b1e7e9412b.Text = "بازگشت به فاکتور";
             this.ca3ee2f5a9ff9dbf3944d06b1e7e9412b.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.ca3ee2f5a9ff9dbf3944d06b1e7e9412b.Click += new System.EventHandler(this.ccf64e7f0bb51918d7e66936bb8df35db);
+            this.ca3ee2f5a9ff9dbf3944d06b1e7e9412b.Click += new System.EventHandler(this.BtnBatel_Click);
             // 
             // c0aacfb8ef6bbd1ea9d91b52dfb2e25ce
             // 
@@ -495,6 +496,7 @@ namespace FentaTec {
             // Runs whenever the selected item changes, including changes made from code, not only
             // user picks.
             this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.SelectedIndexChanged += new System.EventHandler(this.cmbArticle_SelectedIndexChanged);
+            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.TextChanged += new System.EventHandler(this.cmbArticle_TextChanged);
             // 
             // c2a8600b5f7f1e6153be0fc9b9a3ca6f7
             // 
@@ -658,6 +660,8 @@ namespace FentaTec {
             // A double click also raises CellContentClick and cell-entry events first. Both
             // handlers run for the same gesture.
             this.c5142a7e1b558a572df0b5513552db8d5.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.datagridMojoodiKala_DoubleClick);
+            this.c5142a7e1b558a572df0b5513552db8d5.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.datagridMojoodiKala_CellDoubleClick);
+            this.c5142a7e1b558a572df0b5513552db8d5.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.datagridMojoodiKala_CellEndEdit);
             // CellEnter fires whenever the current cell changes, including when code sets it or
             // rows are reloaded, not only on user clicks.
             this.c5142a7e1b558a572df0b5513552db8d5.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.cf5dd66f3ec12587bb7e321e56b1f5dd4);
@@ -919,6 +923,8 @@ namespace FentaTec {
             this.ce32a8d4cbdd08e9bd9754da22499d8ec.Size = new System.Drawing.Size(100, 60);
             this.ce32a8d4cbdd08e9bd9754da22499d8ec.TabIndex = 136;
             this.ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = false;
+            this.ce32a8d4cbdd08e9bd9754da22499d8ec.Click += new System.EventHandler(this.DataListProduct_Click);
+            this.ce32a8d4cbdd08e9bd9754da22499d8ec.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DataListProduct_KeyDown);
             // 
             // FfaktorRasmi
             // 

@@ -130,10 +130,6 @@ namespace FentaTec
         }
 
         // Events that FfaktorRasmi.3.cs wires and whose handler bodies no file holds.
-        private void c5ecd36a140a3006cd5c64ab6400920de(object sender, EventArgs e) { }
-        private void cb794b1626674196b1c5b1fc776447792(object sender, EventArgs e) { }
-        private void c8f4477a94ca81a76233f62d2976e25fc(object sender, EventArgs e) { }
-        private void ccf64e7f0bb51918d7e66936bb8df35db(object sender, EventArgs e) { }
         private void c6febb4d67592e2421203add52878f671(object sender, DataGridViewCellEventArgs e) { }
         private void cf5dd66f3ec12587bb7e321e56b1f5dd4(object sender, DataGridViewCellEventArgs e) { }
     }
