@@ -187,7 +187,7 @@ namespace FentaTec
             this.grd_barkod_list.ShowCellToolTips = A.Constants.Int(60045) != 0;
             this.grd_barkod_list.Size = new System.Drawing.Size(A.Constants.Int(60049), A.Constants.Int(60053));
             this.grd_barkod_list.TabIndex = A.Constants.Int(60057);
-            this.grd_barkod_list.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grd_barkod_list_CellClick);
+            this.grd_barkod_list.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnIgnoredEvent);
             this.grd_barkod_list.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewItems_CellEndEdit);
             this.grd_barkod_list.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.grdProd_DataError);
             // 
@@ -329,7 +329,7 @@ namespace FentaTec
             this.lbl_Load.Size = new System.Drawing.Size(A.Constants.Int(60285), A.Constants.Int(60289));
             this.lbl_Load.TabIndex = A.Constants.Int(60293);
             this.lbl_Load.TextAlign = ((System.Drawing.ContentAlignment)(A.Constants.Int(60297)));
-            this.lbl_Load.Click += new System.EventHandler(this.lbl_Load_Click);
+            this.lbl_Load.Click += new System.EventHandler(this.ctl_Tick2);
             // 
             // lbl_Hint
             // 
@@ -491,7 +491,7 @@ namespace FentaTec
             this.lbl_ShowData.Size = new System.Drawing.Size(A.Constants.Int(60797), A.Constants.Int(60801));
             this.lbl_ShowData.TabIndex = A.Constants.Int(60805);
             this.lbl_ShowData.TextAlign = ((System.Drawing.ContentAlignment)(A.Constants.Int(60809)));
-            this.lbl_ShowData.Click += new System.EventHandler(this.lbl_ShowData_Click);
+            this.lbl_ShowData.Click += new System.EventHandler(this.ctl_Tick2);
             // 
             // txt_TarikhPayan
             // 
@@ -563,7 +563,7 @@ namespace FentaTec
             this.cbo_Tak_Goods_Group.Size = new System.Drawing.Size(A.Constants.Int(61017), A.Constants.Int(61021));
             this.cbo_Tak_Goods_Group.TabIndex = A.Constants.Int(61025);
             this.cbo_Tak_Goods_Group.TabStop = A.Constants.Int(61029) != 0;
-            this.cbo_Tak_Goods_Group.SelectedIndexChanged += new System.EventHandler(this.cbo_Tak_Goods_Group_SelectedIndexChanged);
+            this.cbo_Tak_Goods_Group.SelectedIndexChanged += new System.EventHandler(this.OnIgnoredEvent);
             // 
             // lbl_Tak_Goods_Group
             // 
@@ -824,7 +824,7 @@ namespace FentaTec
             this.cbo_Tak_Goods_type.Sorted = A.Constants.Int(61829) != 0;
             this.cbo_Tak_Goods_type.TabIndex = A.Constants.Int(61833);
             this.cbo_Tak_Goods_type.TabStop = A.Constants.Int(61837) != 0;
-            this.cbo_Tak_Goods_type.SelectedIndexChanged += new System.EventHandler(this.cbo_Tak_Goods_type_SelectedIndexChanged);
+            this.cbo_Tak_Goods_type.SelectedIndexChanged += new System.EventHandler(this.OnIgnoredEvent);
             // 
             // txt_Description
             // 
@@ -903,7 +903,7 @@ namespace FentaTec
             this.cbo_Tak_TypeFid.Sorted = A.Constants.Int(62073) != 0;
             this.cbo_Tak_TypeFid.TabIndex = A.Constants.Int(62077);
             this.cbo_Tak_TypeFid.TabStop = A.Constants.Int(62081) != 0;
-            this.cbo_Tak_TypeFid.SelectedIndexChanged += new System.EventHandler(this.cbo_Tak_TypeFid_SelectedIndexChanged);
+            this.cbo_Tak_TypeFid.SelectedIndexChanged += new System.EventHandler(this.OnIgnoredEvent);
             // 
             // num_TafsiliGift
             // 
@@ -922,7 +922,7 @@ namespace FentaTec
             this.num_TafsiliGift.TabIndex = A.Constants.Int(62129);
             this.num_TafsiliGift.TabStop = A.Constants.Int(62133) != 0;
             this.num_TafsiliGift.Text = A.Strings.Get(17059);
-            this.num_TafsiliGift.TextChanged += new System.EventHandler(this.num_TafsiliGift_TextChanged);
+            this.num_TafsiliGift.TextChanged += new System.EventHandler(this.OnIgnoredEvent);
             // 
             // lbl_TafsiliGift
             // 
@@ -969,7 +969,7 @@ namespace FentaTec
             this.btn_Refresh.Radius = ((short)(A.Constants.Int(62261)));
             this.btn_Refresh.Size = new System.Drawing.Size(A.Constants.Int(62265), A.Constants.Int(62269));
             this.btn_Refresh.TabIndex = A.Constants.Int(62273);
-            this.btn_Refresh.Click += new System.EventHandler(this.btn_Refresh_Click);
+            this.btn_Refresh.Click += new System.EventHandler(this.ctl_Tick2);
             // 
             // btn_Complete
             // 

@@ -236,25 +236,52 @@ namespace FentaTec
         private void UpdatePriceAfter()
         {
             double price, percent;
-            if (double.TryParse(num_Price.Text.Replace(",", ""), out price) && double.TryParse(num_Percent.Text, out percent))
+            if (!num_PriceAfter.Focused && double.TryParse(num_Price.Text.Replace(",", ""), out price) && double.TryParse(num_Percent.Text, out percent))
                 num_PriceAfter.Text = PriceAfterDiscount(price, percent).ToString();
         }
 
-        // Wired by the designer or called by ctl_Tick2; the code of these is not in the source (the
-        // class's hidden-number range 58493-59785 has no method left), so they do nothing.
-        private void Show_ToolTip_form(object sender, EventArgs e) { }
-        private void SettingsBtn_Click(object sender, EventArgs e) { }
-        private void btn_Refresh_Click(object sender, EventArgs e) { }
-        private void lbl_Load_Click(object sender, EventArgs e) { }
-        private void lbl_ShowData_Click(object sender, EventArgs e) { }
-        private void grd_barkod_list_CellClick(object sender, DataGridViewCellEventArgs e) { }
-        private void cbo_Tak_Goods_Group_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbo_Tak_Goods_type_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbo_Tak_TypeFid_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void num_PriceAfter_TextChanged(object sender, EventArgs e) { }
-        private void num_TafsiliGift_TextChanged(object sender, EventArgs e) { }
-        private void update_Anbar() { }
+        /// <summary>The discount percent that leaves this price after it: the reverse of PriceAfterDiscount.</summary>
+        internal static double DiscountPercent(double price, double priceAfter)
+        {
+            return (price - priceAfter) * 100 / price;
+        }
+
+        /// <summary>
+        /// A price after the discount typed in gives the percent back. Like txtPosAmount_TextChanged,
+        /// only the box being typed in drives the other, so this and UpdatePriceAfter do not rewrite
+        /// each other.
+        /// </summary>
+        private void num_PriceAfter_TextChanged(object sender, EventArgs e)
+        {
+            double price, priceAfter;
+            if (num_PriceAfter.Focused && double.TryParse(num_Price.Text.Replace(",", ""), out price) && price != 0
+                && double.TryParse(num_PriceAfter.Text.Replace(",", ""), out priceAfter))
+                num_Percent.Text = DiscountPercent(price, priceAfter).ToString();
+        }
+
+        /// <summary>Shows the window's tooltip text (the one the loading puts on yelow_Asnad).</summary>
+        private void Show_ToolTip_form(object sender, EventArgs e)
+        {
+            ToolTip toolTip = new ToolTip();
+            toolTip.Show(Properties.Resources.offmsg, pp_toolTip, toolTip.AutoPopDelay);
+        }
+
+        /// <summary>The settings window, where the sale settings this window reads are set.</summary>
+        private void SettingsBtn_Click(object sender, EventArgs e)
+        {
+            new Fsettings().ShowDialog();
+        }
+
+        // Called by the loading (ctl_Tick2) after it fills the cash and the product amount of a saved
+        // invoice, and wired to no button: ending the window here would end every load, and the
+        // amount handlers (button8_Click, button7_Click) query the amount text as SQL and would stop it.
         private void btnReject_Click(object sender, EventArgs e) { }
         private void ConfirmClick(object sender, EventArgs e) { }
+
+        /// <summary>Called by the loading (ctl_Tick2): reads the window's warehouse setting again.</summary>
+        private void update_Anbar()
+        {
+            by_anbar = DB.KEY(Properties.Resources.s_by_anbar);
+        }
     }
 }

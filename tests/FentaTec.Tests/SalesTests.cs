@@ -78,5 +78,15 @@ namespace FentaTec.Tests
         {
             Assert.Equal("", (string)Call(typeof(FKarmozdRP), null, "EscapeSql", new object[] { null }));
         }
+
+        // Barcode sale with discount (FfroshBarkodAx_takhfif): a price typed in the price-after box
+        // gives back the percent that PriceAfterDiscount turns into that price.
+        [Fact]
+        public void DiscountSale_PriceAfter_GivesThePercentBack()
+        {
+            double percent = FfroshBarkodAx_takhfif.DiscountPercent(1000, 850);
+            Assert.Equal(15, percent, 10);
+            Assert.Equal(850, FfroshBarkodAx_takhfif.PriceAfterDiscount(1000, percent), 10);
+        }
     }
 }
