@@ -120,6 +120,7 @@ namespace FentaTec
             button1.TabStop = A.Consts.Int(47473) != 0;
             button1.Text = A.Strings.Get(53327);
             button1.UseVisualStyleBackColor = A.Consts.Int(47477) != 0;
+            button1.Click += new EventHandler(button1_Click);
             // roundButton2
             roundButton2.BackColor = Color.Orange;
             roundButton2.Cursor = Cursors.Hand;
@@ -242,6 +243,7 @@ namespace FentaTec
             myTextBox_Num1.SmallSize = A.Consts.Int(47861) != 0;
             myTextBox_Num1.TabIndex = A.Consts.Int(47865);
             myTextBox_Num1.Text = A.Strings.Get(17059);
+            myTextBox_Num1.TextChanged += new EventHandler(myTextBox_Num1_TextChanged);
             // myTextBox_Num2
             myTextBox_Num2._showBorder = A.Consts.Int(47869) != 0;
             myTextBox_Num2.AutoCamplate = A.Consts.Int(47873) != 0;
@@ -370,6 +372,7 @@ namespace FentaTec
             dataGridView1.ShowCellToolTips = A.Consts.Int(48317) != 0;
             dataGridView1.Size = new Size(A.Consts.Int(48321), A.Consts.Int(48325));
             dataGridView1.TabIndex = A.Consts.Int(48329);
+            dataGridView1.CellClick += new DataGridViewCellEventHandler(dataGridView1_CellClick);
             // colIndex
             colIndex.HeaderText = A.Strings.Get(109741);
             colIndex.Name = "INDEXUS";
@@ -447,6 +450,7 @@ namespace FentaTec
             roundButton4.TabIndex = A.Consts.Int(48509);
             roundButton4.Text = A.Strings.Get(109823);
             roundButton4.TextAlign = (ContentAlignment)A.Consts.Int(48513);
+            roundButton4.Click += new EventHandler(roundButton4_Click);
             // label1
             label1.BackColor = Color.WhiteSmoke;
             label1.Dock = (DockStyle)A.Consts.Int(48517);
@@ -464,6 +468,7 @@ namespace FentaTec
             label2.Name = A.Strings.Get(109951);
             label2.Size = new Size(A.Consts.Int(48569), A.Consts.Int(48573));
             label2.TabIndex = A.Consts.Int(48577);
+            label2.Click += new EventHandler(label2_Click);
             // button2
             button2.Font = new Font(A.Strings.Get(103), A.Consts.Float(48581), (FontStyle)A.Consts.Int(48585), (GraphicsUnit)A.Consts.Int(48589), (byte)A.Consts.Int(48593));
             button2.Location = new Point(A.Consts.Int(48597), A.Consts.Int(48601));
@@ -474,6 +479,7 @@ namespace FentaTec
             button2.Text = A.Strings.Get(109994);
             button2.UseVisualStyleBackColor = A.Consts.Int(48621) != 0;
             button2.Visible = A.Consts.Int(48625) != 0;
+            button2.Click += new EventHandler(button2_Click);
             // button3
             button3.Font = new Font(A.Strings.Get(103), A.Consts.Float(48629), (FontStyle)A.Consts.Int(48633), (GraphicsUnit)A.Consts.Int(48637), (byte)A.Consts.Int(48641));
             button3.Location = new Point(A.Consts.Int(48645), A.Consts.Int(48649));
@@ -484,6 +490,7 @@ namespace FentaTec
             button3.Text = A.Strings.Get(78178);
             button3.UseVisualStyleBackColor = A.Consts.Int(48669) != 0;
             button3.Visible = A.Consts.Int(48673) != 0;
+            button3.Click += new EventHandler(button3_Click);
             // myTextBox_Str3
             myTextBox_Str3._showBorder = A.Consts.Int(48677) != 0;
             myTextBox_Str3.AutoCamplate = A.Consts.Int(48681) != 0;
@@ -506,6 +513,7 @@ namespace FentaTec
             button4.Text = A.Strings.Get(78255);
             button4.UseVisualStyleBackColor = A.Consts.Int(48757) != 0;
             button4.Visible = A.Consts.Int(48761) != 0;
+            button4.Click += new EventHandler(button4_Click);
             // barCodeCtrl1
             barCodeCtrl1.BarCode = A.Strings.Get(78284);
             barCodeCtrl1.BarCodeHeight = A.Consts.Int(48765);
@@ -534,6 +542,7 @@ namespace FentaTec
             button5.Text = A.Strings.Get(78394);
             button5.UseVisualStyleBackColor = A.Consts.Int(48905) != 0;
             button5.Visible = A.Consts.Int(48909) != 0;
+            button5.Click += new EventHandler(button5_Click);
             // barCodeCtrl2
             barCodeCtrl2.BarCode = A.Strings.Get(78284);
             barCodeCtrl2.BarCodeHeight = A.Consts.Int(48913);
@@ -562,6 +571,7 @@ namespace FentaTec
             button6.Text = A.Strings.Get(110043);
             button6.UseVisualStyleBackColor = A.Consts.Int(49053) != 0;
             button6.Visible = A.Consts.Int(49057) != 0;
+            button6.Click += new EventHandler(button6_Click);
             // button7
             button7.Font = new Font(A.Strings.Get(103), A.Consts.Float(49061), (FontStyle)A.Consts.Int(49065), (GraphicsUnit)A.Consts.Int(49069), (byte)A.Consts.Int(49073));
             button7.Location = new Point(A.Consts.Int(49077), A.Consts.Int(49081));
@@ -571,6 +581,7 @@ namespace FentaTec
             button7.TabStop = A.Consts.Int(49097) != 0;
             button7.Text = A.Strings.Get(78607);
             button7.UseVisualStyleBackColor = A.Consts.Int(49101) != 0;
+            button7.Click += new EventHandler(button7_Click);
             // label3
             label3.Font = new Font(A.Strings.Get(103), A.Consts.Float(49105));
             label3.ForeColor = Color.Gray;
@@ -672,6 +683,7 @@ namespace FentaTec
             myTextBox_Num5.SmallSize = A.Consts.Int(49441) != 0;
             myTextBox_Num5.TabIndex = A.Consts.Int(49445);
             myTextBox_Num5.Text = A.Strings.Get(17059);
+            myTextBox_Num5.TextChanged += new EventHandler(myTextBox_Num5_TextChanged);
             // myTextBox_Num6
             myTextBox_Num6._showBorder = A.Consts.Int(49449) != 0;
             myTextBox_Num6.AutoCamplate = A.Consts.Int(49453) != 0;
@@ -686,6 +698,7 @@ namespace FentaTec
             myTextBox_Num6.SmallSize = A.Consts.Int(49485) != 0;
             myTextBox_Num6.TabIndex = A.Consts.Int(49489);
             myTextBox_Num6.Text = A.Strings.Get(17059);
+            myTextBox_Num6.TextChanged += new EventHandler(myTextBox_Num6_TextChanged);
             // myLabel11
             myLabel11.Font = new Font(A.Strings.Get(33176), A.Consts.Float(49493), (FontStyle)A.Consts.Int(49497));
             myLabel11.Location = new Point(A.Consts.Int(49501), A.Consts.Int(49505));
@@ -709,6 +722,7 @@ namespace FentaTec
             myTextBox_Num7.SmallSize = A.Consts.Int(49565) != 0;
             myTextBox_Num7.TabIndex = A.Consts.Int(49569);
             myTextBox_Num7.Text = A.Strings.Get(17059);
+            myTextBox_Num7.TextChanged += new EventHandler(myTextBox_Num7_TextChanged);
             // myLabel12
             myLabel12.Font = new Font(A.Strings.Get(33176), A.Consts.Float(49573), (FontStyle)A.Consts.Int(49577));
             myLabel12.Location = new Point(A.Consts.Int(49581), A.Consts.Int(49585));
@@ -728,6 +742,7 @@ namespace FentaTec
             button8.Text = A.Strings.Get(110377);
             button8.UseVisualStyleBackColor = A.Consts.Int(49649) != 0;
             button8.Visible = A.Consts.Int(49653) != 0;
+            button8.Click += new EventHandler(button8_Click);
             // myLabel13
             myLabel13.Font = new Font(A.Strings.Get(33176), A.Consts.Float(49657), (FontStyle)A.Consts.Int(49661));
             myLabel13.Location = new Point(A.Consts.Int(49665), A.Consts.Int(49669));

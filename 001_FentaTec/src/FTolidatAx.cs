@@ -184,6 +184,24 @@ namespace FentaTec
         {
         }
 
+        // These number boxes are saved as typed (LoadVariables); no code of this window derives another
+        // box from them, so a change has nothing to refresh.
+        private void myTextBox_Num1_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void myTextBox_Num5_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void myTextBox_Num6_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void myTextBox_Num7_TextChanged(object sender, EventArgs e)
+        {
+        }
+
         // Typed text is no chosen category: Mahsool is set again only when an item of the list is
         // selected (myComboBox1_SelectedIndexChanged), so CheckData refuses a name that was not chosen
         // instead of saving the category chosen before.
@@ -256,6 +274,48 @@ namespace FentaTec
             ClearAll();
         }
 
+        // button1 of panel1 carries the caption the other entry windows give their clear buttons.
+        private void button1_Click(object sender, EventArgs e)
+        {
+            ClearAll();
+        }
+
+        // label2, the search icon, opens the window's product search (the one TNameKala runs).
+        private void label2_Click(object sender, EventArgs e)
+        {
+            TNameKala_TextChanged(sender, e);
+        }
+
+        // button2 to button8 take their captions from the hidden tables, and no code of this window tells
+        // what they do, so they do nothing.
+        private void button2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button8_Click(object sender, EventArgs e)
+        {
+        }
+
         private void roundButton2_Click(object sender, EventArgs e)
         {
             if (CheckData(""))
@@ -318,6 +378,19 @@ namespace FentaTec
                 DB.Insert(Mofradat.Get(108251), Numbers.Int(47149) != 0);
             }
 
+        }
+
+        // roundButton4, under the usage grid, adds a row to fill in; InsertToKalaDrugDB saves the rows.
+        private void roundButton4_Click(object sender, EventArgs e)
+        {
+            dataGridView1.Rows.Add();
+        }
+
+        // The last column (colUnit) carries the delete caption: a click on it drops that usage row.
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex == colUnit.Index)
+                dataGridView1.Rows.RemoveAt(e.RowIndex);
         }
         /// <summary>
         /// The edit path skips the duplicate-name check that Submit performs.

@@ -1,4 +1,6 @@
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FentaTec.Tests
@@ -51,6 +53,29 @@ namespace FentaTec.Tests
             Assert.Equal("359", Rule(typeof(CchineshEmkanat), "SetIdMenuGrid", "فاکتور خرید ساده"));
             Assert.Equal("454", Rule(typeof(CchineshEmkanat), "SetIdMenuGrid", "پرداختها"));
             Assert.Equal("", Rule(typeof(CchineshEmkanat), "SetIdMenuGrid", "x"));
+        }
+
+        // Production entry (FTolidatAx): a click in the usage grid's delete column (colUnit) drops that
+        // row; a click in another column keeps it.
+        [Fact]
+        public void ProductionUsageGrid_DeleteColumnClick_DropsTheRow()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(FTolidatAx));
+            DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+            DataGridViewTextBoxColumn delete = new DataGridViewTextBoxColumn();
+            grid.Columns.Add(new DataGridViewTextBoxColumn());
+            grid.Columns.Add(delete);
+            grid.Rows.Add("a", "");
+            grid.Rows.Add("b", "");
+            typeof(FTolidatAx).GetField("dataGridView1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, grid);
+            typeof(FTolidatAx).GetField("colUnit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, delete);
+            MethodInfo click = typeof(FTolidatAx).GetMethod("dataGridView1_CellClick", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            click.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(0, 0) });
+            Assert.Equal(2, grid.Rows.Count);
+            click.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(delete.Index, 0) });
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal("b", grid.Rows[0].Cells[0].Value);
         }
     }
 }
