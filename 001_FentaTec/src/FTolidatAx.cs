@@ -170,7 +170,7 @@ namespace FentaTec
             dataGridView1.Columns[Numbers.Int(47057)].Width = margin;
         }
         /// <summary>
-        /// The boxes a record needs before roundButton2_Click (new) or roundButton1_Click (edit) saves it: a name and a chosen category
+        /// The boxes a record needs before roundButton1_Click (new) or roundButton3_Click (edit) saves it: a name and a chosen category
         /// (Mahsool). The same holds for a new record ("") and the one being edited (its ID).
         /// </summary>
         private bool CheckData(string id)
@@ -269,11 +269,6 @@ namespace FentaTec
             myTextBox_Str1.Focus();
         }
 
-        private void roundButton3_Click(object sender, EventArgs e)
-        {
-            ClearAll();
-        }
-
         // button1 of panel1 carries the caption the other entry windows give their clear buttons.
         private void button1_Click(object sender, EventArgs e)
         {
@@ -316,7 +311,9 @@ namespace FentaTec
         {
         }
 
-        private void roundButton2_Click(object sender, EventArgs e)
+        // roundButton1 carries the shortcut of the other entry windows' new buttons, roundButton3 the caption
+        // of their edit buttons and roundButton2 that of their delete buttons.
+        private void roundButton1_Click(object sender, EventArgs e)
         {
             if (CheckData(""))
             {
@@ -351,6 +348,24 @@ namespace FentaTec
             {
                 new iPayam(Mofradat.Get(75367), Mofradat.Get(75449), Mofradat.Get(75536), Mofradat.Get(8171)).ShowDialog();
                 myTextBox_Str1.Focus();
+            }
+        }
+
+        // Deletes the record under the user's delete rights, as the production list (Ftolidat) does.
+        private void roundButton2_Click(object sender, EventArgs e)
+        {
+            if (!DB.CanDelete(Mofradat.Get(6994), ""))
+            {
+                MessageBox.Show(Mofradat.Get(75846));
+                return;
+            }
+            DB.MyDictionary.Clear();
+            DB.MyDictionary.Add(Mofradat.Get(50631), ID);
+            DB.Delete(Mofradat.Get(6994), true);
+            if (Cvariables.ReturnMsg)
+            {
+                Cvariables.ReloadForm = Mofradat.Get(8171);
+                Close();
             }
         }
 
@@ -395,7 +410,7 @@ namespace FentaTec
         /// <summary>
         /// The edit path skips the duplicate-name check that Submit performs.
         /// </summary>
-        private void roundButton1_Click(object sender, EventArgs e)
+        private void roundButton3_Click(object sender, EventArgs e)
         {
             if (CheckData(ID))
             {
