@@ -148,11 +148,11 @@ namespace A
             {
                 // A click anywhere in or just after a field selects the whole field, so typing
                 // replaces year, month or day as one unit.
-                if (location == 0 || location <= 1)
+                if (location == 0 || location <= 4)
                     this.Select(0, 4);
-                else if (location > 1 && location <= 5)
+                else if (location > 4 && location <= 7)
                     this.Select(5, 2);
-                else if (location > 5 && location <= 8)
+                else if (location > 7 && location <= 10)
                     this.Select(8, 2);
             }
             else
@@ -181,6 +181,8 @@ namespace A
             location = this.SelectionStart;
             if (!TimeMode)
             {
+                if (this.Text == "    /  /")
+                    return;
                 if (location == 0 || location <= 1)
                 {
                     // The fixed indexes rely on the "9999/99/99" mask, with year at 0..3, month at
