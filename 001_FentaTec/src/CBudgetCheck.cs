@@ -34,7 +34,7 @@ namespace FentaTec
             DB.MyDictionary.Add("column0", TypeDaryaftOrpardaxt);
             DB.MyDictionary.Add("column1", mandeh.ToString());
             DB.MyDictionary.Add("column2", Islock);
-            DB.Update("additionalcoding", "ID=" + id_Record, false);
+            DB.Update("additionalcoding", "Id_Record=" + id_Record, false);
         }
         public static void RefreshActiveBudgets()
         {
