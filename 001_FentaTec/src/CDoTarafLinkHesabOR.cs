@@ -32,7 +32,7 @@ namespace FentaTec
                        Convert.ToDouble(D);
 
             string B1 = DB.KEY("Select SUM(Bede) From tbl_Hesab Where IDHesabSenad =" + IDHesabSenad + " and " +
-            "Customer =");
+            "Customer =" + Customer);
             string C1 = DB.KEY("Select SUM(Bes) From tbl_Hesab Where IDHesabSenad =" + Customer);
             string D1 = DB.KEY("Select SUM(Bes) From tbl_Hesab Where Customer =" + IDHesabSenad);
             double A1 = Convert.ToDouble(B1) + Convert.ToDouble(C1) +
