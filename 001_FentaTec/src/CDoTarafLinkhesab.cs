@@ -18,8 +18,8 @@ namespace FentaTec
             IDRecord = parsedId.ToString();
 
             string[] y = DB.KEY2("Select TaraftelKharidType,TaraftelFroshType From kala where ID=" + IDRecord);
-            string TaraftelFroshType = y[0].ToString();
-            string TaraftelKharidType = y[1].ToString();
+            string TaraftelKharidType = y[0].ToString();
+            string TaraftelFroshType = y[1].ToString();
             string[] x = new string[6];
             x[0] = "Select Sum(Baedehkar) as Ssum  From hesab where (Code=" + TaraftelKharidType + ")"; ;
             x[1] = "Select Sum(Bestankar) as Ssum From hesab where (Code=" + TaraftelKharidType + ")"; ;
