@@ -96,7 +96,7 @@ namespace FentaTec
                         }
                         else
                         {
-                            string[] khth = DB.KEY2("select MojodiKala IFNULL(MojodiKala,0),ghimatkharid IFNULL(ghimatkharid,0) from kala where ID=" + _IDkala);
+                            string[] khth = DB.KEY2("select IFNULL(MojodiKala,0) MojodiKala,IFNULL(ghimatkharid,0) ghimatkharid from kala where ID=" + _IDkala);
                             double MojodiKala_ = Convert.ToDouble(khth[0]);
                             double ghimatkharid_ = Convert.ToDouble(khth[1]);
 
