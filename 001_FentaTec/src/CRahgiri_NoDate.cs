@@ -25,6 +25,9 @@ namespace FentaTec
                 // Only the current user's rows are removed. Other users' rows in the same table
                 // stay.
                 DB.DeleteSingle("NoDate_TKhoroji_Tmp", false);
+                DB.MyDictionary.Clear();
+                DB.MyDictionary.Add("fk_User", Cvariables.IDUser);
+                DB.DeleteSingle("NoDate_TMojodyOudis_Tmp", false);
                 // The identifier must be set after the delete and before any insert, so every row
                 // of this run carries the same value.
                 GUIDZamn = Guid.NewGuid().ToString();
@@ -69,9 +72,9 @@ namespace FentaTec
                 // Date and time are joined with one space. A NULL column's ToString gives an empty
                 // string, which leaves a leading or trailing space.
                 string SaatTarikh = row[1].ToString() + " " + row[2].ToString();
-                string TedadPellet = row[5].ToString();
+                string TedadPellet = row[4].ToString();
                 string fee = row[3].ToString();
-                string noe = row[4].ToString();
+                string noe = row[5].ToString();
                 string ID_Faktor = row[0].ToString();
                 string tMojodyMorjId = "3";
                 DB.MyDictionary.Clear();
@@ -115,9 +118,9 @@ namespace FentaTec
                 rdr.GetValues(row);
                 string NameCode = nameKala;
                 string SaatTarikh = row[1].ToString() + " " + row[2].ToString();
-                string TedadPellet = row[5].ToString();
+                string TedadPellet = row[4].ToString();
                 string fee = row[3].ToString();
-                string noe = row[4].ToString();
+                string noe = row[5].ToString();
                 string ID_Faktor = row[0].ToString();
                 string barCodeKharidar = row[6].ToString();
                 string gLNCodeForoshandeh = row[7].ToString();
@@ -168,9 +171,9 @@ namespace FentaTec
                 rdr.GetValues(row);
                 string NameCode = nameKala;
                 string SaatTarikh = row[1].ToString() + " " + row[2].ToString();
-                string TedadPellet = row[5].ToString();
+                string TedadPellet = row[4].ToString();
                 string fee = row[3].ToString();
-                string noe = row[4].ToString();
+                string noe = row[5].ToString();
                 string ID_Faktor = row[0].ToString();
                 string barCodeKharidar = row[6].ToString();
                 string gLNCodeForoshandeh = row[7].ToString();
@@ -218,9 +221,9 @@ namespace FentaTec
                 rdr.GetValues(row);
                 string NameCode = nameKala;
                 string SaatTarikh = row[1].ToString() + " " + row[2].ToString();
-                string TedadPellet = row[5].ToString();
+                string TedadPellet = row[4].ToString();
                 string fee = row[3].ToString();
-                string noe = row[4].ToString();
+                string noe = row[5].ToString();
                 string ID_Faktor = row[0].ToString();
                 string tMojodyMorjId = "3";
                 DB.MyDictionary.Clear();
