@@ -10,7 +10,7 @@ namespace FentaTec
         public static void Hesab()
         {
             double sumparsammad = 0;
-            string str = "select idkala,tedad,pasmandegi from orderpelak where brpl =0 and type=0 ";
+            string str = "select idkala,tedad,pasmandegi,id from orderpelak where brpl =0 and type=0 ";
             DataTable dt = DB.ExecuteQuery(str);
             if (dt != null)
             {
@@ -103,10 +103,11 @@ namespace FentaTec
                     // overhead and 2300 in total.
                     double sumsarbar = Math.Round(sumparsammadtolid * tedad2 / 100);
                     double parsammadkalaplussarbar = sumparsammadtolid + sumsarbar;
+                    DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("parsammadkala", Math.Round(sumparsammadtolid).ToString());
                     DB.MyDictionary.Add("sumparsammad", Math.Round(parsammadkalaplussarbar).ToString());
                         DB.MyDictionary.Add("parsammadtolid", Math.Round(sumparsammad).ToString());
-                        DB.Update("orderpelak", "id=" + idkala, false);
+                        DB.Update("orderpelak", "id=" + row.ItemArray[3].ToString(), false);
 
                     // Stock values are refreshed only after this product's totals are written.
                     Caccounting.UpdateMojoidKala(idkala);
