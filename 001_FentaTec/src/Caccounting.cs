@@ -251,7 +251,7 @@ namespace FentaTec
                     string Tedad_kol_Kala = QueryKala[1].ToString();
                     string Vahed_asli_Kala = QueryKala[2].ToString();
                     string Vahed_Shomaresh_Kala = QueryKala[3].ToString();
-                    string TabdilVahedKala = QueryKala[4].ToString();
+                    string TabdilVahedKala = QueryKala[3].ToString();
                     if (VahedKala == Vahed_asli_Kala && Convert.ToDouble(TabdilVahedKala) > 0)
                     {
                         TedadAsli = Math.Round(Convert.ToDouble(Tedad) / Convert.ToDouble(TabdilVahedKala), 3);
@@ -296,7 +296,7 @@ namespace FentaTec
                     string Tedad_kol_Kala = QueryKala[1].ToString();
                     string Vahed_asli_Kala = QueryKala[2].ToString();
                     string Vahed_Shomaresh_Kala = QueryKala[3].ToString();
-                    string TabdilVahedKala = QueryKala[4].ToString();
+                    string TabdilVahedKala = QueryKala[3].ToString();
                     if (VahedKala == Vahed_asli_Kala && Convert.ToDouble(TabdilVahedKala) > 0)
                     {
                         TedadAsli = Math.Round(Convert.ToDouble(Tedad) / Convert.ToDouble(TabdilVahedKala), 3);
@@ -446,8 +446,8 @@ namespace FentaTec
             //محاسبه مبلغ باقیمانده قبلی در زمان ویرایش فاکتور فروش
             double ResMande = 0;
             string[] queryFF = DB.KEY2("select mande,mande_ghabli from factor_forosh where id=" + Id_Faktor);
-            string OldMandeGhabli = queryFF[0].ToString();
-            string Mande = queryFF[1].ToString();
+            string OldMandeGhabli = queryFF[1].ToString();
+            string Mande = queryFF[0].ToString();
             string OldMande = OldMandeGhabli + "/" + Mande;
             double MojodiHesabMoshtari = Convert.ToDouble(DB.KEY("select mojodi from tafzili where id = " + id_moshtari));
             string queryMor = "select mande from factor_forosh_hesabdari where kind = 0 and id_moshtari=" + id_moshtari + " order by id limit 1";
