@@ -18,7 +18,7 @@ namespace FentaTec
 
             var BedAsli = DB.KEY(string.Concat("SELECT SUM(BEDBESKAR) FROM `hesab`.`takhtetafsili` WHERE FakeOrReal=0 AND FK_moshtari='", sqlMoshtari, "' AND TARIKH>='", sqlAz, "' AND TARIKH<='", sqlTa, "' AND FK_farsi IN(SELECT farsi FROM `hesab`.`code` WHERE FK_kol='2' AND FK_moien='01' AND FK_joziyat!='999')"));
             var BesAsli = DB.KEY(string.Concat("SELECT SUM(FCbedbekareinremoved) FROM `hesab`.`takhtetafsili` WHERE FakeOrReal=0 AND FK_moshtari='", sqlMoshtari, "' AND TARIKH>='", sqlAz, "' AND TARIKH<='", sqlTa, "' AND JENIS ='۱۱۱'"));
-            string Mande = (Convert.ToDouble(BedAsli) - Convert.ToDouble(BesAsli)).ToString();
+            string Mande = (ParseAmount(BedAsli) - ParseAmount(BesAsli)).ToString();
 
             //SeterBedOrBes
             Mande = Caccounting.BedOrBes(Mande, Cvariables.Setting.BedOrBeshMande);
