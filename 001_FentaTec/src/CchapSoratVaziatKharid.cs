@@ -152,14 +152,13 @@ namespace FentaTec
         /// </summary>
         static void D_tarikhcheEnteghadyeSarvigari(string FK_taraf, string vahed)
         {
-            string idHesab = DB.KEY("select mizankoltaradyetah from mshtriyan where id=" + Cvariables.IDUser);
+            string idHesab = DB.KEY("select mizankoltaradyetah from mshtriyan where id=" + Literal(FK_taraf));
 
             string[] satr = DB.KEY2(" select rahgozar,bestankar from hesab where id=" + idHesab + "##and  tbl_forooshkharid_id=" + Cvariables.IDUser);
             double rahgozar = Convert.ToDouble(satr[0].ToString());
             double bestankar = Convert.ToDouble(satr[1].ToString());
-            // Reads a third element, so DB.KEY2 must return at least three values here or this
-            // line throws.
-            NamMoshtari = satr[2].ToString();
+            // The customer name is read from the customer row.
+            NamMoshtari = DB.KEY("select name from mshtriyan where id=" + Literal(FK_taraf));
             double finem = 0;
             if (rahgozar > 0)
                 finem = -rahgozar;
