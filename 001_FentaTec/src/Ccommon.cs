@@ -263,11 +263,11 @@ namespace FentaTec
 
             try
             {
-                if (Mob.Length == 10)
+                if (Mob.Length == 11)
                 {
                     if (Mob[0].ToString() == "0")
                     {
-                        mob_retrun = Mob.Substring(1, 9);
+                        mob_retrun = Mob.Substring(1, 10);
                     }
                 }
                 else if (Mob.Length < 6)

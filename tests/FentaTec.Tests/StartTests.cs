@@ -78,9 +78,9 @@ namespace FentaTec.Tests
         }
 
         [Fact]
-        public void Ccommon_SafeMobile_DropsLeadingZeroOfTenDigits()
+        public void Ccommon_SafeMobile_DropsLeadingZeroOfElevenDigits()
         {
-            Assert.Equal(new[] { "1", "912123456" }, Ccommon.SafeMobile("0912123456"));
+            Assert.Equal(new[] { "1", "9121234567" }, Ccommon.SafeMobile("09121234567"));
         }
 
         [Fact]
