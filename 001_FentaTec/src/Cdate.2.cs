@@ -326,9 +326,9 @@ namespace FentaTec
         public static string CountDown(string _NextDate, string _NextTime, string Full, string DateNow, string TimeNow)
         {
             double DiffSeconds = Cdate.DiffHour(_NextDate, _NextTime, DateNow, TimeNow);
-            // Hours are counted in total and never reduced by whole days, and minutes from a time
+            // Hours are taken from the remainder after whole days, and minutes from a time
             // of "00:00" are still taken from the remainder after whole hours.
-            short h = Convert.ToInt16(Math.Floor(DiffSeconds / 3600));
+            short h = Convert.ToInt16(Math.Floor((DiffSeconds % 86400) / 3600));
             // Convert.ToInt16 throws once the value passes 32767, so very large gaps overflow
             // here.
             short d = Convert.ToInt16(Math.Floor(DiffSeconds / 86400));
@@ -336,15 +336,17 @@ namespace FentaTec
             short s = Convert.ToInt16(DiffSeconds % 60);
             min = Convert.ToInt16(min / 60);
             var sd = d.ToString();
+            var sh = h.ToString();
             var smin = min.ToString();
             var ss = s.ToString();
             if (d.ToString().Length == 1) sd = "0" + d.ToString();
+            if (h.ToString().Length == 1) sh = "0" + h.ToString();
             if (min.ToString().Length == 1) smin = "0" + min.ToString();
             if (s.ToString().Length == 1) ss = "0" + s.ToString();
             if (Full == "F")
-                return sd + ":" + smin + ":" + ss;
+                return sd + ":" + sh + ":" + smin + ":" + ss;
             else
-                return sd + ":" + smin;
+                return sd + ":" + sh + ":" + smin;
         }
         public static string CountDownDays(string AZtarikh, string AzSaat, string FullV, string TtTarikh, string TaSaat)
         {
