@@ -5,12 +5,17 @@ namespace FentaTec
 {
     public static class ChesabTaraf
     {
+        private static string SqlText(string value)
+        {
+            return value?.Replace("\\", "\\\\").Replace("'", "''");
+        }
+
         public static void ChapPardakhtha(string Fk_taraf, string AZ, string TA)
         {
             Cvariables._ReportTable = "QlistPardakht";
             Cvariables._ReportQuery =
-                $"Call q_ListPardakht(null,'{Fk_taraf}'," +
-                $"'{AZ}','{TA}',0)";
+                $"Call q_ListPardakht(null,'{SqlText(Fk_taraf)}'," +
+                $"'{SqlText(AZ)}','{SqlText(TA)}',0)";
             Cvariables._ReportDescription = $"لیست پرداختها از {AZ} تا {TA}";
 
             FDraretoUi fDraretoUi = new FDraretoUi();
@@ -30,7 +35,7 @@ namespace FentaTec
 
         public static void ChapVaziatChekha(string Fk_taraf, string AZ, string TA)
         {
-            Cvariables._ReportQuery = $"Call Q_listChek('{Fk_taraf}','{AZ}','{TA}',0)";
+            Cvariables._ReportQuery = $"Call Q_listChek('{SqlText(Fk_taraf)}','{SqlText(AZ)}','{SqlText(TA)}',0)";
             Cvariables._ReportTable = "Qlistchek";
 
             FDraretoUi fDraretoUi = new FDraretoUi();
