@@ -25,7 +25,7 @@ namespace FentaTec
 
         private static void Mzid(string Fk_taraf)
         {
-            var x = DB.KEY("SELECT  Fk_MoshakhasKharidar FROM  FBarvrood where FBaravrood.Fk_moshakhas=" + Fk_taraf);
+            var x = DB.KEY("SELECT  Fk_MoshakhasKharidar FROM  FBaravrood where FBaravrood.Fk_moshakhas=" + Fk_taraf);
             if (x != "") CDoTarafLinkHesab.DoJob(x);
         }
     }
