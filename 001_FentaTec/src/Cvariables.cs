@@ -18,7 +18,7 @@ namespace FentaTec
         public static string DBUser
         {
             // In cloud mode the value comes from SetCloudDatabase; otherwise the built-in value is
-            // decrypted again on every read. IsCloud starts true, so this returns an empty string
+            // decrypted again on every read. IsCloud starts false, so the built-in value is used
             // until a cloud config has been applied.
             get { return IsCloud ? _cfgDBUser : Ccommon.DecryptSimple(CEnt.Decrypt("E517058AA2346D63")); }
         }
@@ -38,7 +38,7 @@ namespace FentaTec
         // Cloud Mode
         // ========================================
 
-        public static bool IsCloud = true;
+        public static bool IsCloud = false;
 
         public static string IDUser = "";
         public static string UserRole = "";
