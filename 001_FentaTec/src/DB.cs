@@ -60,7 +60,8 @@ namespace FentaTec
                 if (_colCache.TryGetValue(table, out var set)) return set;
 
                 var cols = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-                string sql = "SELECT COLUMN_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @t";
+                string sql = "SELECT COLUMN_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @t" +
+                             " AND DATA_TYPE IN ('tinyint','smallint','mediumint','int','integer','bigint','decimal','numeric','float','double','real')";
                 using (var cmd = new MySqlCommand(sql, conn))
                 {
                     cmd.Parameters.AddWithValue("@t", table);
@@ -112,7 +113,7 @@ namespace FentaTec
                                     continue;
                                 }
 
-                                // Numeric conversion is tried only for names that are real columns
+                                // Numeric conversion is tried only for names that are numeric columns
                                 // of the target table. Commas are removed first, so "1,250,000"
                                 // becomes the decimal 1250000. A value that does not parse stays a
                                 // string.
