@@ -38,14 +38,24 @@ namespace FentaTec
 
             HttpClient httpClient = new HttpClient();
             StringContent httpContent = new StringContent(json, System.Text.Encoding.UTF8, "application/json");
-            var response = await httpClient.PostAsync(url, httpContent);
-            var content = await response.Content.ReadAsStringAsync();
+            APIReturnJson ttt2;
+            try
+            {
+                var response = await httpClient.PostAsync(url, httpContent);
+                var content = await response.Content.ReadAsStringAsync();
 
 
-            // A response body that deserializes to null makes the status check below throw;
-            // nothing here catches it, so in an async void method the exception surfaces on the UI
-            // context.
-            APIReturnJson ttt2 = JsonConvert.DeserializeObject<APIReturnJson>(content);
+                // A response body that deserializes to null is reported like any other request
+                // failure, so nothing escapes the async void method onto the UI context.
+                ttt2 = JsonConvert.DeserializeObject<APIReturnJson>(content);
+                if (ttt2 == null)
+                    throw new InvalidOperationException("Empty response from the invoice service.");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "توجه", MessageBoxButtons.OK, MessageBoxIcon.Question);
+                return;
+            }
             if (ttt2.status == true)
             {
                 string idFaktorMoadian = ttt2.referenceNumber;
