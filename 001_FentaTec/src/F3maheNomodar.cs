@@ -108,7 +108,7 @@ namespace FentaTec
             // Counts records with UNIXTIME after the start and up to and including the end; the
             // same bounds are used for commissions and case fees.
             string dd = DB.KEY("SELECT Sum(EXPENCEPRICE) FROM tblmasarefjari" +
-             " Where (UNIXTIME>" + personnelName + ") and (UNIXTIME<=" + personnelId + ")");
+             " Where (UNIXTIME>'" + personnelName + "') and (UNIXTIME<='" + personnelId + "')");
             string dx = "";
             // Commissions count as expenses only when this setting reads "Checked"; otherwise ddx
             // stays 0 and adds nothing.
