@@ -144,10 +144,10 @@ namespace FentaTec
             string number42 = DB.KEY("SELECT SUM(Gheymat) FROM CustomerBuyFactorTable JOIN CustomerBuyHeaderTable ON CustomerBuyFactorTable.Code=CustomerBuyHeaderTable.Code WHERE CustomerBuyHeaderTable.CStatus=1 AND CustomerBuyHeaderTable.JarayanP=0  AND CustomerBuyFactorTable.Valid=1 " + ShowBetweenDate1);
             string number423 = DB.KEY("SELECT SUM(Gheymat) FROM CustomerBuyFactorTable JOIN CustomerBuyHeaderTable ON CustomerBuyFactorTable.Code=CustomerBuyHeaderTable.Code WHERE CustomerBuyHeaderTable.CStatus=1 AND CustomerBuyHeaderTable.JarayanP=0  AND CustomerBuyFactorTable.Nahaeii>0 AND CustomerBuyFactorTable.Valid=1 " + ShowBetweenDate1);
 
-            // number423 counts only rows that also have Nahaeii>0, and it is added on top of
-            // number42, so those rows count twice here. For example, 100 in total with 40 of it
-            // having Nahaeii>0 gives 140.
-            string sum_of_shodeh_haye_hadafi = (Convert.ToDouble(number42) + Convert.ToDouble(number423)).ToString();
+            // number423 counts only rows that also have Nahaeii>0. Those rows are already part of
+            // number42, so the total is number42 alone. For example, 100 in total with 40 of it
+            // having Nahaeii>0 gives 100.
+            string sum_of_shodeh_haye_hadafi = Convert.ToDouble(number42).ToString();
 
             _JarayanNaghd2.Text = Caccounting.SeRaghami(sum_of_shodeh_haye_hadafi);
 
