@@ -118,7 +118,8 @@ namespace FentaTec
         }
         private void Btn_Save_Click(object sender, EventArgs e)
         {
-            Fun_AddNewEnteqalHesab();
+            try { Fun_AddNewEnteqalHesab(); }
+            catch (FormatException) { MessageBox.Show("The amount and code must be numbers."); return; }
             DB.MyDictionary.Add(StrTable.Get(18389), Cvariables.IDUser);
             DB.Insert(StrTable.Get(220318), NumTable.Int(155789) != 0);
             Cvariables.ReloadForm = StrTable.Get(8171);
@@ -129,7 +130,8 @@ namespace FentaTec
 
         private void Btn_Edit_Click(object sender, EventArgs e)
         {
-            Fun_AddNewEnteqalHesab();
+            try { Fun_AddNewEnteqalHesab(); }
+            catch (FormatException) { MessageBox.Show("The amount and code must be numbers."); return; }
             DB.Update(StrTable.Get(220318), StrTable.Get(20810) + ID_TBL_ENTEQAL_HESAB, NumTable.Int(155793) != 0);
             Fun_Save_AttachFiles();
             Cvariables.ReloadForm = StrTable.Get(8171);
