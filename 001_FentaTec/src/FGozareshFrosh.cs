@@ -259,7 +259,7 @@ namespace FentaTec
 
 		private void lblSearch_Click(object a, EventArgs b)
 		{
-			string query = "select\r\nFGCustomer_ID as 'شناسه مشتری'\r\n, FGCustomer_Name as 'نام طرف حساب'\r\n, FGCustomerAX_Sabghe as 'سابقه خرید'\r\n, FGCustomerAX_Deleted as 'غیر فعال'\r\n, FGCustomer_LastChange as 'آخرین تغییر'\r\nfrom \r\nfgcustomerax\r\nleft join fgcustomer on FGCustomer_ID=FGCustomerAX_FGCustomer\r\nwhere FGCustomerAX_Distributor<>'' and (FGCustomer_Name like \"%" + SqlText(txtFilter.Text) + "%\" or FGCustomerAX_FGCustomer='" + SqlText(txtFilter.Text) + "') ";
+			string query = "and (FGCustomer_Name like \"%" + SqlText(txtFilter.Text) + "%\" or FGCustomerAX_FGCustomer='" + SqlText(txtFilter.Text) + "') ";
 			LoadCustomers(query);
 		}
 
