@@ -193,7 +193,7 @@ namespace FentaTec
             this.label1.Name = "label1";
             this.label1.Size = new Size(30, 30);
             this.label1.TabIndex = 2;
-            this.label1.Click += new EventHandler(this.lineH_Click);
+            this.label1.Click += new EventHandler(this.label1_Click);
             // 
             // btn_Close
             // 
