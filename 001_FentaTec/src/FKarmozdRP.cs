@@ -60,7 +60,7 @@ namespace FentaTec
             }
             else
             {
-                historyFilter = "a.typeText=" + "'" + EscapeSql(stationType) + "' and a.dateint BETWEEN '" + txtDateFrom.Text + "' and '" + txtDateTo.Text + "'";
+                historyFilter = "a.typeText=" + "'" + EscapeSql(stationTypeText) + "' and a.dateint BETWEEN '" + txtDateFrom.Text + "' and '" + txtDateTo.Text + "'";
             }
             string cashesFilter = "";
             if (stationType == "0")
@@ -69,7 +69,7 @@ namespace FentaTec
             }
             else
             {
-                cashesFilter = "a.typeText=" + "'" + EscapeSql(stationType) + "' and a.dateint BETWEEN '" + txtDateFrom.Text + "' and '" + txtDateTo.Text + "'";
+                cashesFilter = "a.typeText=" + "'" + EscapeSql(stationTypeText) + "' and a.dateint BETWEEN '" + txtDateFrom.Text + "' and '" + txtDateTo.Text + "'";
             }
             string query = "select ROW_NUMBER() OVER() "
             + ",a.dateint"
@@ -84,7 +84,7 @@ namespace FentaTec
             + " from fentatec.cashtypeshistory a "
             + " where " + historyFilter
             + " group by a.id " 
-            + " union"
+            + " union all"
             + " SELECT dateint "
             + " ,stationName"
             + " ,sum(price) as debit " 
