@@ -301,9 +301,9 @@ namespace FentaTec
                     }
                     else
                     {
-                        // Counts Human_groub rows whose I_G equals the clicked PersonalID. That
-                        // count is then used below as an I_G value in later queries.
-                        var query = DB.KEY("Select count(I_G) from Human_groub WHERE I_G=" + PersonalID);
+                        // Reads the I_G of the Human_groub row matching the clicked PersonalID.
+                        // That value is then used below as an I_G value in later queries.
+                        var query = DB.KEY("Select I_G from Human_groub WHERE I_G=" + PersonalID + " Limit 1");
                         DB.MyDictionary.Clear();
                         DB.MyDictionary.Add("I_G", PersonalID);
                         DB.Delete("MainWorkers", true);
