@@ -47,15 +47,15 @@ namespace FentaTec
             string groupcmd = "";
             // An empty group code means no group filter is added.
             if (shart_GroupCode == "") groupcmd = "";
-            else groupcmd = "AND kala.گروه در گیر='" + shart_GroupCode.Replace("'", "''") + "'";
+            else groupcmd = "AND [کد گروه]='" + shart_GroupCode.Replace("'", "''") + "'";
 
             string sh2 = "";
             if (chk_mojoidsiyar.Checked) sh2 = " AND تعداد !=0 ";
 
-            // sh is placed first after WHERE. The group and non-zero conditions each start with
-            // AND, so they chain after it.
-            string cmd = "SELECT COUNT(کد) AS تعداد , SUM(تعداد) AS sum_موجودی FROM [خلاصه موجودی کالا]  WHERE " + 
-                sh + " " + groupcmd + "" + sh2;
+            // WHERE starts with 1=1, so sh, the group and non-zero conditions each chain
+            // after it with AND.
+            string cmd = "SELECT * FROM [خلاصه موجودی کالا]  WHERE 1=1 " + 
+                (sh == "" ? "" : "AND " + sh) + " " + groupcmd + "" + sh2;
 
             DB.ShowData(cmd, dataGridView1, "dt", 0);
 
@@ -94,10 +94,10 @@ namespace FentaTec
 
                 if (Cvariables._showVahedDovomdrPrint == "بله")
                 {
-                    if (Convert.ToDouble(vahedDovomName) > 0)
+                    if (Convert.ToDouble(Value_vahedDovom) > 0)
                     {
-                        double r = Math.Round(x * Convert.ToDouble(vahedDovomName), 2);
-                        string txtV = "( " + r.ToString() + Value_vahedDovom + " )";
+                        double r = Math.Round(x * Convert.ToDouble(Value_vahedDovom), 2);
+                        string txtV = "( " + r.ToString() + vahedDovomName + " )";
 
                         dataGridView1.Rows[i].Cells[9].Value = x.ToString() + "-" + TedadVahedDovom + txtV;
                     }
