@@ -497,8 +497,10 @@ namespace FentaTec
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return;
             }
             
             DB.MyDictionary.Clear();
