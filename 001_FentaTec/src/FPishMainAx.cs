@@ -146,11 +146,11 @@ namespace FentaTec
             NameKalaPublic = DB.KEY("SELECT nameKala FROM  kala WHERE (idKala='" + cbGroupKala.Text.Replace("'", "''") + "')");
             if (Cvariables._ShowMojodiSefr == "")
             {
-                DB.AddToComboBox("SP_SelectFillComboUnitBarcode " + NameKalaPublic + ",2", cbKala);
+                DB.AddToComboBox("SP_SelectFillComboUnitBarcode '" + NameKalaPublic.Replace("'", "''") + "',2", cbKala);
             }
             else
             {
-                DB.AddToComboBox("SP_SelectFillComboUnitBarcode " + NameKalaPublic + ",4", cbKala);
+                DB.AddToComboBox("SP_SelectFillComboUnitBarcode '" + NameKalaPublic.Replace("'", "''") + "',4", cbKala);
             }
 
             cbKala.Text = "";
@@ -383,9 +383,16 @@ namespace FentaTec
         private void btnEdit_Click(object sender, EventArgs e)
         {
             fillDictionary();
-            DB.Update("factoreTemp", "ID=" + IdRecord, true);
-            Cvariables.ReloadForm = "1";
-            Close();
+            if (idKalaPublic != "0")
+            {
+                DB.Update("factoreTemp", "ID=" + IdRecord, true);
+                Cvariables.ReloadForm = "1";
+                Close();
+            }
+            else
+            {
+                MessageBox.Show("کالای انتخاب شده در لیست کالاها وجود ندارد", "پیام", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -559,7 +566,7 @@ namespace FentaTec
             // cbKala and clears its text.
             cbGroupKala.SelectedItem = row[1].ToString();
             cbKala.SelectedItem = kalaName;
-            idKalaPublic = row[0].ToString();
+            idKalaPublic = row[3].ToString();
             pnlKala.Visible = false;
             // Clearing the search text restarts the debounce timer. With an empty string, the next
             // tick just hides the panel.
