@@ -64,7 +64,7 @@ namespace FentaTec
 
         private void FReminderNew_Load(object sender, EventArgs e)
         {
-            cmb_priority.SelectedIndex = 0;
+            if (_ID == "") cmb_priority.SelectedIndex = 0;
             DB.AddToComboBox("select نام from یاد آور_بخش", cmb_module);
             if (_ID != "")
             {
@@ -102,9 +102,9 @@ namespace FentaTec
                 _IsEnd = "م";
             string _NowRem = "ن";
             if (chkNowRem.Checked) _NowRem = "م";
-            // When automatic sending is checked, the alarm date and time are overwritten with the
+            // When automatic sending is not checked, the alarm date and time are overwritten with the
             // main date and time before they are stored.
-            if ((chkNowRem.Checked ? 1 : 0) == 1) { dateControl_R.Text = dateControl1.Text ; timeControl_R.Text = timeControl1.Text; }
+            if ((chkNowRem.Checked ? 1 : 0) == 0) { dateControl_R.Text = dateControl1.Text ; timeControl_R.Text = timeControl1.Text; }
             DB.MyDictionary.Add("یادآور_بخش", _TabID);
             DB.MyDictionary.Add("یادآور_یادداشت", txt_note.Text);
             DB.MyDictionary.Add("یادآور_عنوان", txt_sendTitle.Text);
@@ -197,7 +197,7 @@ namespace FentaTec
                     string SourcePath = ctl._fileNamePath;
                     string DesPath = PathRootFiles + "\\" ;
                     DesPath += "یاد آور";
-                    DesPath += "_" + _ID;
+                    DesPath += "_" + _ID + "_";
                     DesPath += ctl._fileName;
                     DesPath += "." + ctl._FileType;
                     File.Copy(SourcePath, DesPath);
