@@ -135,9 +135,9 @@ namespace FentaTec
             try
             {
                 // Cards are disposed before Clear, because Clear only takes them off the panel.
-                // The foreach casts every child to UC_Reminder, so a child of any other type
+                // The loop casts every child to UC_Reminder, so a child of any other type
                 // throws; the empty catch then skips the rest of the disposals.
-                foreach (UC_Reminder con in pnlReminder.Controls) { con.Dispose(); }
+                for (int i = pnlReminder.Controls.Count - 1; i >= 0; i--) { ((UC_Reminder)pnlReminder.Controls[i]).Dispose(); }
             }
             catch { }
             pnlReminder.Controls.Clear();
