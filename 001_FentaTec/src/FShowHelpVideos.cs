@@ -113,9 +113,16 @@ namespace FentaTec
 
         private async void ShowVideoInWebView(string videoUrl)
         {
-            if (webView.CoreWebView2 == null)
-                await webView.EnsureCoreWebView2Async();
-            webView.CoreWebView2.Navigate(videoUrl);
+            try
+            {
+                if (webView.CoreWebView2 == null)
+                    await webView.EnsureCoreWebView2Async();
+                webView.CoreWebView2.Navigate(videoUrl);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("خطا در نمایش ویدئو: " + ex.Message);
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -151,13 +158,15 @@ namespace FentaTec
         private void FShowHelpVideos_FormClosed(object sender, FormClosedEventArgs e)
         {
 
-            foreach (Form f in Application.OpenForms)
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 if (f is FDraretoUi)
                     f.Close();
         }
 
         private void btnclear_Click(object sender, EventArgs e)
         {
+            if (videoData == null)
+                return;
             string title = textear.Text?.Trim();
 
             if (string.IsNullOrEmpty(title))
@@ -365,6 +374,12 @@ namespace FentaTec
 
         private void WebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                lbl_save.Text = "";
+                MessageBox.Show("دانلود ویدئو با مشکل مواجه شد");
+                return;
+            }
             lbl_save.Text = "100%";
             MessageBox.Show("دانلود ویدئو با موفقیت انجام شد");
         }
