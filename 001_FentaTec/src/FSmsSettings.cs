@@ -77,7 +77,8 @@ namespace FentaTec
             }
             else
             {
-                lnk_add.Visible = lnk_2.Visible = chk_4.Checked = chkStatus.Checked = false;
+                lnk_add.Visible = lnk_2.Visible = chk_4.Checked = false;
+                chkStatus.Checked = true;
             }
             txt4.Text = m[DB.pos.u_family].ToString();
             txtMeliCode.Text = m[DB.pos.my_key].ToString();
