@@ -134,18 +134,13 @@ namespace FentaTec
                     ProductList outcome = JsonConvert.DeserializeObject<ProductList>(output);
                     int lastpage = outcome.last_page;
 
+                    busy = false;
                     cmbPage.Items.Clear();
                     for (int i = 1; i <= lastpage; i++)
                     {
                         cmbPage.Items.Add(i.ToString());
                     }
-                    if (busy)
-                        cmbPage.SelectedItem = "1";
-                    else
-                    {
-                        busy = true;
-                        cmbPage.SelectedItem = CurrentPage.ToString();
-                    }
+                    cmbPage.SelectedItem = CurrentPage.ToString();
 
                     busy = true;
                     DGV.Rows.Clear();
