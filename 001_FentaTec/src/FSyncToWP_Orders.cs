@@ -193,7 +193,7 @@ namespace FentaTec
             catch { }
             // The details dialog is shown over a backdrop form, which is closed once the modal
             // dialog returns.
-            if (e.ColumnIndex == dataGridView1.Columns["fDetails"].Index)
+            if (e.ColumnIndex == dataGridView1.Columns["fDetails"].Index && e.RowIndex >= 0 && dataGridView1.CurrentRow != null)
             {
                 FDraretoUi drareto = new FDraretoUi();
                 drareto.Show();
