@@ -55,9 +55,10 @@ namespace FentaTec
       var accountCode = accountRow[2].ToString();
       var firstAccount = accountRow[3].ToString();
       var secondAccount = accountRow[4].ToString();
+      functionTypeComboBox.Items.Clear();
       if (Convert.ToDouble(accountCode) > 118d)
       {
-        // Items are never cleared, so each new selection appends to the accounts already listed.
+        // Items are cleared first, so each new selection lists only its own accounts.
         functionTypeComboBox.Items.Add(firstAccount);
         functionTypeComboBox.Items.Add(secondAccount);
         functionTypeComboBox.SelectedItem = firstAccount;
