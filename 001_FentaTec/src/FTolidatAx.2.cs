@@ -96,10 +96,10 @@ namespace FentaTec
                 // Quotes in the item name are doubled so the name can be embedded in the N'...'
                 // literal.
                 string str = DB.KEY(@"SELECT ID FROM Kala WHERE NameKala=N'" + TKala.Text.Replace("'", "''") + @"'");
-                // The insert runs only when KEY returns "0". That same "0" is then stored as
+                // The insert runs only when KEY finds the item. Its ID is then stored as
                 // MasrafKalaID, along with zero quantity, unit and cost, in the placeholder
                 // consumption fields.
-                if (str == "0")
+                if (str != "0")
                 {
                     DGCreat();
 
@@ -201,7 +201,11 @@ namespace FentaTec
             // The search form returns its choice through _ShenaseKala, which is cleared beforehand
             // so that an empty value means nothing was picked.
             if (Cvariables._ShenaseKala != "")
+            {
+                TNameKala.TextChanged -= TNameKala_TextChanged;
                 TNameKala.Text = Cvariables._ShenaseKala; 
+                TNameKala.TextChanged += TNameKala_TextChanged;
+            }
         }
 
         private void VTolidMasraf_Click(object sender, EventArgs e)
@@ -316,13 +320,8 @@ namespace FentaTec
                     DB.Delete("MasarefKala", true);
                     if (Cvariables.ReturnMsg)
                     {
-                        // Rows are removed while SelectedCells is being enumerated, and each
-                        // RemoveAt shifts the row indices that follow it.
-                        foreach (DataGridViewCell cell in DGContainer.SelectedCells)
-                        {
-                            if (cell.Selected)
-                                DGContainer.Rows.RemoveAt(cell.RowIndex);
-                        }
+                        // Only the current row, whose ID was deleted above, is removed from the grid.
+                        DGContainer.Rows.Remove(DGContainer.CurrentRow);
                     }
                 }
                 else
