@@ -188,7 +188,7 @@ namespace FentaTec
                 var KPANEL = dataGridView.CurrentRow.Cells["k_num"].Value.ToString();
                 // Column 1 is the row-number column, so a click on that cell deletes the row's
                 // deposit by its k_num.
-                if (e.ColumnIndex == 1)
+                if (e.ColumnIndex == 1 && e.RowIndex >= 0)
                 {
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("k_num", KPANEL);
