@@ -129,8 +129,8 @@ namespace FentaTec
         {
             string text = EscapeLiteral(textBoxSearch.Text);
             // Both LIKE branches test the same column, so the OR does not widen the match. It
-            // binds looser than AND, so the second branch ignores the Year range.
-            string[] search = { " AND `Auto_num` LIKE '%", text, "%' OR `Auto_num` LIKE '%", text, "%'" };
+            // is grouped in parentheses, so both branches keep the Year range.
+            string[] search = { " AND (`Auto_num` LIKE '%", text, "%' OR `Auto_num` LIKE '%", text, "%')" };
             LBData(string.Concat(search));
         }
 
