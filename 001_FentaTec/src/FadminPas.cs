@@ -63,8 +63,9 @@ namespace FentaTec
 
         private void btnChangePassword_Click(object sender, EventArgs args)
         {
-            // Modal, so the stored value read in Load is not reloaded after a change.
+            // Modal, so the stored value is reloaded once the change dialog closes.
             new FadminchangePas().ShowDialog();
+            FadminPas_Load(sender, args);
         }
         private void btnOk_Click(object sender, EventArgs args)
         {
