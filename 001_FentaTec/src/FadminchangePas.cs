@@ -67,6 +67,11 @@ namespace FentaTec
 		{
 			if (Ccommon.encryptString(MyTextBoxPass.Text) == passFromDB)
 			{
+				if (MyTextNewPass.Text != MyTextRepeatPass.Text)
+				{
+					MessageBox.Show("رمز عبور جدید و تکرار آن یکسان نیستند");
+					return;
+				}
 				DB.MyDictionary.Clear();
 				DB.MyDictionary.Add("AdminPassword", Ccommon.encryptString(MyTextNewPass.Text));
 				DB.MyDictionary.Add("PasOption", MyTextRepeatPass.Text);
