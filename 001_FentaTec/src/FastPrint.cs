@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Text;
 
@@ -48,6 +49,7 @@ namespace FentaTec
             // The DeviceInfo settings should be changed based on the reportType
             // http://msdn2.microsoft.com/en-us/library/ms155397.aspx
             string deviceInfo = string.Format(
+                CultureInfo.InvariantCulture,
                 @"<DeviceInfo>
                     <OutputFormat>EMF</OutputFormat>
                     <PageWidth>{0}in</PageWidth>
