@@ -148,7 +148,7 @@ namespace FentaTec
             if (Convert.ToInt32(txtKamkari.Text.Replace("%", "")) > Settings.GetInt(222185))
                 MablaghBaKarmozd =
                 Convert.ToDouble(txtMablaghKhales.Text) +
-                (Convert.ToDouble(txtKamkari.Text));
+                (Convert.ToDouble(txtKamkari.Text.Replace("%", "")));
             else
             MablaghBaKarmozd = Convert.ToDouble(txtMablaghKhales.Text);
 
