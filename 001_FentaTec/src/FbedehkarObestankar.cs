@@ -113,7 +113,7 @@ public class FbedehkarObestankar : FInheritance
           else
           {
              string sql;
-             sql = em.hv("fAmar_Mo_11"); 
+             sql = em.hv("fAmar_Mo_11")+key; 
              if(pComboBox3.SelectedItem.ToString()==em.hv("fForosh")) {sql+=em.hv("fAmar_Mo_12");}
              else if(pComboBox3.SelectedItem.ToString()==em.hv("fBargashtForosh")) {sql+=em.hv("fAmar_Mo_13");}
              else if(pComboBox3.SelectedItem.ToString()==em.hv("fbedehkar")) {sql+=em.hv("fAmar_Mo_14");}
@@ -253,9 +253,8 @@ public class FbedehkarObestankar : FInheritance
     {
         try
         {
-         // The double click uses cell 1, while the button click below uses cell 2; both feed
-         // _Tafziliname.
-         _Tafziliname = pDataGridView1.CurrentRow.Cells[1].Value.ToString();
+         // The double click and the button click below both read cell 2 into _Tafziliname.
+         _Tafziliname = pDataGridView1.CurrentRow.Cells[2].Value.ToString();
          if(pComboBox2.SelectedItem.ToString()==em.hv("fAmar"))
          {
             FDraretoUi h = new FDraretoUi();h.Show(); new FmoshtariKifAx(_Tafziliname).ShowDialog();  h.Close();
