@@ -15,7 +15,7 @@ namespace FentaTec
     public partial class FbedehkarPay : FInheritance
     {
         string StringKey = "";
-        string AccountID = "", PayID = "", FactorID = "";
+        string AccountID = "", PayID = "", FactorID = "", PayAmount = "0";
         IContainer components = null;
         public FbedehkarPay(string idBedehkar)
         {
@@ -55,7 +55,7 @@ namespace FentaTec
         private void EditAccounTotal(string IDAccount)
         {
             string B = DB.KEY("SELECT Bed FROM Account WHERE IDAccount=" + IDAccount);
-            string P = DB.KEY("SELECT Mablag FROM DetailedBedehkar WHERE ShomareAccount=" + IDAccount);
+            string P = PayAmount;
             double total = Convert.ToDouble(B) - Convert.ToDouble(P);
 
             DB.MyDictionary.Clear();
@@ -160,6 +160,7 @@ namespace FentaTec
                     DB.Delete("DetailedBedehkar", true);
                     if (Cvariables.ReturnMsg)
                     {
+                        PayAmount = (-Convert.ToDouble(dataGridView1.CurrentRow.Cells["Mablag"].Value.ToString())).ToString();
                         EditAccounTotal(StringKey);
                         Display();
                     }
@@ -225,17 +226,19 @@ namespace FentaTec
             Payment();
             DB.MyDictionary.Add("DescriptionF", Cvariables.IDUser);
             DB.Insert("DetailedBedehkar", true);
+            PayAmount = myTextBox_Str1.Text;
             EditAccounTotal(StringKey);
             Display();
         }//button2_Click
         private void button3_Click(object sender, EventArgs e)
         {
             // Edit: writes the entry fields over the selected payment row (PayID), then the
-            // account total is recomputed as for a new payment.
+            // account total is reduced by the change from the old amount to the new one.
             long id;
             if (!long.TryParse(PayID, out id)) return;
             Payment();
             DB.Update("DetailedBedehkar", "IDTable=" + id, true);
+            PayAmount = (Convert.ToDouble(myTextBox_Str1.Text) - Convert.ToDouble(dataGridView1.CurrentRow.Cells["Mablag"].Value.ToString())).ToString();
             EditAccounTotal(StringKey);
             Display();
         }//button3_Click
