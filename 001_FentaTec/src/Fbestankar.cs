@@ -80,8 +80,8 @@ namespace FentaTec
                 {
                     NumberFormatInfo format = new NumberFormatInfo();
                     format.NumberDecimalDigits = 0;
-                    VGV.Rows[i].Cells[2].Value = decimal.Parse(VGV.Rows[i].Cells[2].Value.ToString(), NumberStyles.Any).ToString("N", format);
-                    VGV.Rows[i].Cells[3].Value = decimal.Parse(VGV.Rows[i].Cells[3].Value.ToString(), NumberStyles.Any).ToString("N", format);
+                    VGV.Rows[i].Cells[2].Value = decimal.Parse(Convert.ToString(VGV.Rows[i].Cells[2].Value, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture).ToString("N", format);
+                    VGV.Rows[i].Cells[3].Value = decimal.Parse(Convert.ToString(VGV.Rows[i].Cells[3].Value, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture).ToString("N", format);
                 }
                 catch { }
             }
@@ -97,7 +97,8 @@ namespace FentaTec
 
             for (int i = 0; i < VGV.Rows.Count; i++)
             {
-                Sum = Sum + Convert.ToDouble(VGV.Rows[i].Cells[2].Value.ToString());
+                string cellValue = Convert.ToString(VGV.Rows[i].Cells[2].Value, CultureInfo.InvariantCulture);
+                if (cellValue != "") Sum = Sum + Convert.ToDouble(cellValue, CultureInfo.InvariantCulture);
                 VGV.Rows[i].Cells[10].Value = "تسویه";
                 VGV.Rows[i].Cells[11].Value = "حذف";
                 VGV.Rows[i].Cells[11].Style.BackColor = Color.FromArgb(224, 228, 204);
