@@ -158,6 +158,7 @@ namespace FentaTec
             CbtnEdit.TabIndex = 8;
             CbtnEdit.Text = "تغییر قیمت";
             CbtnEdit.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            CbtnEdit.Click += new System.EventHandler(cbtnBack_Click);
             // 
             // CbtnEdit_ep
             // 
@@ -189,7 +190,7 @@ namespace FentaTec
             cbtnBack.TabIndex = 5;
             cbtnBack.Text = "<< بـــازگـشت";
             cbtnBack.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            cbtnBack.Click += new System.EventHandler(cbtnBack_Click);
+            cbtnBack.Click += (sender, e) => Close();
             // 
             // ctxtChangePrice_Label
             // 
