@@ -47,6 +47,13 @@ namespace FentaTec
             // With no selection there is no key to filter on, so nothing is changed.
             if (selectedKey == "")
                 return;
+            double percentValue;
+            if (!double.TryParse(ctxtchangeprice.Text, out percentValue))
+            {
+                CbtnEdit_ep.SetError(ctxtchangeprice, "<invalid-percent-message>");
+                ctxtchangeprice.Focus();
+                return;
+            }
 
             string query = "<prices-select-query>" + selectedKey;
             MySqlConnection connection = new MySqlConnection(Cvariables.ConnectionString);
