@@ -73,7 +73,7 @@ namespace FentaTec
             // This runs before the status is known. The edit branch below either overwrites the
             // choice or hides the picker.
             cbPersonelsNames.SelectedItem = "همه پرسنل";
-            DB.AddToComboBox("EXEC select PersonelID , FName + ' ' +  LName  AS Name from Personel " +
+            DB.AddToComboBox("select PersonelID , FName + ' ' +  LName  AS Name from Personel " +
                 "where IsPersonel = 1 and IsActive = 1 union Select '0', 'همه پرسنل' ", cbMasteryFax);
             Ccommon.AutoTextCamplete(txtKarbar, "Ax_Chek", "Name");
             txtTimeCash.Text = Cdate.Time();
@@ -241,17 +241,17 @@ namespace FentaTec
                         string n = DB.KEY("select ID from Mastery where Name = N'" + cbMasteryFax.Text.Replace("'", "''") + "'");
                         DB.MyDictionary.Clear();
                         DB.MyDictionary.Add("MasteryFax", n);
-                        DB.Update("Ax_ListGroup", "Ax_ChekID = " + a, false);
+                        DB.Update("Ax_ListGroup", "Ax_ListGroupID = " + a, false);
                     }
                 } else if (FaxType == "فاکتور :")
                 {
-                    string a = DB.KEY("select Ax_FaxID from Ax_Fax where Fax = " + ID);
+                    string a = DB.KEY("select Fax from Ax_Fax where Ax_FaxID = " + ID);
                     if (a != "Error!")
                     {
                         string n = DB.KEY("select ID from Mastery where Name = N'" + cbMasteryFax.Text.Replace("'", "''") + "'");
                         DB.MyDictionary.Clear();
                         DB.MyDictionary.Add("MasteryFax", n);
-                        DB.Update("Ax_Fax", "Ax_ChekID = " + a, false);
+                        DB.Update("Ax_Fax", "Ax_FaxID = " + a, false);
                     }
                 }
             }
