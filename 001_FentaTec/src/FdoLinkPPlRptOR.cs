@@ -97,9 +97,9 @@ namespace FentaTec
         {
             string DateFilter = " and Tarikh>='" + pnlFromTarikh.Text + "' and Tarikh<='" + pnlToTarikh.Text + "'";
             string KEY = "Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorDate + DateFilter
-                + " union all Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorNum + " and Bed>0" + DateFilter
-                + " union all Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorNum + DateFilter
-                + " union all Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorDate + " and Bes>0" + DateFilter;
+                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorNum + " and Bed>0" + DateFilter
+                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorNum + DateFilter
+                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorDate + " and Bes>0" + DateFilter;
             DB.ShowData(KEY, DgvList, "Fund", 0);
             DevidedQtyAndPrice();
         }
