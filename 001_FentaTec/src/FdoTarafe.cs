@@ -52,7 +52,8 @@ namespace FentaTec
             {
                 jdfjjfj += "WHERE `DateInt`<=" + Cvariables.Datei;
             }
-            jdfjjfj += filter;
+            if (filter != "")
+                jdfjjfj += (jdfjjfj.Contains ("WHERE") ? " AND " : "WHERE ") + filter;
 
             DB.ShowData (jdfjjfj, dataGridView, "", A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283 (226257), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283 (226261));
 
@@ -106,7 +107,7 @@ namespace FentaTec
             }
 
 
-            lblSummary.Text = "ظ…ط¬ظ…ظˆط¹ ط¯ط±ط¢ظ…ط¯: " + Caccounting.SeRaghami (expenseTotal.ToString ()) + " |||| ط¯ظ‡ط§ظ†ظ‡ ّظ‡ط²ظ‡ظ†ظ‡: " + Caccounting.SeRaghami (incomeTotal.ToString ());
+            lblSummary.Text = "ظ…ط¬ظ…ظˆط¹ ط¯ط±ط¢ظ…ط¯: " + Caccounting.SeRaghami (incomeTotal.ToString ()) + " |||| ط¯ظ‡ط§ظ†ظ‡ ّظ‡ط²ظ‡ظ†ظ‡: " + Caccounting.SeRaghami (expenseTotal.ToString ());
 
             double aghdam = expenseTotal - incomeTotal;
             if (aghdam > A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187 (226449))
@@ -268,7 +269,7 @@ namespace FentaTec
         {
             string text = txtSearch.Text.Replace ("\\", "\\\\").Replace ("'", "''");
             string[] ss = {
-"SELECT tafsilh.IDTafsil,tafsilh.NameTafsil,tafsilh.Code,`Types`,`Date`,CONCAT('ظ†ظپط± ',tafsil_tedadi.Tedad,' / ',tafsil_tedadi.PersonalCode) AS `Tedad`,tafsil_tedadi.Ghate,tafsil_balusat.X,tafsil_balusat.A,(`X`-`A`) AS `Baghimande`,tafsilh.ID FROM tafsil_tedadi INNER JOIN `tafsil_balusat` ON tafsil_tedadi.IDTafsil=tafsil_balusat.IDTafsil INNER JOIN tafsilh ON tafsilh.IDTafsil=tafsil_tedadi.IDTafsil WHERE tafsilh.NameTafsil like '%",
+"(tafsilh.NameTafsil like '%",
 text,
 "%' OR tafsil_tedadi.Tedad like '%",
 text,
@@ -276,7 +277,7 @@ text,
 text,
 "%' OR tafsil_tedadi.PersonalCode like '%",
 text,
-"%' "
+"%') "
 };
 
             string jdfjjfj = string.Concat (ss);
@@ -312,7 +313,7 @@ text,
                 DB.MyDictionary.Add ("IDEmployee", Cvariables.IDUser);
                 DB.Insert ("TempTable", A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283 (226673) != 0);
             }
-            Cvariables._ReportQuery = "SELECT `Col1` AS `file`,`Col2` AS `type`,`Col3` AS `tedad`,`Col4` AS `mande`,`Col5` AS `credit`,`Col6` AS `address`,(SELECT `Name` FROM `employee` WHERE `IDEmployee`=" + Cvariables.IDUser + ") As `user`,(SELECT `Country` FROM `template` WHERE ID=1) As `title`,(SELECT `Country` FROM `TempTable` WHERE IDEmployee=" + Cvariables.IDUser + ") As `total`,(SELECT `Picture` FROM `template` WHERE ID=1) As `logo`,(SELECT `City` FROM `TempTable` WHERE IDEmployee=" + Cvariables.IDUser + ") As `titletable`,TempTable.* FROM `TempTable` WHERE IDEmployee=" + Cvariables.IDUser;
+            Cvariables._ReportQuery = "SELECT `Col1` AS `file`,`Col2` AS `type`,`Col3` AS `tedad`,`Col4` AS `mande`,`Col5` AS `credit`,`Col6` AS `address`,(SELECT `Name` FROM `employee` WHERE `IDEmployee`=" + Cvariables.IDUser + ") As `user`,(SELECT `Country` FROM `template` WHERE ID=1) As `title`,(SELECT `Country` FROM `TempTable` WHERE IDEmployee=" + Cvariables.IDUser + " LIMIT 1) As `total`,(SELECT `Picture` FROM `template` WHERE ID=1) As `logo`,(SELECT `City` FROM `TempTable` WHERE IDEmployee=" + Cvariables.IDUser + " LIMIT 1) As `titletable`,TempTable.* FROM `TempTable` WHERE IDEmployee=" + Cvariables.IDUser;
             Cvariables._ReportTable = "landscape,7,,5,0,15";
             FDraretoUi pak = new FDraretoUi ();
             pak.Show ();
