@@ -185,7 +185,7 @@ namespace FentaTec
         {
             try
             {
-                string ID = guna2DataGridView1.CurrentRow.Cells["column6"].Value.ToString();
+                string ID = guna2DataGridView1.CurrentRow.Cells["column13"].Value.ToString();
                 if (e.ColumnIndex == 11)
                 {
                     DB.MyDictionary.Clear();
