@@ -149,7 +149,7 @@ namespace FentaTec
             DB.Insert("FinantialDocuments", CustomSetting.DebugMode);
             // The new row's ID is found by the Other column holding the current user ID. ItemId
             // must be set before saveFileReport, because the attachments are stored under it.
-            this.ItemId = DB.KEY("SELECT ID FROM FinantialDocuments WHERE Other =" + SqlText(Convert.ToString(Cvariables.IDUser)));
+            this.ItemId = DB.KEY("SELECT MAX(ID) FROM FinantialDocuments WHERE Other =" + SqlText(Convert.ToString(Cvariables.IDUser)));
             saveFileReport();
             Cvariables.ReloadForm = "FrmFinantialDocumentsAx2";
             Close();
