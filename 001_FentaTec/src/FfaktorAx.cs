@@ -248,7 +248,7 @@ namespace FentaTec
             this.myB4.Location = new System.Drawing.Point(3, 3);
             this.myB4.Name = "myB4";
             this.myB4.Rounding = 1;
-            this.myB4.ShortcutKey = System.Windows.Forms.Keys.Delete;
+            this.myB4.ShortcutKey = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D)));
             this.myB4.ShortcutText = "Alt + D";
             this.myB4.Size = new System.Drawing.Size(139, 55);
             this.myB4.TabIndex = 612;
