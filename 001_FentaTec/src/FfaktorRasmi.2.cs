@@ -78,7 +78,7 @@ namespace FentaTec
                 {
                     sepDeliveryNoceAdd();
 
-                    DB.Update("FactorSettingMasterTb", "UserId='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text) + "'", true);
+                    DB.Update("FactorSettingMasterTb", "Id='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text) + "'", true);
 
                 }
 
@@ -153,7 +153,7 @@ namespace FentaTec
                 Drareto.Close();
 
                 //باز کردن تعداد و مبالغ کل فاکتور با فراخوانی مستقیم داده های مربوطه از بانک
-                string[] intNumMablagh1 = DB.KEY2("SELECT `SumPrice`,`SumAmount`,`DiscountExpense` FROM `FactorNoceTb` WHERE `UserId` = '" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text) + "'");
+                string[] intNumMablagh1 = DB.KEY2("SELECT `SumPrice`,`SumAmount`,`DiscountExpense` FROM `FactorNoceTb` WHERE `UserId` = '" + Cvariables.IDUser + "'");
 
                 cf0d1bd7691927feab6097eb559ee47cf.Text = intNumMablagh1[0].ToString(); // نمایش مبلغ کل در باکس متناظر
 
@@ -221,7 +221,7 @@ namespace FentaTec
 
             string detail = "سطر عبارت فروش:" + searchText + "سطر مالیات بر ارزش افزوده:" + searchText + "سطر عوارض بر ارزش افزوده:" + searchText + "سطر بیمه تامین اجتماعی:";
 
-            DB.AddToComboBox("SELECT FROM ProductTb Title AND Group by Title" + detail, cc0a0fb6cdab1bb8bb408d33521f6c0bf);
+            DB.AddToComboBox("SELECT `Title` FROM `ProductTb` WHERE `Title` LIKE '%" + searchText + "%' GROUP BY `Title`", cc0a0fb6cdab1bb8bb408d33521f6c0bf);
             cc0a0fb6cdab1bb8bb408d33521f6c0bf.Focus();
         }
 
