@@ -178,21 +178,20 @@ namespace FentaTec
             string Query = "SELECT CONCAT(kalahaa2.`Name`, '-', typekala.NameType) as Name_Kala , panel_kala.*  FROM  panel_kala" +
                 " INNER JOIN  kalahaa2  ON kalahaa2.ID =   panel_kala.codeKala " +
                 " INNER JOIN  typekala  ON typekala.ID =  kalahaa2.CodeType " +
-                " INNER JOIN  madrakforosh  ON madrakforosh.CodeVisitor  =   panel_kala.CodeMoshtari " +
+                " LEFT JOIN  (SELECT DISTINCT CodeVisitor FROM madrakforosh) madrakforosh  ON madrakforosh.CodeVisitor  =   panel_kala.CodeMoshtari " +
                 " WHERE Code_SabtFactor= " + Quote(tbKey.Text) + " ";
             DB.ShowData(Query, datagridMojoodiKala, tableNameFaktorKala, Class_Haraj.single);
 
             MablaghMojodi_To_Label();
             string Meghdar1 = DB.KEY("select Sum(Mablagh) from panel_kala Where Code_SabtFactor= " + Quote(tbKey.Text));
             string Meghdar2 = DB.KEY("select KasrTakhfifKala from panel_kala Where Code_SabtFactor= " + Quote(tbKey.Text));
-            // The net amount is the sum of line amounts plus the discount value from panel_kala.
-            // With lines of 1000 and 500 and a KasrTakhfifKala of 50, moa is 1550. Both Convert
+            // The net amount is the sum of line amounts minus the discount value from panel_kala.
+            // With lines of 1000 and 500 and a KasrTakhfifKala of 50, moa is 1450. Both Convert
             // calls throw on non-numeric text.
-            var moa = (Convert.ToDouble(Meghdar1) + Convert.ToDouble(Meghdar2)).ToString();
+            var moa = (Convert.ToDouble(Meghdar1) - Convert.ToDouble(Meghdar2)).ToString();
             // The shared dictionary is cleared first so that fields left over from an earlier
             // update are not written with this one.
             DB.MyDictionary.Clear();
-            DB.MyDictionary.Add(Class_Haraj.id, moa);
             DB.MyDictionary.Add(Class_Haraj.panel_NetPrice, moa);
             DB.Update(tablenameMoshtari, "ID=" + Quote(tbKey.Text), false);
             // The customer's balance is recalculated only after the invoice total has been
