@@ -61,7 +61,10 @@ namespace FentaTec
         {
             flowResults.SuspendLayout();
             flowResults.Visible = false; // hide while rebuilding
+            var oldItems = new List<Control>();
+            foreach (Control c in flowResults.Controls) oldItems.Add(c);
             flowResults.Controls.Clear();
+            foreach (var c in oldItems) c.Dispose();
 
             int top = 5;
 
