@@ -163,8 +163,8 @@ namespace FentaTec
                 string eee = txtHamal.Text;
                 string fff = txtSharhKala.Text;
 
-                mojoodiKala += previousTedad;
-                daramad = CMohasebeDaramadKala.Hesab(codeKala, mojoodiKala, txtTedad.Text, txtMablaghPasAzTakhfif.Text, isSubUnit, unitRatio);
+                double mojoodiBaraye = mojoodiKala + previousTedad;
+                daramad = CMohasebeDaramadKala.Hesab(codeKala, mojoodiBaraye, txtTedad.Text, txtMablaghPasAzTakhfif.Text, isSubUnit, unitRatio);
 
                 string ccc = DB.KEY(Obfuscation.Strings.Get(128837) + idFaktor);
                 DB.MyDictionary.Clear();
@@ -372,7 +372,8 @@ namespace FentaTec
 
         private void txtDarsadMaliat_Validated(object a, EventArgs b)
         {
-            float darsad = Convert.ToSingle(txtDarsadMaliat.Text);
+            float darsad;
+            if (!float.TryParse(txtDarsadMaliat.Text, out darsad)) return;
             if (darsad > Obfuscation.Numbers.GetSingle(87409) ? Obfuscation.Numbers.GetInt32(87417) != 0 : Convert.ToSingle(txtDarsadMaliat.Text) < Obfuscation.Numbers.GetSingle(87413))
             {
                 errorProviderMaliat.SetError(lblDarsadMaliat, Obfuscation.Strings.Get(62969));
@@ -428,7 +429,8 @@ namespace FentaTec
 
         private void txtDarsadMaliat_TextChanged(object a, EventArgs b)
         {
-            float darsad = Convert.ToSingle(txtDarsadMaliat.Text);
+            float darsad;
+            if (!float.TryParse(txtDarsadMaliat.Text, out darsad)) return;
             if (darsad > Obfuscation.Numbers.GetSingle(87421) ? Obfuscation.Numbers.GetInt32(87429) != 0 : Convert.ToSingle(txtDarsadMaliat.Text) < Obfuscation.Numbers.GetSingle(87425))
             {
                 errorProviderDarsad.SetError(txtDarsadMaliat, Obfuscation.Strings.Get(62969));
