@@ -86,12 +86,19 @@ namespace FentaTec
                 string id = DB.KEY("SELECT idkhadamat as `taha` FROM tblgrifsboard WHERE idsboard=" + query);
                 FDraretoUi fDraretoUi = new FDraretoUi();
                 fDraretoUi.Show();
-                new FfaktorRasmi(id, text).ShowDialog();
-                fDraretoUi.Close();
+                try
+                {
+                    new FfaktorRasmi(id, text).ShowDialog();
+                }
+                finally
+                {
+                    fDraretoUi.Close();
+                }
                 ShowData();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
