@@ -38,8 +38,8 @@ namespace FentaTec
         private void FillGrid(string condition = "")
         {
             string str = A.StringTable.Get(106052);
-            str += A.StringTable.Get(106504) + txt_From.Text +
-                    A.StringTable.Get(106561) + txt_To.Text +
+            str += A.StringTable.Get(106504) + txt_From.Text.Replace("\\", "\\\\").Replace("'", "''") +
+                    A.StringTable.Get(106561) + txt_To.Text.Replace("\\", "\\\\").Replace("'", "''") +
                         A.StringTable.Get(106616) + condition;
             DB.ShowData(str, Grd_Show,
                 A.StringTable.Get(106675), A.ConstTable.GetInt(45745), A.ConstTable.GetInt(45749));
