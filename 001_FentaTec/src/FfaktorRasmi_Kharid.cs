@@ -333,7 +333,7 @@ namespace FentaTec
 
         private void _Txt_TypeTakhfif_TextChanged(object sender, EventArgs e)
         {
-            TakhfifTedadi = DB.KEY(Converts.NTS(105296) + _Txt_TypePardakht.Text + Converts.NTS(45910));
+            TakhfifTedadi = DB.KEY(Converts.NTS(105296) + _Txt_TypePardakht.Text.Replace("\\", "\\\\").Replace("'", "''") + Converts.NTS(45910));
             if (TakhfifTedadi == Converts.NTS(17059))
             {
                 MessageBox.Show(Converts.NTS(105361), Converts.NTS(105527), (MessageBoxButtons)Function_Microsoft.tsl(44125), (MessageBoxIcon)Function_Microsoft.tsl(44129));
