@@ -506,8 +506,8 @@ namespace FentaTec
                 DB.MyDictionary.Add("ID_Main", Cvariables.IDUser);
                 DB.Insert("FaktorStatus", false);
 
-                // A failure while copying lines is caught here. The pre-invoice status below is
-                // still set.
+                // A failure while copying lines is caught here and reported. The pre-invoice
+                // status below is then not set.
                 try
                 {
                     //انتقال ردیف های پیش فاکتور به فاکتور
@@ -574,8 +574,10 @@ namespace FentaTec
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // Marks the pre-invoice as converted and links it to the new invoice. Reopening it
