@@ -88,13 +88,16 @@ namespace FentaTec
             {
                 // A debt entry forces the amount negative and any other type forces it positive,
                 // whatever sign the user typed. For example, 250 becomes -250 for a debt.
+                // An empty or non-numeric amount counts as zero.
+                double amount;
+                double.TryParse(cf2e057a4118a9cdbec852f508e88aaf5.Text, out amount);
                 if (c7092dd49ec101b0cab79c649ba8997be.SelectedItem.ToString() == "بدهکاری")
                 {
-                    cf2e057a4118a9cdbec852f508e88aaf5.Text = "-" + Convert.ToString(Math.Abs(Convert.ToDouble(cf2e057a4118a9cdbec852f508e88aaf5.Text)));
+                    cf2e057a4118a9cdbec852f508e88aaf5.Text = "-" + Convert.ToString(Math.Abs(amount));
                 }
                 else
                 {
-                    cf2e057a4118a9cdbec852f508e88aaf5.Text = Convert.ToString(Math.Abs(Convert.ToDouble(cf2e057a4118a9cdbec852f508e88aaf5.Text)));
+                    cf2e057a4118a9cdbec852f508e88aaf5.Text = Convert.ToString(Math.Abs(amount));
                 }
 
                 string Price = cf2e057a4118a9cdbec852f508e88aaf5.Text;
@@ -205,13 +208,20 @@ namespace FentaTec
 
         private void button3_Click(object sender, EventArgs e)
         {
-            // Update goes ahead even when KEY found no serial. In that case the dictionary still
+            // Update only goes ahead when KEY found a serial, since otherwise the dictionary still
             // holds whatever it held before.
             KEY();
-            DB.Update("PassFaktorLinks", "where IDPass=" + cbbdb5e5681d103701cc2373796ce0342, true);
-            Cvariables.ReloadForm = "1";
+            if (ceec9a642da9bcbfd9434f195fb4d5655 != "0")
+            {
+                DB.Update("PassFaktorLinks", "where IDPass=" + cbbdb5e5681d103701cc2373796ce0342, true);
+                Cvariables.ReloadForm = "1";
 
-            Close();
+                Close();
+            }
+            else
+            {
+                MessageBox.Show("برای این حساب کاربری پارامتری یافت نشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         private void button4_Click(object sender, EventArgs e)
         {
