@@ -201,7 +201,8 @@ namespace FentaTec
 
                 // Cash or credit is read back from one character of the stored first factor. A
                 // comma at that position means credit (نسیه); anything else means cash (نقدی).
-                if (txtZarbA.Text[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(35905)].ToString() == ",")
+                int payIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(35905);
+                if (payIndex < txtZarbA.Text.Length && txtZarbA.Text[payIndex].ToString() == ",")
                 {
                     cmbNoePardakht.SelectedItem = "نسیه";
                 }
