@@ -230,7 +230,7 @@ namespace FentaTec
                                 DB.KEY(
                                     "SELECT id FROM sanadhesab WHERE kind IN ('porseshKId', 'porseshKRId') AND codSanad = " +
                                     porseh);
-                            DB.MyDictionary.Add("id", porseh);
+                            DB.MyDictionary.Add("id", sanadId);
                             DB.DeleteSingle("sanadhesab", true);
                             Caccounting.UpdateMojoidKala(sanadId);
                         }
@@ -272,8 +272,8 @@ namespace FentaTec
         {
             var text = EscapeSql(textSearch.Text);
             _searchFilter = "";
-            _searchFilter += "and mablagh like '%" + text + "%' ";
-            _searchFilter += "and number2 like '%" + text + "%' ";
+            _searchFilter += "and (mablagh like '%" + text + "%' ";
+            _searchFilter += "or number2 like '%" + text + "%') ";
             LoadData(_searchFilter);
         }
 
