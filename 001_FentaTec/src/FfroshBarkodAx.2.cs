@@ -198,23 +198,38 @@ namespace FentaTec
         {
         }
 
+        private bool _updatingGridRow = false;
+
         private void cGridMore_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (_updatingGridRow || e.RowIndex < 0)
+            {
+                return;
+            }
+            DataGridViewRow gridRow = cGridMore.Rows[e.RowIndex];
             double cell1 = 0;
             double cell2 = 0;
 
             // The line total in column 12 is column 14 times column 7, e.g. 3 × 25000 = 75000,
             // formatted with thousands grouping.
-            cell1 = Convert.ToDouble(cGridMore.CurrentRow.Cells[14].Value.ToString());
-            cell2 = Convert.ToDouble(cGridMore.CurrentRow.Cells[7].Value.ToString());
+            cell1 = Convert.ToDouble(gridRow.Cells[14].Value.ToString());
+            cell2 = Convert.ToDouble(gridRow.Cells[7].Value.ToString());
             double c9Txt_Total = cell1 * cell2;
-            cGridMore.CurrentRow.Cells[12].Value = Caccounting.SeRaghami(c9Txt_Total.ToString());
-            string India = cGridMore.CurrentRow.Cells[9].Value.ToString();
+            _updatingGridRow = true;
+            try
+            {
+            gridRow.Cells[12].Value = Caccounting.SeRaghami(c9Txt_Total.ToString());
+            string India = gridRow.Cells[9].Value.ToString();
             // A row not marked "بله" in column 9 gets column 10 set to "ندارد", so the stock check
             // later deducts Serial_Hesab for it.
             if (India != "بله")
             {
-                cGridMore.CurrentRow.Cells[10].Value = "ندارد";
+                gridRow.Cells[10].Value = "ندارد";
+            }
+            }
+            finally
+            {
+                _updatingGridRow = false;
             }
 
             Calculator();
