@@ -89,9 +89,9 @@ namespace FentaTec
 
                     cboCell.Items.Add(value);
 
-                    // After the missing value is added to the column items, the exception is still
+                    // After the missing value is added to the column items, the exception is not
                     // rethrown for this cell.
-                    e.ThrowException = true;
+                    e.ThrowException = false;
                 }
 
             }
@@ -173,7 +173,7 @@ namespace FentaTec
         {
             // Only counts from 0 to 5 are accepted; outside that range the error is shown and
             // focus is kept on the box. Non-numeric text throws from Convert.ToSingle.
-            if (Convert.ToSingle(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text) > 5 || Convert.ToSingle(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text) < 0)
+            if (c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text == "" || Convert.ToSingle(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text) > 5 || Convert.ToSingle(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text) < 0)
             {
                 c36657abb16cfcee7ede6a1261462550d.SetError(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5, "تعداد مورد اشتباه است");
                 c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Focus();
@@ -300,9 +300,9 @@ namespace FentaTec
             }
 
             ce32a8d4cbdd08e9bd9754da22499d8ec.Height = y + 20;
-            // The panel is shown only when more than one suggestion exists; an empty list or a
-            // single item leaves it hidden.
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = items.Count > 1;
+            // The panel is shown only when at least one suggestion exists; an empty list leaves
+            // it hidden.
+            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = items.Count > 0;
             ce32a8d4cbdd08e9bd9754da22499d8ec.ResumeLayout();
         }
 
