@@ -21,9 +21,10 @@ namespace FentaTec
 
             string[] priceRow = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(120400) + KalaId);
 
-            // A null in this field of the price lookup means there is no usable item. The grid is
-            // then left untouched and the input text is selected for another scan.
-            if (priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62437)] != null)
+            // A null in this field of the price lookup (KEY2 gives it as "nothing") means there is
+            // no usable item. The grid is then left untouched and the input text is selected for
+            // another scan.
+            if (priceRow[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62437)] != "nothing")
             {
                 rowNumber += A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(62441);
 
