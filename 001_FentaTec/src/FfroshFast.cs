@@ -103,11 +103,11 @@ namespace FentaTec
             "LEFT JOIN factorfoshcalculated as f ON f.TagKey = flines.TagKey " +
             "LEFT JOIN itembarcode as it ON it.Barcode = flines.Barcode " +
             "LEFT JOIN info as i ON i.Code = flines.Barcode WHERE " +
-            "   f.Date >= " + TxtaFrom.Text + " AND f.Date <= " + TxtaTo.Text +
+            "   f.Date >= " + TxtaFrom.Text + " AND f.Date <= " + TxtaTo.Text + _s +
             " GROUP BY i.Code, flines.CodeKala, i.Id, i.Name, " +
             " CASE WHEN((f.KindPardakhtNaghdAfterEdit != 0 AND f.TotalPriceCalculatedFinalEdit >= f.KindPardakhtNaghdAfterEdit) OR " +
             "(f.TotalPriceCalculatedFinalEdit is null AND f.KindPardakhtNaghdAfterEdit != 0 AND f.TotalPriceCalculatedFinal >= f.KindPardakhtNaghdAfterEdit)) " +
-            "THEN 0 ELSE 1 END ORDER BY ABC DESC; " + _s;
+            "THEN 0 ELSE 1 END ORDER BY ABC DESC; ";
 
             DB.ShowData(st, Dg, "", 0, 0);
             // Runs after ShowData because it reads cells from the rows that were just loaded.
@@ -211,7 +211,7 @@ namespace FentaTec
         void BtnUnResidBUy_Click(object s, EventArgs a)
         {
             string units = "";
-            for (int i = 0; i < Dg.Rows.Count; i+=2)
+            for (int i = 0; i < Dg.Rows.Count; i+=1)
             {
                 // Only rows whose mark cell reads "0" go into the receipt. Null cells are skipped.
                 if (Dg.Rows[i].Cells["ColIdTedad"].Value != null)
