@@ -91,8 +91,8 @@ namespace FentaTec
             txtDateTa.Text = Cvariables._ShowDataTo;
             rbNafar.Checked = Numbers.Int(245133) != 0;
             _ID_Nafar = ID_Nafar;
-            cboNafar.SelectedItem = DB.KEY("[Name]+' '+[FName]', "
-                                       + "NAFAR) where ID_Nafar = " + _ID_Nafar);
+            cboNafar.SelectedItem = DB.KEY("[Name]+' '+[FName], "
+                                       + "NAFAR where ID_Nafar = " + _ID_Nafar);
             cboNafar.Enabled = Numbers.Int(245137) != 0;
 
 
@@ -256,7 +256,7 @@ namespace FentaTec
                         return;
                     }
                     List<string> code_haAntiFroosh = new List<string>();
-                    code_haAntiFroosh = DB.AddToList("select ID_KalaMojoodAfterFroosh from 'KALAMOJOOD_AFTER_FROOSH' where ID_Ff=" + ID_Ff);
+                    code_haAntiFroosh = DB.AddToList("select ID_KalaMojoodAfterFroosh from KALAMOJOOD_AFTER_FROOSH where ID_Ff=" + ID_Ff);
 
                     new iPayam(Texts.Get(153253), Texts.Get(107008), Texts.Get(107091), Texts.Get(8171), Texts.Get(8171)).ShowDialog();
 
