@@ -197,7 +197,8 @@ namespace FentaTec
 
         void GetItemS(object sender, EventArgs e)//اطلاعات فاکتور
         {
-            string[] MSG = DB.KEY2("SELECT idghabz_type, boneh_nmber, ghabz_type.title FROM ghabz_info INNER JOIN ghabz_type ON ghabz_type.idghabz_type=ghabz_info.ghabz_info WHERE ghabz_info.idghabz_info='" + EscapeSqlLiteral(ctype.Text) + "'");
+            string[] MSG = DB.KEY2("SELECT idghabz_type, boneh_nmber, ghabz_type.title FROM ghabz_info INNER JOIN ghabz_type ON ghabz_type.idghabz_type=ghabz_info.ghabz_info WHERE ghabz_info.idghabz_info='" + EscapeSqlLiteral(txtfact.Text) + "'");
+            if (MSG[0] == "nothing") return;
 
             idtype = MSG[0].ToString();
             boneh = MSG[1].ToString();
@@ -423,7 +424,7 @@ namespace FentaTec
             flowKala.Visible = true;
 
             // ۲. حذف کنترل‌های قبلی
-            flowKala.Controls.Clear();
+            ClearKalaControls();
 
             int y = 0;
 
@@ -440,7 +441,7 @@ namespace FentaTec
                 uC_AddProdToJCode.ItemClicked += (title) =>
                 {
                     cnamekala.SelectedItem = title;
-                    flowKala.Controls.Clear();
+                    BeginInvoke((Action)ClearKalaControls);
                 };
 
                 flowKala.Controls.Add(uC_AddProdToJCode);
@@ -457,6 +458,12 @@ namespace FentaTec
 
 
 
+
+        private void ClearKalaControls()
+        {
+            for (int i = flowKala.Controls.Count - 1; i >= 0; i--)
+                flowKala.Controls[i].Dispose();
+        }
 
         private void cnamekala_TextUpdate(object sender, EventArgs e)
         {
