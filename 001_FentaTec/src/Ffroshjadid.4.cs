@@ -110,7 +110,6 @@ namespace FentaTec
             this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.caf588adcfc757ba853a28d6ddba2cc6b);
             this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c7851c1791c9bbbef523481de4f004c08);
             this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c7eb40c02ea04c8a8bc9a9b432d6ffa56);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c4e42ecd66818d8b39d6b13fe2f4b8dee);
             this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.cc0a0fb6cdab1bb8bb408d33521f6c0bf);
             this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7);
             this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c269fdf01d7c0de6446c02f511edea5c8);
@@ -1070,6 +1069,7 @@ namespace FentaTec
             this.Controls.Add(this.ce32a8d4cbdd08e9bd9754da22499d8ec);
             this.Controls.Add(this.c56fa0820618d44a28c4378c69ba144f8);
             this.Controls.Add(this.c57e420ac1e52826c9fa8d106135e789c);
+            this.Controls.Add(this.c4e42ecd66818d8b39d6b13fe2f4b8dee);
             this.Name = "Ffroshjadid";
             this.Text = "ثبت فروش";
             this.Activated += new System.EventHandler(this.cf54cc3f8e85109eba111eb1cb2455543);
