@@ -101,7 +101,7 @@ namespace FentaTec
             string cunt = DB.KEY(CSetConsts.CPlain.queryPooyage + esmekalaex);
             if (cunt != CSetConsts.CPlain.Insert)
             {
-                pooyage.Visible = CSetConsts.CNum._0_ != 0;
+                pooyage.Visible = CSetConsts.CNum._1_ != 0;
                 DB.AddToComboBox(CSetConsts.CPlain.queryListPooyage + esmekalaex, pooyage);
                 pooyage.Items.Add(CSetConsts.CPlain.pooyageDefault);
                 pooyage.SelectedItem = CSetConsts.CPlain.pooyageDefault;
@@ -132,8 +132,8 @@ namespace FentaTec
                 string SellAdad = txtsellradif.Text;
                 string SellFee = labsellfee.Text;
                 string hazinejam = labhazinekol.Text;
-                ghimatKharid = ghimatKharid + labfirstSellFee;
-                Payam = CMohasebeDaramadKala.Hesab(esmekalaex, ghimatKharid, txtsellradif.Text, txtsellfee.Text, IsEditRial, cheapestPrice);
+                var ghimatKharidKol = ghimatKharid + labfirstSellFee;
+                Payam = CMohasebeDaramadKala.Hesab(esmekalaex, ghimatKharidKol, txtsellradif.Text, txtsellfee.Text, IsEditRial, cheapestPrice);
                 string Sellnumber1 = DB.KEY(CSetConsts.CPlain.idBaseQuery + IdSanad);
 
                 DB.MyDictionary.Clear();
@@ -291,7 +291,8 @@ namespace FentaTec
 
         private void txtgaram_Leave(object sender, EventArgs e)
         {
-            if (Convert.ToSingle(txtgaram.Text) > CSetConsts.CNum.gramMax || Convert.ToSingle(txtgaram.Text) < CSetConsts.CNum.gramMin)
+            float garam;
+            if (!float.TryParse(txtgaram.Text, out garam) || garam > CSetConsts.CNum.gramMax || garam < CSetConsts.CNum.gramMin)
             {
                 errorProvider1.SetError(pnlGaram, CSetConsts.CPlain.gramError);
                 txtgaram.Focus();
