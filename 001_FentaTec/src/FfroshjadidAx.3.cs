@@ -172,7 +172,16 @@ namespace FentaTec
             // row.
             ce32a8d4cbdd08e9bd9754da22499d8ec.SuspendLayout();
             ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = TOINTX(240741) != 0;
+            var oldRows = new Control[ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Count];
+            ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.CopyTo(oldRows, 0);
             ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Clear();
+            foreach (Control c in oldRows)
+            {
+                var oldRow = c as UC_Kala;
+                if (oldRow == null) continue;
+                oldRow.ItemClicked -= c9df6ffe330f18dc09b37996cb56fe635;
+                oldRow.Dispose();
+            }
 
             int top = TOINTX(240745);
             foreach (var text in items)
