@@ -26,10 +26,10 @@ namespace FentaTec
         }
         private void btnstore_Click(object a, EventArgs b)
         {
-            string t = Database.KEY("SELECT id FROM  cpersonpm WHERE concat(code,name)='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text));
+            string t = Database.KEY("SELECT id FROM  cpersonpm WHERE concat(code,name)='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text) + "'");
             if (t != "")
             {
-                string t0 = Database.KEY("SELECT id FROM  cpersonpm WHERE concat(code,name)='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text));
+                string t0 = Database.KEY("SELECT id FROM  cpersonpm WHERE concat(code,name)='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text) + "'");
                 if (t0 != "")
                 {
                     Database.MyDictionary.Clear();
@@ -62,7 +62,7 @@ namespace FentaTec
         }
         private void btndelete_Click(object a, EventArgs b)
         {
-            string t = Database.KEY("SELECT id FROM  cpersonpm WHERE concat(code,name)='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text));
+            string t = Database.KEY("SELECT id FROM  cpersonpm WHERE concat(code,name)='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text) + "'");
             if (t != "")
             {
                 if (MessageBox.Show("آیا مطمئن هستید که قصد برگشت فروش را دارید؟" + "\n"
