@@ -9,7 +9,7 @@ namespace FentaTec
         {
             string selectedName = itemName;
             cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text = "";
-            cf71dcdec557c0ba02484f8b499c25b61 = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100739) + selectedName + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
+            cf71dcdec557c0ba02484f8b499c25b61 = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(100739) + selectedName.Replace("'", "''") + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
             cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text = selectedName;
             cc0a0fb6cdab1bb8bb408d33521f6c0bf.SelectedItem = selectedName;
             ca4745b1c4818c7b3f4ddb48c96bd4370(c523f5b0a831271dd9ac3a59f67e84f23, c8af51aa745e9a4bfbc645728bfaaf472);
