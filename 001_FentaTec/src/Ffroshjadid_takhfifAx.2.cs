@@ -178,8 +178,8 @@ namespace FentaTec
                     this.cf2e057a4118a9cdbec852f508e88aaf5.Text = Convert.ToString(Math.Abs(Convert.ToDouble(this.cf2e057a4118a9cdbec852f508e88aaf5.Text)));
                     this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text = savedText;
                 }
-                this.ca82fa6f26fcd518d47e0d2070f2d3dc6 += this.cb63c25f53f8d6f9718e564b5021536ad;
-                this.cdeb8ee2307bc40c8a979283238452728 = CMohasebeDaramadKala.Hesab(this.ceec9a642da9bcbfd9434f195fb4d5655, this.ca82fa6f26fcd518d47e0d2070f2d3dc6, this.cf2e057a4118a9cdbec852f508e88aaf5.Text, this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text, this.c42c4b44f362c8adcc1e6baa635f19bf9, this.c91295e5d54d9cbae6f0c42f4f88cfd83);
+                double stockWithOld = this.ca82fa6f26fcd518d47e0d2070f2d3dc6 + this.cb63c25f53f8d6f9718e564b5021536ad;
+                this.cdeb8ee2307bc40c8a979283238452728 = CMohasebeDaramadKala.Hesab(this.ceec9a642da9bcbfd9434f195fb4d5655, stockWithOld, this.cf2e057a4118a9cdbec852f508e88aaf5.Text, this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text, this.c42c4b44f362c8adcc1e6baa635f19bf9, this.c91295e5d54d9cbae6f0c42f4f88cfd83);
                 string lookupResult = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128837) + this.cfcb6b9290b470aa68a613ce282a1dc75);
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67653), this.cfcb6b9290b470aa68a613ce282a1dc75);
