@@ -237,6 +237,10 @@ namespace FentaTec
             // added control.
             this.ce32a8d4cbdd08e9bd9754da22499d8ec.SuspendLayout();
             this.ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67689) != 0);
+            for (int i = this.ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Count - 1; i >= 0; i--)
+            {
+                this.ce32a8d4cbdd08e9bd9754da22499d8ec.Controls[i].Dispose();
+            }
             this.ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Clear();
 
             int y = c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67693);
