@@ -327,7 +327,7 @@ namespace FentaTec
 				this._oldPrice = this.txtPrice.Text;
 				this.cmbArz.SelectedItem = detail[cOther.GetInt(67165)].ToString();
 				string detailUnit = detail[cOther.GetInt(67169)].ToString();
-				string[] unitInfo = DB.KEY2("Select unitval,arz from anbar where ID = " + fkMatlab);
+				string[] unitInfo = DB.KEY2("Select unitval,arz from matlab where ID = " + fkMatlab);
 				string unitVal = unitInfo[cOther.GetInt(67173)].ToString();
 				double num = Convert.ToDouble(unitInfo[cOther.GetInt(67177)].ToString());
 				if (detailUnit != unitVal)
@@ -369,7 +369,7 @@ namespace FentaTec
 
 		private void cmbAnbar_SelectedIndexChanged(object a, EventArgs b)
 		{
-			this._anbarId = DB.KEY("Select ID from anbar where Dab = " + this.cmbAnbar.Text + " limit 1");
+			this._anbarId = DB.KEY("Select ID from anbar where Dab = '" + this.cmbAnbar.Text.Replace("\\", "\\\\").Replace("'", "''") + "' limit 1");
 			if (Cvariables._ShowMojodiSefr == enutop._Active)
 			{
 				DB.AddToComboBox("Select distinct(gd.namkala) from matlab gd where gd.fk_anbar = " + this._anbarId + " order by gd.namkala", this.cmbKala);
