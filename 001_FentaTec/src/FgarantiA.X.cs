@@ -139,7 +139,7 @@ namespace FentaTec
             {
                 if (control is System.Windows.Forms.TextBox)
                 {
-                    control.Text = "False";
+                    control.Text = "";
                 }
             }
 
