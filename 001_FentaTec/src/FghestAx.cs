@@ -71,6 +71,11 @@ namespace FentaTec
 
         private void ButtonSave_Click(object sender, EventArgs e)
         {
+            int amountDay = 0;
+            if (!int.TryParse(txtNumber_Day.Text, out int count) || (count > 0 && !int.TryParse(txtAmountDay.Text, out amountDay)))
+            {
+                return;
+            }
             Datas();
             // Datas() clears the dictionary, so these save-only fields have to be added after it
             // runs.
@@ -81,10 +86,9 @@ namespace FentaTec
             // plan.
             string myKey = DB.KEY($"{Cvariables.Table}10");
             string day = txtDateStart.Text;
-            // Creates one pending instalment row per period, numbered from 1. An empty or
-            // non-numeric txtNumber_Day makes Convert.ToInt32 throw only after the plan row is
-            // already inserted, so the plan is left without its schedule.
-            for (int i = 1; i <= System.Convert.ToInt32(txtNumber_Day.Text); i += 1)
+            // Creates one pending instalment row per period, numbered from 1. The count and
+            // interval are parsed before the plan row is inserted.
+            for (int i = 1; i <= count; i += 1)
             {
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add($"{Cvariables.Table}Key", myKey);
@@ -100,7 +104,7 @@ namespace FentaTec
                 // Each due date is the previous one plus txtAmountDay days, so the start date is
                 // the first due date. With 4 instalments every 7 days from day D, the due dates
                 // are D, D+7, D+14 and D+21.
-                day = Cdate.AddToDate(day, System.Convert.ToInt32(txtAmountDay.Text), "Day");
+                day = Cdate.AddToDate(day, amountDay, "Day");
             }
             // Tells the calling form to refresh its list.
             Cvariables.ReloadForm = "Yes";
