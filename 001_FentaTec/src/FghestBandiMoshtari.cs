@@ -67,6 +67,12 @@ namespace FentaTec
             if (Cvariables.ReturnMsg)
             {
                 string fromdate = cDate.Text;
+                int interval;
+                if (!int.TryParse(cCount.Text, out interval))
+                {
+                    cCount.Focus();
+                    return;
+                }
                 // The count is reparsed each pass; a non-numeric count throws here, after earlier
                 // rows may already be saved.
                 for (int i = 1; i <= System.Convert.ToInt32(cTedad.Text); i++)
@@ -89,7 +95,7 @@ namespace FentaTec
                     // The next due date is computed after the insert, so the first row uses the
                     // chosen date itself; with 3 rows and a 30-day gap, rows fall on day 0, 30 and
                     // 60.
-                    fromdate = Cdate.AddToDate(fromdate, System.Convert.ToInt32(cCount.Text), "day");
+                    fromdate = Cdate.AddToDate(fromdate, interval, "day");
                 }
                 // Set before Close so the list form reloads once the dialog is gone.
                 Cvariables.ReloadForm = "ChalakHesabN.FfghestBandiMoshtari";
