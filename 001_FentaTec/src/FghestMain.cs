@@ -148,7 +148,7 @@ public class FghestMain : FInheritance
         try
         {
             string text = dgvInstallments.CurrentRow.Cells[ValuePool.GetInt(275573)].Value.ToString();
-            if (e.ColumnIndex == ValuePool.GetInt(275577))
+            if (e.RowIndex >= 0 && e.ColumnIndex == ValuePool.GetInt(275577))
             {
                 string fName = StringPool.Get(318947);
                 string code = StringPool.Get(318980);
