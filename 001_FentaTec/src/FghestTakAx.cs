@@ -181,7 +181,8 @@ namespace FentaTec
         private void DoneBtn_Click(object sender, EventArgs e)
         {
             // The currency id is resolved again here and must come before FillDictionary, which
-            // copies IDCoin. A currency must be selected, or SelectedItem.ToString() throws.
+            // copies IDCoin. Nothing is saved while no currency is selected.
+            if (GhesthCob.SelectedItem == null) return;
             IDCoin = DB.KEY(CL.myStrings[65213] + MySqlHelper.EscapeString(GhesthCob.SelectedItem.ToString()) + CL.myStrings[45910]);
             FillDictionary();
             // The user id is added after FillDictionary because that method clears the dictionary.
@@ -196,6 +197,7 @@ namespace FentaTec
         {
             // As with insert, IDCoin is refreshed before the dictionary is built. The update is
             // keyed by IDghest, so it applies only in edit mode.
+            if (GhesthCob.SelectedItem == null) return;
             IDCoin = DB.KEY(CL.myStrings[65213] + MySqlHelper.EscapeString(GhesthCob.SelectedItem.ToString()) + CL.myStrings[45910]);
             FillDictionary();
             DB.Update(CL.myStrings[404], CL.myStrings[20810] + IDghest, CL.myInts[273069] != 0);
