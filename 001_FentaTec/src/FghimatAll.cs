@@ -121,7 +121,7 @@ namespace FentaTec
             {
                 // A click on any cell in column 4 deletes the row whose MasterId is in the current
                 // row.
-                if (e.ColumnIndex == 4)
+                if (e.ColumnIndex == 4 && e.RowIndex >= 0)
                 {
                     var CId = DgvMain.CurrentRow.Cells["MasterId"].Value.ToString();
                     // Clearing first matters because Dictionary.Add throws on a duplicate "Master"
