@@ -119,7 +119,7 @@ namespace FentaTec
                 if (Cvariables._ShowMojodiSefr == "8")
                                     Query = "Select " + SqlRead.QseleectFghimatMojodiSefr + " " + filter;
                 else
-                    Query = "Select " + SqlRead.QseleectFghimat + " " + filter;
+                    Query = "Select " + SqlRead.QseleectFghimat + " Where 1=1" + filter;
             }
             else
             {
@@ -170,6 +170,7 @@ namespace FentaTec
                     string KalaName= D1.CurrentRow.Cells[FghimatColumns.KalaName].Value.ToString();
                     string GKalaName = D1.CurrentRow.Cells[FghimatColumns.KalaNameCom].Value.ToString();
                     string Vaznmaksym = D1.CurrentRow.Cells[FghimatColumns.Naeng].Value.ToString();
+                    Vaznmaksym = Vaznmaksym.Substring(Vaznmaksym.LastIndexOf('\n') + 1).Trim();
                     double Vaznavi = 0;
                     if (Vaznmaksym == "")
                         Vaznmaksym = "0";
@@ -245,7 +246,7 @@ namespace FentaTec
             // The value is formatted invariantly so the decimal separator is always '.' inside the
             // SQL text.
             string T = price.ToString(CultureInfo.InvariantCulture);
-            return " And B.Price1<>" + T + " Or B.Price2<>" + T + " Or B.Price3<>" + T + " Or B.Price4<>" + T + " Or B.Price5<>" + T;
+            return " And (B.Price1=" + T + " Or B.Price2=" + T + " Or B.Price3=" + T + " Or B.Price4=" + T + " Or B.Price5=" + T + ")";
         }
 
         private void BtnExcel_Click(object sender, EventArgs e)
