@@ -113,6 +113,7 @@ namespace FentaTec
             // The row counter continues from the grid's current count, so rows added here get
             // numbers after the loaded rows.
             long i = DGList.Rows.Count;
+            int LoadedRows = DGList.Rows.Count;
             MySqlConnection conn = new MySqlConnection(Cvariables.ConnectionString);
             conn.Open();  //open connection
             MySqlCommand comand = new MySqlCommand(Query2, conn);
@@ -123,13 +124,15 @@ namespace FentaTec
             {
                 i = i + 1;
                 myReader2.GetValues(row);
+                row[6] = row[0];
                 row[0] = i;
+                row[1] = row[2] = row[3] = row[4] = row[5] = row[7] = row[8] = "";
                 DGList.Rows.Add(row).ToString();
             }
             conn.Close();//close connection
 
             double Sum = 0;
-            for (int j = 0; j <= DGList.Rows.Count - 1; j++)
+            for (int j = 0; j < LoadedRows; j++)
             {
                 try
                 {
@@ -146,8 +149,8 @@ namespace FentaTec
                 catch
                 {
                 }
-                // The total comes from the Remain cell of every row in the grid when this loop
-                // runs.
+                // The total comes from the Remain cell of every loaded row; the appended total
+                // row is not counted.
                 Sum = Sum + Convert.ToDouble(DGList.Rows[j].Cells["Remain"].Value.ToString());
             }
 
