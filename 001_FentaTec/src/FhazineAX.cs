@@ -114,6 +114,8 @@ namespace FentaTec
             DB.MyDictionary.Clear();
             if (txtKol.Text == "")
                 txtKol.Text = "0";
+            if (txtBed.Text == "")
+                txtBed.Text = "0";
             double Sum = 0;
             DB.MyDictionary.Add("Mablagh", txtMablagh.Text);
             DB.MyDictionary.Add("Tedad", txtTedad.Text);
@@ -129,7 +131,7 @@ namespace FentaTec
             if (_tafsiliID == "") _tafsiliID = "0";
             DB.MyDictionary.Add("t_ID", _tafsiliID);
             DB.MyDictionary.Add("Kol", txtKol.Text);
-            if (System.Convert.ToInt32(txtKol.Text.Replace(",", "")) > 0)
+            if (System.Convert.ToDouble(txtKol.Text.Replace(",", "")) > 0)
             {
                 Sum = System.Convert.ToDouble(txtBed.Text) + System.Convert.ToDouble(txtKol.Text);
             }
@@ -221,7 +223,7 @@ namespace FentaTec
         private void comboKholase_SelectedIndexChanged(object sender, EventArgs e)
         {
             _kholasehesabID = DB.KEY("ID,kh where name=" + comboKholase.Text + " and Type=5602");
-            DB.AddToComboBox("name,kh where ID=" + _kholasehesabID, comboTafsili);
+            DB.AddToComboBox("name,l where t1=" + _kholasehesabID, comboTafsili);
             try
             {
                 comboTafsili.SelectedIndex = 0;
