@@ -617,7 +617,7 @@ namespace FentaTec
             Controls.SetChildIndex(txtKol, 0);
             Controls.SetChildIndex(lblKol, 0);
             Controls.SetChildIndex(panelReport, 0);
-            Controls.SetChildIndex(lblFactor, 0);
+            Controls.SetChildIndex(lblFactor, Controls.Count - 1);
             Controls.SetChildIndex(txtTedadFaktor, 0);
             Controls.SetChildIndex(lblTedadFaktor, 0);
             Controls.SetChildIndex(txtMozoo, 0);
