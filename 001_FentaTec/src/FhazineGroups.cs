@@ -123,10 +123,10 @@ namespace FentaTec
             using (MySqlConnector.MySqlCommand comm = new MySqlConnector.MySqlCommand(query, conn))
             {
                 comm.Parameters.AddWithValue("@NEW", NewText);
-                // The length values are computed from the OLD text, not the new one. With
-                // "Rent\r\n", Len is 7 and Len2 is 6, even when the new name is longer.
-                comm.Parameters.AddWithValue("@Len", oldText.Length + 1);
-                comm.Parameters.AddWithValue("@Len2", oldText.Length);
+                // The length values are computed from the NEW text. With "Rent\r\n", Len is 7
+                // and Len2 is 6.
+                comm.Parameters.AddWithValue("@Len", NewText.Length + 1);
+                comm.Parameters.AddWithValue("@Len2", NewText.Length);
                 comm.Parameters.AddWithValue("@OLD", oldText);
                 conn.Open();
                 comm.ExecuteNonQuery();
