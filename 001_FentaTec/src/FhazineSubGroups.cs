@@ -33,13 +33,14 @@ namespace FentaTec
         {
             InitializeComponent();
             IDrecord = IDnode;
-            this.TitleRecord =  DB.KEY("=Title  FROM tblGroups WHERE PGroups=" + TitleRecord + ""+IDrecord);
+            this.TitleRecord =  DB.KEY("=Title  FROM tblGroups WHERE PGroups=" + TitleRecord);
         }
         #region Events
         private void FhazineSubGroups_Load(object sender, EventArgs e)
         {
             DB.AddToComboBox("select  Title,ID from tblGroups where ParentID=" + IDrecord + "", CmbParent);
-            CmbParent.SelectedIndex=0;
+            if (CmbParent.Items.Count > 0)
+                CmbParent.SelectedIndex=0;
             if (TitleRecord == "")
             {
                 btnsave.Visible = true;
