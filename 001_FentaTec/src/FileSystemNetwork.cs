@@ -47,11 +47,11 @@ namespace FentaTec
                 var pathToUpload = "Fentatec\\" + fileName;
                 // Uploading under a ".temp" name and renaming afterwards means the final name only
                 // appears once the whole file has arrived. With FtpVerify.Delete, a copy that
-                // fails verification is removed, and the rename then throws, so the method returns
-                // false.
+                // fails verification is removed, and the method returns false without renaming.
                 var status =  client.UploadFile(localFilePath, pathToUpload + ".temp", FtpRemoteExists.Overwrite, false, FtpVerify.Delete, progressHandler);
-                client.MoveFile(pathToUpload + ".temp", pathToUpload, FtpRemoteExists.Overwrite);
-                return true;
+                if (status != FtpStatus.Success)
+                    return false;
+                return client.MoveFile(pathToUpload + ".temp", pathToUpload, FtpRemoteExists.Overwrite);
             }
             catch (Exception ex) { var m = ex.Message; return false; }
         }
@@ -138,9 +138,10 @@ namespace FentaTec
                 if (client.IsConnected == false)
                     client.Connect();
                 var remoteLogoPath = $"Fentatec\\CompanyPicture.jpg";
-                client.UploadFile(localLogoPath, remoteLogoPath + ".temp", FtpRemoteExists.Overwrite, false, FtpVerify.Delete, progressHandler);
-                client.MoveFile(remoteLogoPath + ".temp", remoteLogoPath, FtpRemoteExists.Overwrite);
-                return true;
+                var status = client.UploadFile(localLogoPath, remoteLogoPath + ".temp", FtpRemoteExists.Overwrite, false, FtpVerify.Delete, progressHandler);
+                if (status != FtpStatus.Success)
+                    return false;
+                return client.MoveFile(remoteLogoPath + ".temp", remoteLogoPath, FtpRemoteExists.Overwrite);
             }
             catch { return false; }
         }
@@ -183,9 +184,10 @@ namespace FentaTec
                 if (client.IsConnected == false)
                     client.Connect();
                 var pathToUpload = "Fentatec\\Pic kala\\" + idKala+".jpg";
-                client.UploadFile(localFilePath, pathToUpload + ".temp", FtpRemoteExists.Overwrite, false, FtpVerify.Delete, progressHandler);
-                client.MoveFile(pathToUpload + ".temp", pathToUpload, FtpRemoteExists.Overwrite);
-                return true;
+                var status = client.UploadFile(localFilePath, pathToUpload + ".temp", FtpRemoteExists.Overwrite, false, FtpVerify.Delete, progressHandler);
+                if (status != FtpStatus.Success)
+                    return false;
+                return client.MoveFile(pathToUpload + ".temp", pathToUpload, FtpRemoteExists.Overwrite);
             }
             catch { return false; }
         }
@@ -394,8 +396,10 @@ namespace FentaTec
                 throw new Exception("the source path is not exists:" + path);
 
             var status = client.UploadFile(path, dest + ".temp", FtpRemoteExists.Overwrite, false, FtpVerify.Delete, progressHandler);
+            if (status != FtpStatus.Success)
+                return false;
             var status1 = client.MoveFile(dest + ".temp", dest, FtpRemoteExists.Overwrite);
-            return true;
+            return status1;
         }
     }
 }
