@@ -86,7 +86,7 @@ namespace FentaTec
             string dbFilter = CNgt2.qselectKala + GKCon + CNgt2.qwhereKala + filter;
             DB.ShowData(dbFilter, decDataGridView1, CNgt2.cConnectionString2, CNgt2.c1, CNgt2.c2);
 
-            for (int i = 0; i < decDataGridView1.Rows.Count; i = i + 2)
+            for (int i = 0; i < decDataGridView1.Rows.Count; i++)
             {
                 string s = decDataGridView1.Rows[i].Cells[CNgt2.cKalaShow2].Value.ToString();
                 if (s == null)
@@ -537,15 +537,15 @@ namespace FentaTec
             string searchText = MySqlHelper.EscapeString(tbSearch.Text);
             string[] arr = new string[CNgt2.c15];
             arr[CNgt2.c0] = "SELECT nameKala as Program,barcode as 'COD',tedadKol as 'تعداد',  vahed as 'واحد', mahalAnbar as 'مکان',ghabedSatr as 'قابد موجودی',  tedadBastebandi as 'بسته بندی', inventoryMax as 'حداکثر موجودی', inventoryMin as 'حداقل موجودی',  userId as 'کاربر' FROM kalatbl where program <> '' and configkala='' ";
-            arr[CNgt2._1] = searchText;
+            arr[CNgt2._1] = "";
             arr[CNgt2._2] = CNgt2.cunionalStr;
-            arr[CNgt2._3] = searchText;
+            arr[CNgt2._3] = "";
             arr[CNgt2._4] = "SELECT '";
             arr[CNgt2._5] = searchText;
             arr[CNgt2._6] = "' as Program,barcode as 'COD',tedadKol as 'تعداد',  vahed as 'واحد', mahalAnbar as '";
             arr[CNgt2._7] = searchText;
             arr[CNgt2._8] = "',ghabedSatr as 'قابد موجودی',  tedadBastebandi as 'بسته بندی', inventoryMax as 'حداکثر موجودی', inventoryMin as 'حداقل موجودی',  userId as 'کاربر' FROM ";
-            arr[CNgt2._9] = searchText;
+            arr[CNgt2._9] = "";
             arr[CNgt2._10] = "rahkalatbl where mahalAnbar <> '' ";
             string strF = string.Concat(arr);
 
