@@ -138,7 +138,7 @@ namespace FentaTec
                     DB.Insert("KEYVALUES", true);
                     // The key is read back after the insert, so the stock update and the picture
                     // copy use the id of the row just saved.
-                    IDKALA = DB.KEY("KALAMAH");
+                    IDKALA = DB.KEY("KALA" + txtMahsol.Text + "MAH");
 
                     // Stock is recalculated only after the row is in the table.
                     Caccounting.UpdateMojoidKala(IDKALA);
@@ -264,7 +264,11 @@ namespace FentaTec
                     {
                         i1.Save(file, i1.RawFormat);
                     }
-                    pictureBox1.Image = System.Drawing.Image.FromStream(file);
+                    file.Position = 0;
+                    using (System.Drawing.Image i2 = System.Drawing.Image.FromStream(file))
+                    {
+                        pictureBox1.Image = new System.Drawing.Bitmap(i2);
+                    }
                     file.Close();
                 }
             }
@@ -307,7 +311,7 @@ namespace FentaTec
             Cvariables._Pkala = txtMahsol.Text + " - " + txtGheymatKharidKol.Text + " " + Cvariables._VahedPoli;
             Cvariables._ReportQuery = "select Barcode.NAME,Barcode.CODEKALA,Barcode.MALIATTT,"
             + "Barcode.IDKEYVALUES"
-            + " from ((((((((((((((Barcode INNER JOIN IMEI ON Barcode.NAME=IMEI.NAME))))))";
+            + " from (Barcode INNER JOIN IMEI ON Barcode.NAME=IMEI.NAME)";
             Cvariables._ReportTable = "Barcode";
             // FDraretoUi is shown behind the modal print dialog and closed once that dialog returns.
             FDraretoUi frm1 = new FDraretoUi();
@@ -326,7 +330,7 @@ namespace FentaTec
             Cvariables._Pkala = txtMahsol.Text + " - " + Cvariables._VahedPoli + " " + txtGheymatKharidKol.Text;
             Cvariables._ReportQuery = "select Barcode.NAME,Barcode.CODEKALA,Barcode.MALIATTT,"
             + "Barcode.IDKEYVALUES"
-            + " from ((((((((((((((Barcode INNER JOIN IMEI ON Barcode.NAME=IMEI.NAME))))))";
+            + " from (Barcode INNER JOIN IMEI ON Barcode.NAME=IMEI.NAME)";
             Cvariables._ReportTable = "Barcode";
             FDraretoUi frm1 = new FDraretoUi();
             frm1.Show();
