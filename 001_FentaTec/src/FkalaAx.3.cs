@@ -180,7 +180,8 @@ namespace FentaTec
         private void txtOrda_TextChanged(object sender, EventArgs e)
         {
             // Accepted decimal places run from 0 to 6, both inclusive.
-            if (Convert.ToSingle(txtOrda.Text) > 6 || Convert.ToSingle(txtOrda.Text) < 0)
+            float orda;
+            if (!float.TryParse(txtOrda.Text, out orda) || orda > 6 || orda < 0)
             {
                 errorProvider1.SetError(txtOrda, "عدد اعشار بین 0 تا 6 را وارد نمائید");
                 txtOrda.Focus();
@@ -205,7 +206,9 @@ namespace FentaTec
 
         private void cmdAutoStock_Click(object sender, EventArgs e)
         {
-            int kalaId = Convert.ToInt32(ID);
+            int kalaId;
+            if (!int.TryParse(ID, out kalaId))
+                return;
 
             // KEY2 returns Pack at index 0 and SQty at index 1.
             string[] PACKAGE = Database.KEY2("SELECT Pack,SQty FROM kala where ID=" + kalaId);
@@ -313,7 +316,8 @@ namespace FentaTec
             {
                 // Whatever is still uncovered is listed as it is, next to the ArchiveQ quantity,
                 // and is not capped by it.
-                double archiveQqty = Convert.ToDouble(Database.KEY("SELECT qty FROM ArchiveQ WHERE kalaID = " + kalaId));
+                double archiveQqty;
+                double.TryParse(Database.KEY("SELECT qty FROM ArchiveQ WHERE kalaID = " + kalaId), out archiveQqty);
 
                 result.Add($"permanent  Qty: {remainingStock}, Qty ArchiveQ: {archiveQqty}");
 
