@@ -76,7 +76,7 @@ namespace FentaTec
 
             // Each stored field is read as "admin" when unset; every branch below maps that
             // sentinel to a default, and s needs at least ten entries or the indexing throws.
-            s = DB.KEY2("select name from Users where enable=1 limit 0,1");
+            s = DB.KEY2("select ttTerminalType,ttPort,ttBaudRate,ttNumber1,ttIP,ttPayCode,ttPayUsername,ttPayPassword,ttNumber2,ttPayKey from `Set` limit 0,1");
 
             // Setting SelectedItem raises myComboBox_Str1_SelectedIndexChanged, which repopulates
             // cbPort and may overwrite myTextBox_Num1, so the later assignments to those fields
