@@ -424,9 +424,9 @@ namespace FentaTec
             string Selecteditem = item;
 
             string[] RQ = DB.KEY2("select * from clist where type=\"واحد_" + Selecteditem + "\"");
-            cbbNameKala.SelectedItem = RQ[(int)ClistCol.id_list].ToString();
+            cbbNameKala.SelectedItem = RQ[(int)ClistCol.Name].ToString();
             cbbvahed.SelectedItem = Selecteditem;
-            IDKala = RQ[(int)ClistCol.Name].ToString();
+            IDKala = RQ[(int)ClistCol.id_list].ToString();
             pnlList.Visible = false;
             txtSearch.Text = "";
             txtTedad.Focus();
