@@ -176,7 +176,7 @@ namespace FentaTec
 
             DB.MyDictionary.Add(KeysFkharidPay.Daryaft, numberLine0.Text);
             // LastNobat holds the cheque due date only for cheques and is empty otherwise.
-            if (combotype0.SelectedItem.ToString() == "چک")
+            if (combotype0.Text == "چک")
             {
                 DB.MyDictionary.Add(KeysFkharidPay.LastNobat, txtdateAXNight.Text);
             }
@@ -330,6 +330,7 @@ namespace FentaTec
             }
 
             string fkFactor = Words.None;
+            string chekId = Cvariables.IdchekFroshi;
 
             string oldFkFactor = DB.KEY("select " + KeysFkharidPay.fkFactor + " from " + Tables.TblFkharidPay + " where " + KeysFkharidPay.IDPrimary + Comper.Equal + idRecord);
             // A payment that is not a cheque stores Words.None as fkFactor, so this lookup is
@@ -344,8 +345,9 @@ namespace FentaTec
                     DB.MyDictionary.Add(Keys.Chenges, Words.None);
                     DB.MyDictionary.Add(Keys.Status, Chenges.change3);
                     DB.Update(Tables.TblChekde, Keys.IDPrimary + Comper.Equal + oldFkFactor, false);
-                    // lstBank is reset from the old cheque's origin. The reinsert below then
-                    // re-tags Cvariables.IdchekFroshi, which still holds the last chosen cheque.
+                    // lstBank is reset from the old cheque's origin. Unless a cheque was chosen in
+                    // this session, the reinsert below re-tags the old cheque.
+                    if (!lstBank) chekId = oldFkFactor;
                     lstBank = true;
                 }
                 else
@@ -382,8 +384,8 @@ namespace FentaTec
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add(Keys.Note, Words.ChekTransferTo + TarafName);
                     DB.MyDictionary.Add(Keys.Chenges, Words.ReloadAFKharid);
-                    DB.Update(Tables.TblChekde, Keys.IDPrimary + Comper.Equal + Cvariables.IdchekFroshi, false);
-                    fkFactor = Cvariables.IdchekFroshi;
+                    DB.Update(Tables.TblChekde, Keys.IDPrimary + Comper.Equal + chekId, false);
+                    fkFactor = chekId;
                 }
                 else
                 {
@@ -476,7 +478,7 @@ namespace FentaTec
         {
             // Single quotes are doubled so that a name containing an apostrophe still forms valid
             // SQL text.
-            Fhesabdari = DB.KEY(Table.Code + @" where " + Code.FName + @"='"+ combodor.Text.Replace("'", "''")  + @"'");
+            Fhesabdari = DB.KEY("select " + Code.idHesabDari + " from " + Table.Code + @" where " + Code.FName + @"='"+ combodor.Text.Replace("'", "''")  + @"'");
         }
 
         void btnimage5_Click(object sender, EventArgs e)
