@@ -378,6 +378,11 @@ namespace FentaTec
 
         private void cmdView_Click(object sender, EventArgs e)
         {
+            // While the previous chart is still being built, the grid must not change under it.
+            if (_worker.IsBusy)
+            {
+                return;
+            }
             CalculateReport();
             // Same order as in Load: rebuild the rows, drop the old chart, then build the new
             // chart from the fresh rows.
