@@ -118,6 +118,7 @@ namespace FentaTec
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
 
+            if (e.RowIndex < 0) return;
             string Kod = dataGridView1.CurrentRow.Cells[6].Value.ToString();
             string sh_fa = dataGridView1.CurrentRow.Cells[5].Value.ToString();
 
@@ -139,7 +140,7 @@ namespace FentaTec
             // invoice in the current row.
             if (e.ColumnIndex == 0) //حذف کردن فاکتور
             {
-                string Id_Arzesh_Afzoode = dataGridView1.CurrentRow.Cells[6].Value.ToString();
+                string Id_Arzesh_Afzoode = dataGridView1.CurrentRow.Cells[7].Value.ToString();
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("Id_ArzeshAfzode", Id_Arzesh_Afzoode);
                 DB.Delete("factor", true);
@@ -155,11 +156,11 @@ namespace FentaTec
 
             if (e.ColumnIndex == 7)
             {
-                string id = dataGridView1.CurrentRow.Cells[6].Value.ToString();
+                string id = dataGridView1.CurrentRow.Cells[7].Value.ToString();
                
                 // Fprint reads this query and table name from the shared Cvariables, so both must
                 // be set before the dialog opens.
-                Cvariables._ReportQuery = "select Tarikh as tarikh1,Id_ArzeshAfzode as Id_ArzeshAfzode,forosh.Code as Code,kasbokar.Name as NameKasbokar,kol_tedad,kol_meghdar,jam_cl_mablagh,Sh_Radi_factor,csh_naghd from factor left Join kasbokar on kasbokar.Code = factor.Code where Id_ArzeshAfzode='"+SqlText(id)+"'";
+                Cvariables._ReportQuery = "select Tarikh as tarikh1,Id_ArzeshAfzode as Id_ArzeshAfzode,factor.Code as Code,kasbokar.Name as NameKasbokar,kol_tedad,kol_meghdar,jam_cl_mablagh,Sh_Radi_factor,csh_naghd from factor left Join kasbokar on kasbokar.Code = factor.Code where Id_ArzeshAfzode='"+SqlText(id)+"'";
                 Cvariables._ReportTable = "factor";
 
                 FDraretoUi frm1 = new FDraretoUi();
