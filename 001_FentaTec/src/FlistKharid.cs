@@ -266,7 +266,7 @@ namespace FentaTec
             {
                 // A single click on the Delete cell deletes at once, with no confirmation on this
                 // form.
-                if (e.ColumnIndex == Gdata.Columns["Delete"].Index)
+                if (e.RowIndex >= 0 && e.ColumnIndex == Gdata.Columns["Delete"].Index)
                 {
                     EditRecod();
                 }
