@@ -144,7 +144,7 @@ namespace FentaTec
         {
             try
             {
-                string[] str2 = DB.KEY2("select ID, Level from tblmoshtari where nit=6 and concat(Name,' ',Family)='" + MySqlHelper.EscapeString(cmbMoshtari.Text) + "'");
+                string[] str2 = DB.KEY2("select ID, Level, Level + (select ifnull(sum(Jam),0) from tblfaktor where IDNafar=tblmoshtari.ID) - (select ifnull(sum(Mablagh),0) from tblpardakht where IDNafar=tblmoshtari.ID) from tblmoshtari where nit=6 and concat(Name,' ',Family)='" + MySqlHelper.EscapeString(cmbMoshtari.Text) + "'");
                 // Returns early unless at least three values come back, so no field below is read
                 // from a partial result.
                 if (str2 == null || str2.Length < 3) return;
