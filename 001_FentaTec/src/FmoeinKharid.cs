@@ -138,7 +138,7 @@ namespace FentaTec
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("TarafHesab", cmbTaraf.Text);
             DB.MyDictionary.Add("SaghfEtebari", lblSaghfEtebari.Text);
-            DB.Update("Factorkharid_Details", "where ID=" + Cvariables.IDUser, true);
+            DB.Update("Factorkharid_Details", "where IDUser=" + Cvariables.IDUser, true);
             double mande = 0;
             // Running balance. Each row adds its debit and subtracts its credit, in grid order, so
             // the grid must already be sorted the way the balance should run. For example, rows of
