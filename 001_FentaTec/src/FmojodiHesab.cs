@@ -262,11 +262,11 @@ namespace FentaTec
                 if (type == "-")
                 {
                     debit = 0;
-                    credit = Convert.ToDouble(dataGridView1.Rows[i - 1].Cells["Column3"].Value.ToString());
+                    credit = ParseCellAmount(dataGridView1.Rows[i - 1].Cells["Column3"].Value.ToString());
                 }
                 else
                 {
-                    debit = Convert.ToDouble(dataGridView1.Rows[i - 1].Cells["Column2"].Value.ToString());
+                    debit = ParseCellAmount(dataGridView1.Rows[i - 1].Cells["Column2"].Value.ToString());
                     credit = 0;
                 }
 
@@ -274,6 +274,13 @@ namespace FentaTec
                 dataGridView1.Rows[i].Cells["Column4"].Value = Caccounting.SeRaghami(k.ToString());
                 current = k;
             }
+        }
+        private static double ParseCellAmount(string s)
+        {
+            s = s.Replace(Cvariables.Rial, "").Trim();
+            return double.Parse(s,
+                System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowTrailingSign,
+                System.Globalization.CultureInfo.InvariantCulture);
         }
         void Label6_Click(object a, EventArgs b)
         {
@@ -292,8 +299,8 @@ namespace FentaTec
             persianDateTextBoxTo.Text +
             Cvariables.TitleOfReportForAccount +
             comboBox1.Text;
-            string footer = Cvariables._TotalDebit + Caccounting.SeRaghami(accountName) +
-            Cvariables._TotalCredit + label16.Text +
+            string footer = Cvariables._TotalDebit + Caccounting.SeRaghami(totalDebit.ToString()) +
+            Cvariables._TotalCredit + Caccounting.SeRaghami(totalCredit.ToString()) +
             Cvariables._Balance + label17.Text;
 
             for (int i = 0; i < dataGridView1.Rows.Count; i += 2)
