@@ -161,15 +161,15 @@ namespace FentaTec
                 cols = DB.KEY2("sel top 1 TMobile,TPhone,Mojodi_DefaultAnbar,Mojodi_DefaultHesab,TarrifSatr,TarrifSoton,TGarmidieh,TTypeHesab,BedehkarMojaz,Ghestmah,NoeTakhfif,TopMelli,ConditionPayment,TMarjoo,TBadi,Etebar,NoeMoshtary,Tozihat,Modat_Etebar,TTendMobile,TEqtesadi,TArz,Marahel from Tmoshtariha where ID="+NumericId(Dadkhast));
                 TFax.Text = cols[0].ToString();
                 TSerial.Text = cols[1].ToString();
-                TGhestmah.Text = cols[2].ToString();
-                cbNoeTakhfif.SelectedItem = cols[3].ToString();
-                TTopMelli.Text = cols[4].ToString();
-                TConditionPayment.Text = cols[5].ToString();
-                TMarjoo.Text = cols[6].ToString();
-                TBadi.Text = cols[7].ToString();
-                TEtebar.Text = cols[8].ToString();
-                TNoeMoshtary.SelectedItem = cols[9].ToString();
-                TTozihat.Text = cols[10].ToString();
+                TGhestmah.Text = cols[9].ToString();
+                cbNoeTakhfif.SelectedItem = cols[10].ToString();
+                TTopMelli.Text = cols[11].ToString();
+                TConditionPayment.Text = cols[12].ToString();
+                TMarjoo.Text = cols[13].ToString();
+                TBadi.Text = cols[14].ToString();
+                TEtebar.Text = cols[15].ToString();
+                TNoeMoshtary.SelectedItem = cols[16].ToString();
+                TTozihat.Text = cols[17].ToString();
 
                 // Shows the stored customer picture in panel1. clear empties that panel again.
                 FileSystemNetwork.LoadFileReport(this.panel1, Application.StartupPath + @"\report\50_6_1_IMGOshtary.rdlc", Dadkhast);
@@ -213,7 +213,7 @@ namespace FentaTec
             DB.MyDictionary.Add("TTakhfif", cbTakhfifiMoshtary.Text);
             DB.MyDictionary.Add("TGhabz", TGhabz.Text);
             DB.MyDictionary.Add("TTerminal_Code", TTerminal.Text);
-            DB.MyDictionary.Add("TMarkazDaramad", ID);
+            DB.MyDictionary.Add("TMarkazDaramad", DB.KEY("select ID from TCodeMarakezHazine where Caption=@Caption", new MySqlConnector.MySqlParameter("@Caption", cbMarkazDaramad.Text)));
             DB.MyDictionary.Add("TShenasemeli", TShenasemeli.Text);
             DB.MyDictionary.Add("TFax", TFax.Text);
             DB.MyDictionary.Add("TSerial", TSerial.Text);
@@ -263,7 +263,7 @@ namespace FentaTec
         private void cFixedmoshtarylBTManage_Click(object sender, EventArgs e) {
             // Doubling single quotes keeps the name inside the SQL string literal. The form goes
             // on to save only when this lookup returns DB.ffalse.
-            string r = DB.KEY("select ID from TmoshtariHa where TopMelli='" + TCaption.Text.Replace("'", "''") + "'");
+            string r = DB.KEY("select ID from TmoshtariHa where Caption='" + TCaption.Text.Replace("'", "''") + "'");
             if (r == DB.ffalse) {
                 Submit();
                 // These keys are added after Submit because Submit clears the dictionary first.
