@@ -48,8 +48,8 @@ namespace FentaTec
             if (IDRow == "")
             {
                 btn_Insert.Visible = (Cvariables.OnvanAdd != 0);
-                btn_Edit.Visible = (Cvariables.OnvanEdit != 0);
-                btn_Delete.Visible = (Cvariables.OnvanDelete != 0);
+                btn_Edit.Visible = false;
+                btn_Delete.Visible = false;
             }
             else
             {
