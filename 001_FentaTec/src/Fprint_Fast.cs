@@ -59,9 +59,9 @@ namespace FentaTec
             {
                 // The indexes follow the column order in the select: 0 is CSN, 1 is CShenaseAcc, 2
                 // is CShomarehAcc.
-                shopName = splitKey2[1].ToString();
+                shopName = splitKey2[0].ToString();
                 mali = splitKey2[2].ToString();
-                shopOwnerName = splitKey2[0].ToString();
+                shopOwnerName = splitKey2[1].ToString();
             }
             #endregion
 
