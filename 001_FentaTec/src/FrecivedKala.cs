@@ -65,9 +65,9 @@ namespace FentaTec
             string Wh = $@" 
  " + weher;
             DB.ShowData(Wh, BoardDataGridView, Cvariables.TBoard, BoardDataGridView.Columns.Count - 2);
-            for (int i = 0; i < BoardDataGridView.Rows.Count; i += 2)
+            for (int i = 0; i < BoardDataGridView.Rows.Count && BoardDataGridView.Columns.Contains("driver_ID"); i++)
             {
-                string x = BoardDataGridView.Rows[i].Cells["driver_ID"].Value.ToString();
+                string x = BoardDataGridView.Rows[i].Cells["driver_ID"].Value?.ToString();
                 if (x == null) x ="";
                 if (x == "FOS22")
                     BoardDataGridView.Rows[i].Cells["Mablagh"].Value = "FOS22";
@@ -105,7 +105,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == 1)
+                if (e.ColumnIndex == 2)
                 {
                     string Code = BoardDataGridView.CurrentRow.Cells["UnictID"].Value.ToString();
                     DB.MyDictionary.Clear();
