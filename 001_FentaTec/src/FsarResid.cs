@@ -114,7 +114,7 @@ namespace FentaTec
             string fiKarmozd = DB.KEY(CUtils.W(260760) + this.FKFaktor);
             try
             {
-                _Kol.Text = (Convert.ToDouble(fiKarmozd) * Convert.ToDouble(_Rounding.Text) / 100).ToString();
+                _Kol.Text = (Convert.ToDouble(fiKarmozd) * Convert.ToDouble(_DraseKarmozd.Text) / 100).ToString();
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add(CUtils.W(19791), _Kol.Text);
                 DB.Update(CUtils.W(6880), CUtils.W(20810) + FKFaktor, true);
