@@ -35,7 +35,7 @@ namespace FentaTec
             cmbTarafehSepordeh.Items.Add("");
             cmbTarafehSepordeh.SelectedItem = "";
             lblMoshtari.Text = "مشتری : " + Fk_faktor + " , " + NamMoshtari;
-            var VRow = DB.KEY2("Select * FROM "+Tables.tresid+" WHERE Taraf=" + Fk_faktor);
+            var VRow = DB.KEY2("Select * FROM "+Tables.trecieve+" WHERE " + DB.trecieve.Serial + "=" + Fk_faktor);
             txtFaktoreForooshTasvieh.Text = VRow[1].ToString();
             txtTozihat.Text = VRow[2].ToString();
             txtDarsad.Text = VRow[3].ToString();
@@ -76,7 +76,7 @@ namespace FentaTec
                 cmbTarafehSepordeh.SelectedItem = "";
             }
             txtTozihat.Focus();
-            _Dp = DB.KEY("Select " + DB.thesab_toz.tarikh + " From " + Tables.thesab_toz + " WHERE " + DB.trecieve.Serial + "=\"" + MySqlConnector.MySqlHelper.EscapeString(NamMoshtari) + "\"");
+            _Dp = DB.KEY("Select " + DB.thesab_toz.tarikh + " From " + Tables.thesab_toz + " WHERE " + DB.trecieve.Serial + "=" + Fk_moshtari);
             if (_Dp == Cvariables.NullValue) txtSarResid.Text = "مشخص نشده"; else txtSarResid.Text = _Dp;
             var _SendTypeDb = DB.KEY("Select " + DB.tfrosh.type + " From " + Tables.tfrosh + " WHERE " + DB.tfrosh.Serial + "=" + Fk_faktor);
             if (_SendTypeDb == "2")
@@ -115,8 +115,6 @@ namespace FentaTec
             DB.MyDictionary.Add(DB.trecieve.mablaghPorsant, txtMablaghPorsant.Text);
             DB.Update(Tables.trecieve, DB.trecieve.Serial + "=" + Fk_faktor);
 
-            recalTozihatFaktor();
-
             // Every commission line of this invoice is deleted before the insert below, so each
             // save leaves at most one such line and saving twice never adds a second one.
             DB.MyDictionary.Clear();
@@ -141,6 +139,8 @@ namespace FentaTec
                 DB.Insert(Tables.TozihatFaktor);
                 CworkerHesab.Hesab(Pkd_worker);
             }
+
+            recalTozihatFaktor();
             
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add(DB.thesab_toz.tarikh, txtSarResid.Text);
@@ -244,9 +244,9 @@ namespace FentaTec
         private void cmbTarafehSepordeh_SelectedIndexChanged(object sender, EventArgs e)
         {
             Pkd_worker = Cvariables.NullValue;
-            // SelectedItem is null when the text is typed rather than picked, and ToString on it
-            // throws.
-            if (cmbTarafehSepordeh.SelectedItem.ToString() == "")
+            // SelectedItem is null when the text is typed rather than picked or the list is
+            // reloaded; that is treated as no agent.
+            if (Convert.ToString(cmbTarafehSepordeh.SelectedItem) == "")
             {
                 Pkd_worker = Cvariables.NullValue;
                 txtMablaghTasvieh.Text = Cvariables.NullValue;
@@ -259,12 +259,11 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// The check runs on leaving the field. Convert.ToSingle throws on empty or non-numeric
-        /// text, which is not caught here.
+        /// The check runs on leaving the field. Empty or non-numeric text is marked invalid.
         /// </summary>
         private void txtDarsad_Leave(object sender, EventArgs e)
         {
-            if (Convert.ToSingle(txtDarsad.Text) > 100 || Convert.ToSingle(txtDarsad.Text) < 0)
+            if (!float.TryParse(txtDarsad.Text, out float _Darsad) || _Darsad > 100 || _Darsad < 0)
             {
                 errorPanjere.SetError(txtDarsad, Cvariables.InvalidValue);
                 txtDarsad.Focus();
@@ -277,7 +276,7 @@ namespace FentaTec
         {
             // Accepts amounts from 0 up to one trillion. Single precision keeps only about seven
             // significant digits near that limit.
-            if (Convert.ToSingle(txtMablaghTasvieh.Text) > 1000000000000 || Convert.ToSingle(txtMablaghTasvieh.Text) < 0)
+            if (!float.TryParse(txtMablaghTasvieh.Text, out float _MablaghTasvieh) || _MablaghTasvieh > 1000000000000 || _MablaghTasvieh < 0)
             {
                 errorPanjere.SetError(txtMablaghTasvieh, Cvariables.InvalidValue);
                 txtMablaghTasvieh.Focus();
