@@ -257,6 +257,7 @@ namespace FentaTec
 			DB.MyDictionary.Add(StringPool.Get(99181), ((int)cmbBillType.SelectedValue).ToString());
 			DB.MyDictionary.Add(StringPool.Get(99188), ((int)cmbSettlementMethod.SelectedValue).ToString());
 			DB.Update(StringPool.Get(99197), StringPool.Get(51427) + invoiceId, ConstPool.Int(79761) != 0);
+			DB.MyDictionary.Clear();
 			DB.MyDictionary.Add(StringPool.Get(145205), txtPaymentField1.Text);
 			DB.MyDictionary.Add(StringPool.Get(145214), txtPaymentField2.Text);
 			DB.MyDictionary.Add(StringPool.Get(145221), txtPaymentField3.Text);
