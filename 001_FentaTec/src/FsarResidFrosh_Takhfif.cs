@@ -99,6 +99,8 @@ namespace FentaTec
 
         private string initialUnitPrice = "";
 
+        private string initialFkWorker = cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
+
         private IContainer components = null;
 
         /// <summary>
@@ -133,6 +135,7 @@ namespace FentaTec
             // This value is overwritten again when line 147 selects the worker's name, because the
             // selection handler looks the id up by name.
             fkWorker = array[4].ToString();
+            initialFkWorker = fkWorker;
             txtFixedPercent.Text = array[5].ToString();
             txtPorsantAmount.Text = array[6].ToString();
             string text = array[7].ToString();
@@ -237,6 +240,11 @@ namespace FentaTec
                 // The worker's account is recomputed only after the insert, so it includes this
                 // invoice's commission.
                 CworkerHesab.Hesab(fkWorker);
+            }
+            // A previously assigned worker whose commission row was removed is recomputed too.
+            if (initialFkWorker != cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059) && initialFkWorker != fkWorker)
+            {
+                CworkerHesab.Hesab(initialFkWorker);
             }
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(116521), txtPursantPrimWorker.Text);
@@ -374,7 +382,7 @@ namespace FentaTec
         private void txtFixedPercent_Leave(object sender, EventArgs e)
         {
             // The same 1 to 100 range applies to the fixed commission percentage.
-            if ((Convert.ToSingle(txtFixedPercent.Text) > 100f || Convert.ToSingle(txtFixedPercent.Text) < 1f) ? true : false)
+            if ((!float.TryParse(txtFixedPercent.Text, out float fixedPercent) || fixedPercent > 100f || fixedPercent < 1f) ? true : false)
             {
                 errorProvider.SetError(txtFixedPercent, cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(62969));
                 txtFixedPercent.Focus();
