@@ -136,16 +136,16 @@ namespace FentaTec
             string limitDate = Cdate.AddToDate(today, days, "d");
             string query;
             if (this.rdbGozaresh.Checked)
-                query = "select ad.vam_id, ad.ax_id, ad.vam_buy, ad.vam_type, ad.vam_camt, concat(proje.pr_name,' ',mm.prtiesname,' ',mm.prtiesfam) as majrayan_Name, p.peopname ,ad.vam_body, ad.vam_date from visamelder as ad inner join project as proje on proje.id = ad.id_project inner join prtves as mm on mm.prtviesid = ad.prtviesid inner join peopel as p on p.peopid = ad.peopid where ad.st_body = "
-                    + limitDate + " and ad.vam_print1=234 and ad.vam_camt > 999 order by ad.vam_date desc;";
+                query = "select ad.vam_id, ad.ax_id, ad.vam_buy, ad.vam_type, ad.vam_camt, concat(proje.pr_name,' ',mm.prtiesname,' ',mm.prtiesfam) as majrayan_Name, p.peopname ,ad.vam_body, ad.vam_date from visamelder as ad inner join project as proje on proje.id = ad.id_project inner join prtves as mm on mm.prtviesid = ad.prtviesid inner join peopel as p on p.peopid = ad.peopid where ad.st_body = '"
+                    + limitDate + "' and ad.vam_print1=234 and ad.vam_camt > 999 order by ad.vam_date desc;";
             else
             {
                 string[] parts = new string[5];
-                parts[0] = "select ad.vam_id, ad.ax_id, ad.vam_buy, ad.vam_type, ad.vam_camt, concat(proje.pr_name,' ',mm.prtiesname,' ',mm.prtiesfam) as majrayan_Name, p.peopname ,ad.vam_body, ad.vam_date from visamelder as ad inner join project as proje on proje.id = ad.id_project inner join prtves as mm on mm.prtviesid = ad.prtviesid inner join peopel as p on p.peopid = ad.peopid where ad.st_body between ";
+                parts[0] = "select ad.vam_id, ad.ax_id, ad.vam_buy, ad.vam_type, ad.vam_camt, concat(proje.pr_name,' ',mm.prtiesname,' ',mm.prtiesfam) as majrayan_Name, p.peopname ,ad.vam_body, ad.vam_date from visamelder as ad inner join project as proje on proje.id = ad.id_project inner join prtves as mm on mm.prtviesid = ad.prtviesid inner join peopel as p on p.peopid = ad.peopid where ad.st_body between '";
                 parts[1] = DateText(this.dtpTarikh1.Text);
-                parts[2] = " and ";
+                parts[2] = "' and '";
                 parts[3] = DateText(this.dtpTarikh2.Text);
-                parts[4] = " and ad.vam_print1=234 and ad.vam_camt > 999 order by ad.vam_date desc;";
+                parts[4] = "' and ad.vam_print1=234 and ad.vam_camt > 999 order by ad.vam_date desc;";
                 query = string.Concat(parts);
             }
             DB.ShowData(query, this.dgv, "Visamekaratbedehi", 1);
@@ -179,7 +179,7 @@ namespace FentaTec
                     string pardakht = keyValues[6].ToString();
                     // Rows from the second query are appended after the grid is filled, so they
                     // also pass through FormatRows and the numbering below.
-                    this.dgv.Rows.Add(id, id, ghabz, pardakht, Caccounting.SeRaghami(amount), date, "0", "0", "0", pardakht);
+                    this.dgv.Rows.Add(id, id, ghabz, pardakht, "0", "0", Caccounting.SeRaghami(amount), date, "0", pardakht);
                 }
             }
             // This runs only after both result sets are in the grid, so every row, including
