@@ -149,7 +149,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == NumberPool.Int(266069))
+                if (e.RowIndex >= 0 && e.ColumnIndex == NumberPool.Int(266069))
                 {
                     string Code = dgvSefaresh.CurrentRow.Cells[NumberPool.Int(266073)].Value.ToString();
                     DB.MyDictionary.Clear();
