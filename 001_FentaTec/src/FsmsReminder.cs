@@ -140,10 +140,10 @@ namespace FentaTec {
             int zz = Convert.ToInt32(Cdate.DiffDay(this.maskedDate.Text, Cdate.Today()));
 
             if (zz >1)
-                DB.MyDictionary.Add("RemindMsgStatus","1");
+                DB.MyDictionary["RemindMsgStatus"] = "1";
 
-            DB.Update(
-                 "Select * From FSMS_Table", "where ID=" + id,false);
+            DB.Insert(
+                 "FSMS_Table", false);
             this.Close();
         }
         
@@ -151,7 +151,7 @@ namespace FentaTec {
         /// Doubling quotes keeps a title with an apostrophe inside the SQL string literal.
         /// </summary>
         private void ComboTemplate_SelectedIndexChanged(object sender, System.EventArgs e) {
-            this.textStatus.Text = DB.KEY(
+            this.textMessage.Text = DB.KEY(
                         "Select Body1 from FSMS_Table where Title='"
                                 + comboTemplate.Text.Replace("'", "''")
                                     + "'");
