@@ -127,14 +127,14 @@ namespace FentaTec
 
         private void MyBtn_Out_Click(object sender, EventArgs e)
         {
-            string text = DB.KEY("select id from tb_Taraf where VAZ > 0 and Code=" + IDTaraf);
+            string text = DB.KEY("select id from tb_Taraf where VAZ <> 0 and Code=" + IDTaraf);
             // The record is deleted only when this lookup answers "fail", which is taken here to
             // mean the party's balance is zero; any other answer shows the error message and
             // deletes nothing.
             if (text == "fail")
             {
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add("Code", IDTaraf);
+                DB.MyDictionary.Add("taraf", IDTaraf);
                 DB.Delete("tb_HesabFarosh", true);
                 if (Cvariables.ReturnMsg)
                 {
