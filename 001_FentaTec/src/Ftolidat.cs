@@ -164,7 +164,7 @@ namespace FentaTec
 			{
 				// Only clicks in this one column count as a delete request; other cells do nothing
 				// here.
-				if (e.ColumnIndex == ConstTable.Int(50049))
+				if (e.RowIndex >= 0 && e.ColumnIndex == ConstTable.Int(50049))
 				{
 					string cell = this.dataGridView.CurrentRow.Cells[ConstTable.Int(50053)].Value.ToString();
 					if (this.CanDelete(cell))
