@@ -205,7 +205,7 @@ namespace FentaTec
                     conn.Open();
 
                     // تمام جدول‌هایی که ستون idUser دارند
-                    string sqlTables0 = "SELECT TABLE_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND COLUMN_NAME = 'idUser'";
+                    string sqlTables0 = "SELECT TABLE_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND COLUMN_NAME = 'idUser' AND TABLE_NAME <> 'user_permissions'";
                     List<string> tables = new List<string>();
 
                     using (MySqlCommand cmd = new MySqlCommand(sqlTables0, conn))
