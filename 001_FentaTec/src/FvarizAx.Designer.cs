@@ -104,7 +104,7 @@ namespace FentaTec
             BankInterismediateInfo();
             DB.MyDictionary.Add(@"Compilator", Cvariables.IDUser);
             DB.Insert(@"Fvariz ax", true);
-            _mCCI = DB.KEY(@"SELECT _Key FROM Fvariz ax WHERE Compilator=" + Cvariables.IDUser);
+            _mCCI = DB.KEY(@"SELECT MAX(_Key) FROM Fvariz ax WHERE Compilator=" + Cvariables.IDUser);
             FileSave();
             Cvariables.ReloadForm = "sp_FvarizAx";
             Close();
