@@ -125,9 +125,9 @@ namespace FentaTec
 
             if (recordId == "")//هنا يعني عند الإضافه
             {
-                this.btnSave.Visible = 1 == 0;
-                this.btnEdit.Visible = 0 == 0;
-                this.btnDelete.Visible = 0 == 0;
+                this.btnSave.Visible = 0 == 0;
+                this.btnEdit.Visible = 1 == 0;
+                this.btnDelete.Visible = 1 == 0;
             }
             else
             {
