@@ -80,13 +80,12 @@ namespace FentaTec
 
                     string fileName = Path.GetExtension(openFileDialog.FileName).ToLower();
 
-                    // HDR=NO means the header row of the template comes back as an ordinary data
-                    // row, so it is counted in totalrow and goes through the same parsing as real
-                    // data. IMEX=1 reads mixed-type columns as text, which keeps dates and times
+                    // HDR=YES means the header row of the template is taken as column names and is
+                    // not returned as a data row. IMEX=1 reads mixed-type columns as text, which keeps dates and times
                     // from being converted by the driver.
                     string connectionString = fileName == ".xlsx"
-                        ? $@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source={openFileDialog.FileName};Extended Properties=""Excel 12.0;HDR=NO;IMEX=1"""
-                        : $@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={openFileDialog.FileName};Extended Properties=""Excel 8.0;HDR=NO;IMEX=1""";
+                        ? $@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source={openFileDialog.FileName};Extended Properties=""Excel 12.0;HDR=YES;IMEX=1"""
+                        : $@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source={openFileDialog.FileName};Extended Properties=""Excel 8.0;HDR=YES;IMEX=1""";
 
                     using (OleDbConnection conn = new OleDbConnection(connectionString))
                     {
@@ -101,8 +100,8 @@ namespace FentaTec
                         using (OleDbDataReader reader = cmd.ExecuteReader())
                         {
                             // The reader fills at most 11 slots, so values[0]..values[10] map to
-                            // template columns A..K; template column L is never read. Index 9 goes
-                            // to Car and index 10 to Desc, so the column order here, not the
+                            // template columns A..K; template column L is never read. Index 8 goes
+                            // to Car and index 9 to Desc, so the column order here, not the
                             // variable order, decides which cell lands where.
                             object[] values = new object[11];
 
@@ -135,11 +134,11 @@ namespace FentaTec
                                     string Amount = GetSafeDouble(values[3]?.ToString()).ToString();
                                     string AdditionalFees = GetSafeDouble(values[4]?.ToString()).ToString();
                                     string OtherFees = GetSafeDouble(values[5]?.ToString()).ToString();
-                                    string PersonName = Ccommon.PersianNormalizeString(values[6]?.ToString());
-                                    string Date = Ccommon.NormalizeShamsiDate(values[7]?.ToString());
-                                    string Time = Ccommon.NormalizeTime(values[8]?.ToString());
-                                    string Desc = Ccommon.PersianNormalizeString(values[10]?.ToString());
-                                    string Car = Ccommon.PersianNormalizeString(values[9]?.ToString()); 
+                                    string PersonName = Ccommon.PersianNormalizeString(values[10]?.ToString());
+                                    string Date = Ccommon.NormalizeShamsiDate(values[6]?.ToString());
+                                    string Time = Ccommon.NormalizeTime(values[7]?.ToString());
+                                    string Desc = Ccommon.PersianNormalizeString(values[9]?.ToString());
+                                    string Car = Ccommon.PersianNormalizeString(values[8]?.ToString()); 
                                     string Au, SubAu;
                                     // DicAccount caches parent account keys for the whole file, so
                                     // each distinct parent name costs at most one lookup or insert
@@ -249,9 +248,16 @@ namespace FentaTec
             new iPayam("پایان بارگذاری فایل", $"تعداد موفق: {totalSuccess}، ناموفق: {totalFailed}", "", "StateMachine").ShowDialog();
             if (errorLog.Count > 0)
             {
-                File.WriteAllLines(errorFile, errorLog);
-                MessageBox.Show("خطاها در مسیر فایل فعلی ذخیره شدند. نام فایل : خطاهای ثبت گزارش داده درآمد");
-                Process.Start(new ProcessStartInfo() { FileName = errorFile, UseShellExecute = true });
+                try
+                {
+                    File.WriteAllLines(errorFile, errorLog);
+                    MessageBox.Show("خطاها در مسیر فایل فعلی ذخیره شدند. نام فایل : خطاهای ثبت گزارش داده درآمد");
+                    Process.Start(new ProcessStartInfo() { FileName = errorFile, UseShellExecute = true });
+                }
+                catch (Exception exLog)
+                {
+                    MessageBox.Show(exLog.Message);
+                }
             }
         }
         private void cmbPrType_SelectedIndexChanged(object sender, EventArgs e)
