@@ -69,6 +69,7 @@ namespace FentaTec
 
             // The reads and updates run off the UI thread. The counters and failedRows are written
             // only inside this task and read only after the await.
+            btnImport.Enabled = false;
             await Task.Run(() =>
             {
                 try
@@ -113,8 +114,8 @@ namespace FentaTec
                         using (var cinCmd = new System.Data.OleDb.OleDbCommand(cinQuery, connection))
                         using (var reader = cinCmd.ExecuteReader())
                         {
-                            // Only the first five columns are read: 0 is the matched name, 1 buy
-                            // price, 2 free-buy price, 4 sell price. Column 3 is read but never
+                            // Only the first five columns are read: 3 is the matched name, 1 buy
+                            // price, 2 free-buy price, 4 sell price. Column 0 is read but never
                             // used.
                             var values = new object[5];
                             while (reader.Read())
@@ -127,7 +128,7 @@ namespace FentaTec
                                 {
                                     reader.GetValues(values);
 
-                                    string cinNameInExcel = Ccommon.PersianNormalizeString(values[0]?.ToString().Trim());
+                                    string cinNameInExcel = Ccommon.PersianNormalizeString(values[3]?.ToString().Trim());
                                     if (string.IsNullOrWhiteSpace(cinNameInExcel)) continue;
 
                                     double cinBP    = GetSafeDouble(values[1]?.ToString());
@@ -185,6 +186,7 @@ namespace FentaTec
                     failedRows.Add($"Engine Error: {ex.Message}");
                 }
             });
+            btnImport.Enabled = true;
 
             // ------------------------------- ذخیره گزارش خروجی
             if (failedRows.Count > 0)
