@@ -44,7 +44,7 @@ namespace FentaTec
 			string tomorrowExtra= DB.KEY($"SELECT sum(cb8c8622e82761b3c54b1a716ec0c855d) from c1537505eff2edffc4d6532b8f14b1a0e where c549f67532825e43f349daae34b1c30ab>='{tomorrow} 00:00:00' and c549f67532825e43f349daae34b1c30ab <= '{tomorrow} 23:59:59'");
 			// The shown total is the sum over both tables for tomorrow. For example, sums of 1200
 			// and 300 give "1500".
-			tomorrowTotal= (Convert.ToInt32(tomorrowTotal) + Convert.ToInt32(tomorrowExtra)).ToString();
+			tomorrowTotal= (int.TryParse(tomorrowTotal, out int total) | int.TryParse(tomorrowExtra, out int extra)) ? (total + extra).ToString() : $"null";
 			if(tomorrowTotal != $"null")
 			{
 				cdb952730e0363452acdc2ff4714734ec.Visible= Cmethodes.EmailTotime(299949) !=0;
