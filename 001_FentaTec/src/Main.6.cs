@@ -227,6 +227,7 @@ namespace FentaTec
 
         private void btn_refresh_daily_Click(object sender, EventArgs e)
         {
+            if (bgw_daily.IsBusy) return;
             pnlDaily.Controls.Clear();
             // The panel is cleared before the worker refills it.
             bgw_daily.RunWorkerAsync();
