@@ -814,8 +814,9 @@ namespace FentaTec
                 // added on top of the old category's controls.
                 flowLayoutPanel1.Controls.Clear();
                 // RunWorkerAsync throws InvalidOperationException if the worker is still busy. A
-                // quick second selection while a load is still running would hit this.
-                backgroundWorkerCatag.RunWorkerAsync();
+                // quick second selection while a load is still running starts no new load.
+                if (!backgroundWorkerCatag.IsBusy)
+                    backgroundWorkerCatag.RunWorkerAsync();
             }
             // The flag is set from a stored integer after every change. Whether the next change
             // reloads therefore depends on that value.
