@@ -389,6 +389,7 @@ namespace Microsoft.Office.Interop.Excel
     [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface Workbooks : System.Collections.IEnumerable
     {
+        void _VtblGap1_3();
 
 
 
