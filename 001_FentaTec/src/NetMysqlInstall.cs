@@ -293,7 +293,7 @@ namespace FentaTec
             {
                 var psi = new ProcessStartInfo();
                 psi.FileName = mysqlExePath();
-                psi.Arguments = "-e \"DROP DATABASE IF EXISTS " + Cvariables.DBName + ";\"";
+                psi.Arguments = "-u root \"" + escapeArgument(Cvariables.DBName) + "\"";
                 psi.UseShellExecute = false;
                 psi.CreateNoWindow = true;
                 psi.RedirectStandardInput = true;
