@@ -72,13 +72,12 @@ namespace FentaTec
             this.Width = Wsize - 1;
             this.TextAlign = ContentAlignment.MiddleCenter;
             Setradiuscc((short)10);
-            // Removes the character at index 4; with a date such as "1403/05/07" this gives
-            // "140305/07", so index 2 and index 3 are the month digits. Needs at least 5
-            // characters and a value set beforehand.
-            var STarikhShamsi = _TarikhShamsi.Remove(4, 1);
-            // A leading zero is dropped, so "05" shows as "5".
-            if (STarikhShamsi[2].ToString() == "0")
-                STarikhShamsi = STarikhShamsi[3].ToString();
+            // Takes the part after the last '/'; with a date such as "1403/05/07" this gives
+            // "07", the day digits. Needs a value set beforehand.
+            var STarikhShamsi = _TarikhShamsi.Substring(_TarikhShamsi.LastIndexOf('/') + 1);
+            // A leading zero is dropped, so "07" shows as "7".
+            if (STarikhShamsi.Length > 1 && STarikhShamsi[0].ToString() == "0")
+                STarikhShamsi = STarikhShamsi[1].ToString();
             this.Text = STarikhShamsi;
             if (RozJari)
             {
