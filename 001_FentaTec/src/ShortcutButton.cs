@@ -23,6 +23,7 @@ namespace FentaTec
 
         public ShortcutButton()
         {
+            this.SetStyle(ControlStyles.StandardClick, false);
         }
 
         [Browsable(true)]
@@ -67,8 +68,8 @@ namespace FentaTec
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            // Runs the action on press rather than release, so Click handlers also fire from the
-            // base label after a full click.
+            // Runs the action on press rather than release; the standard click of the base label
+            // is turned off in the constructor.
             this.Execute();
         }
 
