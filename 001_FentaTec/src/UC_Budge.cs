@@ -9,8 +9,7 @@ namespace FentaTec
         public UC_Budge()
         {
             InitializeComponent();
-            // The region is cut from the size at this moment, before Height is changed below, so
-            // it does not follow later resizes.
+            // The region is cut from the size at this moment and cut again on each size change.
             SetControlRoundedCorner((short)20);
             this.Height = Cvariables.controlsHeight + 10;
             lblTitle.Font = Cvariables.ScaleFont;
@@ -46,6 +45,12 @@ namespace FentaTec
             // parent is overridden on each resize.
             this.Width = Cvariables.width_pnlBudge;
             this.Height = Cvariables.controlsHeight + 10;
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            SetControlRoundedCorner((short)20);
         }
 
         private void UC_Budge_Paint(object sender, PaintEventArgs e)
