@@ -16,8 +16,7 @@ namespace FentaTec
         {
             InitializeComponent();
             this.AutoScaleMode = AutoScaleMode.Inherit;
-            // The region is built from the 300x50 designer size, so the corners match that size,
-            // not later resizes.
+            // The region is built here and rebuilt whenever the size changes, so the corners follow resizes.
             this.GraphicsPathArc(25);
             this.Height = 70;
         }
@@ -36,7 +35,7 @@ namespace FentaTec
         {
             if (r > 0)
             {
-                Rectangle Rt = new Rectangle(1, 1, this.Width, this.Height);
+                Rectangle Rt = new Rectangle(0, 0, this.Width, this.Height);
 
                 GraphicsPath GrPath = new GraphicsPath();
                 GrPath.AddArc(Rt.X, Rt.Y, r, r, 180, 90);
@@ -65,6 +64,12 @@ namespace FentaTec
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            this.GraphicsPathArc(25);
         }
 
         protected override void OnResize(EventArgs e)
