@@ -58,6 +58,12 @@ namespace FentaTec
             this.Height = Cvariables.controlsHeight;
         }
 
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            ChangeCorner(10);
+        }
+
         /// <summary>
         /// Labels are refilled from the properties on every paint, so a caller changes the tile by
         /// setting the properties and then invalidating it.
