@@ -76,12 +76,19 @@ namespace FentaTec
                 FDraretoUi o = new FDraretoUi();
                 o.Show();
                 FfaktorRasmi_Kharid Frm = new FfaktorRasmi_Kharid(CodeAshkhas, Code);
-                Frm.ShowDialog();
-                o.Close();
+                try
+                {
+                    Frm.ShowDialog();
+                }
+                finally
+                {
+                    o.Close();
+                }
                 FillGrid("");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
