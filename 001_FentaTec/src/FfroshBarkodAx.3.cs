@@ -284,7 +284,10 @@ namespace FentaTec
             // redrawn once per added row.
             ce32a8d4cbdd08e9bd9754da22499d8ec.SuspendLayout();
             ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = false;
+            var oldItems = new List<Control>();
+            foreach (Control c in ce32a8d4cbdd08e9bd9754da22499d8ec.Controls) oldItems.Add(c);
             ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Clear();
+            foreach (var c in oldItems) c.Dispose();
 
             int y = 10;
             foreach (var item in items)
