@@ -126,12 +126,19 @@ namespace FentaTec
 				string key3=DB.KEY("lab3682"+key2);
 				FDraretoUi frm1=new FDraretoUi();
 				frm1.Show();
-				new FfaktorRasmi_Pish(key3,id).ShowDialog();
-				frm1.Close();
+				try
+				{
+					new FfaktorRasmi_Pish(key3,id).ShowDialog();
+				}
+				finally
+				{
+					frm1.Close();
+				}
 				LoadDG();
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 
