@@ -335,6 +335,8 @@ namespace FentaTec
         {
             pnl_Kala.SuspendLayout();
             pnl_Kala.Visible = IntHelper.I(70649) != 0;
+            for (int i = pnl_Kala.Controls.Count - 1; i >= 0; i--)
+                pnl_Kala.Controls[i].Dispose();
             pnl_Kala.Controls.Clear();
 
             int topOffset = IntHelper.I(70653);
