@@ -282,7 +282,7 @@ namespace FentaTec
             {
                 // A click anywhere in the first column triggers a delete of that row's record,
                 // with the grid reloaded only when ReturnMsg is true after the call.
-                if (e.ColumnIndex == 0)
+                if (e.ColumnIndex == 0 && e.RowIndex >= 0)
                 {
                     string mcode = dgvInstallments.CurrentRow.Cells[13].Value.ToString();
                     DB.MyDictionary.Clear();
