@@ -88,5 +88,16 @@ namespace FentaTec.Tests
             Assert.Equal(15, percent, 10);
             Assert.Equal(850, FfroshBarkodAx_takhfif.PriceAfterDiscount(1000, percent), 10);
         }
+
+        // Sale price list (FghimatFrosh): a typed price finds the products that have that price in
+        // one of their five price columns, inside the chosen group.
+        [Fact]
+        public void SalePriceList_TypedPrice_MatchesOneOfThePricesInTheGroup()
+        {
+            FghimatFrosh form = (FghimatFrosh)FormatterServices.GetUninitializedObject(typeof(FghimatFrosh));
+            GC.SuppressFinalize(form);
+            Assert.Equal(" And (B.Price1=1200 Or B.Price2=1200 Or B.Price3=1200 Or B.Price4=1200 Or B.Price5=1200)",
+                (string)Call(typeof(FghimatFrosh), form, "PriceFilter", "1200"));
+        }
     }
 }
