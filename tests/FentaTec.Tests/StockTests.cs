@@ -77,5 +77,21 @@ namespace FentaTec.Tests
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("b", grid.Rows[0].Cells[0].Value);
         }
+
+        // Products (FkalaAx): an emptied decimal-places box shows the range hint instead of throwing.
+        [Fact]
+        public void Product_DecimalPlaces_EmptyBox_ShowsTheHint()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(FkalaAx));
+            MyTextBox_Str orda = new MyTextBox_Str { Text = "" };
+            ErrorProvider errors = new ErrorProvider();
+            typeof(FkalaAx).GetField("txtOrda", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, orda);
+            typeof(FkalaAx).GetField("errorProvider", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, errors);
+
+            typeof(FkalaAx).GetMethod("txtOrda_TextChanged", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { orda, System.EventArgs.Empty });
+
+            Assert.Equal("عدد اعشار بین 0 تا 6 را وارد نمائید", errors.GetError(orda));
+        }
     }
 }
