@@ -99,5 +99,43 @@ namespace FentaTec.Tests
             Assert.Equal(" And (B.Price1=1200 Or B.Price2=1200 Or B.Price3=1200 Or B.Price4=1200 Or B.Price5=1200)",
                 (string)Call(typeof(FghimatFrosh), form, "PriceFilter", "1200"));
         }
+
+        // Invoice settlement (FsarResidFrosh): leaving the percentage box empty marks it invalid
+        // instead of throwing.
+        [Fact]
+        public void Settlement_EmptyPercent_IsMarkedInvalid()
+        {
+            string before = Cvariables.InvalidValue;
+            try
+            {
+                Cvariables.InvalidValue = "invalid";
+                FsarResidFrosh form = (FsarResidFrosh)FormatterServices.GetUninitializedObject(typeof(FsarResidFrosh));
+                NumericTextBox percent = new NumericTextBox { Text = "" };
+                System.Windows.Forms.ErrorProvider errors = new System.Windows.Forms.ErrorProvider();
+                typeof(FsarResidFrosh).GetField("txtDarsad", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, percent);
+                typeof(FsarResidFrosh).GetField("errorPanjere", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, errors);
+
+                Call(typeof(FsarResidFrosh), form, "txtDarsad_Leave", percent, EventArgs.Empty);
+
+                Assert.Equal("invalid", errors.GetError(percent));
+            }
+            finally
+            {
+                Cvariables.InvalidValue = before;
+            }
+        }
+
+        // Invoice list (FlistFaktors): a double click on a column header of an empty list opens nothing.
+        [Fact]
+        public void InvoiceList_HeaderDoubleClick_OpensNothing()
+        {
+            FlistFaktors form = (FlistFaktors)FormatterServices.GetUninitializedObject(typeof(FlistFaktors));
+            System.Windows.Forms.DataGridView grid = new System.Windows.Forms.DataGridView { AllowUserToAddRows = false };
+            typeof(FlistFaktors).GetField("dataGridView1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, grid);
+
+            Call(typeof(FlistFaktors), form, "dataGridView1_CellDoubleClick", grid, new System.Windows.Forms.DataGridViewCellEventArgs(6, -1));
+
+            Assert.Equal(0, grid.Rows.Count);
+        }
     }
 }
