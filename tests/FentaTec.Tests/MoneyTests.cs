@@ -94,5 +94,31 @@ namespace FentaTec.Tests
             Assert.False(Fbedehkar.Matches("zz", "7", "Ali Rezaei", "note"));
             Assert.True(Fbedehkar.Matches("  ", "7", null));
         }
+
+        // Creditors list (Fbestankar): the total adds the amounts shown as "1,500" whatever the
+        // machine's separators are, and an empty amount cell counts as nothing.
+        [Fact]
+        public void Creditors_TotalReadsShownAmountsUnderAnyCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                var form = (Fbestankar)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Fbestankar));
+                var grid = new DataGridView { AllowUserToAddRows = false };
+                for (int c = 0; c < 12; c++) grid.Columns.Add("c" + c, "c" + c);
+                grid.Rows.Add(); grid.Rows.Add(); grid.Rows.Add();
+                grid.Rows[0].Cells[2].Value = "1,500";
+                grid.Rows[1].Cells[2].Value = "2,000";
+                typeof(Fbestankar).GetField("VGV", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, grid);
+                typeof(Fbestankar).GetField("textBox3", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new NumericTextBox());
+                Call(form, "Sum");
+                Assert.Equal(3500d, double.Parse(Field<TextBox>(form, "textBox3").Text.Replace(",", "").Replace(".", "")));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }
