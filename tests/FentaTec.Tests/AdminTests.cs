@@ -137,5 +137,35 @@ namespace FentaTec.Tests
                 Assert.Equal("http://127.0.0.1/v.mp4", clicked);
             }
         }
+
+        // Reminder entry (FReminderNew): with automatic alarm checked, the alarm date and time
+        // the user typed are stored; unchecked, they follow the main date and time.
+        [Fact]
+        public void Reminder_AutomaticAlarmKeepsTheTypedAlarmDate()
+        {
+            var form = (FReminderNew)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FReminderNew));
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            void Set(string name, object value) => typeof(FReminderNew).GetField(name, flags).SetValue(form, value);
+            foreach (string name in new[] { "txt_note", "txt_sendTitle", "txt_receiver", "txt_description" }) Set(name, new MyTextBox_Str());
+            Set("cmb_priority", new BrilatraComboBox());
+            Set("txt_isEnd", new System.Windows.Forms.CheckBox());
+            var auto = new System.Windows.Forms.CheckBox { Checked = true };
+            Set("chkNowRem", auto);
+            Set("_TabID", "1");
+            Set("dateControl1", new MyMaskedTextBox { Text = "1402/01/01" });
+            Set("timeControl1", new MyMaskedTextBox { Text = "08:00" });
+            Set("dateControl_R", new MyMaskedTextBox { Text = "1402/05/10" });
+            Set("timeControl_R", new MyMaskedTextBox { Text = "09:30" });
+            var fill = typeof(FReminderNew).GetMethod("GetDictionary", flags);
+
+            fill.Invoke(form, null);
+            Assert.Equal("1402/05/10", DB.MyDictionary["یادآور_تاریخ_الارم"]);
+            Assert.Equal("09:30", DB.MyDictionary["یادآور_ساعت_الارم"]);
+
+            auto.Checked = false;
+            fill.Invoke(form, null);
+            Assert.Equal("1402/01/01", DB.MyDictionary["یادآور_تاریخ_الارم"]);
+            DB.MyDictionary.Clear();
+        }
     }
 }
