@@ -115,7 +115,7 @@ namespace FentaTec
             if (Cvariables._KharidAsHazine == "Checked")
             {
                 dx = DB.KEY("SELECT Sum(COMMISIONPRICE) FROM tblrefaransdara" +
-             " Where (UNIXTIME>" + personnelName + ") and (UNIXTIME<=" + personnelId + ")");
+             " Where (UNIXTIME>'" + personnelName + "') and (UNIXTIME<='" + personnelId + "')");
                 ddx = Convert.ToDouble(dx);
             }
             // Total expense is the prorated purchase cost plus running expenses plus any
@@ -123,7 +123,7 @@ namespace FentaTec
             d = (Convert.ToDouble(d) + Convert.ToDouble(dd) + ddx).ToString();
 
             string dy = DB.KEY("SELECT Sum(STARTFEE) FROM tblparvande" +
-                 " Where (UNIXTIME>" + personnelName + ") and (UNIXTIME<=" + personnelId + ")");
+                 " Where (UNIXTIME>'" + personnelName + "') and (UNIXTIME<='" + personnelId + "')");
             double c = Caccounting.DaramadFaktor(personnelName, personnelId);
             // Income is case start fees in the range plus invoice income from
             // Caccounting.DaramadFaktor for the same bounds.
