@@ -51,7 +51,7 @@ namespace FentaTec
         {
             Fk_taraf = Fk_taraf.Replace(",", ", ");
 
-            Cvariables._ReportQuery = $"Call Q_listChek('{Fk_taraf}','{AZ}','{TA}',0)";
+            Cvariables._ReportQuery = $"Call Q_listChek('{SqlText(Fk_taraf)}','{SqlText(AZ)}','{SqlText(TA)}',0)";
             Cvariables._ReportTable = "Qlistchek";
 
             FDraretoUi fDraretoUi = new FDraretoUi();
