@@ -209,5 +209,12 @@ namespace FentaTec.Tests
                 Assert.Equal("0", r.Text);
             }
         }
+
+        [Fact]
+        public void Cdate_CountDownShowsHours()
+        {
+            // Five and a half hours ahead (less the clock second DiffHour adds): days, then hours.
+            Assert.StartsWith("00:05:", Cdate.CountDown("1402/01/01", "15:30", "", "1402/01/01", "10:00"));
+        }
     }
 }
