@@ -216,5 +216,16 @@ namespace FentaTec.Tests
             // Five and a half hours ahead (less the clock second DiffHour adds): days, then hours.
             Assert.StartsWith("00:05:", Cdate.CountDown("1402/01/01", "15:30", "", "1402/01/01", "10:00"));
         }
+
+        [Fact]
+        public void PersianDateTextBox_WheelOverBlankDateDoesNotThrow()
+        {
+            using (var box = new A.PersianDateTextBox { Mask = "9999/99/99", Text = "" })
+            {
+                typeof(A.PersianDateTextBox).GetMethod("OnMouseWheel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120) });
+                Assert.Equal("    /  /", box.Text);
+            }
+        }
     }
 }
