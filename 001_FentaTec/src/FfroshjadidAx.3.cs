@@ -174,7 +174,10 @@ namespace FentaTec
             ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = TOINTX(240741) != 0;
             var oldRows = new Control[ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Count];
             ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.CopyTo(oldRows, 0);
+            var oldItems = new List<Control>();
+            foreach (Control c in ce32a8d4cbdd08e9bd9754da22499d8ec.Controls) oldItems.Add(c);
             ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Clear();
+            foreach (var c in oldItems) c.Dispose();
             foreach (Control c in oldRows)
             {
                 var oldRow = c as UC_Kala;
