@@ -241,7 +241,10 @@ namespace FentaTec
             {
                 this.ce32a8d4cbdd08e9bd9754da22499d8ec.Controls[i].Dispose();
             }
+            var oldItems = new List<Control>();
+            foreach (Control c in this.ce32a8d4cbdd08e9bd9754da22499d8ec.Controls) oldItems.Add(c);
             this.ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Clear();
+            foreach (var c in oldItems) c.Dispose();
 
             int y = c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67693);
 
