@@ -399,7 +399,10 @@ namespace FentaTec
         {
             pnlList.SuspendLayout();
             pnlList.Visible = false;
+            var oldItems = new List<Control>();
+            foreach (Control c in pnlList.Controls) oldItems.Add(c);
             pnlList.Controls.Clear();
+            foreach (var c in oldItems) c.Dispose();
 
             int y = 10;
 
