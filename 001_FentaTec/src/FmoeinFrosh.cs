@@ -485,7 +485,10 @@ namespace FentaTec
             pnlKala.SuspendLayout();
 
             pnlKala.Visible = false;
+            var oldItems = new List<Control>();
+            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
             pnlKala.Controls.Clear();
+            foreach (var c in oldItems) c.Dispose();
 
             int y = 5;
 
