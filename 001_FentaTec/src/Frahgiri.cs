@@ -285,7 +285,10 @@ namespace FentaTec
             panel2.Visible = true;
             // Old suggestion items are removed before the new ones are added, so the panel never
             // mixes results from two searches.
+            var oldItems = new List<Control>();
+            foreach (Control c in panel2.Controls) oldItems.Add(c);
             panel2.Controls.Clear();
+            foreach (var c in oldItems) c.Dispose();
 
             int y = 0;
             foreach (var filePath in items)
