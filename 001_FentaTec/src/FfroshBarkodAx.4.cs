@@ -32,7 +32,7 @@ namespace FentaTec
             int rows = c5142a7e1b558a572df0b5513552db8d5.RowCount;
 
             var keyUser2 = DB.KEY2("SELECT  MAX(SN) , CodeID,Name FROM key_list WHERE CodeUpKey='" + EscapeSqlText(userCodeInLoop) + "'");
-            if (keyUser2[2] != null)
+            if (keyUser2[2] != "nothing")
             {
                 rows = rows + 1;
 
