@@ -316,7 +316,7 @@ namespace A
             if (!TimeMode)
             {
                 // The all-blank mask text counts as an empty date and is left unchecked.
-                if (this.Text != "    /  /  ")
+                if (this.Text != "    /  /")
                 {
                     try
                     {
