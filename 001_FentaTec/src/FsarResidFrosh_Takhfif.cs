@@ -368,7 +368,7 @@ namespace FentaTec
         {
             // Accepted values run from 1 to 100 inclusive. Focus is sent back so the user cannot
             // leave the field with a value outside that range.
-            if ((Convert.ToSingle(txtPercentTakhfif.Text) > 100f || Convert.ToSingle(txtPercentTakhfif.Text) < 1f) ? true : false)
+            if ((!float.TryParse(txtPercentTakhfif.Text, out float percentTakhfif) || percentTakhfif > 100f || percentTakhfif < 1f) ? true : false)
             {
                 errorProvider.SetError(txtPercentTakhfif, cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(62969));
                 txtPercentTakhfif.Focus();
