@@ -151,16 +151,16 @@ namespace FentaTec
             DB.ShowData(query, this.dgv, "Visamekaratbedehi", 1);
             string receivedQuery;
             if (this.rdbGozaresh.Checked)
-                receivedQuery = "select ad.vam_id, ad.ax_id, ad.vam_buy, ad.vam_type, ad.vam_aamt, concat(proje.pr_name,' ',mm.prtiesname,' ',mm.prtiesfam) as majrayan_Name, p.peopname ,ad.vam_body, ad.vam_date from visamelderha as ad inner join project as proje on proje.id = ad.id_project inner join prtves as mm on mm.prtviesid = ad.prtviesid inner join peopel as p on p.peopid = ad.peopid where ad.st_body = "
-                    + limitDate + " and ad.vam_print1=234 and ad.vam_aamt > 999 order by ad.vam_date desc;";
+                receivedQuery = "select ad.vam_id, ad.ax_id, ad.vam_buy, ad.vam_type, ad.vam_aamt, concat(proje.pr_name,' ',mm.prtiesname,' ',mm.prtiesfam) as majrayan_Name, p.peopname ,ad.vam_body, ad.vam_date from visamelderha as ad inner join project as proje on proje.id = ad.id_project inner join prtves as mm on mm.prtviesid = ad.prtviesid inner join peopel as p on p.peopid = ad.peopid where ad.st_body = '"
+                    + limitDate + "' and ad.vam_print1=234 and ad.vam_aamt > 999 order by ad.vam_date desc;";
             else
             {
                 string[] parts = new string[5];
-                parts[0] = "select ad.vam_id, ad.ax_id, ad.vam_buy, ad.vam_type, ad.vam_aamt, concat(proje.pr_name,' ',mm.prtiesname,' ',mm.prtiesfam) as majrayan_Name, p.peopname ,ad.vam_body, ad.vam_date from visamelderha as ad inner join project as proje on proje.id = ad.id_project inner join prtves as mm on mm.prtviesid = ad.prtviesid inner join peopel as p on p.peopid = ad.peopid where ad.st_body between ";
+                parts[0] = "select ad.vam_id, ad.ax_id, ad.vam_buy, ad.vam_type, ad.vam_aamt, concat(proje.pr_name,' ',mm.prtiesname,' ',mm.prtiesfam) as majrayan_Name, p.peopname ,ad.vam_body, ad.vam_date from visamelderha as ad inner join project as proje on proje.id = ad.id_project inner join prtves as mm on mm.prtviesid = ad.prtviesid inner join peopel as p on p.peopid = ad.peopid where ad.st_body between '";
                 parts[1] = DateText(this.dtpTarikh1.Text);
-                parts[2] = " and ";
+                parts[2] = "' and '";
                 parts[3] = DateText(this.dtpTarikh2.Text);
-                parts[4] = " and ad.vam_print1=234 and ad.vam_aamt > 999 order by ad.vam_date desc;";
+                parts[4] = "' and ad.vam_print1=234 and ad.vam_aamt > 999 order by ad.vam_date desc;";
                 receivedQuery = string.Concat(parts);
             }
             System.Data.DataTable table = DB.ExecuteQuery(receivedQuery);
