@@ -72,6 +72,7 @@ namespace FentaTec
             List<string> errorLog = new List<string>();
             // The import runs off the UI thread; the counters and errorLog are only read after the
             // await, so they are not shared while the loop is running.
+            _BtnSave.Enabled = false;
             await Task.Run(() =>
             {
 
@@ -242,6 +243,7 @@ namespace FentaTec
                     errorLog.Add($"خطای کلی: {ex.Message}");
                 }
             });
+            _BtnSave.Enabled = true;
 
             var PP = new FPayamAdd();
             PP.ShowDialog();
