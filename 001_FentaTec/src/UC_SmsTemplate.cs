@@ -23,8 +23,8 @@ namespace FentaTec
         public UC_SmsTemplate()
         {
             InitializeComponent();
-            // The region is built from the size at this moment (the designer's 640x40), before
-            // Height is changed on the next line.
+            // The region is built from the size at this moment (the designer's 640x40) and built
+            // again on each size change.
             Make_RoundControl((short)18);
             Height = Cvariables.controlsHeight;
             lblDescription.Font = Cvariables.ScaleFont;
@@ -54,6 +54,12 @@ namespace FentaTec
             // OnResize again, which stops once the values already match.
             this.Width = Cvariables.width_pnlSmsTemplate;
             this.Height = Cvariables.controlsHeight;
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            Make_RoundControl((short)18);
         }
 
         private void UC_SmsTemplate_Paint(object sender, PaintEventArgs e)
