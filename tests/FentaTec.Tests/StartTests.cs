@@ -227,5 +227,16 @@ namespace FentaTec.Tests
                 Assert.Equal("    /  /", box.Text);
             }
         }
+
+        // Calendar day label (OlblCal): a full year/month/day date shows its day number.
+        [Fact]
+        public void OlblCal_ShowsTheDayOfTheDate()
+        {
+            using (var day = new OlblCal { TarikhShamsi = "1403/05/07", Wsize = 30 })
+            {
+                day.Rasm();
+                Assert.Equal("7", day.Text);
+            }
+        }
     }
 }
