@@ -238,5 +238,21 @@ namespace FentaTec.Tests
                 Assert.Equal("7", day.Text);
             }
         }
+
+        // Shortcut button (ShortcutButton): one mouse click (press and release) runs the action once.
+        [Fact]
+        public void ShortcutButton_OneMouseClick_RunsTheActionOnce()
+        {
+            using (var button = new ShortcutButton())
+            {
+                int runs = 0;
+                button.Click += (s, e) => runs++;
+                var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                // WM_LBUTTONDOWN with the left button held, then WM_LBUTTONUP.
+                wndProc.Invoke(button, new object[] { Message.Create(button.Handle, 0x0201, (IntPtr)1, IntPtr.Zero) });
+                wndProc.Invoke(button, new object[] { Message.Create(button.Handle, 0x0202, IntPtr.Zero, IntPtr.Zero) });
+                Assert.Equal(1, runs);
+            }
+        }
     }
 }
