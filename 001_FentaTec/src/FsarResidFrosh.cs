@@ -11,6 +11,7 @@ namespace FentaTec
         string TarikhFaktor = "";
         string SendType = "";
         string Pkd_worker = Cvariables.NullValue;
+        string initialPkd_worker = Cvariables.NullValue;
 
         public FsarResidFrosh(string FkMoshtari, string Fk_faktor, string NamMoshtari, string TarikhFaktor)
         {
@@ -41,6 +42,7 @@ namespace FentaTec
             txtDarsad.Text = VRow[3].ToString();
             txtMablaghHakEsteghlal.Text = VRow[4].ToString();
             Pkd_worker = VRow[5].ToString();
+            initialPkd_worker = Pkd_worker;
             txtMablaghTasvieh.Text = VRow[6].ToString();
             txtMablaghPorsant.Text = VRow[7].ToString();
             string FkhHesab = VRow[8].ToString();
@@ -139,6 +141,9 @@ namespace FentaTec
                 DB.Insert(Tables.TozihatFaktor);
                 CworkerHesab.Hesab(Pkd_worker);
             }
+            // A previously assigned agent whose commission line was removed is recomputed too.
+            if (initialPkd_worker != Cvariables.NullValue && initialPkd_worker != Pkd_worker)
+                CworkerHesab.Hesab(initialPkd_worker);
 
             recalTozihatFaktor();
             
