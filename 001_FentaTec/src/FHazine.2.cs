@@ -83,7 +83,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == 12)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 12)
                 {
                     this.DeleteCurrentRow();
                 }
