@@ -199,7 +199,7 @@ namespace FentaTec
             try
             {
                 // Only a click in column index 8 deletes; clicks in other cells do nothing here.
-                if ((e.ColumnIndex == 8))
+                if ((e.RowIndex >= 0 && e.ColumnIndex == 8))
                 {
                     string del = dataGrid.CurrentRow.Cells[0].Value.ToString();
                     // The dictionary is shared, so it is cleared first so that only this key
