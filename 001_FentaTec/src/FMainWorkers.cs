@@ -288,7 +288,7 @@ namespace FentaTec
             {
                 // Delete is triggered by a single click on column index 5 (Jop_Name in the
                 // designer order), not by a dedicated button column.
-                if (b.ColumnIndex == 5)
+                if (b.RowIndex >= 0 && b.ColumnIndex == 5)
                 {
                     var PersonalID = Grd.CurrentRow.Cells["PersonalID"].Value.ToString();
                     var typ = Grd.CurrentRow.Cells["GroupNameType"].Value.ToString();
