@@ -238,7 +238,7 @@ namespace FentaTec
             {
                 // Only a click in the delete column removes a line. The grid is not reloaded here,
                 // so the removed row stays visible until the next refresh.
-                if (e.ColumnIndex == A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137285))
+                if (e.RowIndex >= 0 && e.ColumnIndex == A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137285))
                 {
                     string CodeFaktor = dgPishFrosh.CurrentRow.Cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137289)].Value.ToString();
                     // The value used as the key comes from CurrentRow and not from e.RowIndex,
