@@ -141,7 +141,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167829))
+                if (e.RowIndex >= 0 && e.ColumnIndex == A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167829))
                 {
                     string companyName = dataGridViewCustomers.CurrentRow.Cells[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(167833)].Value.ToString();
                     string fInfoType = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
