@@ -310,7 +310,7 @@ namespace FentaTec
         {
             // Column 6 acts as the delete button. For a saved record, rows are removed from the
             // grid only after the database delete reports success.
-            if (e.ColumnIndex == 6)
+            if (e.RowIndex >= 0 && e.ColumnIndex == 6)
             {
                 if (_ID != "")
                 {
