@@ -153,7 +153,7 @@ namespace FentaTec
             #region واریزی
             try
             {
-                if (e.ColumnIndex == 7)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 7)
                 {
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("IDTable", PayID);
