@@ -179,7 +179,7 @@ namespace FentaTec
                 string code = VGV.CurrentRow.Cells[0].Value.ToString();
 
 
-                if (e.ColumnIndex == 11)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 11)
                 {
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("Code", code);
