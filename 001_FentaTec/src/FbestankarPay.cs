@@ -393,7 +393,7 @@ namespace FentaTec
             }
             try
             {
-                if (e.ColumnIndex == 144429)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 144429)
                 {
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("50631",
