@@ -338,7 +338,7 @@ namespace FentaTec
 		{
 			try
 			{
-				if (e.ColumnIndex == Numbers.c178dbe6af99ec66879e47a23a99fc283(204529))
+				if (e.RowIndex >= 0 && e.ColumnIndex == Numbers.c178dbe6af99ec66879e47a23a99fc283(204529))
 				{
 					this.DeleteSelected();
 				}
