@@ -186,7 +186,7 @@ namespace FentaTec
             try
             {
                 string ID = guna2DataGridView1.CurrentRow.Cells["column13"].Value.ToString();
-                if (e.ColumnIndex == 11)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 11)
                 {
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add(((char)Convert.ToUInt16("0x47CE", 16)).ToString(), ID);
