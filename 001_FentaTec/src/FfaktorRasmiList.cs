@@ -106,7 +106,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == 10)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 10)
                 {
                     string text = PersonGrid.CurrentRow.Cells[1].Value.ToString();
                     string text2 = DB.KEY("SELECT IF(CodeHesab='फר',0,CodeHesab) `taha` FROM tblgrif where Grifname=" + text);
