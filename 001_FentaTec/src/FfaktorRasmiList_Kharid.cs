@@ -96,7 +96,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == A.ConstTable.GetInt(45789))
+                if (e.RowIndex >= 0 && e.ColumnIndex == A.ConstTable.GetInt(45789))
                 {
                     string Code = Grd_Show.CurrentRow.Cells[A.ConstTable.GetInt(45793)].Value.ToString();
                     string permision = DB.KEY(A.StringTable.Get(106819) + Code);
