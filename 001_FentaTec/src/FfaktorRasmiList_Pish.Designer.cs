@@ -146,7 +146,7 @@ namespace FentaTec
 		{
 			try
 			{
-				if(e.ColumnIndex==0)
+				if(e.RowIndex >= 0 && e.ColumnIndex==0)
 				{
 					string id2=Dg.CurrentRow.Cells["id"].Value.ToString();
 					string key=DB.KEY("label4176"+id2);
