@@ -229,7 +229,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == Function_Microsoft.tsl(44081))
+                if (e.RowIndex >= 0 && e.ColumnIndex == Function_Microsoft.tsl(44081))
                 {
                     String CodeKala = _panel_tanzimat.CurrentRow.Cells[Function_Microsoft.tsl(44085)].Value.ToString();
                     String CodeHesab = DB.KEY(Converts.NTS(104892) + CodeKala);
