@@ -248,7 +248,7 @@ namespace FentaTec
             try
             {
                 // Index 11 is colDelete, so a click on that column deletes the line.
-                if (e.ColumnIndex == 11)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 11)
                 {
                     //حذف ردیف انتخاب شده
                     string id = dgvShow.CurrentRow.Cells[0].Value.ToString();
