@@ -207,7 +207,7 @@ namespace FentaTec
             try
             {
                 var id = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-                if (e.ColumnIndex == 0)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 0)
                 {
                     var pass = DB.KEY("select pass5 from frosh where id = " + id);
                     if (!DB.CheckUpdatePermission("frosh", pass))
