@@ -140,7 +140,7 @@ namespace FentaTec
         {
             try
             {
-                if (a.ColumnIndex == Dg.Columns["ColIdTedad"].Index)
+                if (a.RowIndex >= 0 && a.ColumnIndex == Dg.Columns["ColIdTedad"].Index)
                 {
                     // The key is fetched before the lines are deleted, so the stock update below
                     // gets the value computed while the sale's lines still existed.
