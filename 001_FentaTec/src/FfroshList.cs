@@ -244,7 +244,7 @@ namespace FentaTec
             try
             {
 
-                if (e.ColumnIndex == Numbers.Int(243489))
+                if (e.RowIndex >= 0 && e.ColumnIndex == Numbers.Int(243489))
                 {
                     string ID_Ff = dgv.CurrentRow.Cells[Numbers.Int(243493)].Value.ToString();
                     string ID_Moshtary = DB.KEY("ID_Moshtary, "
