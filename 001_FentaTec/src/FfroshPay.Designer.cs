@@ -233,7 +233,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == 8)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 8)
                 {
                     DeleteRow();
                 }
