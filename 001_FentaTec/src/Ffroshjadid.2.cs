@@ -40,7 +40,7 @@ namespace FentaTec
             try
             {
                 
-                if (e.ColumnIndex == 9)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 9)
                 {
                     string IDRows = dg1.CurrentRow.Cells["IDRow"].Value.ToString();
                     
