@@ -41,7 +41,7 @@ namespace FentaTec
         {
             try
             {
-                if (b.ColumnIndex == IntHelper.I(70469))
+                if (b.RowIndex >= 0 && b.ColumnIndex == IntHelper.I(70469))
                 {
                     string Code = dgvFactor.CurrentRow.Cells[IntHelper.I(70473)].Value.ToString();
                     string MID = DB.KEY(StringHelper.S(130963) + Code);
