@@ -112,7 +112,7 @@ namespace FentaTec {
 
         private void DataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e) {
             try {
-                if (e.ColumnIndex == 11) {
+                if (e.RowIndex >= 0 && e.ColumnIndex == 11) {
                     string id = DataGrid.CurrentRow.Cells["sub_id"].Value.ToString();
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("sub_id", id);
