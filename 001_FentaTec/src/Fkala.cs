@@ -164,7 +164,7 @@ namespace FentaTec
                 string GKName = bsnDataGridView1.CurrentRow.Cells[CNgt2.cProgramShow2].Value.ToString();
                 GKCon = DB.KEY(CNgt2.c2a4 + MySqlHelper.EscapeString(GKName) + CNgt2.c38G);
                 showdatagridview("");
-                if (e.ColumnIndex == CNgt2.c2)
+                if (e.RowIndex >= 0 && e.ColumnIndex == CNgt2.c2)
                 {
                     string IDkala = bsnDataGridView1.CurrentRow.Cells[CNgt2.cConditionShow2].Value.ToString();
                     if (CheckDeleteKala(IDkala))
@@ -204,7 +204,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == CNgt2.c2)
+                if (e.RowIndex >= 0 && e.ColumnIndex == CNgt2.c2)
                 {
                     string IDkala = decDataGridView1.CurrentRow.Cells[CNgt2.cConditionShow2].Value.ToString();
                     if (CheckDeleteKala(IDkala))
