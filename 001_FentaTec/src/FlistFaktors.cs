@@ -138,7 +138,7 @@ namespace FentaTec
 
             // Every cell in column 0 holds the delete label, so a click on that column deletes the
             // invoice in the current row.
-            if (e.ColumnIndex == 0) //حذف کردن فاکتور
+            if (e.RowIndex >= 0 && e.ColumnIndex == 0) //حذف کردن فاکتور
             {
                 string Id_Arzesh_Afzoode = dataGridView1.CurrentRow.Cells[7].Value.ToString();
                 DB.MyDictionary.Clear();
