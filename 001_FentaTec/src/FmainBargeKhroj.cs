@@ -266,7 +266,7 @@ namespace FentaTec
         {
             try
             {
-                if (b.ColumnIndex == c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(25077))
+                if (b.RowIndex >= 0 && b.ColumnIndex == c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(25077))
                 {
                     string id = dgvExitSlips.CurrentRow.Cells[c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(25081)].Value.ToString();
                     DB.MyDictionary.Clear();
