@@ -215,7 +215,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == NUM(168785))
+                if (e.RowIndex >= 0 && e.ColumnIndex == NUM(168785))
                 {
                     string ddd = KDataGridView.CurrentRow.Cells[NUM(168789)].Value.ToString();
                     string tak = DB.KEY(KEY(234143) + ddd);
