@@ -165,7 +165,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141513))
+                if (e.RowIndex >= 0 && e.ColumnIndex == c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(141513))
                 {
                     this.DeleteSelectedRow();
                 }
