@@ -105,7 +105,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == 2)
+                if (e.RowIndex >= 0 && e.ColumnIndex == 2)
                 {
                     string Code = BoardDataGridView.CurrentRow.Cells["UnictID"].Value.ToString();
                     DB.MyDictionary.Clear();
