@@ -70,7 +70,7 @@ namespace FentaTec
         {
             try
             {
-                if (b.ColumnIndex == 7)
+                if (b.RowIndex >= 0 && b.ColumnIndex == 7)
                 {
                     string id = dataGridViewMain.CurrentRow.Cells[0].Value.ToString();
                     string result = DB.KEY("DELE" + id);
