@@ -184,7 +184,7 @@ namespace FentaTec
         {
             // Column index 4 is the delete column. A row is removed only when both the detail
             // lookup and the worker_detail Trader lookup return "0".
-            if (e.ColumnIndex == 4)
+            if (e.RowIndex >= 0 && e.ColumnIndex == 4)
             {
                 string fl = DB.KEY("SELECT trim(trader) as trader from detail where trim(zoneid) = '" + MySqlHelper.EscapeString(current) + "'");
                 // The second lookup runs only when no detail row matched.
