@@ -3,7 +3,7 @@ namespace FentaTec
     public static partial class Caccounting
     {
         /// <summary>
-        /// Adds a saved product's ID to the link table of products (KalaShetab), as FkalaAx.3.cs does when a
+        /// Adds a saved product's ID to the link table of products (KalaShetab), as FkalaAx.Handlers.cs does when a
         /// link system is chosen in its ComboBox1 ("add the kala table's id to the kala-to-Shetab table").
         /// </summary>
         public static void AddNewIDKala(string idKala)

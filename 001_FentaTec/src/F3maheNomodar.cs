@@ -10,7 +10,7 @@ namespace FentaTec
 {
     public partial class F3maheNomodar : FInheritance
     {
-        // The controls of this window (built in InitializeComponent, F3maheNomodar.3.cs).
+        // The controls of this window (built in InitializeComponent, F3maheNomodar.Designer.cs).
         private Panel pnlTop;
         private Label lblIcon;
         private RoundButton btnShow;

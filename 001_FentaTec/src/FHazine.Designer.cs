@@ -8,7 +8,7 @@ using JComboBox = FentaTec.BrilatraComboBox;
 namespace FentaTec
 {
     // The expenses window's InitializeComponent, which no file held: just the controls that
-    // FHazine.cs, FHazine.2.cs and FHazine.3.cs use, each of their handlers wired to its control.
+    // FHazine.cs, FHazine.Grid.cs and FHazine.TreeMenu.cs use, each of their handlers wired to its control.
     public partial class FHazine
     {
         /// <summary>The expense documents' table that the list, the search and the print read.</summary>

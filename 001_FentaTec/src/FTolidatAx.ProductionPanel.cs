@@ -6,9 +6,9 @@ using MySqlConnector;
 
 namespace FentaTec
 {
-    // The production part of FTolidatAx that FTolidatAx.2.cs works on (a Sanad record, its consumed
+    // The production part of FTolidatAx that FTolidatAx.Production.cs works on (a Sanad record, its consumed
     // materials in MasarefKala, its barcodes and totals). No designer file held these controls; they
-    // are built here, on their own panel, with each handler of FTolidatAx.2.cs wired to its control.
+    // are built here, on their own panel, with each handler of FTolidatAx.Production.cs wired to its control.
     public partial class FTolidatAx
     {
         private Panel panelTolid;
@@ -117,7 +117,7 @@ namespace FentaTec
             panelTolid.Height = 330;
             panelTolid.Name = "panelTolid";
 
-            // Cells 0-12 as FTolidatAx.2.cs reads them: 0 row number, 4 material id, 6 delete, 7 row id,
+            // Cells 0-12 as FTolidatAx.Production.cs reads them: 0 row number, 4 material id, 6 delete, 7 row id,
             // 8 material price, 9 quantity, 10 unit, 12 cost.
             for (int i = 0; i < 13; i++)
                 DGContainer.Columns.Add("dgc" + i, i == 6 ? "حذف" : "");

@@ -5,8 +5,8 @@ namespace FentaTec
 {
     partial class FfaktorRasmi
     {
-        // The controls that cf067d272b0193fc5da30ba40975b2641 (FfaktorRasmi.3.cs) builds, under the
-        // names FfaktorRasmi.2.cs and .3.cs use; the designer's own Name is given beside each.
+        // The controls that cf067d272b0193fc5da30ba40975b2641 (FfaktorRasmi.Layout.cs) builds, under the
+        // names FfaktorRasmi.Handlers.cs and .Layout.cs use; the designer's own Name is given beside each.
         private System.Windows.Forms.Panel c57e420ac1e52826c9fa8d106135e789c; // PanelHeader
         private A.PersianDateTextBox cb493e7b4bad2904055dcea435bb6acba; // TAAfterMain_Viraiesh
         private FentaTec.MyTextBox_Str c81e04589fe2392dafe10e659f842ca78; // TAAfterMain_Mablagh
@@ -58,7 +58,7 @@ namespace FentaTec
         private A.CaptionLabel cdbf68aa0b5993bf1b2cc5b43784b800d; // checkDocTafsili
         private System.Windows.Forms.Panel ce32a8d4cbdd08e9bd9754da22499d8ec; // TAAfterMain_Tools
 
-        // State that FfaktorRasmi.2.cs and .4.cs keep between events.
+        // State that FfaktorRasmi.Handlers.cs and .SelectProduct.cs keep between events.
         private string c3b17c2da6121bd26b15a9cdcf1ad6a7a = "";   // whether the invoice row is still to be inserted
         private string cf71dcdec557c0ba02484f8b499c25b61 = "";   // the chosen goods' key / incoming price
         private string cba37ec5750e5e2d04c38c13633bfaafe = "";   // the chosen goods' customer price
@@ -78,7 +78,7 @@ namespace FentaTec
         private string tablenameMoshtari => tableNameFaktorOmoomi;
 
         /// <summary>
-        /// Builds the window (FfaktorRasmi.3.cs) and joins the names FfaktorRasmi.cs uses to the
+        /// Builds the window (FfaktorRasmi.Layout.cs) and joins the names FfaktorRasmi.cs uses to the
         /// controls built there.
         /// </summary>
         private void InitializeComponent()
@@ -129,13 +129,13 @@ namespace FentaTec
             DB.MyDictionary.Clear();
         }
 
-        // Events that FfaktorRasmi.3.cs wires and whose handler bodies no file holds.
+        // Events that FfaktorRasmi.Layout.cs wires and whose handler bodies no file holds.
         private void c6febb4d67592e2421203add52878f671(object sender, DataGridViewCellEventArgs e) { }
         private void cf5dd66f3ec12587bb7e321e56b1f5dd4(object sender, DataGridViewCellEventArgs e) { }
     }
 
     /// <summary>
-    /// Another name of the program's hidden text (see A/TextTable.cs): FfaktorRasmi.2.cs reads its
+    /// Another name of the program's hidden text (see A/TextTable.cs): FfaktorRasmi.Handlers.cs reads its
     /// fixed values through it. The values are not part of the source; every one answers "".
     /// </summary>
     internal static class Class1

@@ -5,7 +5,7 @@ namespace FentaTec
 {
     partial class FfaktorRasmiAx
     {
-        // Controls of the line window that the code uses and FfaktorRasmiAx.0.cs does not declare.
+        // Controls of the line window that the code uses and FfaktorRasmiAx.Setup.cs does not declare.
         private FentaTec.ShortcutButton btnSelectKala;
         private FentaTec.MyTextBox_Str txtSharhKala;
         private FentaTec.BrilatraComboBox cmbNoeAmaliat;
@@ -28,7 +28,7 @@ namespace FentaTec
         private System.Windows.Forms.TextBox txtSearch;
         private System.Windows.Forms.Panel pnlFields;
 
-        // State of FfaktorRasmiAx.cs and .2.cs.
+        // State of FfaktorRasmiAx.cs and .Search.cs.
         private string codeKala = "";
         private string daramad = "";
         private double purchasePrice;
@@ -40,7 +40,7 @@ namespace FentaTec
         private bool isLoadingKala;
         private string _lastSearchTerm = "";
 
-        // Names FfaktorRasmiAx.cs and .2.cs give to what FfaktorRasmiAx.0.cs declares.
+        // Names FfaktorRasmiAx.cs and .Search.cs give to what FfaktorRasmiAx.Setup.cs declares.
         private string idFaktor => fkFaktor;
         private string idMoshtari => custCode;
         private MyTextBox_Str txtNameKala => txtKala;
@@ -513,7 +513,7 @@ namespace FentaTec
             this.ResumeLayout(false);
         }
 
-        /// <summary>The search timer's tick runs the search (FfaktorRasmiAx.2.cs).</summary>
+        /// <summary>The search timer's tick runs the search (FfaktorRasmiAx.Search.cs).</summary>
         private void timer_Tick(object sender, EventArgs e)
         {
             txtSearch_TextChanged(sender, e);

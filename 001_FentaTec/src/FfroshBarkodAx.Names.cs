@@ -10,7 +10,7 @@ namespace FentaTec
     /// (FfroshBarkodAx.Designer.cs) builds the controls under renamed identifiers in
     /// cf067d272b0193fc5da30ba40975b2641, the body of InitializeComponent; FfroshBarkodAx.cs declares
     /// the same controls under plain names (the two sets match control for control by type, and by
-    /// panel and use where a type holds several), FfroshBarkodAx.2.cs calls the payment boxes under
+    /// panel and use where a type holds several), FfroshBarkodAx.StockAndPayment.cs calls the payment boxes under
     /// further names, and .3/.4 use the designer's names. Each name is pointed at the
     /// FfroshBarkodAx.cs field; the designer's event handlers are pointed at the handlers the pieces
     /// hold.
@@ -101,7 +101,7 @@ namespace FentaTec
         private bool c8afacfbea16d12aa307da9cbcffe9cfd;
         private Timer c3c92967b334b8c9ebb4f1ccca3eddfe3;
 
-        // FfroshBarkodAx.2.cs names (the payment of the basket: total, cash, card and the remainder).
+        // FfroshBarkodAx.StockAndPayment.cs names (the payment of the basket: total, cash, card and the remainder).
         private DataGridView cGridMore => myDataGridView1;
         private MyTextBox_Str cb94_ID => txtFID;
         private global::A.NumberSeparatorTextBox cb114_Random_Total => txtTotalPriceM;
@@ -258,7 +258,7 @@ namespace FentaTec
     }
 
     /// <summary>
-    /// A named value that FfroshBarkodAx.4.cs writes into each new line (its order column). Like
+    /// A named value that FfroshBarkodAx.Barcode.cs writes into each new line (its order column). Like
     /// the hidden tables its value is not part of the source; it starts empty.
     /// </summary>
     internal static class SlaveName

@@ -7,7 +7,7 @@ using Yelow = A.CaptionLabel;
 namespace FentaTec
 {
     // The rest of FfroshBarkodAx_takhfif's designer part: the fields that
-    // FfroshBarkodAx_takhfif.Designer.JMy9uvfwgEO7VO1LKG.cs builds (it declares none), the
+    // FfroshBarkodAx_takhfif.Layout.cs builds (it declares none), the
     // controls that the window's code (FfroshBarkodAx_takhfif.cs, .2, .3) uses and that designer
     // does not build, and CreateMyCotrols, which the constructors call.
     public partial class FfroshBarkodAx_takhfif

@@ -5,16 +5,16 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     /// <summary>
-    /// Joins the pieces of Ffroshjadid (the sale invoice window). Its designer (Ffroshjadid.4.cs)
+    /// Joins the pieces of Ffroshjadid (the sale invoice window). Its designer (Ffroshjadid.Layout.cs)
     /// builds the controls under renamed identifiers; Ffroshjadid.cs declares the same controls under
     /// plain names (the two sets match control for control by type, and by parent panel and use
-    /// where a type holds several), and Ffroshjadid.2.cs / .3.cs / ffroshjadid.5.cs call them under
+    /// where a type holds several), and Ffroshjadid.Handlers.cs / .CodeEntry.cs / Ffroshjadid.SelectItem.cs call them under
     /// further names. Each other name is pointed at the Ffroshjadid.cs field below; the designer's
     /// event handlers are pointed at the handlers the pieces hold.
     /// </summary>
     public partial class Ffroshjadid
     {
-        // The designer's names (Ffroshjadid.4.cs).
+        // The designer's names (Ffroshjadid.Layout.cs).
         private System.Windows.Forms.Panel c57e420ac1e52826c9fa8d106135e789c { get { return Pfroosh1; } set { Pfroosh1 = value; } }
         private System.Windows.Forms.Panel c4e42ecd66818d8b39d6b13fe2f4b8dee { get { return panel45; } set { panel45 = value; } }
         private System.Windows.Forms.Panel c56fa0820618d44a28c4378c69ba144f8 { get { return panel46; } set { panel46 = value; } }
@@ -82,7 +82,7 @@ namespace FentaTec
         private System.Windows.Forms.Button cb973114299d29e3a66897fce65189ddd { get { return BTNFIND_MOSHTARI; } set { BTNFIND_MOSHTARI = value; } }
         private System.Windows.Forms.Button c08e730cdc28b37fec3989db1e31e9dd0 { get { return BTNFIND_TAFZILI; } set { BTNFIND_TAFZILI = value; } }
 
-        // Ffroshjadid.2.cs names.
+        // Ffroshjadid.Handlers.cs names.
         private DataGridView dg1 => DG;
         private MyTextBox_Str txtfact => TXTVARDNAMI;
         private FentaTec.BrilatraComboBox ctype => CmbMoshtari;
@@ -96,7 +96,7 @@ namespace FentaTec
         private global::A.NumberSeparatorTextBox casheh => LRLJam;
         private CGridHelperLocation.GridPosition LocationBackup { get { return GridPosition_pnlKala; } set { GridPosition_pnlKala = value; } }
 
-        // Ffroshjadid.3.cs names (the return-of-sale panel).
+        // Ffroshjadid.CodeEntry.cs names (the return-of-sale panel).
         private DataGridView dataGridView1 => DG;
         private MyTextBox_Str txtCode => TXTVARDNAMI;
         private MyTextBox_Str customE2 => TXTVARDNAMI;
@@ -110,7 +110,7 @@ namespace FentaTec
         // The customer's account code, which Ffroshpanel hands to CfroshHesab.Hesab as detailtafzili.
         private string codefk { get { return detailtafzili; } set { detailtafzili = value; } }
 
-        // ffroshjadid.5.cs names.
+        // Ffroshjadid.SelectItem.cs names.
         private string cf71dcdec557c0ba02484f8b499c25b61 { get { return detailtafzili; } set { detailtafzili = value; } }
         private object c523f5b0a831271dd9ac3a59f67e84f23 => sender;
         private EventArgs c8af51aa745e9a4bfbc645728bfaaf472 => e;

@@ -13,13 +13,13 @@ namespace FentaTec
     /// The designer part of FfroshjadidAx (a line of a sale invoice). FfroshjadidAx.Designer.cs
     /// builds another window under this class name (see repeats), so the sale line's controls are
     /// built here. The pieces call the same controls and values under three sets of names:
-    /// FfroshjadidAx.cs (txtTedad, txtFee, cmbKala, _fk_kala, ...), FfroshjadidAx.2.cs (txtsellradif,
+    /// FfroshjadidAx.cs (txtTedad, txtFee, cmbKala, _fk_kala, ...), FfroshjadidAx.SaleLine.cs (txtsellradif,
     /// labsellfee, Kala, esmekalaex, ...) and the renamed identifiers of .3/.4; the latter two are
     /// joined to the first below, by what each piece does with them.
     /// </summary>
     public partial class FfroshjadidAx
     {
-        // FfroshjadidAx.2.cs names.
+        // FfroshjadidAx.SaleLine.cs names.
         private MyTextBox_Num txtsellradif => txtTedad;
         private MyTextBox_Num labsellfee => txtFee;
         private MyTextBox_Str txtsellfee => txtFroshRaghami;
@@ -38,7 +38,7 @@ namespace FentaTec
         private string IdSanad { get { return _fk_faktor; } set { _fk_faktor = value; } }
         private string Sellnumber1 { get { return _idrecord; } set { _idrecord = value; } }
 
-        // Renamed identifiers of FfroshjadidAx.3.cs / .4.cs.
+        // Renamed identifiers of FfroshjadidAx.Search.cs / .LoadProduct.cs.
         private bool ccd8d174a7d3b8d95d11c29ad618716ad { get { return _flag; } set { _flag = value; } }
         private ComboBox c6a378f65a184cf63308628a5fef517f2 => pooyage;
         private string ceec9a642da9bcbfd9434f195fb4d5655 { get { return _fk_kala; } set { _fk_kala = value; } }

@@ -13,13 +13,13 @@ namespace FentaTec
     /// <summary>
     /// The designer part of Ffroshjadid_takhfif, which no file held. Its pieces call the same
     /// controls and values under two sets of names: Ffroshjadid_takhfif.cs (bigGridview,
-    /// txtFaktorFroosh, cmbMoshtari, ...) and Ffroshjadid_takhfif.2.cs (dgvFactor, Codefactor_tb,
+    /// txtFaktorFroosh, cmbMoshtari, ...) and Ffroshjadid_takhfif.Handlers.cs (dgvFactor, Codefactor_tb,
     /// NameMoshtari_cb, ...); the second names are joined to the first below. The return-of-sale
-    /// panel of Ffroshjadid_takhfif.3.cs keeps its own controls.
+    /// panel of Ffroshjadid_takhfif.Discount.cs keeps its own controls.
     /// </summary>
     public partial class Ffroshjadid_takhfif
     {
-        // Ffroshjadid_takhfif.2.cs names for the controls and values of Ffroshjadid_takhfif.cs.
+        // Ffroshjadid_takhfif.Handlers.cs names for the controls and values of Ffroshjadid_takhfif.cs.
         private DataGridView dgvFactor => bigGridview;
         private MyTextBox_Str Codefactor_tb => txtFaktorFroosh;
         private ComboBoxEx NameMoshtari_cb => cmbMoshtari;
@@ -59,7 +59,7 @@ namespace FentaTec
         private Panel pnlSabad;
         private TextBox Ghlm1;
 
-        // The return-of-sale panel (Ffroshjadid_takhfif.3.cs).
+        // The return-of-sale panel (Ffroshjadid_takhfif.Discount.cs).
         private TextBox cbb17b76d613de871776cc68de261d992;
         private TextBox c2a8600b5f7f1e6153be0fc9b9a3ca6f7;
         private DataGridView c5142a7e1b558a572df0b5513552db8d5;
@@ -321,7 +321,7 @@ namespace FentaTec
             groupBoxEx1.Controls.Add(textBox1);
             textBox1.Location = new System.Drawing.Point(6, 10);
 
-            // cb3c2dac…: the return-of-sale panel (Ffroshjadid_takhfif.3.cs), opened by its check box
+            // cb3c2dac…: the return-of-sale panel (Ffroshjadid_takhfif.Discount.cs), opened by its check box
             c6f9de2a7ea2923cf24b81a655170ca34.Location = new System.Drawing.Point(480, 112);
             c6f9de2a7ea2923cf24b81a655170ca34.Size = new System.Drawing.Size(120, 24);
             c6f9de2a7ea2923cf24b81a655170ca34.CheckedChanged += new EventHandler(Ptakhfif_VisibleChanged);

@@ -3,7 +3,7 @@ namespace FentaTec
     partial class Fprint
     {
         /// <summary>
-        /// The report preview fills the form; PV_Load_1 (Fprint.2.cs) loads the chosen report when
+        /// The report preview fills the form; PV_Load_1 (Fprint.ReportSetup.cs) loads the chosen report when
         /// the form opens.
         /// </summary>
         private void InitializeComponent()

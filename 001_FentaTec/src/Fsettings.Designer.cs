@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 namespace FentaTec
 {
-    // The designer part of the settings window that no file held: the controls that Fsettings.2.cs (load)
-    // and Fsettings.3.cs (save and the page handlers) use, on the four pages declared in Fsettings.cs, with
-    // each handler wired. The c... names are controls that Fsettings.2.cs fills and no other file names.
+    // The designer part of the settings window that no file held: the controls that Fsettings.Load.cs (load)
+    // and Fsettings.Handlers.cs (save and the page handlers) use, on the four pages declared in Fsettings.cs, with
+    // each handler wired. The c... names are controls that Fsettings.Load.cs fills and no other file names.
     public partial class Fsettings
     {
         private BrilatraComboBox cmbDefaultPrint;

@@ -2519,7 +2519,7 @@ namespace FentaTec
             this.mnuTolidat.Text = "تولیدات";
             this.mnuTolidat.Click += new System.EventHandler(this.Tolidat_Click);
             //
-            // the controls of Main.9.cs's access rights
+            // the controls of Main.Access.cs's access rights
             //
             this.c76bdf6e7f0d7bbba30d5ae8e1b542108.Name = "c76bdf6e7f0d7bbba30d5ae8e1b542108";
             this.ccad87a4555c1d6e5a21bf5977811ddd6.Name = "ccad87a4555c1d6e5a21bf5977811ddd6";

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 
 namespace FentaTec
 {
-    // Members that Main.cs .. Main.10.cs use and that no file held. Each is written from its
+    // Members that Main.cs .. Main.ChartPlacement.cs use and that no file held. Each is written from its
     // callers, its name and the comments beside the calls.
     public partial class Main : Form
     {
-        // Main.5.cs (RefreshDashboard): one case per month of cmbReportMonth, whose items are
+        // Main.DashboardChart.cs (RefreshDashboard): one case per month of cmbReportMonth, whose items are
         // Cdate's month names, and the first and last day of that month.
         const string case0 = nameof(Cdate.MonthName.فروردین), case1 = "/01/01", case2 = "/01/31";
         const string case3 = nameof(Cdate.MonthName.اردیبهشت), case4 = "/02/01", case5 = "/02/31";
@@ -23,7 +23,7 @@ namespace FentaTec
         const string case30 = nameof(Cdate.MonthName.بهمن), case31 = "/11/01", case32 = "/11/30";
         const string case33 = nameof(Cdate.MonthName.اسفند), case34 = "/12/01", case35 = "/12/30";
         // The date range that follows each query's date column, and the queries of Chart1
-        // (Main.6.cs) for the same figures: expenses, paid expenses, purchases counted as
+        // (Main.ChartAndSalesTab.cs) for the same figures: expenses, paid expenses, purchases counted as
         // expenses when _KharidAsHazine is "true", and sales.
         const string case36 = " between '", case37 = "' and '", case38 = "'";
         const string case75 = "select sum(fph_Bed_s) from favrid_p where fph_kind='hazine' and fph_date";
@@ -32,7 +32,7 @@ namespace FentaTec
         const string case82 = "select sum(fko_mbdarsad) from fakhrean where fko_date";
         const string case78 = "select sum(fph_Bed_s) from favrid_p where fph_kind='frosh' and fph_date";
 
-        // Main.8.cs: the three periods of the figures panel (today, this week, this month).
+        // Main.SummaryCards.cs: the three periods of the figures panel (today, this week, this month).
         const int _type1 = 1, _type2 = 2, _type3 = 3;
         const string _txtSaleAverage = "امروز", _txtSalaries = "هفته جاری", _txtBalance = "ماه جاری";
         const string _D = "تاریخ: ";
@@ -42,17 +42,17 @@ namespace FentaTec
         // When the window was made; the help button starts blinking from here (timer1_Tick).
         DateTime c163d9f65b7af34aba820469d4c239f53 = DateTime.Now;
         bool c157542147085f88aad70b06548953132 = false;
-        // Main.4.cs: which of the three status tabs is drawn selected.
+        // Main.TabHandlers.cs: which of the three status tabs is drawn selected.
         string c6a5efca5c885d8bdeb459b184004d4a3 = "0";
 
-        // Main.3.cs / Main.6.cs: the chart's view.
+        // Main.MonthlyReport.cs / Main.ChartAndSalesTab.cs: the chart's view.
         string _LastState = "";
         string hazine_frosh = "frosh";
         string peigiri_filter = "";
         string chart_main_filter = "_monthly_";
         bool isDarkMode = false;
 
-        // Main.7.cs. Nothing sets _OnlyOneStart, so it keeps its default (false) and the licence
+        // Main.MenuHandlers.cs. Nothing sets _OnlyOneStart, so it keeps its default (false) and the licence
         // labels are not read again on each activation.
         bool _OnlyOneStart;
         string _SoftwareName = "";
@@ -128,14 +128,14 @@ namespace FentaTec
             dshChartPanel.ForeColor = dark ? Cvariables._ForeColor : Color.Black;
         }
 
-        // Main.8.cs: after half an hour the help button is shown as a prompt.
+        // Main.SummaryCards.cs: after half an hour the help button is shown as a prompt.
         private void colReport35()
         {
             c39a4f4155e02949358133709f206b103.Visible = true;
             c39a4f4155e02949358133709f206b103.BringToFront();
         }
 
-        // Main.4.cs: the status tabs are redrawn, then the figures of the current period.
+        // Main.TabHandlers.cs: the status tabs are redrawn, then the figures of the current period.
         private void cdc0532f06f0348867dfc62bfa179f3a3()
         {
             ChangeData();
@@ -168,7 +168,7 @@ namespace FentaTec
             Hesabha_Click(sender, e);
         }
 
-        // Main.6.cs: btn_refresh_daily empties pnlDaily and starts bgw_daily; the list is built
+        // Main.ChartAndSalesTab.cs: btn_refresh_daily empties pnlDaily and starts bgw_daily; the list is built
         // again on the UI thread when the worker is done.
         private void bgw_daily_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -208,7 +208,7 @@ namespace FentaTec
             BALK1.Close();
         }
 
-        // Main.6.cs: the warehouse tab of the ribbon.
+        // Main.ChartAndSalesTab.cs: the warehouse tab of the ribbon.
         private void btn_tab_anbar_Click(object sender, EventArgs e)
         {
             tabControlMain.SelectedTab = tabPageAnbar;

@@ -3,7 +3,7 @@ namespace FentaTec
 {
     /// <summary>
     /// Data shapes for costing; the first-in-first-out reading of the purchases is in
-    /// CFifoLast.2.cs.
+    /// CFifoLast.Purchases.cs.
     /// </summary>
     public static partial class CFifoLast
     {

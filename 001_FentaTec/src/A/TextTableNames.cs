@@ -1,5 +1,5 @@
 // Two more names of the program's hidden value tables (A/TextTable.cs, A/NumberTable.cs), which
-// FfroshjadidAx.3.cs imports with `using static A.TextTable;` / `using static A.NumberTable;` and
+// FfroshjadidAx.Search.cs imports with `using static A.TextTable;` / `using static A.NumberTable;` and
 // reads as TOTEXTX(n) / TOINTX(n): each member passes the index on.
 namespace A
 {

@@ -118,7 +118,7 @@ namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
         private ReminderTableAdapter _reminderTableAdapter;
         private sefareshTableAdapter _sefareshTableAdapter;
 
-        // The same fields under the names that TableAdapterManager.2.cs, .3.cs and .Designer.cs read them by.
+        // The same fields under the names that TableAdapterManager.UpdateRows.cs, .UpdateAll.cs and .Designer.cs read them by.
         private global::System.Data.IDbConnection c67485c0831cc928a0db221df40a9677f => this._connection;
         private ReminderTableAdapter _ReminderTableAdapter => this._reminderTableAdapter;
         private ZfaktorRasmiTableAdapter _ZfaktorRasmiTableAdapter => this._zfaktorRasmiTableAdapter;

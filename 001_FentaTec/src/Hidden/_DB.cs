@@ -1,7 +1,7 @@
 namespace FentaTec
 {
     /// <summary>
-    /// Named table names that FfroshBarkodAx_takhfif.4.cs reads (`DB._Event.from + _DB.dbName.kala + " where ..."`)
+    /// Named table names that FfroshBarkodAx_takhfif.Barcode.cs reads (`DB._Event.from + _DB.dbName.kala + " where ..."`)
     /// and that no file of the first commit holds. Like DB's other named values (DB.Named.cs) their
     /// values are not part of the source; each starts empty.
     /// </summary>

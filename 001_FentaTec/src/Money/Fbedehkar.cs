@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     /// <summary>
-    /// The debtors list that Main's "بدهکار" menu opens (Main.7.cs Bedehkar_Click), the
+    /// The debtors list that Main's "بدهکار" menu opens (Main.MenuHandlers.cs Bedehkar_Click), the
     /// counterpart of Fbestankar: the debtor accounts (FactorBedehkar), a new one through
     /// FbedehkarAx, an edit on double click, and the payments of one (FbedehkarPay) or its delete
     /// from the row's last two cells.

@@ -1,7 +1,7 @@
 namespace FentaTec
 {
     /// <summary>
-    /// The named values that FfroshjadidAx.2.cs reads (CNum: numbers such as indexes, digits and
+    /// The named values that FfroshjadidAx.SaleLine.cs reads (CNum: numbers such as indexes, digits and
     /// bounds; CPlain: texts such as SQL pieces, column names and captions). Like the hidden tables
     /// (A/TextTable.cs) their values are not part of the source: each starts at its type's empty
     /// value.

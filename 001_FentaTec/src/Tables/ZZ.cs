@@ -2,7 +2,7 @@ namespace FentaTec
 {
     /// <summary>
     /// Another name of the program's hidden value tables (A/TextTable.cs, A/NumberTable.cs), read
-    /// by Ffroshjadid.3.cs as ZZ.MySql[n] / ZZ.Msg[n] (text) and ZZ.Int32[n] (numbers): each
+    /// by Ffroshjadid.CodeEntry.cs as ZZ.MySql[n] / ZZ.Msg[n] (text) and ZZ.Int32[n] (numbers): each
     /// indexer passes the index on.
     /// </summary>
     internal static class ZZ
@@ -23,7 +23,7 @@ namespace FentaTec
     }
 
     /// <summary>
-    /// Named values of the sale windows (Ffroshjadid.2.cs / .3.cs / ffroshjadid.5.cs) that no file
+    /// Named values of the sale windows (Ffroshjadid.Handlers.cs / .CodeEntry.cs / Ffroshjadid.SelectItem.cs) that no file
     /// holds: a table name, row heights of the suggestion list, a print kind and a flag. Like the
     /// hidden tables their values are not part of the source; each starts at its type's empty value.
     /// </summary>
