@@ -57,7 +57,7 @@ namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
     public partial class ReminderTableAdapter : TableAdapterBase { }
     public partial class sefareshTableAdapter : TableAdapterBase { }
 
-    // chapkharid's adapter is built by its InitAdapter (ChalakMySqlDataSetTableAdapters/chapkharidTableAdapter.cs) on OleDb.
+    // chapkharid's adapter is built by its InitAdapter (chapkharidTableAdapter.InitAdapter.cs) on OleDb.
     public partial class chapkharidTableAdapter {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
         private global::System.Data.OleDb.OleDbConnection _connection;
