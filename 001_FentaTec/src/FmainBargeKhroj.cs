@@ -2,8 +2,6 @@ using A;
 using System;
 using System.Windows.Forms;
 
-using c82143cc8f7474daf90254724e95ca80d = FentaTec.ShortcutButton;
-using ce96d19aa47aea420b67e47093495475b = FentaTec.BrilatraComboBox;
 namespace FentaTec
 {
     public class FmainBargeKhroj : FInheritance
@@ -11,14 +9,14 @@ namespace FentaTec
         Panel panelMain;
         DataGridView dgvInvoiceItems;
         Panel panelTop;
-        ce96d19aa47aea420b67e47093495475b cmbCustomer;
+        BrilatraComboBox cmbCustomer;
         Label lblInvoice;
-        ce96d19aa47aea420b67e47093495475b cmbInvoice;
+        BrilatraComboBox cmbInvoice;
         Label lblCustomer;
         DataGridView dgvExitSlips;
-        c82143cc8f7474daf90254724e95ca80d btnNewSlip;
-        c82143cc8f7474daf90254724e95ca80d btnPrint;
-        c82143cc8f7474daf90254724e95ca80d btnSpare;
+        ShortcutButton btnNewSlip;
+        ShortcutButton btnPrint;
+        ShortcutButton btnSpare;
         Panel panelButtons;
         private DataGridViewTextBoxColumn colItemId;
         private DataGridViewTextBoxColumn colItemRow;
@@ -343,7 +341,7 @@ namespace FentaTec
             this.colItemQuantity = new DataGridViewTextBoxColumn();
             this.colItemDelivered = new DataGridViewTextBoxColumn();
             this.colItemRemaining = new DataGridViewTextBoxColumn();
-            this.btnNewSlip = new c82143cc8f7474daf90254724e95ca80d();
+            this.btnNewSlip = new ShortcutButton();
             this.dgvExitSlips = new DataGridView();
             this.colSlipId = new DataGridViewTextBoxColumn();
             this.colSlipRow = new DataGridViewTextBoxColumn();
@@ -353,12 +351,12 @@ namespace FentaTec
             this.colSlipDelete = new DataGridViewTextBoxColumn();
             this.colSlipPrint = new DataGridViewTextBoxColumn();
             this.panelTop = new Panel();
-            this.cmbInvoice = new ce96d19aa47aea420b67e47093495475b();
+            this.cmbInvoice = new BrilatraComboBox();
             this.lblInvoice = new Label();
-            this.cmbCustomer = new ce96d19aa47aea420b67e47093495475b();
+            this.cmbCustomer = new BrilatraComboBox();
             this.lblCustomer = new Label();
-            this.btnSpare = new c82143cc8f7474daf90254724e95ca80d();
-            this.btnPrint = new c82143cc8f7474daf90254724e95ca80d();
+            this.btnSpare = new ShortcutButton();
+            this.btnPrint = new ShortcutButton();
             this.panelButtons = new Panel();
             ((System.ComponentModel.ISupportInitialize)(this.dgvInvoiceItems)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvExitSlips)).BeginInit();

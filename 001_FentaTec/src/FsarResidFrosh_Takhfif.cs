@@ -6,48 +6,43 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using c710b37dd32d4d934d064f5ab607ab7f9 = A.CaptionLabel;
-using c82143cc8f7474daf90254724e95ca80d = FentaTec.ShortcutButton;
-using cdbb1c9d0b41597799c08b4c72ccfddf3 = A.NumberSeparatorTextBox;
-using ce96d19aa47aea420b67e47093495475b = FentaTec.BrilatraComboBox;
-using c0006245fadb152402599da4737f9d9b2 = A.PersianDateTextBox;
 namespace FentaTec
 {
     public partial class FsarResidFrosh_Takhfif : FInheritance
     {
         private System.Windows.Forms.Panel panFoot;
 
-        private c82143cc8f7474daf90254724e95ca80d butSave;
+        private ShortcutButton butSave;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labTitle;
+        private CaptionLabel labTitle;
 
         private MyTextBox_Str txtShomareSabt;
 
-        private cdbb1c9d0b41597799c08b4c72ccfddf3 txtFinalPrice;
+        private NumberSeparatorTextBox txtFinalPrice;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labFinalPrice;
+        private CaptionLabel labFinalPrice;
 
-        private c0006245fadb152402599da4737f9d9b2 txtPursantPrimWorker;
+        private PersianDateTextBox txtPursantPrimWorker;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labPursantPrimWorker;
+        private CaptionLabel labPursantPrimWorker;
 
         private System.Windows.Forms.Label labFaktorCustomer;
 
         private System.Windows.Forms.Label labKindCount;
 
-        private cdbb1c9d0b41597799c08b4c72ccfddf3 txtPercentTakhfif;
+        private NumberSeparatorTextBox txtPercentTakhfif;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labPercentTakhfif;
+        private CaptionLabel labPercentTakhfif;
 
         private System.Windows.Forms.Button butCalculatePrice;
 
-        private cdbb1c9d0b41597799c08b4c72ccfddf3 txtMahsoolVahed;
+        private NumberSeparatorTextBox txtMahsoolVahed;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labShomareSabt;
+        private CaptionLabel labShomareSabt;
 
-        private ce96d19aa47aea420b67e47093495475b cmbUnitPrice;
+        private BrilatraComboBox cmbUnitPrice;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labUnitPrice;
+        private CaptionLabel labUnitPrice;
 
         private System.Windows.Forms.Label labMahsoolVahed;
 
@@ -55,19 +50,19 @@ namespace FentaTec
 
         private System.Windows.Forms.Label labModirFaktor;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 butWorkers;
+        private CaptionLabel butWorkers;
 
-        private cdbb1c9d0b41597799c08b4c72ccfddf3 txtPorsantAmount;
+        private NumberSeparatorTextBox txtPorsantAmount;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labPorsantAmount;
+        private CaptionLabel labPorsantAmount;
 
-        private cdbb1c9d0b41597799c08b4c72ccfddf3 txtFixedPercent;
+        private NumberSeparatorTextBox txtFixedPercent;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labFixedPercent;
+        private CaptionLabel labFixedPercent;
 
-        private ce96d19aa47aea420b67e47093495475b cmbWorker;
+        private BrilatraComboBox cmbWorker;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labWorker;
+        private CaptionLabel labWorker;
 
         private System.Windows.Forms.Label labWorkersHeader;
 
@@ -77,13 +72,13 @@ namespace FentaTec
 
         private System.Windows.Forms.Button butSelectFactor;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labFactorInfo;
+        private CaptionLabel labFactorInfo;
 
         private MyTextBox_Str txtFactorInfo;
 
         private System.Windows.Forms.Label labFactorKind;
 
-        private c710b37dd32d4d934d064f5ab607ab7f9 labReferenceNumber;
+        private CaptionLabel labReferenceNumber;
 
         private MyTextBox_Str txtReferenceNumber;
 

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using A;
 
-using c82143cc8f7474daf90254724e95ca80d = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     public class FbackUpReminder : FInheritance
@@ -20,7 +19,7 @@ namespace FentaTec
         private Panel pnlBottom;
         private Label lblBottomText;
         private Label lblSeparator;
-        private c82143cc8f7474daf90254724e95ca80d btnBackup;
+        private ShortcutButton btnBackup;
         private PersianCalendar persianCalendar = new PersianCalendar();
         private System.ComponentModel.IContainer components = null;
 
@@ -153,7 +152,7 @@ namespace FentaTec
             lblNotice = new Label();
             lblDescription = new Label();
             picIcon = new PictureBox();
-            btnBackup = new c82143cc8f7474daf90254724e95ca80d();
+            btnBackup = new ShortcutButton();
             lblSeparator = new Label();
             lblBottomText = new Label();
             pnlBottom = new Panel();
