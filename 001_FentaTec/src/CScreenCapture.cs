@@ -11,7 +11,7 @@ namespace FentaTec
         /// order Left, Top, Right, Bottom.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
-        private struct Rectanglec
+        private struct RECT
         {
             public int Left;
             public int Top;
@@ -26,7 +26,7 @@ namespace FentaTec
         public static extern IntPtr GetDesktopWindow();
 
         [DllImport("user32.dll")]
-        private static extern IntPtr GetWindowRect(IntPtr hWnd, ref Rectanglec rect);
+        private static extern IntPtr GetWindowRect(IntPtr hWnd, ref RECT rect);
 
         public static Image CaptureDesktop()
         {
@@ -44,7 +44,7 @@ namespace FentaTec
         /// </summary>
         public static Bitmap CaptureWindow(IntPtr handle)
         {
-            var rc = new Rectanglec();
+            var rc = new RECT();
             GetWindowRect(handle, ref rc);
 
             // Right and Bottom are exclusive edges. A window from (100,50) to (900,650) gives an
