@@ -50,7 +50,7 @@ public class FchangePriceDarsad_Kharid : FInheritance
 	private void IconTextBox1_Leave(object sender, EventArgs e)
 	{
 		// Accepts 0 to 20 inclusive; non-numeric text is flagged as an error.
-		if ((!float.TryParse(txt1.Text, out float darsad) || darsad > (float)20 || darsad < (float)0) ? true : false)
+		if (!float.TryParse(txt1.Text, out float darsad) || darsad > 20f || darsad < 0f)
 		{
 			ErrorProvider1.SetError(txt1, "لطفا درصد را به درستی وارد کنيد");
 			txt1.Focus();

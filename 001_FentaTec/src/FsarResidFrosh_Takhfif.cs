@@ -363,7 +363,7 @@ namespace FentaTec
         {
             // Accepted values run from 1 to 100 inclusive. Focus is sent back so the user cannot
             // leave the field with a value outside that range.
-            if ((!float.TryParse(txtPercentTakhfif.Text, out float percentTakhfif) || percentTakhfif > 100f || percentTakhfif < 1f) ? true : false)
+            if (!float.TryParse(txtPercentTakhfif.Text, out float percentTakhfif) || percentTakhfif > 100f || percentTakhfif < 1f)
             {
                 errorProvider.SetError(txtPercentTakhfif, cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(62969));
                 txtPercentTakhfif.Focus();
@@ -377,7 +377,7 @@ namespace FentaTec
         private void txtFixedPercent_Leave(object sender, EventArgs e)
         {
             // The same 1 to 100 range applies to the fixed commission percentage.
-            if ((!float.TryParse(txtFixedPercent.Text, out float fixedPercent) || fixedPercent > 100f || fixedPercent < 1f) ? true : false)
+            if (!float.TryParse(txtFixedPercent.Text, out float fixedPercent) || fixedPercent > 100f || fixedPercent < 1f)
             {
                 errorProvider.SetError(txtFixedPercent, cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(62969));
                 txtFixedPercent.Focus();
