@@ -55,8 +55,7 @@ namespace FentaTec
         private void EditAccounTotal(string IDAccount)
         {
             string B = DB.KEY("SELECT Bed FROM Account WHERE IDAccount=" + IDAccount);
-            string P = PayAmount;
-            double total = Convert.ToDouble(B) - Convert.ToDouble(P);
+            double total = Convert.ToDouble(B) - Convert.ToDouble(PayAmount);
 
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("Bed", total.ToString());
