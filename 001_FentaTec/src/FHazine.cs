@@ -214,7 +214,7 @@ namespace FentaTec
                 e.Node.ForeColor = Color.White;
                 // A group or root click leaves href empty, so no single item is chosen.
                 href = "";
-                lblstatistics.Text = "ازمایشی  " + _treeView.SelectedNode.Text.ToString();
+                lblstatistics.Text = "ازمایشی  " + _treeView.SelectedNode.Text;
             }
             LoadData("");
         }

@@ -135,7 +135,7 @@ namespace FentaTec
 				e.Node.BackColor = Color.FromArgb(Numbers.c178dbe6af99ec66879e47a23a99fc283(204237), Numbers.c178dbe6af99ec66879e47a23a99fc283(204241), Numbers.c178dbe6af99ec66879e47a23a99fc283(204245));
 				e.Node.ForeColor = Color.White;
 				this.subGroupId = "";
-				this.pathLabel.Text = Texts.c63a425f8bee05fb004c0344733af43b3(270876) + this.groupTree.SelectedNode.Text.ToString();
+				this.pathLabel.Text = Texts.c63a425f8bee05fb004c0344733af43b3(270876) + this.groupTree.SelectedNode.Text;
 			}
 			this.ShowList("");
 		}
