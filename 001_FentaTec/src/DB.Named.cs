@@ -22,9 +22,6 @@ namespace FentaTec
         /// <summary>Another name of the hidden text table (A/TextTable.cs).</summary>
         public static string UpdateDate(int index) => A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(index);
 
-        /// <summary>Another name of KEY2: the first row of the query, one string per column.</summary>
-        public static string[] BaseShowDate(string sql) => KEY2(sql);
-
         public static class _Event { public static string from = ""; }
         public static class pos
         {

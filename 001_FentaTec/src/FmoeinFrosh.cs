@@ -80,7 +80,7 @@ namespace FentaTec
             ConfigureColumns ();
             DB.AddToComboBox("select concat(Name,' ',Family) from tblmoshtari ", cmbMoshtari);
             cmbChap.SelectedItem = "فروش";
-            string[] ShamsiDate = DB.BaseShowDate(DB.BaseErsalDate);
+            string[] ShamsiDate = DB.KEY2(DB.BaseErsalDate);
             txtFrom.Text = ShamsiDate[Cvariables.MonthDay].ToString();
             txtTo.Text = ShamsiDate[Cvariables.day].ToString();
         }
@@ -99,7 +99,7 @@ namespace FentaTec
 
             DB.AddToComboBox("select concat(Name,' ',Family) from tblmoshtari", cmbMoshtari);
             cmbChap.SelectedItem = "فروش";
-            string[] ShamsiDate = DB.BaseShowDate(DB.BaseErsalDate);
+            string[] ShamsiDate = DB.KEY2(DB.BaseErsalDate);
             txtFrom.Text = ShamsiDate[Cvariables.MonthDay].ToString();
             txtTo.Text = ShamsiDate[Cvariables.day].ToString();
 
