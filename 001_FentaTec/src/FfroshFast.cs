@@ -131,7 +131,7 @@ namespace FentaTec
         {
             // ReloadForm is a string flag that is compared with "true". It is cleared on every
             // activation, so each request causes at most one reload.
-            if (Cvariables.ReloadForm == "true")
+            if (Cvariables.ReloadForm == InFormName.ReloadOtherForm)
                 RefreshGrid();
             Cvariables.ReloadForm = "";
         }
