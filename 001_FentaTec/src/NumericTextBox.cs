@@ -43,7 +43,7 @@ namespace FentaTec
             base.OnKeyPress(e);
             // Enter is swallowed here so it makes no beep or line break; moving on to the next
             // field is left to the key-down handling.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 e.Handled = true;
             // Control characters (below 32) such as backspace pass through; any other non-digit is
             // turned into char 0 so it is not inserted.
