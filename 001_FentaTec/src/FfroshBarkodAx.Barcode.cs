@@ -12,7 +12,7 @@ namespace FentaTec
     {
         private void FocuseDocument()
         {
-            cc0a0fb6cdab1bb8bb408d33521f6c0bf.Select(0, 0);
+            cmbKind.Select(0, 0);
         }
 
         private static string EscapeSqlText(string value)
@@ -29,7 +29,7 @@ namespace FentaTec
             var keyUser = DB.KEY2("SELECT CodeUpKey, DarsadSoud, GhaymatForush  FROM key_list WHERE Code='" + EscapeSqlText(barCode) + "'");
             var userCodeInLoop = keyUser[0].ToString();
 
-            int rows = c5142a7e1b558a572df0b5513552db8d5.RowCount;
+            int rows = myDataGridView1.RowCount;
 
             var keyUser2 = DB.KEY2("SELECT  MAX(SN) , CodeID,Name FROM key_list WHERE CodeUpKey='" + EscapeSqlText(userCodeInLoop) + "'");
             if (keyUser2[2] != "nothing")
@@ -53,42 +53,42 @@ namespace FentaTec
                     DarsadSoud = DarsadSoud2;
                 }
 
-                c5142a7e1b558a572df0b5513552db8d5.Rows.Add(CodeID, rows.ToString(), Name, SlaveName.TartibTarie, Mojodi, Caccounting.SeRaghami(Ghaemat),
+                myDataGridView1.Rows.Add(CodeID, rows.ToString(), Name, SlaveName.TartibTarie, Mojodi, Caccounting.SeRaghami(Ghaemat),
                     Caccounting.SeRaghami(Ghaemat),
                     DarsadSoud,
                     "", "", "");
 
 
 
-                c0130d41cceb85da6cba99a568fd5962c.Text = "";
-                c0130d41cceb85da6cba99a568fd5962c.Focus();
+                txtTarikh.Text = "";
+                txtTarikh.Focus();
 
 
-                c22c9f60f32c0f1532f12028965b8d1c6.Visible = false;
-                if (c5142a7e1b558a572df0b5513552db8d5.Rows.Count > 20)
+                label3.Visible = false;
+                if (myDataGridView1.Rows.Count > 20)
                 {
-                    var l = (c5142a7e1b558a572df0b5513552db8d5.Rows.Count - 1) - 20;
-                    c5142a7e1b558a572df0b5513552db8d5.ClearSelection();
-                    c5142a7e1b558a572df0b5513552db8d5.Rows[l].Selected = true;
-                    c5142a7e1b558a572df0b5513552db8d5.CurrentCell = c5142a7e1b558a572df0b5513552db8d5.Rows[l].Cells[0];
-                    c5142a7e1b558a572df0b5513552db8d5.FirstDisplayedScrollingRowIndex = l;
+                    var l = (myDataGridView1.Rows.Count - 1) - 20;
+                    myDataGridView1.ClearSelection();
+                    myDataGridView1.Rows[l].Selected = true;
+                    myDataGridView1.CurrentCell = myDataGridView1.Rows[l].Cells[0];
+                    myDataGridView1.FirstDisplayedScrollingRowIndex = l;
                 }
 
 
             }
             else // else for 'if key_list.code exist'
             {
-                c22c9f60f32c0f1532f12028965b8d1c6.Visible = true;
+                label3.Visible = true;
 
-                c0130d41cceb85da6cba99a568fd5962c.Focus();
-                c0130d41cceb85da6cba99a568fd5962c.SelectAll();
+                txtTarikh.Focus();
+                txtTarikh.SelectAll();
             }
             FocusTedad();
 
             c55d3545d20b11e8b3e2081a51f5b8e9b = false;
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = true;
-            c54fd9979fb7ee4aaed095b50aa562e1b.Text = "";
-            c54fd9979fb7ee4aaed095b50aa562e1b.Focus();
+            pnlListKala.Visible = true;
+            textBox1.Text = "";
+            textBox1.Focus();
 
 
         }

@@ -10,10 +10,10 @@ namespace FentaTec
     public partial class FfroshBarkodAx : FInheritance
     {
         private void radTakhfifKala_CheckedChanged(object sender, EventArgs e)
-        { cc36d0d9eb782caa8ebf0a2982528e535 = DB.KEY(Cvariables._TakhfifKala + c225d553045bf77857dce4b1f18f5201a.Text.Replace("'", "''") + "'"); }
+        { cc36d0d9eb782caa8ebf0a2982528e535 = DB.KEY(Cvariables._TakhfifKala + myDataGridViewComboBoxColumn1.Text.Replace("'", "''") + "'"); }
 
         private void radTakhfifMoshtari_CheckedChanged(object sender, EventArgs e)
-        { c5c657e5957858bb01be1c32bf33a9e59 = DB.KEY(Cvariables._TakhfifKala + cad640e867cc938ed21eb0172f01fee27.Text.Replace("'", "''") + "'"); }
+        { c5c657e5957858bb01be1c32bf33a9e59 = DB.KEY(Cvariables._TakhfifKala + myDataGridViewComboBoxColumn11.Text.Replace("'", "''") + "'"); }
 
         private void rCashFactor_CheckedChanged(object sender, EventArgs e)
         {
@@ -22,12 +22,12 @@ namespace FentaTec
 
             string FroshCode;
 
-            if (cc1b280cf5b1abc8b0d7cb089998470e0 == "ریزفروش فنی") FroshCode = c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text; else
-                FroshCode = c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text;
+            if (cmbKind.Text == "ریزفروش فنی") FroshCode = txtFID.Text; else
+                FroshCode = txtFID.Text;
 
             // The short path prints directly; the other path runs SarfaslBahesab first and prints
             // only when the flag it leaves set is true.
-            if ((cc1b280cf5b1abc8b0d7cb089998470e0 == "ریزفروش فنی" && c55d3545d20b11e8b3e2081a51f5b8e9b == false) || (cc1b280cf5b1abc8b0d7cb089998470e0 != "ریزفروش فنی"))
+            if ((cmbKind.Text == "ریزفروش فنی" && c55d3545d20b11e8b3e2081a51f5b8e9b == false) || (cmbKind.Text != "ریزفروش فنی"))
             {
                 CchapFrosh.Chap(FroshCode, "", false);
             }
@@ -45,12 +45,12 @@ namespace FentaTec
             // In this branch the code is taken from the database expression, which cuts the text
             // after the '/' that lies within the last characters of cldescription, dropping its
             // final character.
-            if (cc1b280cf5b1abc8b0d7cb089998470e0 == "ریزفروش فنی") FroshCode = c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text; else
+            if (cmbKind.Text == "ریزفروش فنی") FroshCode = txtFID.Text; else
                 FroshCode = DB.KEY(@"RIGHT(LEFT(cldescription, LEN(cldescription) - 1), LEN(LEFT(cldescription, LEN(cldescription) - 1)) - CHARINDEX('/', LEFT(cldescription, LEN(cldescription) - 1), LEN(LEFT(cldescription, LEN(cldescription) - 1)) - 8))" +
 "+ CASE WHEN LEN(LEFT(cldescription, LEN(cldescription) - 1)) = CHARINDEX('/', LEFT(cldescription, LEN(cldescription) - 1), LEN(LEFT(cldescription, LEN(cldescription) - 1)) - 8) THEN '/' ELSE '' END");
 
 
-            if ((cc1b280cf5b1abc8b0d7cb089998470e0 == "ریزفروش فنی" && c55d3545d20b11e8b3e2081a51f5b8e9b == false) || (cc1b280cf5b1abc8b0d7cb089998470e0 != "ریزفروش فنی"))
+            if ((cmbKind.Text == "ریزفروش فنی" && c55d3545d20b11e8b3e2081a51f5b8e9b == false) || (cmbKind.Text != "ریزفروش فنی"))
             {
                 CchapFrosh.Chap(FroshCode, "binatpos", false);
             }
@@ -74,13 +74,13 @@ namespace FentaTec
             if (e.Exception.Message == "DataGridViewComboBoxCell value is not valid.")
             {
 
-                object value = c5142a7e1b558a572df0b5513552db8d5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                object value = myDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 
                 //check whether the cell value exist in the combobox Item list. 
 
                 //If not add that vALue to the Item List of that combobox
 
-                DataGridViewComboBoxColumn cboCell = (DataGridViewComboBoxColumn)c5142a7e1b558a572df0b5513552db8d5.Columns[e.ColumnIndex];
+                DataGridViewComboBoxColumn cboCell = (DataGridViewComboBoxColumn)myDataGridView1.Columns[e.ColumnIndex];
 
                 // Contains guards against adding the same value twice when the error repeats for
                 // the same cell.
@@ -103,17 +103,17 @@ namespace FentaTec
 
         private void TxtPriceSell_Validated(object sender, EventArgs e)
         {
-            if (ce93493965b66cc098170d501c32fff3e.Text == "")
-                ce93493965b66cc098170d501c32fff3e.Text = "0";
+            if (txtTotalTakfif.Text == "")
+                txtTotalTakfif.Text = "0";
             // The remaining amount is the stored total minus this entered value, e.g. 150000 -
             // 20000 gives 130000, and it is copied to the box that is later sent to the card
             // terminal.
-            ca6b35ae014bc63bdbc4cfab4c85f8005.Text = (ce31742194567760c73d29076e082541a - Convert.ToDouble(ce93493965b66cc098170d501c32fff3e.Text)).ToString();
-            ca23133ad16bb7d4cd5f0d47be443d301.Text = ca6b35ae014bc63bdbc4cfab4c85f8005.Text;
+            txtTotalPriceM.Text = (b_TotalMablagh - Convert.ToDouble(txtTotalTakfif.Text)).ToString();
+            masiremoshtari.Text = txtTotalPriceM.Text;
             // Both derived fields are reset to zero whenever the entered value changes, so they
             // are recomputed from the new remaining amount.
-            c0046e975a3ac34982006eda65f4242ad.Text = "0";
-            c79d69d06e5cad1022aa816c1ec7b719a.Text = "0";
+            txtTotalMaliyat.Text = "0";
+            lblBimeh.Text = "0";
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
@@ -136,16 +136,16 @@ namespace FentaTec
 
         private void SetColumnWidths()
         {
-            c5142a7e1b558a572df0b5513552db8d5.Columns[1].Width = 40;
-            c5142a7e1b558a572df0b5513552db8d5.Columns[2].Width = 200;
-            c5142a7e1b558a572df0b5513552db8d5.Columns[3].Width = 70;
-            c5142a7e1b558a572df0b5513552db8d5.Columns[4].Width = 75;
-            c5142a7e1b558a572df0b5513552db8d5.Columns[5].Width = 75;
-            c5142a7e1b558a572df0b5513552db8d5.Columns[6].Width = 100;
+            myDataGridView1.Columns[1].Width = 40;
+            myDataGridView1.Columns[2].Width = 200;
+            myDataGridView1.Columns[3].Width = 70;
+            myDataGridView1.Columns[4].Width = 75;
+            myDataGridView1.Columns[5].Width = 75;
+            myDataGridView1.Columns[6].Width = 100;
             // The last column takes the grid width minus a fixed 230 pixels, so it grows and
             // shrinks with the grid.
-            int t = c5142a7e1b558a572df0b5513552db8d5.Width - 30 - 200;
-            c5142a7e1b558a572df0b5513552db8d5.Columns[8].Width = t;
+            int t = myDataGridView1.Width - 30 - 200;
+            myDataGridView1.Columns[8].Width = t;
         }
 
         private void btnExt_Click(object sender, EventArgs e)
@@ -156,16 +156,16 @@ namespace FentaTec
             FDraretoUi fDrareto = new FDraretoUi();
 
             fDrareto.Show();
-            new FSendToPos(ca23133ad16bb7d4cd5f0d47be443d301.Text).ShowDialog();
+            new FSendToPos(masiremoshtari.Text).ShowDialog();
             fDrareto.Close();
 
             if (Cvariables._PosReturn == true)
             {
-                ce6bf4bb306ecfe800634f0e3a1e6e6a9.Visible = true;
+                myPanel3.Visible = true;
             }
             else
             {
-                ce6bf4bb306ecfe800634f0e3a1e6e6a9.Visible = false;
+                myPanel3.Visible = false;
             }
         }
 
@@ -173,12 +173,12 @@ namespace FentaTec
         {
             // Only counts from 0 to 5 are accepted; outside that range the error is shown and
             // focus is kept on the box. Non-numeric text throws from Convert.ToSingle.
-            if (c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text == "" || Convert.ToSingle(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text) > 5 || Convert.ToSingle(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text) < 0)
+            if (myTextBox1.Text == "" || Convert.ToSingle(myTextBox1.Text) > 5 || Convert.ToSingle(myTextBox1.Text) < 0)
             {
-                c36657abb16cfcee7ede6a1261462550d.SetError(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5, "تعداد مورد اشتباه است");
-                c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Focus();
+                errorProvider1.SetError(myTextBox1, "تعداد مورد اشتباه است");
+                myTextBox1.Focus();
             }
-            else { c36657abb16cfcee7ede6a1261462550d.Clear(); }
+            else { errorProvider1.Clear(); }
         }
 
         private void txtNumFish_TextChanged(object sender, EventArgs e)
@@ -188,11 +188,11 @@ namespace FentaTec
                 // The value is the amount with the currency text removed, times the count, divided
                 // by 10 and rounded, e.g. 12500 * 3 / 10 = 3750. Any parse failure falls to the
                 // catch and writes 0.
-                var p = Math.Round((Convert.ToDouble(c64cf7cda847eb07beb6a17ab95d05be5.Text.Replace(Cvariables._VahedPoli, "")) * Convert.ToDouble(c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text)) / 10);
+                var p = Math.Round((Convert.ToDouble(txtTotalPrice.Text.Replace(Cvariables._VahedPoli, "")) * Convert.ToDouble(myTextBox1.Text)) / 10);
 
-                ce93493965b66cc098170d501c32fff3e.Text = p.ToString();
+                txtTotalTakfif.Text = p.ToString();
             }
-            catch { ce93493965b66cc098170d501c32fff3e.Text = 0.ToString(); }
+            catch { txtTotalTakfif.Text = 0.ToString(); }
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
@@ -202,13 +202,13 @@ namespace FentaTec
 
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
-            if (c1d22b3e04f42993eb3c602745abf2ace.Checked)
+            if (CheckBox1.Checked)
             {
-                c90a6cad671ba54e8e59aff8c5cbb8b35.Visible = true; c79d69d06e5cad1022aa816c1ec7b719a.Visible = true;
+                myLabel13.Visible = true; lblBimeh.Visible = true;
             }
             else
             {
-                c90a6cad671ba54e8e59aff8c5cbb8b35.Visible = false; c79d69d06e5cad1022aa816c1ec7b719a.Visible = false;
+                myLabel13.Visible = false; lblBimeh.Visible = false;
             }
         }
 
@@ -237,9 +237,9 @@ namespace FentaTec
                 // the next barcode; SuppressKeyPress stops the key from reaching the box.
                 CreateInvoceAx();
 
-                c0130d41cceb85da6cba99a568fd5962c.Clear();
-                c0130d41cceb85da6cba99a568fd5962c.Focus();
-                c0130d41cceb85da6cba99a568fd5962c.SelectAll();
+                txtTarikh.Clear();
+                txtTarikh.Focus();
+                txtTarikh.SelectAll();
                 e.Handled = true;
                 e.SuppressKeyPress = true;
 
@@ -257,7 +257,7 @@ namespace FentaTec
         {
             c3c92967b334b8c9ebb4f1ccca3eddfe3.Stop();
 
-            string currentText = c54fd9979fb7ee4aaed095b50aa562e1b.Text.Trim();
+            string currentText = textBox1.Text.Trim();
 
             // Repeated ticks with unchanged text do nothing, which avoids a second database query
             // for the same input.
@@ -269,7 +269,7 @@ namespace FentaTec
             // only at 990 characters or more.
             if (currentText.Length < 990)
             {
-                ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = false;
+                pnlListKala.Visible = false;
             }
             else
             {
@@ -282,11 +282,11 @@ namespace FentaTec
         {
             // Layout is suspended and the panel hidden while rows are rebuilt, so it is not
             // redrawn once per added row.
-            ce32a8d4cbdd08e9bd9754da22499d8ec.SuspendLayout();
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = false;
+            pnlListKala.SuspendLayout();
+            pnlListKala.Visible = false;
             var oldItems = new List<Control>();
-            foreach (Control c in ce32a8d4cbdd08e9bd9754da22499d8ec.Controls) oldItems.Add(c);
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Clear();
+            foreach (Control c in pnlListKala.Controls) oldItems.Add(c);
+            pnlListKala.Controls.Clear();
             foreach (var c in oldItems) c.Dispose();
 
             int y = 10;
@@ -296,24 +296,24 @@ namespace FentaTec
                 row._Title = item;
                 row.Location = new Point(10, y);
                 row.ItemClicked += UcKala_ItemClicked;
-                ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Add(row);
+                pnlListKala.Controls.Add(row);
                 // Each row is placed 8 pixels below the previous one, starting at 10, and the
                 // panel height adds 20 at the end.
                 y += row.Height + 8;
             }
 
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Height = y + 20;
+            pnlListKala.Height = y + 20;
             // The panel is shown only when at least one suggestion exists; an empty list leaves
             // it hidden.
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = items.Count > 0;
-            ce32a8d4cbdd08e9bd9754da22499d8ec.ResumeLayout();
+            pnlListKala.Visible = items.Count > 0;
+            pnlListKala.ResumeLayout();
         }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                c07f00e30cc005fd02c12482ad28663db?.Dispose();
+                components?.Dispose();
             }
             base.Dispose(disposing);
         }
