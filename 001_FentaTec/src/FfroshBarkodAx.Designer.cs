@@ -115,7 +115,7 @@ namespace FentaTec
             this.myNumericBox1.TabIndex = 36;
             this.myNumericBox1.Text = "تاب";
             this.myNumericBox1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.myNumericBox1.Click += new System.EventHandler(this.cc2b696149ecc9ba740e656e25c44c2b9);
+            this.myNumericBox1.Click += new System.EventHandler(this.c33Bt_Exit_Click);
             // 
             // errorProvider1
             // 
@@ -182,9 +182,9 @@ namespace FentaTec
             this.myDataGridView1.ShowCellToolTips = false;
             this.myDataGridView1.Size = new System.Drawing.Size(619, 195);
             this.myDataGridView1.TabIndex = 50;
-            this.myDataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c18d4ed063eea34e03d66eac3601d9a48);
-            this.myDataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.c9d1dc5791e712e853e1491cec804296b);
-            this.myDataGridView1.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.c8ccefd5331fc0277f8f510fe9e287fbe);
+            this.myDataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.myDataGridView1_CellClick);
+            this.myDataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.cGridMore_CellValueChanged);
+            this.myDataGridView1.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.grd_DataError);
             // 
             // Column1
             // 
@@ -302,7 +302,7 @@ namespace FentaTec
             this.myLabel1.Size = new System.Drawing.Size(244, 63);
             this.myLabel1.TabIndex = 7;
             this.myLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.myLabel1.Click += new System.EventHandler(this.c2b274e04b6e7828a78d5dff2e3f8ce71);
+            this.myLabel1.Click += new System.EventHandler(this.cmdKasBuh_Click);
             // 
             // label1
             // 
@@ -339,7 +339,7 @@ namespace FentaTec
             this.textBox1.Size = new System.Drawing.Size(224, 25);
             this.textBox1.TabIndex = 3;
             this.textBox1.TabStop = false;
-            this.textBox1.TextChanged += new System.EventHandler(this.c50ba222d6dc664ea866d652a8d6bd4e6);
+            this.textBox1.TextChanged += new System.EventHandler(this.txtCustomer_TextChanged);
             // 
             // myLabel2
             // 
@@ -389,8 +389,8 @@ namespace FentaTec
             this.txtTarikh.Size = new System.Drawing.Size(160, 51);
             this.txtTarikh.SmallSize = false;
             this.txtTarikh.TabIndex = 1;
-            this.txtTarikh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.c9bc69ab8c26c4b009b692c30f37fc132);
-            this.txtTarikh.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.c6d99b541a456292c8c29bd25934e8c61);
+            this.txtTarikh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FfroshBarkod_KeyDown);
+            this.txtTarikh.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Form_PreviewKeyDown);
             // 
             // label3
             // 
@@ -449,7 +449,7 @@ namespace FentaTec
             this.myLabel4.Size = new System.Drawing.Size(53, 39);
             this.myLabel4.TabIndex = 5;
             this.myLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.myLabel4.Click += new System.EventHandler(this.c15e4cd12ed80b1da57e8686205045581);
+            this.myLabel4.Click += new System.EventHandler(this.ثبتقیمتفروشToolStripMenuItem_Click);
             // 
             // txtDate
             // 
@@ -521,7 +521,7 @@ namespace FentaTec
             this.cmbKind.Size = new System.Drawing.Size(201, 32);
             this.cmbKind.TabIndex = 9;
             this.cmbKind.TabStop = false;
-            this.cmbKind.SelectedIndexChanged += new System.EventHandler(this.c580a4598c3c50c854d4a6b76d4ba2c90);
+            this.cmbKind.SelectedIndexChanged += new System.EventHandler(this.SelectionComboCustommer2_SelectedIndexChanged);
             // 
             // myLabel7
             // 
@@ -545,7 +545,7 @@ namespace FentaTec
             this.button1.Text = "button1";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Visible = false;
-            this.button1.Click += new System.EventHandler(this.c4da12acecca7f3f5a63d3ff3cb2965bc);
+            this.button1.Click += new System.EventHandler(this.cmdCashbox_Click);
             // 
             // panel4
             // 
@@ -590,7 +590,7 @@ namespace FentaTec
             this.MyButtonEditTime.TabIndex = 6;
             this.MyButtonEditTime.Text = "خروج              ";
             this.MyButtonEditTime.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.MyButtonEditTime.Click += new System.EventHandler(this.cbf307bf6e49617deeb338701ca70e892);
+            this.MyButtonEditTime.Click += new System.EventHandler(this.rCashFactor_CheckedChanged);
             // 
             // myButton1
             // 
@@ -608,7 +608,7 @@ namespace FentaTec
             this.myButton1.TabIndex = 4;
             this.myButton1.Text = "ذخیره";
             this.myButton1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.myButton1.Click += new System.EventHandler(this.c103e6b1c134f5c725909e3471046d765);
+            this.myButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             // 
             // label5
             // 
@@ -655,8 +655,8 @@ namespace FentaTec
             this.myTextBox1.SmallSize = false;
             this.myTextBox1.TabIndex = 74;
             this.myTextBox1.Text = "0";
-            this.myTextBox1.TextChanged += new System.EventHandler(this.c19b114c4ca637c2781fe1b4256e1d980);
-            this.myTextBox1.Leave += new System.EventHandler(this.c4862f373a71f034a533c4c2b8b00d478);
+            this.myTextBox1.TextChanged += new System.EventHandler(this.txtNumFish_TextChanged);
+            this.myTextBox1.Leave += new System.EventHandler(this.txtNumFish_Validating);
             // 
             // txtTotalPriceM
             // 
@@ -676,7 +676,7 @@ namespace FentaTec
             this.txtTotalPriceM.SmallSize = false;
             this.txtTotalPriceM.TabIndex = 73;
             this.txtTotalPriceM.Text = "0";
-            this.txtTotalPriceM.TextChanged += new System.EventHandler(this.c85371ad8175a0775b031d0dda337cb39);
+            this.txtTotalPriceM.TextChanged += new System.EventHandler(this.TextBoxNaghdi_TextChanged);
             // 
             // label6
             // 
@@ -729,7 +729,7 @@ namespace FentaTec
             this.txtTotalTakfif.SmallSize = false;
             this.txtTotalTakfif.TabIndex = 72;
             this.txtTotalTakfif.Text = "0";
-            this.txtTotalTakfif.TextChanged += new System.EventHandler(this.c0f73333cb6901f380d03f742cb5346b2);
+            this.txtTotalTakfif.TextChanged += new System.EventHandler(this.TxtPriceSell_Validated);
             // 
             // myLabel8
             // 
@@ -815,7 +815,7 @@ namespace FentaTec
             this.myDataGridViewComboBoxColumn1.Sorted = true;
             this.myDataGridViewComboBoxColumn1.TabIndex = 66;
             this.myDataGridViewComboBoxColumn1.TabStop = false;
-            this.myDataGridViewComboBoxColumn1.SelectedIndexChanged += new System.EventHandler(this.c00ddf3baba75f689c9278673f4b89dad);
+            this.myDataGridViewComboBoxColumn1.SelectedIndexChanged += new System.EventHandler(this.radTakhfifKala_CheckedChanged);
             // 
             // txtTozih
             // 
@@ -862,7 +862,7 @@ namespace FentaTec
             this.masiremoshtari.TabIndex = 67;
             this.masiremoshtari.TabStop = false;
             this.masiremoshtari.Text = "0";
-            this.masiremoshtari.TextChanged += new System.EventHandler(this.c9a72372478c06eebef6a202fd1c875aa);
+            this.masiremoshtari.TextChanged += new System.EventHandler(this.cb3_ChkSum_CheckedChanged);
             // 
             // myLabel11
             // 
@@ -892,7 +892,7 @@ namespace FentaTec
             this.myDataGridViewComboBoxColumn11.Sorted = true;
             this.myDataGridViewComboBoxColumn11.TabIndex = 61;
             this.myDataGridViewComboBoxColumn11.TabStop = false;
-            this.myDataGridViewComboBoxColumn11.SelectedIndexChanged += new System.EventHandler(this.c90c64d3e71f67dbf9b5e13b3ae00c6a2);
+            this.myDataGridViewComboBoxColumn11.SelectedIndexChanged += new System.EventHandler(this.radTakhfifMoshtari_CheckedChanged);
             // 
             // txtTotalMaliyat
             // 
@@ -911,7 +911,7 @@ namespace FentaTec
             this.txtTotalMaliyat.TabIndex = 63;
             this.txtTotalMaliyat.TabStop = false;
             this.txtTotalMaliyat.Text = "0";
-            this.txtTotalMaliyat.TextChanged += new System.EventHandler(this.c0d7c04f170b6571c2ebfee4c3896faf2);
+            this.txtTotalMaliyat.TextChanged += new System.EventHandler(this.TextBoxNaghdi_TextChanged);
             // 
             // myLabel12
             // 
@@ -958,7 +958,7 @@ namespace FentaTec
             this.lblBimeh.TabStop = false;
             this.lblBimeh.Text = "0";
             this.lblBimeh.Visible = false;
-            this.lblBimeh.TextChanged += new System.EventHandler(this.cee5f2e18c080a9963476ac0805c4dd4e);
+            this.lblBimeh.TextChanged += new System.EventHandler(this.Control_SelectedIndexChanged);
             // 
             // myLabel13
             // 
@@ -983,7 +983,7 @@ namespace FentaTec
             this.CheckBox1.TabIndex = 71;
             this.CheckBox1.Text = "%";
             this.CheckBox1.UseVisualStyleBackColor = true;
-            this.CheckBox1.CheckedChanged += new System.EventHandler(this.ce3fce3c6ccd8a6bc2571716200ce0ae2);
+            this.CheckBox1.CheckedChanged += new System.EventHandler(this.CheckBox1_CheckedChanged);
             // 
             // pnlListKala
             // 
@@ -1003,7 +1003,7 @@ namespace FentaTec
             this.myPanel2.Radius = ((short)(5));
             this.myPanel2.Size = new System.Drawing.Size(55, 55);
             this.myPanel2.TabIndex = 73;
-            this.myPanel2.Click += new System.EventHandler(this.ce1218c24b9e6dbee9e7d974d3fd105bd);
+            this.myPanel2.Click += new System.EventHandler(this.btnExt_Click);
             // 
             // myPanel3
             // 
@@ -1043,8 +1043,8 @@ namespace FentaTec
             this.Controls.Add(this.myLabel13);
             this.Name = "c3e9614af3cae1d7d3490ce7716f9c40e";
             this.Text = "فروش";
-            this.Activated += new System.EventHandler(this.cf72f891065378bd8584c57e694f18e92);
-            this.Load += new System.EventHandler(this.c5a315ce8bc6b0d867eb647aa30f48eb5);
+            this.Activated += new System.EventHandler(this.Forosh_Factor_Parsi_Barkod_Acc_Shown);
+            this.Load += new System.EventHandler(this.ExcelList_Load);
             this.Controls.SetChildIndex(this.myLabel13, 0);
             this.Controls.SetChildIndex(this.myLabel11, 0);
             this.Controls.SetChildIndex(this.myLabel12, 0);

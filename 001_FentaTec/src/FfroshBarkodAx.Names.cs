@@ -50,32 +50,7 @@ namespace FentaTec
         private bool AddOrUpdateChanel;
 
         // The designer's handlers.
-        private void cc2b696149ecc9ba740e656e25c44c2b9(object a, EventArgs b) { c33Bt_Exit_Click(a, b); }
-        private void cbf307bf6e49617deeb338701ca70e892(object a, EventArgs b) { rCashFactor_CheckedChanged(a, b); }
-        private void c103e6b1c134f5c725909e3471046d765(object a, EventArgs b) { simpleButton1_Click(a, b); }
-        private void c4da12acecca7f3f5a63d3ff3cb2965bc(object a, EventArgs b) { cmdCashbox_Click(a, b); }
-        private void c2b274e04b6e7828a78d5dff2e3f8ce71(object a, EventArgs b) { cmdKasBuh_Click(a, b); }
-        private void c15e4cd12ed80b1da57e8686205045581(object a, EventArgs b) { ثبتقیمتفروشToolStripMenuItem_Click(a, b); }
-        private void c18d4ed063eea34e03d66eac3601d9a48(object a, DataGridViewCellEventArgs b) { checkBox1_CheckedChanged(a, b); }
-        private void c9d1dc5791e712e853e1491cec804296b(object a, DataGridViewCellEventArgs b) { cGridMore_CellValueChanged(a, b); }
-        private void c8ccefd5331fc0277f8f510fe9e287fbe(object a, DataGridViewDataErrorEventArgs b) { grd_DataError(a, b); }
-        private void c50ba222d6dc664ea866d652a8d6bd4e6(object a, EventArgs b) { txtCustomer_TextChanged(a, b); }
-        private void c9bc69ab8c26c4b009b692c30f37fc132(object a, KeyEventArgs b) { FfroshBarkod_KeyDown(a, b); }
-        private void c6d99b541a456292c8c29bd25934e8c61(object a, PreviewKeyDownEventArgs b) { Form_PreviewKeyDown(a, b); }
-        private void c580a4598c3c50c854d4a6b76d4ba2c90(object a, EventArgs b) { SelectionComboCustommer2_SelectedIndexChanged(a, b); }
-        private void c00ddf3baba75f689c9278673f4b89dad(object a, EventArgs b) { radTakhfifKala_CheckedChanged(a, b); }
-        private void c90c64d3e71f67dbf9b5e13b3ae00c6a2(object a, EventArgs b) { radTakhfifMoshtari_CheckedChanged(a, b); }
-        private void c19b114c4ca637c2781fe1b4256e1d980(object a, EventArgs b) { txtNumFish_TextChanged(a, b); }
-        private void c4862f373a71f034a533c4c2b8b00d478(object a, EventArgs b) { txtNumFish_Validating(a, b); }
-        private void c85371ad8175a0775b031d0dda337cb39(object a, EventArgs b) { TextBoxNaghdi_TextChanged(a, b); }
-        private void c0f73333cb6901f380d03f742cb5346b2(object a, EventArgs b) { TxtPriceSell_Validated(a, b); }
-        private void c9a72372478c06eebef6a202fd1c875aa(object a, EventArgs b) { cb3_ChkSum_CheckedChanged(a, b); }
-        private void c0d7c04f170b6571c2ebfee4c3896faf2(object a, EventArgs b) { TextBoxNaghdi_TextChanged(a, b); }
-        private void cee5f2e18c080a9963476ac0805c4dd4e(object a, EventArgs b) { Control_SelectedIndexChanged(a, b); }
-        private void ce3fce3c6ccd8a6bc2571716200ce0ae2(object a, EventArgs b) { CheckBox1_CheckedChanged(a, b); }
-        private void ce1218c24b9e6dbee9e7d974d3fd105bd(object a, EventArgs b) { btnExt_Click(a, b); }
-        private void cf72f891065378bd8584c57e694f18e92(object a, EventArgs b) { Forosh_Factor_Parsi_Barkod_Acc_Shown(a, b); }
-        private void c5a315ce8bc6b0d867eb647aa30f48eb5(object a, EventArgs b) { ExcelList_Load(a, b); }
+        private void myDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e) { checkBox1_CheckedChanged(sender, e); }
 
         /// <summary>
         /// Builds the window (cf067d272b0193fc5da30ba40975b2641 is its designer body), then what only
