@@ -608,7 +608,7 @@ namespace FentaTec
             this.myButton1.TabIndex = 4;
             this.myButton1.Text = "ذخیره";
             this.myButton1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.myButton1.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.myButton1.Click += new System.EventHandler(this.cmdCashbox_Click);
             // 
             // label5
             // 

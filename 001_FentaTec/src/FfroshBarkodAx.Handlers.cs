@@ -116,11 +116,6 @@ namespace FentaTec
             lblBimeh.Text = "0";
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
-        {
-            cmdKasCash(sender, e);
-        }
-
         private void cmdKasBuh_Click(object sender, EventArgs e)
         {
             Cvariables.AddFastcustomerName = "";

@@ -27,20 +27,6 @@ namespace FentaTec
         private Timer c3c92967b334b8c9ebb4f1ccca3eddfe3;
 
         // FfroshBarkodAx.StockAndPayment.cs names (the payment of the basket: total, cash, card and the remainder).
-        private DataGridView cGridMore => myDataGridView1;
-        private MyTextBox_Str cb94_ID => txtFID;
-        private global::A.NumberSeparatorTextBox cb114_Random_Total => txtTotalPriceM;
-        private global::A.NumberSeparatorTextBox cb130_Naqd => txtTotalMaliyat;
-        private global::A.NumberSeparatorTextBox cb1048_Cart => masiremoshtari;
-        private global::A.NumberSeparatorTextBox cb49_Mande => lblBimeh;
-        private global::A.CaptionLabel cb127_Label_Total => myLabel13;
-        private CheckBox cb3_ChkSum => CheckBox1;
-        private TextBox TextBoxCustomer => textBox1;
-        private global::A.RoundedButtonLabel LabelPayment => myPanel3;
-        private FentaTec.ShortcutButton PayButton1 => MyButtonEditTime;
-        private FentaTec.ShortcutButton PayButton2 => myButton1;
-        private FentaTec.ShortcutButton PayButton3 => myNumericBox1;
-        private string cb4_Num { get { return serial; } set { serial = value; } }
         private TextBox cb417_Code;
         private TextBox cb416_CusCode;
         private double Mande;
@@ -84,17 +70,6 @@ namespace FentaTec
             lblClock.Text = Cdate.Time();
         }
 
-        /// <summary>The two payment accounts were set: their discounts are read again.</summary>
-        private void vaxtchange(object sender, EventArgs e)
-        {
-            radTakhfifKala_CheckedChanged(sender, e);
-        }
-
-        private void vaxtchange2(object sender, EventArgs e)
-        {
-            radTakhfifMoshtari_CheckedChanged(sender, e);
-        }
-
         /// <summary>Starts the clock once the window is shown.</summary>
         private void Call_TimerType()
         {
@@ -108,7 +83,7 @@ namespace FentaTec
         private void Calculator()
         {
             double total = 0;
-            foreach (DataGridViewRow row in cGridMore.Rows)
+            foreach (DataGridViewRow row in myDataGridView1.Rows)
             {
                 double line;
                 if (row.Cells.Count > 12 && row.Cells[12].Value != null && double.TryParse(row.Cells[12].Value.ToString().Replace(",", ""), out line))
@@ -125,11 +100,6 @@ namespace FentaTec
         private void SarfaslBahesab(object sender, EventArgs e)
         {
             c618074497c2a553e5e2f21064ed95d20 = CheckMojodi();
-        }
-
-        private void cmdKasCash(object sender, EventArgs e)
-        {
-            cmdCashbox_Click(sender, e);
         }
 
         /// <summary>Enter in the barcode box adds the product of the scanned code as a line.</summary>

@@ -24,9 +24,9 @@ namespace FentaTec
                 blnFlag = true;
 
                 List<string> lstFinal = new List<string>();
-                for (int i = 0; i < cGridMore.Rows.Count; i++)
+                for (int i = 0; i < myDataGridView1.Rows.Count; i++)
                 {
-                    lstFinal.Add(cGridMore.Rows[i].Cells[4].Value.ToString());
+                    lstFinal.Add(myDataGridView1.Rows[i].Cells[4].Value.ToString());
                 }
                 // Rows are grouped by the item code in column 4, so an item on several lines is
                 // checked once with its quantities summed.
@@ -41,29 +41,29 @@ namespace FentaTec
                 foreach (var item in lis)
                 {
                     mV = 0;
-                    for (int i = 0; i < cGridMore.Rows.Count; i++)
+                    for (int i = 0; i < myDataGridView1.Rows.Count; i++)
                     {
                         // Each row is matched on column 4 against the distinct code, so mV is the
                         // total for one item across all its rows.
-                        if (cGridMore.Rows[i].Cells[4].Value.ToString() == item)
+                        if (myDataGridView1.Rows[i].Cells[4].Value.ToString() == item)
                         {
-                            nMz = cGridMore.Rows[i].Cells[10].Value.ToString();
+                            nMz = myDataGridView1.Rows[i].Cells[10].Value.ToString();
                             // For rows marked "بله" the full quantity in column 3 counts; other
                             // rows count only the quantity beyond what Serial_Hesab holds for the
                             // row's document.
                             if(nMz == "بله")
                             {
-                                mV += Convert.ToDouble(cGridMore.Rows[i].Cells[3].Value.ToString());
+                                mV += Convert.ToDouble(myDataGridView1.Rows[i].Cells[3].Value.ToString());
                             }
                             else
                             {
-                                string DocF1 = cGridMore.Rows[i].Cells[11].Value.ToString();
+                                string DocF1 = myDataGridView1.Rows[i].Cells[11].Value.ToString();
                                 long docNumber;
                                 // A non-numeric document number leaves docNumber at 0, and the
                                 // lookup then runs for Doc_Number = 0.
                                 long.TryParse(DocF1, out docNumber);
                                 double mIH = Convert.ToDouble(DB.KEY("Select Serial_Hesab from f1_trans_product_tbl Where Doc_Number = " + docNumber));
-                                double mPV = Convert.ToDouble(cGridMore.Rows[i].Cells[3].Value.ToString());
+                                double mPV = Convert.ToDouble(myDataGridView1.Rows[i].Cells[3].Value.ToString());
                                 // Example: quantity 5 with Serial_Hesab 3 adds 2 to the item's
                                 // total.
                                 mV += mPV - mIH;
@@ -71,8 +71,8 @@ namespace FentaTec
                             
                             // Warehouse and date come from the last matching row, so each item is
                             // checked against a single warehouse and date.
-                            anb = cGridMore.Rows[i].Cells[13].Value.ToString();
-                            del = cGridMore.Rows[i].Cells[15].Value.ToString();
+                            anb = myDataGridView1.Rows[i].Cells[13].Value.ToString();
+                            del = myDataGridView1.Rows[i].Cells[15].Value.ToString();
                         }
                     }
                     // Each item is packed as code@quantity@warehouse@date and records are
@@ -125,12 +125,12 @@ namespace FentaTec
         private void cb144_Basket()
         {
             DB.MyDictionary.Clear();
-            DB.MyDictionary.Add("factor_id", cb94_ID.Text);
+            DB.MyDictionary.Add("factor_id", txtFID.Text);
 
             // Deleting by factor_id first keeps a second run from doubling the payment rows.
             DB.DeleteSingle("foroshbarkod_trans_temp", false);
 
-            if (Convert.ToDouble(cb130_Naqd.Text) > 0)
+            if (Convert.ToDouble(txtTotalMaliyat.Text) > 0)
             {
                 string naghdiType = "";
                 // A POS return message replaces the fixed cash type label and is cleared further
@@ -145,32 +145,32 @@ namespace FentaTec
                 }
 
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add("doc_number", cb4_Num);
-                DB.MyDictionary.Add("value", cb130_Naqd.Text);
+                DB.MyDictionary.Add("doc_number", serial);
+                DB.MyDictionary.Add("value", txtTotalMaliyat.Text);
                 DB.MyDictionary.Add("doc_code", cb417_Code.Text);
                 DB.MyDictionary.Add("description", "نقدی");
                 DB.MyDictionary.Add("naghdi_type", naghdiType);
                 DB.MyDictionary.Add("return_ok", NaqdReturnOk);
                 DB.MyDictionary.Add("cus_code", cb416_CusCode.Text);
-                DB.MyDictionary.Add("factor_id", cb94_ID.Text);
+                DB.MyDictionary.Add("factor_id", txtFID.Text);
                 DB.MyDictionary.Add("datetime", Cdate.Time());
                 DB.MyDictionary.Add("user_id", Cvariables.IDUser);
                 DB.Insert("foroshbarkod_trans_temp", false);
             }
 
-            if (Convert.ToDouble(cb1048_Cart.Text) > 0)
+            if (Convert.ToDouble(masiremoshtari.Text) > 0)
             {
                 string naghdiType = "CARD_PAYMENT_TYPE";
 
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add("doc_number", cb4_Num);
-                DB.MyDictionary.Add("value", cb1048_Cart.Text);
+                DB.MyDictionary.Add("doc_number", serial);
+                DB.MyDictionary.Add("value", masiremoshtari.Text);
                 DB.MyDictionary.Add("doc_code", cb417_Code.Text);
                 DB.MyDictionary.Add("description", "کارتخوان");
                 DB.MyDictionary.Add("naghdi_type", naghdiType);
                 DB.MyDictionary.Add("return_ok", CartReturnOk);
                 DB.MyDictionary.Add("cus_code", cb416_CusCode.Text);
-                DB.MyDictionary.Add("factor_id", cb94_ID.Text);
+                DB.MyDictionary.Add("factor_id", txtFID.Text);
                 DB.MyDictionary.Add("datetime", Cdate.Time());
                 DB.MyDictionary.Add("user_id", Cvariables.IDUser);
                 DB.Insert("foroshbarkod_trans_temp", false);
@@ -179,14 +179,14 @@ namespace FentaTec
             // Resetting the amounts after both inserts stops the same payment from being recorded
             // again on the next basket.
             Mande = 0;
-            cb130_Naqd.Text = "0";
-            cb1048_Cart.Text = "0";
+            txtTotalMaliyat.Text = "0";
+            masiremoshtari.Text = "0";
             Cvariables._PosReturn = false;
 
-            LabelPayment.Visible = false;
+            myPanel3.Visible = false;
 
             // Recalculation runs after the temp rows are written so it can see the new payments.
-            CfroshHesab.Hesab(cb4_Num);
+            CfroshHesab.Hesab(serial);
             SavedFromCalc = true;
         }
 
@@ -206,7 +206,7 @@ namespace FentaTec
             {
                 return;
             }
-            DataGridViewRow gridRow = cGridMore.Rows[e.RowIndex];
+            DataGridViewRow gridRow = myDataGridView1.Rows[e.RowIndex];
             double cell1 = 0;
             double cell2 = 0;
 
@@ -241,7 +241,7 @@ namespace FentaTec
             // BeginInvoke delays the timer setup until the form has finished being shown.
             this.BeginInvoke(new Action(Call_TimerType));
 
-            TextBoxCustomer.Focus();
+            textBox1.Focus();
         }
 
         private void c33Bt_Exit_Click(object sender, EventArgs e)
@@ -261,58 +261,58 @@ namespace FentaTec
         {
             try
             {
-                if (cb3_ChkSum.Checked == true)
+                if (CheckBox1.Checked == true)
                 {
                     // Example: total 100000, cash 60000 and card 50000 give a remainder of -10000.
-                    double mande = Convert.ToDouble(cb114_Random_Total.Text) - (Convert.ToDouble(cb130_Naqd.Text) + Convert.ToDouble(cb1048_Cart.Text));
-                    cb49_Mande.Text = mande.ToString();
+                    double mande = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtTotalMaliyat.Text) + Convert.ToDouble(masiremoshtari.Text));
+                    lblBimeh.Text = mande.ToString();
                     if (mande < 0)
                     {
-                        cb127_Label_Total.Visible = true;
-                        PayButton1.Enabled = true;
-                        PayButton2.Enabled = true;
-                        PayButton3.Enabled = false;
+                        myLabel13.Visible = true;
+                        MyButtonEditTime.Enabled = true;
+                        myButton1.Enabled = true;
+                        myNumericBox1.Enabled = false;
                     }
                     else
                     {
-                        cb127_Label_Total.Visible = false;
-                        PayButton1.Enabled = false;
-                        PayButton2.Enabled = false;
-                        PayButton3.Enabled = false;
+                        myLabel13.Visible = false;
+                        MyButtonEditTime.Enabled = false;
+                        myButton1.Enabled = false;
+                        myNumericBox1.Enabled = false;
                     }
                 }
                 else
                 {
-                    double sum = Convert.ToDouble(cb114_Random_Total.Text) - (Convert.ToDouble(cb130_Naqd.Text) + Convert.ToDouble(cb1048_Cart.Text));
+                    double sum = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtTotalMaliyat.Text) + Convert.ToDouble(masiremoshtari.Text));
                     if (sum == 0)
                     {
-                        cb127_Label_Total.Visible = false;
-                        PayButton1.Enabled = false;
-                        PayButton2.Enabled = false;
-                        PayButton3.Enabled = false;
+                        myLabel13.Visible = false;
+                        MyButtonEditTime.Enabled = false;
+                        myButton1.Enabled = false;
+                        myNumericBox1.Enabled = false;
                     }
                     else
                     {
-                        cb127_Label_Total.Visible = false;
-                        PayButton1.Enabled = false;
-                        PayButton2.Enabled = false;
-                        PayButton3.Enabled = false;
+                        myLabel13.Visible = false;
+                        MyButtonEditTime.Enabled = false;
+                        myButton1.Enabled = false;
+                        myNumericBox1.Enabled = false;
                     }
 
                     // When unchecked and the card box has focus, cash is set to total minus card,
                     // so the two always add up to the total.
-                    if (cb1048_Cart.Focused)
+                    if (masiremoshtari.Focused)
                     {
-                        double c12_Cart = Convert.ToDouble(cb1048_Cart.Text);
-                        cb130_Naqd.Text = (Convert.ToDouble(cb114_Random_Total.Text) - c12_Cart).ToString();
+                        double c12_Cart = Convert.ToDouble(masiremoshtari.Text);
+                        txtTotalMaliyat.Text = (Convert.ToDouble(txtTotalPriceM.Text) - c12_Cart).ToString();
                     }
 
                     // If the card amount is more than the total, card takes the whole total and
                     // cash drops to zero.
-                    if (Convert.ToDouble(cb130_Naqd.Text) < 0)
+                    if (Convert.ToDouble(txtTotalMaliyat.Text) < 0)
                     {
-                        cb1048_Cart.Text = cb114_Random_Total.Text;
-                        cb130_Naqd.Text = "0";
+                        masiremoshtari.Text = txtTotalPriceM.Text;
+                        txtTotalMaliyat.Text = "0";
                     }
                 }
             }
@@ -325,58 +325,58 @@ namespace FentaTec
         {
             try
             {
-                if (cb3_ChkSum.Checked == true)
+                if (CheckBox1.Checked == true)
                 {
-                    double mande = Convert.ToDouble(cb114_Random_Total.Text) - (Convert.ToDouble(cb130_Naqd.Text) + Convert.ToDouble(cb1048_Cart.Text));
-                    cb49_Mande.Text = mande.ToString();
+                    double mande = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtTotalMaliyat.Text) + Convert.ToDouble(masiremoshtari.Text));
+                    lblBimeh.Text = mande.ToString();
                     if (mande < 0)
                     {
-                        cb127_Label_Total.Visible = true;
-                        PayButton1.Enabled = true;
-                        PayButton2.Enabled = true;
-                        PayButton3.Enabled = false;
+                        myLabel13.Visible = true;
+                        MyButtonEditTime.Enabled = true;
+                        myButton1.Enabled = true;
+                        myNumericBox1.Enabled = false;
                     }
                     else
                     {
-                        cb127_Label_Total.Visible = false;
-                        PayButton1.Enabled = false;
-                        PayButton2.Enabled = false;
-                        PayButton3.Enabled = false;
+                        myLabel13.Visible = false;
+                        MyButtonEditTime.Enabled = false;
+                        myButton1.Enabled = false;
+                        myNumericBox1.Enabled = false;
                     }
                 }
                 else
                 {
-                    double sum = Convert.ToDouble(cb114_Random_Total.Text) - (Convert.ToDouble(cb130_Naqd.Text) + Convert.ToDouble(cb1048_Cart.Text));
+                    double sum = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtTotalMaliyat.Text) + Convert.ToDouble(masiremoshtari.Text));
                     if (sum == 0)
                     {
-                        cb127_Label_Total.Visible = false;
-                        PayButton1.Enabled = false;
-                        PayButton2.Enabled = false;
-                        PayButton3.Enabled = false;
+                        myLabel13.Visible = false;
+                        MyButtonEditTime.Enabled = false;
+                        myButton1.Enabled = false;
+                        myNumericBox1.Enabled = false;
                     }
                     else
                     {
-                        cb127_Label_Total.Visible = false;
-                        PayButton1.Enabled = false;
-                        PayButton2.Enabled = false;
-                        PayButton3.Enabled = false;
+                        myLabel13.Visible = false;
+                        MyButtonEditTime.Enabled = false;
+                        myButton1.Enabled = false;
+                        myNumericBox1.Enabled = false;
                     }
 
                     // This mirrors the card handler: when the cash box has focus, card becomes
                     // total minus cash.
-                    if (cb130_Naqd.Focused)
+                    if (txtTotalMaliyat.Focused)
                     {
-                        double c11_Naqd = Convert.ToDouble(cb130_Naqd.Text);
-                        double Cart = Convert.ToDouble(cb1048_Cart.Text);
-                        cb1048_Cart.Text = (Convert.ToDouble(cb114_Random_Total.Text) - c11_Naqd).ToString();
+                        double c11_Naqd = Convert.ToDouble(txtTotalMaliyat.Text);
+                        double Cart = Convert.ToDouble(masiremoshtari.Text);
+                        masiremoshtari.Text = (Convert.ToDouble(txtTotalPriceM.Text) - c11_Naqd).ToString();
                     }
 
                     // If cash is more than the total, cash takes the whole total and card drops to
                     // zero.
-                    if (Convert.ToDouble(cb1048_Cart.Text) < 0)
+                    if (Convert.ToDouble(masiremoshtari.Text) < 0)
                     {
-                        cb130_Naqd.Text = cb114_Random_Total.Text;
-                        cb1048_Cart.Text = "0";
+                        txtTotalMaliyat.Text = txtTotalPriceM.Text;
+                        masiremoshtari.Text = "0";
                     }
                 }
             }

@@ -254,14 +254,14 @@ namespace FentaTec
                     myDataGridViewComboBoxColumn1.SelectedItem = H[15].ToString();
                     // Runs only after the combo box selection is set, so the change handler sees
                     // the stored account.
-                    vaxtchange(sender, e);
+                    radTakhfifKala_CheckedChanged(sender, e);
                 }
                 String[] B = DB.KEY2("SELECT * FROM people WHERE peopleID=" + "'" + SqlText(txtFID.Text) + "'" + " AND kind=1");
                 if (B[1] != null)
                 {
                     masiremoshtari.Text = B[9].ToString();
                     myDataGridViewComboBoxColumn11.SelectedItem = B[15].ToString();
-                    vaxtchange2(sender, e);
+                    radTakhfifMoshtari_CheckedChanged(sender, e);
                 }
                 txtTarikh.Focus();
             }
