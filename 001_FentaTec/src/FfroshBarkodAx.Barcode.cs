@@ -60,8 +60,8 @@ namespace FentaTec
 
 
 
-                txtTarikh.Text = "";
-                txtTarikh.Focus();
+                txtBarcode.Text = "";
+                txtBarcode.Focus();
 
 
                 label3.Visible = false;
@@ -80,15 +80,15 @@ namespace FentaTec
             {
                 label3.Visible = true;
 
-                txtTarikh.Focus();
-                txtTarikh.SelectAll();
+                txtBarcode.Focus();
+                txtBarcode.SelectAll();
             }
             FocusTedad();
 
             c55d3545d20b11e8b3e2081a51f5b8e9b = false;
             pnlListKala.Visible = true;
-            textBox1.Text = "";
-            textBox1.Focus();
+            txtSearch.Text = "";
+            txtSearch.Focus();
 
 
         }

@@ -6,7 +6,7 @@ namespace FentaTec
 {
     public partial class FfroshBarkodAx : FInheritance
     {
-        private void cf067d272b0193fc5da30ba40975b2641()
+        private void InitializeControls()
         {
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -19,7 +19,7 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FfroshBarkodAx));
-            this.myNumericBox1 = new FentaTec.ShortcutButton();
+            this.btnClose = new FentaTec.ShortcutButton();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.myDataGridView1 = new System.Windows.Forms.DataGridView();
@@ -38,11 +38,11 @@ namespace FentaTec
             this.myLabel1 = new A.CaptionLabel();
             this.label1 = new System.Windows.Forms.Label();
             this.myPanel1 = new A.RoundedPanel();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtSearch = new System.Windows.Forms.TextBox();
             this.myLabel2 = new A.CaptionLabel();
             this.label2 = new System.Windows.Forms.Label();
             this.myLabel3 = new A.CaptionLabel();
-            this.txtTarikh = new MyTextBox_Str();
+            this.txtBarcode = new MyTextBox_Str();
             this.label3 = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
             this.lblClock = new A.PersianDateTextBox();
@@ -56,14 +56,14 @@ namespace FentaTec
             this.button1 = new System.Windows.Forms.Button();
             this.panel4 = new System.Windows.Forms.Panel();
             this.label4 = new System.Windows.Forms.Label();
-            this.MyButtonEditTime = new FentaTec.ShortcutButton();
+            this.btnPrint = new FentaTec.ShortcutButton();
             this.myButton1 = new FentaTec.ShortcutButton();
             this.label5 = new System.Windows.Forms.Label();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.myTextBox1 = new A.NumberSeparatorTextBox();
+            this.txtNumFish = new A.NumberSeparatorTextBox();
             this.txtTotalPriceM = new A.NumberSeparatorTextBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtTotalPrice = new System.Windows.Forms.Label();
+            this.lblTotalPrice = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.txtTotalTakfif = new A.NumberSeparatorTextBox();
             this.myLabel8 = new A.CaptionLabel();
@@ -72,21 +72,21 @@ namespace FentaTec
             this.panel6 = new System.Windows.Forms.Panel();
             this.label9 = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.myDataGridViewComboBoxColumn1 = new FentaTec.BrilatraComboBox();
+            this.cmbHesabNaqd = new FentaTec.BrilatraComboBox();
             this.txtTozih = new MyTextBox_Str();
             this.myLabel10 = new A.CaptionLabel();
-            this.masiremoshtari = new A.NumberSeparatorTextBox();
+            this.txtCart = new A.NumberSeparatorTextBox();
             this.myLabel11 = new A.CaptionLabel();
-            this.myDataGridViewComboBoxColumn11 = new FentaTec.BrilatraComboBox();
-            this.txtTotalMaliyat = new A.NumberSeparatorTextBox();
+            this.cmbHesabCart = new FentaTec.BrilatraComboBox();
+            this.txtNaqd = new A.NumberSeparatorTextBox();
             this.myLabel12 = new A.CaptionLabel();
             this.label10 = new System.Windows.Forms.Label();
-            this.lblBimeh = new A.NumberSeparatorTextBox();
+            this.txtMande = new A.NumberSeparatorTextBox();
             this.myLabel13 = new A.CaptionLabel();
-            this.CheckBox1 = new System.Windows.Forms.CheckBox();
+            this.chkMande = new System.Windows.Forms.CheckBox();
             this.pnlListKala = new System.Windows.Forms.Panel();
-            this.myPanel2 = new A.RoundedButtonLabel();
-            this.myPanel3 = new A.RoundedButtonLabel();
+            this.btnSendToPos = new A.RoundedButtonLabel();
+            this.lblPaymentDone = new A.RoundedButtonLabel();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.myDataGridView1)).BeginInit();
@@ -99,23 +99,23 @@ namespace FentaTec
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
-            // myNumericBox1
+            // btnClose
             // 
-            this.myNumericBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
-            this.myNumericBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.myNumericBox1.Font = new System.Drawing.Font("Segoe UI Semibold", 8.25F);
-            this.myNumericBox1.ForeColor = System.Drawing.Color.White;
-            this.myNumericBox1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.myNumericBox1.Location = new System.Drawing.Point(19, 9);
-            this.myNumericBox1.Name = "c076242e0e96c9f070f815c7ef80ea45e";
-            this.myNumericBox1.Rounding = ((short)(1));
-            this.myNumericBox1.ShortcutKey = System.Windows.Forms.Keys.Control;
-            this.myNumericBox1.ShortcutText = "Ctrl";
-            this.myNumericBox1.Size = new System.Drawing.Size(79, 33);
-            this.myNumericBox1.TabIndex = 36;
-            this.myNumericBox1.Text = "تاب";
-            this.myNumericBox1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.myNumericBox1.Click += new System.EventHandler(this.c33Bt_Exit_Click);
+            this.btnClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
+            this.btnClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnClose.Font = new System.Drawing.Font("Segoe UI Semibold", 8.25F);
+            this.btnClose.ForeColor = System.Drawing.Color.White;
+            this.btnClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnClose.Location = new System.Drawing.Point(19, 9);
+            this.btnClose.Name = "c076242e0e96c9f070f815c7ef80ea45e";
+            this.btnClose.Rounding = ((short)(1));
+            this.btnClose.ShortcutKey = System.Windows.Forms.Keys.Control;
+            this.btnClose.ShortcutText = "Ctrl";
+            this.btnClose.Size = new System.Drawing.Size(79, 33);
+            this.btnClose.TabIndex = 36;
+            this.btnClose.Text = "تاب";
+            this.btnClose.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // errorProvider1
             // 
@@ -183,7 +183,7 @@ namespace FentaTec
             this.myDataGridView1.Size = new System.Drawing.Size(619, 195);
             this.myDataGridView1.TabIndex = 50;
             this.myDataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.myDataGridView1_CellClick);
-            this.myDataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.cGridMore_CellValueChanged);
+            this.myDataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.myDataGridView1_CellEndEdit);
             this.myDataGridView1.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.grd_DataError);
             // 
             // Column1
@@ -282,7 +282,7 @@ namespace FentaTec
             this.panel2.Controls.Add(this.label1);
             this.panel2.Controls.Add(this.myPanel1);
             this.panel2.Controls.Add(this.myLabel3);
-            this.panel2.Controls.Add(this.txtTarikh);
+            this.panel2.Controls.Add(this.txtBarcode);
             this.panel2.Controls.Add(this.label3);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel2.Location = new System.Drawing.Point(0, 0);
@@ -318,7 +318,7 @@ namespace FentaTec
             // myPanel1
             // 
             this.myPanel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.myPanel1.Controls.Add(this.textBox1);
+            this.myPanel1.Controls.Add(this.txtSearch);
             this.myPanel1.Controls.Add(this.myLabel2);
             this.myPanel1.Controls.Add(this.label2);
             this.myPanel1.Location = new System.Drawing.Point(29, 83);
@@ -327,19 +327,19 @@ namespace FentaTec
             this.myPanel1.Size = new System.Drawing.Size(290, 35);
             this.myPanel1.TabIndex = 4;
             // 
-            // textBox1
+            // txtSearch
             // 
-            this.textBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.textBox1.Font = new System.Drawing.Font("B Nazanin", 15.75F, System.Drawing.FontStyle.Bold);
-            this.textBox1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.textBox1.Location = new System.Drawing.Point(33, 6);
-            this.textBox1.Name = "c464096150f1f4b2130ff43ac0cda683f";
-            this.textBox1.Size = new System.Drawing.Size(224, 25);
-            this.textBox1.TabIndex = 3;
-            this.textBox1.TabStop = false;
-            this.textBox1.TextChanged += new System.EventHandler(this.txtCustomer_TextChanged);
+            this.txtSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txtSearch.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtSearch.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtSearch.Font = new System.Drawing.Font("B Nazanin", 15.75F, System.Drawing.FontStyle.Bold);
+            this.txtSearch.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.txtSearch.Location = new System.Drawing.Point(33, 6);
+            this.txtSearch.Name = "c464096150f1f4b2130ff43ac0cda683f";
+            this.txtSearch.Size = new System.Drawing.Size(224, 25);
+            this.txtSearch.TabIndex = 3;
+            this.txtSearch.TabStop = false;
+            this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             // 
             // myLabel2
             // 
@@ -376,21 +376,21 @@ namespace FentaTec
             this.myLabel3.Text = "نام حساب / تشخیصی";
             this.myLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtTarikh
+            // txtBarcode
             // 
-            this.txtTarikh._showBorder = true;
-            this.txtTarikh.AutoCamplate = false;
-            this.txtTarikh.BorderColor = System.Drawing.Color.Silver;
-            this.txtTarikh.Font = new System.Drawing.Font("B Nazanin", 11.25F);
-            this.txtTarikh.ForeColor = System.Drawing.Color.Black;
-            this.txtTarikh.Location = new System.Drawing.Point(740, 44);
-            this.txtTarikh.Name = "cb0df0246b3ccaef33f108b44dee78d00";
-            this.txtTarikh.OriginalChange = true;
-            this.txtTarikh.Size = new System.Drawing.Size(160, 51);
-            this.txtTarikh.SmallSize = false;
-            this.txtTarikh.TabIndex = 1;
-            this.txtTarikh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FfroshBarkod_KeyDown);
-            this.txtTarikh.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Form_PreviewKeyDown);
+            this.txtBarcode._showBorder = true;
+            this.txtBarcode.AutoCamplate = false;
+            this.txtBarcode.BorderColor = System.Drawing.Color.Silver;
+            this.txtBarcode.Font = new System.Drawing.Font("B Nazanin", 11.25F);
+            this.txtBarcode.ForeColor = System.Drawing.Color.Black;
+            this.txtBarcode.Location = new System.Drawing.Point(740, 44);
+            this.txtBarcode.Name = "cb0df0246b3ccaef33f108b44dee78d00";
+            this.txtBarcode.OriginalChange = true;
+            this.txtBarcode.Size = new System.Drawing.Size(160, 51);
+            this.txtBarcode.SmallSize = false;
+            this.txtBarcode.TabIndex = 1;
+            this.txtBarcode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FfroshBarkod_KeyDown);
+            this.txtBarcode.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Form_PreviewKeyDown);
             // 
             // label3
             // 
@@ -551,9 +551,9 @@ namespace FentaTec
             // 
             this.panel4.BackColor = System.Drawing.Color.WhiteSmoke;
             this.panel4.Controls.Add(this.label4);
-            this.panel4.Controls.Add(this.MyButtonEditTime);
+            this.panel4.Controls.Add(this.btnPrint);
             this.panel4.Controls.Add(this.myButton1);
-            this.panel4.Controls.Add(this.myNumericBox1);
+            this.panel4.Controls.Add(this.btnClose);
             this.panel4.Controls.Add(this.label5);
             this.panel4.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel4.Location = new System.Drawing.Point(0, 0);
@@ -574,23 +574,23 @@ namespace FentaTec
             this.label4.Text = "   تنظیمات";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // MyButtonEditTime
+            // btnPrint
             // 
-            this.MyButtonEditTime.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
-            this.MyButtonEditTime.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.MyButtonEditTime.Font = new System.Drawing.Font("Segoe UI Semibold", 8.25F);
-            this.MyButtonEditTime.ForeColor = System.Drawing.Color.White;
-            this.MyButtonEditTime.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.MyButtonEditTime.Location = new System.Drawing.Point(175, 9);
-            this.MyButtonEditTime.Name = "caa13f2a8235254cc46e6434b0f4323b2";
-            this.MyButtonEditTime.Rounding = ((short)(1));
-            this.MyButtonEditTime.ShortcutKey = System.Windows.Forms.Keys.Escape;
-            this.MyButtonEditTime.ShortcutText = "Esc";
-            this.MyButtonEditTime.Size = new System.Drawing.Size(113, 34);
-            this.MyButtonEditTime.TabIndex = 6;
-            this.MyButtonEditTime.Text = "خروج              ";
-            this.MyButtonEditTime.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.MyButtonEditTime.Click += new System.EventHandler(this.rCashFactor_CheckedChanged);
+            this.btnPrint.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
+            this.btnPrint.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnPrint.Font = new System.Drawing.Font("Segoe UI Semibold", 8.25F);
+            this.btnPrint.ForeColor = System.Drawing.Color.White;
+            this.btnPrint.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnPrint.Location = new System.Drawing.Point(175, 9);
+            this.btnPrint.Name = "caa13f2a8235254cc46e6434b0f4323b2";
+            this.btnPrint.Rounding = ((short)(1));
+            this.btnPrint.ShortcutKey = System.Windows.Forms.Keys.Escape;
+            this.btnPrint.ShortcutText = "Esc";
+            this.btnPrint.Size = new System.Drawing.Size(113, 34);
+            this.btnPrint.TabIndex = 6;
+            this.btnPrint.Text = "خروج              ";
+            this.btnPrint.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnPrint.Click += new System.EventHandler(this.rCashFactor_CheckedChanged);
             // 
             // myButton1
             // 
@@ -626,10 +626,10 @@ namespace FentaTec
             // panel5
             // 
             this.panel5.Controls.Add(this.button1);
-            this.panel5.Controls.Add(this.myTextBox1);
+            this.panel5.Controls.Add(this.txtNumFish);
             this.panel5.Controls.Add(this.txtTotalPriceM);
             this.panel5.Controls.Add(this.label6);
-            this.panel5.Controls.Add(this.txtTotalPrice);
+            this.panel5.Controls.Add(this.lblTotalPrice);
             this.panel5.Controls.Add(this.label7);
             this.panel5.Controls.Add(this.txtTotalTakfif);
             this.panel5.Controls.Add(this.myLabel8);
@@ -640,23 +640,23 @@ namespace FentaTec
             this.panel5.Size = new System.Drawing.Size(1320, 50);
             this.panel5.TabIndex = 57;
             // 
-            // myTextBox1
+            // txtNumFish
             // 
-            this.myTextBox1._showBorder = true;
-            this.myTextBox1.AutoCamplate = false;
-            this.myTextBox1.BorderColor = System.Drawing.Color.Silver;
-            this.myTextBox1.Font = new System.Drawing.Font("B Nazanin", 11.25F);
-            this.myTextBox1.ForeColor = System.Drawing.Color.Black;
-            this.myTextBox1.Location = new System.Drawing.Point(394, 9);
-            this.myTextBox1.Name = "c135a69c7041cdf8f31f2dc63e9cd5172";
-            this.myTextBox1.OriginalChange = true;
-            this.myTextBox1.ShowSeparator = false;
-            this.myTextBox1.Size = new System.Drawing.Size(171, 35);
-            this.myTextBox1.SmallSize = false;
-            this.myTextBox1.TabIndex = 74;
-            this.myTextBox1.Text = "0";
-            this.myTextBox1.TextChanged += new System.EventHandler(this.txtNumFish_TextChanged);
-            this.myTextBox1.Leave += new System.EventHandler(this.txtNumFish_Validating);
+            this.txtNumFish._showBorder = true;
+            this.txtNumFish.AutoCamplate = false;
+            this.txtNumFish.BorderColor = System.Drawing.Color.Silver;
+            this.txtNumFish.Font = new System.Drawing.Font("B Nazanin", 11.25F);
+            this.txtNumFish.ForeColor = System.Drawing.Color.Black;
+            this.txtNumFish.Location = new System.Drawing.Point(394, 9);
+            this.txtNumFish.Name = "c135a69c7041cdf8f31f2dc63e9cd5172";
+            this.txtNumFish.OriginalChange = true;
+            this.txtNumFish.ShowSeparator = false;
+            this.txtNumFish.Size = new System.Drawing.Size(171, 35);
+            this.txtNumFish.SmallSize = false;
+            this.txtNumFish.TabIndex = 74;
+            this.txtNumFish.Text = "0";
+            this.txtNumFish.TextChanged += new System.EventHandler(this.txtNumFish_TextChanged);
+            this.txtNumFish.Leave += new System.EventHandler(this.txtNumFish_Validating);
             // 
             // txtTotalPriceM
             // 
@@ -690,16 +690,16 @@ namespace FentaTec
             this.label6.Text = "جمع سبد:";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // txtTotalPrice
+            // lblTotalPrice
             // 
-            this.txtTotalPrice.Dock = System.Windows.Forms.DockStyle.Right;
-            this.txtTotalPrice.Font = new System.Drawing.Font("B Nazanin", 17.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.txtTotalPrice.Location = new System.Drawing.Point(1190, 0);
-            this.txtTotalPrice.Name = "c4fa1da8c5287ffe58165bea831ea30db";
-            this.txtTotalPrice.Size = new System.Drawing.Size(21, 50);
-            this.txtTotalPrice.TabIndex = 70;
-            this.txtTotalPrice.Text = "0";
-            this.txtTotalPrice.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblTotalPrice.Dock = System.Windows.Forms.DockStyle.Right;
+            this.lblTotalPrice.Font = new System.Drawing.Font("B Nazanin", 17.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lblTotalPrice.Location = new System.Drawing.Point(1190, 0);
+            this.lblTotalPrice.Name = "c4fa1da8c5287ffe58165bea831ea30db";
+            this.lblTotalPrice.Size = new System.Drawing.Size(21, 50);
+            this.lblTotalPrice.TabIndex = 70;
+            this.lblTotalPrice.Text = "0";
+            this.lblTotalPrice.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label7
             // 
@@ -799,23 +799,23 @@ namespace FentaTec
             this.pictureBox1.TabIndex = 18;
             this.pictureBox1.TabStop = false;
             // 
-            // myDataGridViewComboBoxColumn1
+            // cmbHesabNaqd
             // 
-            this.myDataGridViewComboBoxColumn1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.myDataGridViewComboBoxColumn1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.myDataGridViewComboBoxColumn1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.myDataGridViewComboBoxColumn1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.myDataGridViewComboBoxColumn1.Font = new System.Drawing.Font("B Nazanin", 16.25F);
-            this.myDataGridViewComboBoxColumn1.ForeColor = System.Drawing.Color.Black;
-            this.myDataGridViewComboBoxColumn1.FormattingEnabled = true;
-            this.myDataGridViewComboBoxColumn1.Location = new System.Drawing.Point(106, 511);
-            this.myDataGridViewComboBoxColumn1.Name = "cb9962e9306383a28ef646a02471de84c";
-            this.myDataGridViewComboBoxColumn1.OriginalChange = true;
-            this.myDataGridViewComboBoxColumn1.Size = new System.Drawing.Size(171, 32);
-            this.myDataGridViewComboBoxColumn1.Sorted = true;
-            this.myDataGridViewComboBoxColumn1.TabIndex = 66;
-            this.myDataGridViewComboBoxColumn1.TabStop = false;
-            this.myDataGridViewComboBoxColumn1.SelectedIndexChanged += new System.EventHandler(this.radTakhfifKala_CheckedChanged);
+            this.cmbHesabNaqd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmbHesabNaqd.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cmbHesabNaqd.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmbHesabNaqd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbHesabNaqd.Font = new System.Drawing.Font("B Nazanin", 16.25F);
+            this.cmbHesabNaqd.ForeColor = System.Drawing.Color.Black;
+            this.cmbHesabNaqd.FormattingEnabled = true;
+            this.cmbHesabNaqd.Location = new System.Drawing.Point(106, 511);
+            this.cmbHesabNaqd.Name = "cb9962e9306383a28ef646a02471de84c";
+            this.cmbHesabNaqd.OriginalChange = true;
+            this.cmbHesabNaqd.Size = new System.Drawing.Size(171, 32);
+            this.cmbHesabNaqd.Sorted = true;
+            this.cmbHesabNaqd.TabIndex = 66;
+            this.cmbHesabNaqd.TabStop = false;
+            this.cmbHesabNaqd.SelectedIndexChanged += new System.EventHandler(this.radTakhfifKala_CheckedChanged);
             // 
             // txtTozih
             // 
@@ -845,24 +845,24 @@ namespace FentaTec
             this.myLabel10.Text = "توضیحات";
             this.myLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // masiremoshtari
+            // txtCart
             // 
-            this.masiremoshtari._showBorder = true;
-            this.masiremoshtari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.masiremoshtari.AutoCamplate = false;
-            this.masiremoshtari.BorderColor = System.Drawing.Color.Silver;
-            this.masiremoshtari.Font = new System.Drawing.Font("B Nazanin", 11.25F);
-            this.masiremoshtari.ForeColor = System.Drawing.Color.Black;
-            this.masiremoshtari.Location = new System.Drawing.Point(29, 557);
-            this.masiremoshtari.Name = "ca508bb46171a8c317473048eadb6cdba";
-            this.masiremoshtari.OriginalChange = true;
-            this.masiremoshtari.ShowSeparator = false;
-            this.masiremoshtari.Size = new System.Drawing.Size(100, 35);
-            this.masiremoshtari.SmallSize = false;
-            this.masiremoshtari.TabIndex = 67;
-            this.masiremoshtari.TabStop = false;
-            this.masiremoshtari.Text = "0";
-            this.masiremoshtari.TextChanged += new System.EventHandler(this.cb3_ChkSum_CheckedChanged);
+            this.txtCart._showBorder = true;
+            this.txtCart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtCart.AutoCamplate = false;
+            this.txtCart.BorderColor = System.Drawing.Color.Silver;
+            this.txtCart.Font = new System.Drawing.Font("B Nazanin", 11.25F);
+            this.txtCart.ForeColor = System.Drawing.Color.Black;
+            this.txtCart.Location = new System.Drawing.Point(29, 557);
+            this.txtCart.Name = "ca508bb46171a8c317473048eadb6cdba";
+            this.txtCart.OriginalChange = true;
+            this.txtCart.ShowSeparator = false;
+            this.txtCart.Size = new System.Drawing.Size(100, 35);
+            this.txtCart.SmallSize = false;
+            this.txtCart.TabIndex = 67;
+            this.txtCart.TabStop = false;
+            this.txtCart.Text = "0";
+            this.txtCart.TextChanged += new System.EventHandler(this.txtCart_TextChanged);
             // 
             // myLabel11
             // 
@@ -876,42 +876,42 @@ namespace FentaTec
             this.myLabel11.Text = "مبلغ فاکتور";
             this.myLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // myDataGridViewComboBoxColumn11
+            // cmbHesabCart
             // 
-            this.myDataGridViewComboBoxColumn11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.myDataGridViewComboBoxColumn11.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.myDataGridViewComboBoxColumn11.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.myDataGridViewComboBoxColumn11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.myDataGridViewComboBoxColumn11.Font = new System.Drawing.Font("B Nazanin", 16.25F);
-            this.myDataGridViewComboBoxColumn11.ForeColor = System.Drawing.Color.Black;
-            this.myDataGridViewComboBoxColumn11.FormattingEnabled = true;
-            this.myDataGridViewComboBoxColumn11.Location = new System.Drawing.Point(106, 467);
-            this.myDataGridViewComboBoxColumn11.Name = "c26454eb161d333d9d72a86f489d36321";
-            this.myDataGridViewComboBoxColumn11.OriginalChange = true;
-            this.myDataGridViewComboBoxColumn11.Size = new System.Drawing.Size(171, 32);
-            this.myDataGridViewComboBoxColumn11.Sorted = true;
-            this.myDataGridViewComboBoxColumn11.TabIndex = 61;
-            this.myDataGridViewComboBoxColumn11.TabStop = false;
-            this.myDataGridViewComboBoxColumn11.SelectedIndexChanged += new System.EventHandler(this.radTakhfifMoshtari_CheckedChanged);
+            this.cmbHesabCart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmbHesabCart.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cmbHesabCart.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmbHesabCart.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbHesabCart.Font = new System.Drawing.Font("B Nazanin", 16.25F);
+            this.cmbHesabCart.ForeColor = System.Drawing.Color.Black;
+            this.cmbHesabCart.FormattingEnabled = true;
+            this.cmbHesabCart.Location = new System.Drawing.Point(106, 467);
+            this.cmbHesabCart.Name = "c26454eb161d333d9d72a86f489d36321";
+            this.cmbHesabCart.OriginalChange = true;
+            this.cmbHesabCart.Size = new System.Drawing.Size(171, 32);
+            this.cmbHesabCart.Sorted = true;
+            this.cmbHesabCart.TabIndex = 61;
+            this.cmbHesabCart.TabStop = false;
+            this.cmbHesabCart.SelectedIndexChanged += new System.EventHandler(this.radTakhfifMoshtari_CheckedChanged);
             // 
-            // txtTotalMaliyat
+            // txtNaqd
             // 
-            this.txtTotalMaliyat._showBorder = true;
-            this.txtTotalMaliyat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.txtTotalMaliyat.AutoCamplate = false;
-            this.txtTotalMaliyat.BorderColor = System.Drawing.Color.Silver;
-            this.txtTotalMaliyat.Font = new System.Drawing.Font("B Nazanin", 11.25F);
-            this.txtTotalMaliyat.ForeColor = System.Drawing.Color.Black;
-            this.txtTotalMaliyat.Location = new System.Drawing.Point(106, 511);
-            this.txtTotalMaliyat.Name = "c14fbf3af938f22bedf45f277b6da358d";
-            this.txtTotalMaliyat.OriginalChange = true;
-            this.txtTotalMaliyat.ShowSeparator = false;
-            this.txtTotalMaliyat.Size = new System.Drawing.Size(186, 32);
-            this.txtTotalMaliyat.SmallSize = false;
-            this.txtTotalMaliyat.TabIndex = 63;
-            this.txtTotalMaliyat.TabStop = false;
-            this.txtTotalMaliyat.Text = "0";
-            this.txtTotalMaliyat.TextChanged += new System.EventHandler(this.TextBoxNaghdi_TextChanged);
+            this.txtNaqd._showBorder = true;
+            this.txtNaqd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtNaqd.AutoCamplate = false;
+            this.txtNaqd.BorderColor = System.Drawing.Color.Silver;
+            this.txtNaqd.Font = new System.Drawing.Font("B Nazanin", 11.25F);
+            this.txtNaqd.ForeColor = System.Drawing.Color.Black;
+            this.txtNaqd.Location = new System.Drawing.Point(106, 511);
+            this.txtNaqd.Name = "c14fbf3af938f22bedf45f277b6da358d";
+            this.txtNaqd.OriginalChange = true;
+            this.txtNaqd.ShowSeparator = false;
+            this.txtNaqd.Size = new System.Drawing.Size(186, 32);
+            this.txtNaqd.SmallSize = false;
+            this.txtNaqd.TabIndex = 63;
+            this.txtNaqd.TabStop = false;
+            this.txtNaqd.Text = "0";
+            this.txtNaqd.TextChanged += new System.EventHandler(this.TextBoxNaghdi_TextChanged);
             // 
             // myLabel12
             // 
@@ -939,26 +939,26 @@ namespace FentaTec
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label10.Visible = false;
             // 
-            // lblBimeh
+            // txtMande
             // 
-            this.lblBimeh._showBorder = true;
-            this.lblBimeh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblBimeh.AutoCamplate = false;
-            this.lblBimeh.BorderColor = System.Drawing.Color.Silver;
-            this.lblBimeh.Enabled = false;
-            this.lblBimeh.Font = new System.Drawing.Font("B Nazanin", 11.25F);
-            this.lblBimeh.ForeColor = System.Drawing.Color.Black;
-            this.lblBimeh.Location = new System.Drawing.Point(106, 512);
-            this.lblBimeh.Name = "cdc781b7d4df62300f01324ddc897ebdf";
-            this.lblBimeh.OriginalChange = true;
-            this.lblBimeh.ShowSeparator = false;
-            this.lblBimeh.Size = new System.Drawing.Size(186, 32);
-            this.lblBimeh.SmallSize = false;
-            this.lblBimeh.TabIndex = 69;
-            this.lblBimeh.TabStop = false;
-            this.lblBimeh.Text = "0";
-            this.lblBimeh.Visible = false;
-            this.lblBimeh.TextChanged += new System.EventHandler(this.Control_SelectedIndexChanged);
+            this.txtMande._showBorder = true;
+            this.txtMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtMande.AutoCamplate = false;
+            this.txtMande.BorderColor = System.Drawing.Color.Silver;
+            this.txtMande.Enabled = false;
+            this.txtMande.Font = new System.Drawing.Font("B Nazanin", 11.25F);
+            this.txtMande.ForeColor = System.Drawing.Color.Black;
+            this.txtMande.Location = new System.Drawing.Point(106, 512);
+            this.txtMande.Name = "cdc781b7d4df62300f01324ddc897ebdf";
+            this.txtMande.OriginalChange = true;
+            this.txtMande.ShowSeparator = false;
+            this.txtMande.Size = new System.Drawing.Size(186, 32);
+            this.txtMande.SmallSize = false;
+            this.txtMande.TabIndex = 69;
+            this.txtMande.TabStop = false;
+            this.txtMande.Text = "0";
+            this.txtMande.Visible = false;
+            this.txtMande.TextChanged += new System.EventHandler(this.Control_SelectedIndexChanged);
             // 
             // myLabel13
             // 
@@ -973,17 +973,17 @@ namespace FentaTec
             this.myLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.myLabel13.Visible = false;
             // 
-            // CheckBox1
+            // chkMande
             // 
-            this.CheckBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.CheckBox1.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.CheckBox1.Location = new System.Drawing.Point(85, 515);
-            this.CheckBox1.Name = "c6affd8db39546eab67ac3d4b2fa91b5b";
-            this.CheckBox1.Size = new System.Drawing.Size(22, 24);
-            this.CheckBox1.TabIndex = 71;
-            this.CheckBox1.Text = "%";
-            this.CheckBox1.UseVisualStyleBackColor = true;
-            this.CheckBox1.CheckedChanged += new System.EventHandler(this.CheckBox1_CheckedChanged);
+            this.chkMande.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.chkMande.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.chkMande.Location = new System.Drawing.Point(85, 515);
+            this.chkMande.Name = "c6affd8db39546eab67ac3d4b2fa91b5b";
+            this.chkMande.Size = new System.Drawing.Size(22, 24);
+            this.chkMande.TabIndex = 71;
+            this.chkMande.Text = "%";
+            this.chkMande.UseVisualStyleBackColor = true;
+            this.chkMande.CheckedChanged += new System.EventHandler(this.chkMande_CheckedChanged);
             // 
             // pnlListKala
             // 
@@ -993,45 +993,45 @@ namespace FentaTec
             this.pnlListKala.TabIndex = 72;
             this.pnlListKala.Visible = false;
             // 
-            // myPanel2
+            // btnSendToPos
             // 
-            this.myPanel2.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.myPanel2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.myPanel2.Image = ((System.Drawing.Image)(resources.GetObject("c8e3c081f5afee743e2eb9d65fc1f8970.Image")));
-            this.myPanel2.Location = new System.Drawing.Point(609, 495);
-            this.myPanel2.Name = "cc2fec960b283f569b621eecfe5127fc7";
-            this.myPanel2.Radius = ((short)(5));
-            this.myPanel2.Size = new System.Drawing.Size(55, 55);
-            this.myPanel2.TabIndex = 73;
-            this.myPanel2.Click += new System.EventHandler(this.btnExt_Click);
+            this.btnSendToPos.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnSendToPos.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnSendToPos.Image = ((System.Drawing.Image)(resources.GetObject("c8e3c081f5afee743e2eb9d65fc1f8970.Image")));
+            this.btnSendToPos.Location = new System.Drawing.Point(609, 495);
+            this.btnSendToPos.Name = "cc2fec960b283f569b621eecfe5127fc7";
+            this.btnSendToPos.Radius = ((short)(5));
+            this.btnSendToPos.Size = new System.Drawing.Size(55, 55);
+            this.btnSendToPos.TabIndex = 73;
+            this.btnSendToPos.Click += new System.EventHandler(this.btnExt_Click);
             // 
-            // myPanel3
+            // lblPaymentDone
             // 
-            this.myPanel3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.myPanel3.Image = global::FentaTec.Properties.Resources.complete25;
-            this.myPanel3.Location = new System.Drawing.Point(539, 495);
-            this.myPanel3.Name = "c85bdf4fab46f9feba5bdeae8e62b2544";
-            this.myPanel3.Radius = ((short)(5));
-            this.myPanel3.Size = new System.Drawing.Size(65, 55);
-            this.myPanel3.TabIndex = 74;
-            this.myPanel3.Visible = false;
+            this.lblPaymentDone.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblPaymentDone.Image = global::FentaTec.Properties.Resources.complete25;
+            this.lblPaymentDone.Location = new System.Drawing.Point(539, 495);
+            this.lblPaymentDone.Name = "c85bdf4fab46f9feba5bdeae8e62b2544";
+            this.lblPaymentDone.Radius = ((short)(5));
+            this.lblPaymentDone.Size = new System.Drawing.Size(65, 55);
+            this.lblPaymentDone.TabIndex = 74;
+            this.lblPaymentDone.Visible = false;
             // 
             // FfroshBarkodAx
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1320, 690);
-            this.Controls.Add(this.myPanel3);
-            this.Controls.Add(this.myPanel2);
+            this.Controls.Add(this.lblPaymentDone);
+            this.Controls.Add(this.btnSendToPos);
             this.Controls.Add(this.pnlListKala);
-            this.Controls.Add(this.CheckBox1);
-            this.Controls.Add(this.lblBimeh);
+            this.Controls.Add(this.chkMande);
+            this.Controls.Add(this.txtMande);
             this.Controls.Add(this.label10);
-            this.Controls.Add(this.myDataGridViewComboBoxColumn11);
-            this.Controls.Add(this.txtTotalMaliyat);
-            this.Controls.Add(this.myDataGridViewComboBoxColumn1);
+            this.Controls.Add(this.cmbHesabCart);
+            this.Controls.Add(this.txtNaqd);
+            this.Controls.Add(this.cmbHesabNaqd);
             this.Controls.Add(this.txtTozih);
-            this.Controls.Add(this.masiremoshtari);
+            this.Controls.Add(this.txtCart);
             this.Controls.Add(this.panel4);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.panel5);
@@ -1054,17 +1054,17 @@ namespace FentaTec
             this.Controls.SetChildIndex(this.panel5, 0);
             this.Controls.SetChildIndex(this.label8, 0);
             this.Controls.SetChildIndex(this.panel4, 0);
-            this.Controls.SetChildIndex(this.masiremoshtari, 0);
+            this.Controls.SetChildIndex(this.txtCart, 0);
             this.Controls.SetChildIndex(this.txtTozih, 0);
-            this.Controls.SetChildIndex(this.myDataGridViewComboBoxColumn1, 0);
-            this.Controls.SetChildIndex(this.txtTotalMaliyat, 0);
-            this.Controls.SetChildIndex(this.myDataGridViewComboBoxColumn11, 0);
+            this.Controls.SetChildIndex(this.cmbHesabNaqd, 0);
+            this.Controls.SetChildIndex(this.txtNaqd, 0);
+            this.Controls.SetChildIndex(this.cmbHesabCart, 0);
             this.Controls.SetChildIndex(this.label10, 0);
-            this.Controls.SetChildIndex(this.lblBimeh, 0);
-            this.Controls.SetChildIndex(this.CheckBox1, 0);
+            this.Controls.SetChildIndex(this.txtMande, 0);
+            this.Controls.SetChildIndex(this.chkMande, 0);
             this.Controls.SetChildIndex(this.pnlListKala, 0);
-            this.Controls.SetChildIndex(this.myPanel2, 0);
-            this.Controls.SetChildIndex(this.myPanel3, 0);
+            this.Controls.SetChildIndex(this.btnSendToPos, 0);
+            this.Controls.SetChildIndex(this.lblPaymentDone, 0);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.myDataGridView1)).EndInit();

@@ -10,10 +10,10 @@ namespace FentaTec
     public partial class FfroshBarkodAx : FInheritance
     {
         private void radTakhfifKala_CheckedChanged(object sender, EventArgs e)
-        { cc36d0d9eb782caa8ebf0a2982528e535 = DB.KEY(Cvariables._TakhfifKala + myDataGridViewComboBoxColumn1.Text.Replace("'", "''") + "'"); }
+        { takhfifHesabNaqd = DB.KEY(Cvariables._TakhfifKala + cmbHesabNaqd.Text.Replace("'", "''") + "'"); }
 
         private void radTakhfifMoshtari_CheckedChanged(object sender, EventArgs e)
-        { c5c657e5957858bb01be1c32bf33a9e59 = DB.KEY(Cvariables._TakhfifKala + myDataGridViewComboBoxColumn11.Text.Replace("'", "''") + "'"); }
+        { takhfifHesabCart = DB.KEY(Cvariables._TakhfifKala + cmbHesabCart.Text.Replace("'", "''") + "'"); }
 
         private void rCashFactor_CheckedChanged(object sender, EventArgs e)
         {
@@ -34,7 +34,7 @@ namespace FentaTec
             else
             {
                 SarfaslBahesab(sender, e);
-                if (c618074497c2a553e5e2f21064ed95d20) { Cvariables._TypeTakhfif = "1"; CchapFrosh.Chap(FroshCode, "", true); }
+                if (isMojodiOk) { Cvariables._TypeTakhfif = "1"; CchapFrosh.Chap(FroshCode, "", true); }
             }
         }
 
@@ -59,7 +59,7 @@ namespace FentaTec
                 SarfaslBahesab(sender, e);
                 // The code is fetched again after SarfaslBahesab, so the printed code reflects any
                 // change that call made.
-                if (c618074497c2a553e5e2f21064ed95d20) { FroshCode = DB.KEY(@"RIGHT(LEFT(cldescription, LEN(cldescription) - 1), LEN(LEFT(cldescription, LEN(cldescription) - 1)) - CHARINDEX('/', LEFT(cldescription, LEN(cldescription) - 1), LEN(LEFT(cldescription, LEN(cldescription) - 1)) - 8))" +
+                if (isMojodiOk) { FroshCode = DB.KEY(@"RIGHT(LEFT(cldescription, LEN(cldescription) - 1), LEN(LEFT(cldescription, LEN(cldescription) - 1)) - CHARINDEX('/', LEFT(cldescription, LEN(cldescription) - 1), LEN(LEFT(cldescription, LEN(cldescription) - 1)) - 8))" +
 "+ CASE WHEN LEN(LEFT(cldescription, LEN(cldescription) - 1)) = CHARINDEX('/', LEFT(cldescription, LEN(cldescription) - 1), LEN(LEFT(cldescription, LEN(cldescription) - 1)) - 8) THEN '/' ELSE '' END"); CchapFrosh.Chap(FroshCode, "binatpos", true); }
             }
         }
@@ -109,11 +109,11 @@ namespace FentaTec
             // 20000 gives 130000, and it is copied to the box that is later sent to the card
             // terminal.
             txtTotalPriceM.Text = (b_TotalMablagh - Convert.ToDouble(txtTotalTakfif.Text)).ToString();
-            masiremoshtari.Text = txtTotalPriceM.Text;
+            txtCart.Text = txtTotalPriceM.Text;
             // Both derived fields are reset to zero whenever the entered value changes, so they
             // are recomputed from the new remaining amount.
-            txtTotalMaliyat.Text = "0";
-            lblBimeh.Text = "0";
+            txtNaqd.Text = "0";
+            txtMande.Text = "0";
         }
 
         private void cmdKasBuh_Click(object sender, EventArgs e)
@@ -151,16 +151,16 @@ namespace FentaTec
             FDraretoUi fDrareto = new FDraretoUi();
 
             fDrareto.Show();
-            new FSendToPos(masiremoshtari.Text).ShowDialog();
+            new FSendToPos(txtCart.Text).ShowDialog();
             fDrareto.Close();
 
             if (Cvariables._PosReturn == true)
             {
-                myPanel3.Visible = true;
+                lblPaymentDone.Visible = true;
             }
             else
             {
-                myPanel3.Visible = false;
+                lblPaymentDone.Visible = false;
             }
         }
 
@@ -168,10 +168,10 @@ namespace FentaTec
         {
             // Only counts from 0 to 5 are accepted; outside that range the error is shown and
             // focus is kept on the box. Non-numeric text throws from Convert.ToSingle.
-            if (myTextBox1.Text == "" || Convert.ToSingle(myTextBox1.Text) > 5 || Convert.ToSingle(myTextBox1.Text) < 0)
+            if (txtNumFish.Text == "" || Convert.ToSingle(txtNumFish.Text) > 5 || Convert.ToSingle(txtNumFish.Text) < 0)
             {
-                errorProvider1.SetError(myTextBox1, "تعداد مورد اشتباه است");
-                myTextBox1.Focus();
+                errorProvider1.SetError(txtNumFish, "تعداد مورد اشتباه است");
+                txtNumFish.Focus();
             }
             else { errorProvider1.Clear(); }
         }
@@ -183,7 +183,7 @@ namespace FentaTec
                 // The value is the amount with the currency text removed, times the count, divided
                 // by 10 and rounded, e.g. 12500 * 3 / 10 = 3750. Any parse failure falls to the
                 // catch and writes 0.
-                var p = Math.Round((Convert.ToDouble(txtTotalPrice.Text.Replace(Cvariables._VahedPoli, "")) * Convert.ToDouble(myTextBox1.Text)) / 10);
+                var p = Math.Round((Convert.ToDouble(lblTotalPrice.Text.Replace(Cvariables._VahedPoli, "")) * Convert.ToDouble(txtNumFish.Text)) / 10);
 
                 txtTotalTakfif.Text = p.ToString();
             }
@@ -195,15 +195,15 @@ namespace FentaTec
 
         }
 
-        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkMande_CheckedChanged(object sender, EventArgs e)
         {
-            if (CheckBox1.Checked)
+            if (chkMande.Checked)
             {
-                myLabel13.Visible = true; lblBimeh.Visible = true;
+                myLabel13.Visible = true; txtMande.Visible = true;
             }
             else
             {
-                myLabel13.Visible = false; lblBimeh.Visible = false;
+                myLabel13.Visible = false; txtMande.Visible = false;
             }
         }
 
@@ -232,33 +232,33 @@ namespace FentaTec
                 // the next barcode; SuppressKeyPress stops the key from reaching the box.
                 CreateInvoceAx();
 
-                txtTarikh.Clear();
-                txtTarikh.Focus();
-                txtTarikh.SelectAll();
+                txtBarcode.Clear();
+                txtBarcode.Focus();
+                txtBarcode.SelectAll();
                 e.Handled = true;
                 e.SuppressKeyPress = true;
 
             }
         }
 
-        private void txtCustomer_TextChanged(object sender, EventArgs e)
+        private void txtSearch_TextChanged(object sender, EventArgs e)
         {
             // Restarting the timer on each keystroke delays the search until typing pauses.
-            c3c92967b334b8c9ebb4f1ccca3eddfe3.Stop();
-            c3c92967b334b8c9ebb4f1ccca3eddfe3.Start();
+            searchTimer.Stop();
+            searchTimer.Start();
         }
 
         private void _timer_Tick(object sender, EventArgs e)
         {
-            c3c92967b334b8c9ebb4f1ccca3eddfe3.Stop();
+            searchTimer.Stop();
 
-            string currentText = textBox1.Text.Trim();
+            string currentText = txtSearch.Text.Trim();
 
             // Repeated ticks with unchanged text do nothing, which avoids a second database query
             // for the same input.
-            if (currentText == c9ca2f596b24d893753fe9d3827abcc52) return;
+            if (currentText == lastSearchText) return;
 
-            c9ca2f596b24d893753fe9d3827abcc52 = currentText;
+            lastSearchText = currentText;
 
             // Texts shorter than 990 characters only hide the suggestion panel; the query runs
             // only at 990 characters or more.

@@ -8,7 +8,7 @@ namespace FentaTec
     /// <summary>
     /// Joins the pieces of FfroshBarkodAx (the barcode sale window). Its designer
     /// (FfroshBarkodAx.Designer.cs) builds the controls under renamed identifiers in
-    /// cf067d272b0193fc5da30ba40975b2641, the body of InitializeComponent; FfroshBarkodAx.cs declares
+    /// InitializeControls, the body of InitializeComponent; FfroshBarkodAx.cs declares
     /// the same controls under plain names (the two sets match control for control by type, and by
     /// panel and use where a type holds several), FfroshBarkodAx.StockAndPayment.cs calls the payment boxes under
     /// further names, and .3/.4 use the designer's names. Each name is pointed at the
@@ -18,17 +18,17 @@ namespace FentaTec
     public partial class FfroshBarkodAx
     {
         // Values only the .3/.4 pieces use.
-        private string cc36d0d9eb782caa8ebf0a2982528e535 = "";
-        private string c5c657e5957858bb01be1c32bf33a9e59 = "";
-        private string c9ca2f596b24d893753fe9d3827abcc52 = "";
+        private string takhfifHesabNaqd = "";
+        private string takhfifHesabCart = "";
+        private string lastSearchText = "";
         private bool c55d3545d20b11e8b3e2081a51f5b8e9b;
-        private bool c618074497c2a553e5e2f21064ed95d20;
+        private bool isMojodiOk;
         private bool c8afacfbea16d12aa307da9cbcffe9cfd;
-        private Timer c3c92967b334b8c9ebb4f1ccca3eddfe3;
+        private Timer searchTimer;
 
         // FfroshBarkodAx.StockAndPayment.cs names (the payment of the basket: total, cash, card and the remainder).
-        private TextBox cb417_Code;
-        private TextBox cb416_CusCode;
+        private TextBox txtDocCode;
+        private TextBox txtCusCode;
         private double Mande;
         private string NaqdReturnOk = "";
         private string CartReturnOk = "";
@@ -39,24 +39,24 @@ namespace FentaTec
         private void myDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e) { checkBox1_CheckedChanged(sender, e); }
 
         /// <summary>
-        /// Builds the window (cf067d272b0193fc5da30ba40975b2641 is its designer body), then what only
+        /// Builds the window (InitializeControls is its designer body), then what only
         /// the pieces use: the product-search timer, two hidden code boxes and the handlers the
         /// designer does not wire.
         /// </summary>
         private void InitializeComponent()
         {
-            cf067d272b0193fc5da30ba40975b2641();
-            c3c92967b334b8c9ebb4f1ccca3eddfe3 = new Timer(components);
-            c3c92967b334b8c9ebb4f1ccca3eddfe3.Interval = 500;
-            c3c92967b334b8c9ebb4f1ccca3eddfe3.Tick += new EventHandler(_timer_Tick);
-            cb417_Code = new TextBox();
-            cb416_CusCode = new TextBox();
-            cb417_Code.Visible = false;
-            cb416_CusCode.Visible = false;
-            panel5.Controls.Add(cb417_Code);
-            panel5.Controls.Add(cb416_CusCode);
-            CheckBox1.CheckedChanged += new EventHandler(cb3_ChkSum_CheckedChanged);
-            txtTarikh.KeyDown += new KeyEventHandler(txtFKala_KeyDown);
+            InitializeControls();
+            searchTimer = new Timer(components);
+            searchTimer.Interval = 500;
+            searchTimer.Tick += new EventHandler(_timer_Tick);
+            txtDocCode = new TextBox();
+            txtCusCode = new TextBox();
+            txtDocCode.Visible = false;
+            txtCusCode.Visible = false;
+            panel5.Controls.Add(txtDocCode);
+            panel5.Controls.Add(txtCusCode);
+            chkMande.CheckedChanged += new EventHandler(txtCart_TextChanged);
+            txtBarcode.KeyDown += new KeyEventHandler(txtFKala_KeyDown);
         }
 
         /// <summary>The clock timer (timer1) keeps lblClock on the current time.</summary>
@@ -78,7 +78,7 @@ namespace FentaTec
 
         /// <summary>
         /// The invoice total from the lines (column 12 holds each line's total, see
-        /// cGridMore_CellValueChanged), and the amount due after the discount.
+        /// myDataGridView1_CellEndEdit), and the amount due after the discount.
         /// </summary>
         private void Calculator()
         {
@@ -90,7 +90,7 @@ namespace FentaTec
                     total += line;
             }
             b_TotalMablagh = total;
-            txtTotalPrice.Text = Caccounting.SeRaghami(total.ToString()) + " " + pm;
+            lblTotalPrice.Text = Caccounting.SeRaghami(total.ToString()) + " " + pm;
             double takhfif;
             double.TryParse(txtTotalTakfif.Text, out takhfif);
             txtTotalPriceM.Text = (total - takhfif).ToString();
@@ -99,13 +99,13 @@ namespace FentaTec
         /// <summary>Before a technical retail sale is printed, the stock of its lines is checked.</summary>
         private void SarfaslBahesab(object sender, EventArgs e)
         {
-            c618074497c2a553e5e2f21064ed95d20 = CheckMojodi();
+            isMojodiOk = CheckMojodi();
         }
 
         /// <summary>Enter in the barcode box adds the product of the scanned code as a line.</summary>
         private void CreateInvoceAx()
         {
-            ReadBarCode(txtTarikh.Text.Trim());
+            ReadBarCode(txtBarcode.Text.Trim());
         }
 
         /// <summary>A product picked from the suggestion panel is added by its code.</summary>

@@ -122,7 +122,7 @@ namespace FentaTec
         /// Replaces the temp payment rows for this invoice with one cash row and one card row, each
         /// added only when its amount is above zero, and then recalculates the document.
         /// </summary>
-        private void cb144_Basket()
+        private void SavePaymentRows()
         {
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add("factor_id", txtFID.Text);
@@ -130,7 +130,7 @@ namespace FentaTec
             // Deleting by factor_id first keeps a second run from doubling the payment rows.
             DB.DeleteSingle("foroshbarkod_trans_temp", false);
 
-            if (Convert.ToDouble(txtTotalMaliyat.Text) > 0)
+            if (Convert.ToDouble(txtNaqd.Text) > 0)
             {
                 string naghdiType = "";
                 // A POS return message replaces the fixed cash type label and is cleared further
@@ -146,30 +146,30 @@ namespace FentaTec
 
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("doc_number", serial);
-                DB.MyDictionary.Add("value", txtTotalMaliyat.Text);
-                DB.MyDictionary.Add("doc_code", cb417_Code.Text);
+                DB.MyDictionary.Add("value", txtNaqd.Text);
+                DB.MyDictionary.Add("doc_code", txtDocCode.Text);
                 DB.MyDictionary.Add("description", "نقدی");
                 DB.MyDictionary.Add("naghdi_type", naghdiType);
                 DB.MyDictionary.Add("return_ok", NaqdReturnOk);
-                DB.MyDictionary.Add("cus_code", cb416_CusCode.Text);
+                DB.MyDictionary.Add("cus_code", txtCusCode.Text);
                 DB.MyDictionary.Add("factor_id", txtFID.Text);
                 DB.MyDictionary.Add("datetime", Cdate.Time());
                 DB.MyDictionary.Add("user_id", Cvariables.IDUser);
                 DB.Insert("foroshbarkod_trans_temp", false);
             }
 
-            if (Convert.ToDouble(masiremoshtari.Text) > 0)
+            if (Convert.ToDouble(txtCart.Text) > 0)
             {
                 string naghdiType = "CARD_PAYMENT_TYPE";
 
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("doc_number", serial);
-                DB.MyDictionary.Add("value", masiremoshtari.Text);
-                DB.MyDictionary.Add("doc_code", cb417_Code.Text);
+                DB.MyDictionary.Add("value", txtCart.Text);
+                DB.MyDictionary.Add("doc_code", txtDocCode.Text);
                 DB.MyDictionary.Add("description", "کارتخوان");
                 DB.MyDictionary.Add("naghdi_type", naghdiType);
                 DB.MyDictionary.Add("return_ok", CartReturnOk);
-                DB.MyDictionary.Add("cus_code", cb416_CusCode.Text);
+                DB.MyDictionary.Add("cus_code", txtCusCode.Text);
                 DB.MyDictionary.Add("factor_id", txtFID.Text);
                 DB.MyDictionary.Add("datetime", Cdate.Time());
                 DB.MyDictionary.Add("user_id", Cvariables.IDUser);
@@ -179,11 +179,11 @@ namespace FentaTec
             // Resetting the amounts after both inserts stops the same payment from being recorded
             // again on the next basket.
             Mande = 0;
-            txtTotalMaliyat.Text = "0";
-            masiremoshtari.Text = "0";
+            txtNaqd.Text = "0";
+            txtCart.Text = "0";
             Cvariables._PosReturn = false;
 
-            myPanel3.Visible = false;
+            lblPaymentDone.Visible = false;
 
             // Recalculation runs after the temp rows are written so it can see the new payments.
             CfroshHesab.Hesab(serial);
@@ -200,7 +200,7 @@ namespace FentaTec
 
         private bool _updatingGridRow = false;
 
-        private void cGridMore_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void myDataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (_updatingGridRow || e.RowIndex < 0)
             {
@@ -214,11 +214,11 @@ namespace FentaTec
             // formatted with thousands grouping.
             cell1 = Convert.ToDouble(gridRow.Cells[14].Value.ToString());
             cell2 = Convert.ToDouble(gridRow.Cells[7].Value.ToString());
-            double c9Txt_Total = cell1 * cell2;
+            double lineTotal = cell1 * cell2;
             _updatingGridRow = true;
             try
             {
-            gridRow.Cells[12].Value = Caccounting.SeRaghami(c9Txt_Total.ToString());
+            gridRow.Cells[12].Value = Caccounting.SeRaghami(lineTotal.ToString());
             string India = gridRow.Cells[9].Value.ToString();
             // A row not marked "بله" in column 9 gets column 10 set to "ندارد", so the stock check
             // later deducts Serial_Hesab for it.
@@ -241,10 +241,10 @@ namespace FentaTec
             // BeginInvoke delays the timer setup until the form has finished being shown.
             this.BeginInvoke(new Action(Call_TimerType));
 
-            textBox1.Focus();
+            txtSearch.Focus();
         }
 
-        private void c33Bt_Exit_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -257,62 +257,62 @@ namespace FentaTec
         /// With the box checked, the remainder is total minus cash minus card; a negative
         /// remainder, which means an overpayment, enables the first two pay buttons.
         /// </summary>
-        private void cb3_ChkSum_CheckedChanged(object sender, EventArgs e)
+        private void txtCart_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                if (CheckBox1.Checked == true)
+                if (chkMande.Checked == true)
                 {
                     // Example: total 100000, cash 60000 and card 50000 give a remainder of -10000.
-                    double mande = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtTotalMaliyat.Text) + Convert.ToDouble(masiremoshtari.Text));
-                    lblBimeh.Text = mande.ToString();
+                    double mande = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtNaqd.Text) + Convert.ToDouble(txtCart.Text));
+                    txtMande.Text = mande.ToString();
                     if (mande < 0)
                     {
                         myLabel13.Visible = true;
-                        MyButtonEditTime.Enabled = true;
+                        btnPrint.Enabled = true;
                         myButton1.Enabled = true;
-                        myNumericBox1.Enabled = false;
+                        btnClose.Enabled = false;
                     }
                     else
                     {
                         myLabel13.Visible = false;
-                        MyButtonEditTime.Enabled = false;
+                        btnPrint.Enabled = false;
                         myButton1.Enabled = false;
-                        myNumericBox1.Enabled = false;
+                        btnClose.Enabled = false;
                     }
                 }
                 else
                 {
-                    double sum = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtTotalMaliyat.Text) + Convert.ToDouble(masiremoshtari.Text));
+                    double sum = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtNaqd.Text) + Convert.ToDouble(txtCart.Text));
                     if (sum == 0)
                     {
                         myLabel13.Visible = false;
-                        MyButtonEditTime.Enabled = false;
+                        btnPrint.Enabled = false;
                         myButton1.Enabled = false;
-                        myNumericBox1.Enabled = false;
+                        btnClose.Enabled = false;
                     }
                     else
                     {
                         myLabel13.Visible = false;
-                        MyButtonEditTime.Enabled = false;
+                        btnPrint.Enabled = false;
                         myButton1.Enabled = false;
-                        myNumericBox1.Enabled = false;
+                        btnClose.Enabled = false;
                     }
 
                     // When unchecked and the card box has focus, cash is set to total minus card,
                     // so the two always add up to the total.
-                    if (masiremoshtari.Focused)
+                    if (txtCart.Focused)
                     {
-                        double c12_Cart = Convert.ToDouble(masiremoshtari.Text);
-                        txtTotalMaliyat.Text = (Convert.ToDouble(txtTotalPriceM.Text) - c12_Cart).ToString();
+                        double cart = Convert.ToDouble(txtCart.Text);
+                        txtNaqd.Text = (Convert.ToDouble(txtTotalPriceM.Text) - cart).ToString();
                     }
 
                     // If the card amount is more than the total, card takes the whole total and
                     // cash drops to zero.
-                    if (Convert.ToDouble(txtTotalMaliyat.Text) < 0)
+                    if (Convert.ToDouble(txtNaqd.Text) < 0)
                     {
-                        masiremoshtari.Text = txtTotalPriceM.Text;
-                        txtTotalMaliyat.Text = "0";
+                        txtCart.Text = txtTotalPriceM.Text;
+                        txtNaqd.Text = "0";
                     }
                 }
             }
@@ -325,58 +325,58 @@ namespace FentaTec
         {
             try
             {
-                if (CheckBox1.Checked == true)
+                if (chkMande.Checked == true)
                 {
-                    double mande = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtTotalMaliyat.Text) + Convert.ToDouble(masiremoshtari.Text));
-                    lblBimeh.Text = mande.ToString();
+                    double mande = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtNaqd.Text) + Convert.ToDouble(txtCart.Text));
+                    txtMande.Text = mande.ToString();
                     if (mande < 0)
                     {
                         myLabel13.Visible = true;
-                        MyButtonEditTime.Enabled = true;
+                        btnPrint.Enabled = true;
                         myButton1.Enabled = true;
-                        myNumericBox1.Enabled = false;
+                        btnClose.Enabled = false;
                     }
                     else
                     {
                         myLabel13.Visible = false;
-                        MyButtonEditTime.Enabled = false;
+                        btnPrint.Enabled = false;
                         myButton1.Enabled = false;
-                        myNumericBox1.Enabled = false;
+                        btnClose.Enabled = false;
                     }
                 }
                 else
                 {
-                    double sum = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtTotalMaliyat.Text) + Convert.ToDouble(masiremoshtari.Text));
+                    double sum = Convert.ToDouble(txtTotalPriceM.Text) - (Convert.ToDouble(txtNaqd.Text) + Convert.ToDouble(txtCart.Text));
                     if (sum == 0)
                     {
                         myLabel13.Visible = false;
-                        MyButtonEditTime.Enabled = false;
+                        btnPrint.Enabled = false;
                         myButton1.Enabled = false;
-                        myNumericBox1.Enabled = false;
+                        btnClose.Enabled = false;
                     }
                     else
                     {
                         myLabel13.Visible = false;
-                        MyButtonEditTime.Enabled = false;
+                        btnPrint.Enabled = false;
                         myButton1.Enabled = false;
-                        myNumericBox1.Enabled = false;
+                        btnClose.Enabled = false;
                     }
 
                     // This mirrors the card handler: when the cash box has focus, card becomes
                     // total minus cash.
-                    if (txtTotalMaliyat.Focused)
+                    if (txtNaqd.Focused)
                     {
-                        double c11_Naqd = Convert.ToDouble(txtTotalMaliyat.Text);
-                        double Cart = Convert.ToDouble(masiremoshtari.Text);
-                        masiremoshtari.Text = (Convert.ToDouble(txtTotalPriceM.Text) - c11_Naqd).ToString();
+                        double naqd = Convert.ToDouble(txtNaqd.Text);
+                        double Cart = Convert.ToDouble(txtCart.Text);
+                        txtCart.Text = (Convert.ToDouble(txtTotalPriceM.Text) - naqd).ToString();
                     }
 
                     // If cash is more than the total, cash takes the whole total and card drops to
                     // zero.
-                    if (Convert.ToDouble(masiremoshtari.Text) < 0)
+                    if (Convert.ToDouble(txtCart.Text) < 0)
                     {
-                        txtTotalMaliyat.Text = txtTotalPriceM.Text;
-                        masiremoshtari.Text = "0";
+                        txtNaqd.Text = txtTotalPriceM.Text;
+                        txtCart.Text = "0";
                     }
                 }
             }

@@ -45,27 +45,27 @@ namespace FentaTec
         private System.Windows.Forms.DataGridView myDataGridView1;
         private System.Windows.Forms.Panel panel3;
         private MyLabel myLabel4;
-        private MyTextBox_Str txtTarikh;
+        private MyTextBox_Str txtBarcode;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Panel panel4;
-        private System.Windows.Forms.Label txtTotalPrice;
+        private System.Windows.Forms.Label lblTotalPrice;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Panel panel6;
-        private MyComboBox myDataGridViewComboBoxColumn1;
+        private MyComboBox cmbHesabNaqd;
         private MyTextBox_Str txtTozih;
         private MyLabel myLabel5;
-        private MyTextBox txtTotalMaliyat;
+        private MyTextBox txtNaqd;
         private MyLabel myLabel6;
-        private MyComboBox myDataGridViewComboBoxColumn11;
-        private MyTextBox masiremoshtari;
+        private MyComboBox cmbHesabCart;
+        private MyTextBox txtCart;
         private MyLabel myLabel7;
-        private A.RoundedButtonLabel myPanel2;
+        private A.RoundedButtonLabel btnSendToPos;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private A.RoundedButtonLabel myPanel3;
+        private A.RoundedButtonLabel lblPaymentDone;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
@@ -79,8 +79,8 @@ namespace FentaTec
         private System.Windows.Forms.DataGridViewTextBoxColumn Column9;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column10;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column11;
-        private MyButton myNumericBox1;
-        private System.Windows.Forms.TextBox textBox1;
+        private MyButton btnClose;
+        private System.Windows.Forms.TextBox txtSearch;
         private MyLabel myLabel8;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
@@ -91,10 +91,10 @@ namespace FentaTec
         private MyLabel myLabel10;
         private System.Windows.Forms.Label label10;
         private MyLabel myLabel11;
-        private MyTextBox lblBimeh;
-        private MyTextBox myTextBox1;
+        private MyTextBox txtMande;
+        private MyTextBox txtNumFish;
         private MyLabel myLabel12;
-        private System.Windows.Forms.CheckBox CheckBox1;
+        private System.Windows.Forms.CheckBox chkMande;
         private MyLabel myLabel13;
         /// <summary>
         /// Declared here and then used throughout as the keyboard focus target after load,
@@ -102,7 +102,7 @@ namespace FentaTec
         /// </summary>
         private A.PersianDateTextBox lblClock;
         private System.Windows.Forms.Panel pnlListKala;
-        private MyButton MyButtonEditTime;
+        private MyButton btnPrint;
         private MyButton myButton1;
 
         public FfroshBarkodAx()
@@ -141,20 +141,20 @@ namespace FentaTec
             // leaves the total without a suffix.
             pm = DB.KEY("fisherId");
 
-            DB.AddToComboBox("hesab", myDataGridViewComboBoxColumn1);
+            DB.AddToComboBox("hesab", cmbHesabNaqd);
             // Empty catches cover a combo box with fewer items than the index; the selection then
             // stays unset.
             try
             {
-                myDataGridViewComboBoxColumn1.SelectedIndex = 0;
+                cmbHesabNaqd.SelectedIndex = 0;
             }
             catch { }
-            DB.AddToComboBox("hesab", myDataGridViewComboBoxColumn11);
+            DB.AddToComboBox("hesab", cmbHesabCart);
             try
             {
                 // Index 1 needs at least two accounts, so the second combo box shows a different
                 // default account from the first.
-                myDataGridViewComboBoxColumn11.SelectedIndex = 1;
+                cmbHesabCart.SelectedIndex = 1;
             }
             catch { }
 
@@ -186,7 +186,7 @@ namespace FentaTec
             lblClock.Text = Cdate.Time();
 
             ToolTip toolTip1 = new ToolTip();
-            toolTip1.SetToolTip(MyButtonEditTime, "ReRef");
+            toolTip1.SetToolTip(btnPrint, "ReRef");
 
             timer1.Interval = 1000;
             timer1.Tick += Timer1_Tick;
@@ -198,10 +198,10 @@ namespace FentaTec
             refresh_time();
             myDataGridView1.Rows.Clear();
 
-            txtTotalPrice.Text = "0";
+            lblTotalPrice.Text = "0";
             txtTotalTakfif.Text = "0";
             txtTotalPriceM.Text = "0";
-            txtTotalMaliyat.Text = "0";
+            txtNaqd.Text = "0";
             string kind = DB.KEY("fisherKind");
             if (kind != "") cmbKind.SelectedItem = kind;
             else cmbKind.SelectedItem = "فروش";
@@ -224,17 +224,17 @@ namespace FentaTec
                 serial = MM[2].ToString();
                 txtDate.Text = MM[4].ToString();
                 txtTozih.Text = MM[5].ToString();
-                txtTotalPrice.Text = Caccounting.SeRaghami(MM[6].ToString()) + " " + pm;
+                lblTotalPrice.Text = Caccounting.SeRaghami(MM[6].ToString()) + " " + pm;
                 // Parsing depends on the current culture; a stored total such as "1500.5" reads
                 // differently where the comma is the decimal separator, and non-numeric text
                 // throws.
                 b_TotalMablagh = Convert.ToDouble(MM[6].ToString());
                 cmbKind.SelectedItem = MM[7].ToString();
                 txtTotalTakfif.Text = MM[8].ToString();
-                lblBimeh.Text = MM[14].ToString();
+                txtMande.Text = MM[14].ToString();
                 string sandoq = MM[9].ToString();
                 lblClock.Text = MM[19].ToString();
-                if (sandoq == "0") CheckBox1.Checked = true;
+                if (sandoq == "0") chkMande.Checked = true;
                 txtTotalPriceM.Text = b_TotalMablagh - Convert.ToDouble(txtTotalTakfif.Text) + "";
 
                 string theSql = "SELECT * from uno_Article where faktorid='" + SqlText(txtFID.Text) + "'";
@@ -250,8 +250,8 @@ namespace FentaTec
                 // matched, so this guards the reads of slots 9 and 15.
                 if (H[1] != null)
                 {
-                    txtTotalMaliyat.Text = H[9].ToString();
-                    myDataGridViewComboBoxColumn1.SelectedItem = H[15].ToString();
+                    txtNaqd.Text = H[9].ToString();
+                    cmbHesabNaqd.SelectedItem = H[15].ToString();
                     // Runs only after the combo box selection is set, so the change handler sees
                     // the stored account.
                     radTakhfifKala_CheckedChanged(sender, e);
@@ -259,15 +259,15 @@ namespace FentaTec
                 String[] B = DB.KEY2("SELECT * FROM people WHERE peopleID=" + "'" + SqlText(txtFID.Text) + "'" + " AND kind=1");
                 if (B[1] != null)
                 {
-                    masiremoshtari.Text = B[9].ToString();
-                    myDataGridViewComboBoxColumn11.SelectedItem = B[15].ToString();
+                    txtCart.Text = B[9].ToString();
+                    cmbHesabCart.SelectedItem = B[15].ToString();
                     radTakhfifMoshtari_CheckedChanged(sender, e);
                 }
-                txtTarikh.Focus();
+                txtBarcode.Focus();
             }
             // The focus call inside the else branch is repeated here, so focus always ends on
-            // txtTarikh whichever way the form opened.
-            txtTarikh.Focus();
+            // txtBarcode whichever way the form opened.
+            txtBarcode.Focus();
         }
 
         private void ClearTextBoxes()
@@ -279,7 +279,7 @@ namespace FentaTec
                 if (x is System.Windows.Forms.TextBox)
                     x.Text = "";
             }
-            txtTarikh.Focus();
+            txtBarcode.Focus();
         }
     }
 }
