@@ -6,18 +6,13 @@ using MySqlConnector;
 namespace FentaTec
 {
     /// <summary>
-    /// Joins the pieces of FfroshBarkodAx (the barcode sale window). Its designer
-    /// (FfroshBarkodAx.Designer.cs) builds the controls under renamed identifiers in
-    /// InitializeControls, the body of InitializeComponent; FfroshBarkodAx.cs declares
-    /// the same controls under plain names (the two sets match control for control by type, and by
-    /// panel and use where a type holds several), FfroshBarkodAx.StockAndPayment.cs calls the payment boxes under
-    /// further names, and .3/.4 use the designer's names. Each name is pointed at the
-    /// FfroshBarkodAx.cs field; the designer's event handlers are pointed at the handlers the pieces
-    /// hold.
+    /// FfroshBarkodAx (the barcode sale window): the fields its handlers share, InitializeComponent
+    /// (the controls themselves are declared in FfroshBarkodAx.cs and built by InitializeControls in
+    /// FfroshBarkodAx.Designer.cs), the clock, the invoice total and the focus after a scan.
     /// </summary>
     public partial class FfroshBarkodAx
     {
-        // Values only the .3/.4 pieces use.
+        // The discounts of the two payment accounts, the product search and the print checks.
         private string takhfifHesabNaqd = "";
         private string takhfifHesabCart = "";
         private string lastSearchText = "";
@@ -26,7 +21,8 @@ namespace FentaTec
         private bool c8afacfbea16d12aa307da9cbcffe9cfd;
         private Timer searchTimer;
 
-        // FfroshBarkodAx.StockAndPayment.cs names (the payment of the basket: total, cash, card and the remainder).
+        // The payment of the basket (FfroshBarkodAx.StockAndPayment.cs): two hidden code boxes, the
+        // remainder and its flags.
         private TextBox txtDocCode;
         private TextBox txtCusCode;
         private double Mande;
@@ -35,13 +31,12 @@ namespace FentaTec
         private bool SavedFromCalc;
         private bool AddOrUpdateChanel;
 
-        // The designer's handlers.
+        // The grid's CellClick; its argument type differs from the handler's, so it passes them on.
         private void myDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e) { checkBox1_CheckedChanged(sender, e); }
 
         /// <summary>
-        /// Builds the window (InitializeControls is its designer body), then what only
-        /// the pieces use: the product-search timer, two hidden code boxes and the handlers the
-        /// designer does not wire.
+        /// Builds the controls (InitializeControls), then the product-search timer, two hidden code
+        /// boxes and two more event handlers.
         /// </summary>
         private void InitializeComponent()
         {

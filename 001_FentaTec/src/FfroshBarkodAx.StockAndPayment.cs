@@ -255,7 +255,7 @@ namespace FentaTec
 
         /// <summary>
         /// With the box checked, the remainder is total minus cash minus card; a negative
-        /// remainder, which means an overpayment, enables the first two pay buttons.
+        /// remainder, which means an overpayment, enables btnPrint and myButton1.
         /// </summary>
         private void txtCart_TextChanged(object sender, EventArgs e)
         {

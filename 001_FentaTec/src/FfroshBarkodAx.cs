@@ -96,10 +96,7 @@ namespace FentaTec
         private MyLabel myLabel12;
         private System.Windows.Forms.CheckBox chkMande;
         private MyLabel myLabel13;
-        /// <summary>
-        /// Declared here and then used throughout as the keyboard focus target after load,
-        /// save-free clearing and when an existing invoice is opened.
-        /// </summary>
+        /// <summary>Shows the current time (the clock timer), or the stored time of an opened invoice.</summary>
         private A.PersianDateTextBox lblClock;
         private System.Windows.Forms.Panel pnlListKala;
         private MyButton btnPrint;
