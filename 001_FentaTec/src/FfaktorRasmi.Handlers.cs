@@ -24,10 +24,10 @@ namespace FentaTec
 
         private void RefreshButton()
         {
-            if ((cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text != ""))
+            if ((cmbArticle.Text != ""))
             {
                 
-                if ((c3b17c2da6121bd26b15a9cdcf1ad6a7a == Class1.Base64Decode("2VZO2l5Q/v2e2l5O")))
+                if ((statusInsertState == Class1.Base64Decode("2VZO2l5Q/v2e2l5O")))
                 {
                     sepDeliveryNoceAdd();
 
@@ -50,10 +50,10 @@ namespace FentaTec
 
                     string Retlastid = DB.KEY("SELECT `Id` FROM `FactorSettingMasterTb` WHERE `UserId`='" + Cvariables.IDUser + "' ORDER BY `RecordDate` DESC LIMIT 1"); // پیدا کردن آیدی آخرین سطر فاکتور درج شده جهت اتصال آن به جدول اقلام فاکتورها
 
-                    c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text = Retlastid; // مقدار آیدی در متغیر ذخیره می‌گردد
+                    tbKey.Text = Retlastid; // مقدار آیدی در متغیر ذخیره می‌گردد
 
                     DB.MyDictionary.Clear();
-                    DB.MyDictionary.Add("FactorId", c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text);
+                    DB.MyDictionary.Add("FactorId", tbKey.Text);
                     DB.MyDictionary.Add("SettingMasterFbId", Class1.Base64Decode("2VZO/2Z2"));
                     DB.MyDictionary.Add("SettingFb2Id", Class1.Base64Decode("2VZO/2Z2"));
                     DB.MyDictionary.Add("SettingFb3Id", Class1.Base64Decode("2VZO/2Z2"));
@@ -65,12 +65,12 @@ namespace FentaTec
 
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add("Status", "1");
-                    DB.MyDictionary.Add("FactorId", c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text);
+                    DB.MyDictionary.Add("FactorId", tbKey.Text);
                     DB.MyDictionary.Add("UserId", Cvariables.IDUser);
 
                     DB.Insert("FactorStatusTb", true);
 
-                    c3b17c2da6121bd26b15a9cdcf1ad6a7a = Class1.Base64Decode("2VZO/2Z2");
+                    statusInsertState = Class1.Base64Decode("2VZO/2Z2");
                 }
 
 
@@ -78,45 +78,45 @@ namespace FentaTec
                 {
                     sepDeliveryNoceAdd();
 
-                    DB.Update("FactorSettingMasterTb", "Id='" + EscapeSql(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text) + "'", true);
+                    DB.Update("FactorSettingMasterTb", "Id='" + EscapeSql(tbKey.Text) + "'", true);
 
                 }
 
                 FDraretoUi Drareto = new FDraretoUi();
                 Drareto.Show();
 
-                FfaktorRasmiAx Descriptionz = new FfaktorRasmiAx(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text, cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text);
+                FfaktorRasmiAx Descriptionz = new FfaktorRasmiAx(tbKey.Text, cmbArticle.Text);
                 Descriptionz.ShowDialog();
 
                 Drareto.Close();
 
-                c5142a7e1b558a572df0b5513552db8d5.Focus();
-                cc0a0fb6cdab1bb8bb408d33521f6c0bf.Enabled = true;
-                cc0a0fb6cdab1bb8bb408d33521f6c0bf.DropDownStyle = ComboBoxStyle.DropDown;
-                c7eb40c02ea04c8a8bc9a9b432d6ffa56.Visible = true;
+                datagridMojoodiKala.Focus();
+                cmbArticle.Enabled = true;
+                cmbArticle.DropDownStyle = ComboBoxStyle.DropDown;
+                btnPrintAndConfirm.Visible = true;
 
             }
 
             else
             {
                 new iPayam("journal file", "This goods is not defined", "In the San'at file, the goods you intend to bill have not been defined!", Class1.Base64Decode("2VZO/2Z2")).ShowDialog();
-                cc0a0fb6cdab1bb8bb408d33521f6c0bf.Focus();
+                cmbArticle.Focus();
             }
         }
 
         private void cmbArticle_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            string[] cmbtext = DB.KEY2("SELECT `CostinsfromNort`,`CostCustomerCustomer` FROM `ProductTb` WHERE `Title` = '" + EscapeSql(cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text) + "'");
+            string[] cmbtext = DB.KEY2("SELECT `CostinsfromNort`,`CostCustomerCustomer` FROM `ProductTb` WHERE `Title` = '" + EscapeSql(cmbArticle.Text) + "'");
 
             cf71dcdec557c0ba02484f8b499c25b61 = cmbtext[0].ToString();
 
-            cba37ec5750e5e2d04c38c13633bfaafe = cmbtext[1].ToString();
+            costCustomer = cmbtext[1].ToString();
         }
         private void cmbArticle_TextChanged(object sender, EventArgs e)
         {
 
-            cf71dcdec557c0ba02484f8b499c25b61 = DB.KEY("SELECT `CostinsfromNort` FROM `ProductTb` WHERE `Title` = '" + EscapeSql(cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text) + "'");
+            cf71dcdec557c0ba02484f8b499c25b61 = DB.KEY("SELECT `CostinsfromNort` FROM `ProductTb` WHERE `Title` = '" + EscapeSql(cmbArticle.Text) + "'");
 
             if (cf71dcdec557c0ba02484f8b499c25b61 == Class1.Base64Decode("2VZO2l5Q/v2e2l5O"))
             {
@@ -126,7 +126,7 @@ namespace FentaTec
             else
             {
 
-                c3965956db7caee09c82a8e25959a7663 = "0";
+                refreshFromButton = "0";
 
                 RefreshButton();
 
@@ -136,18 +136,18 @@ namespace FentaTec
         }
         private void BtnRefresh_Click(object sender, EventArgs e)
         {
-            c3965956db7caee09c82a8e25959a7663 = "1";
+            refreshFromButton = "1";
 
             RefreshButton();
         }
         private void LblInsertNoce_Click(object sender, EventArgs e)
         {
-            if (cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text != "")
+            if (cmbArticle.Text != "")
             {
                 FDraretoUi Drareto = new FDraretoUi();
                 Drareto.Show();
 
-                FsarResidFroshRasmi SarResid = new FsarResidFroshRasmi(cf71dcdec557c0ba02484f8b499c25b61, c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text, cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text, cf0d1bd7691927feab6097eb559ee47cf.Text);
+                FsarResidFroshRasmi SarResid = new FsarResidFroshRasmi(cf71dcdec557c0ba02484f8b499c25b61, tbKey.Text, cmbArticle.Text, cf0d1bd7691927feab6097eb559ee47cf.Text);
                 SarResid.ShowDialog();
 
                 Drareto.Close();
@@ -159,7 +159,7 @@ namespace FentaTec
 
                 caf588adcfc757ba853a28d6ddba2cc6b.Text = intNumMablagh1[1].ToString(); // نمایش تعداد کل در باکس متناظر
 
-                cebcab948961e8f7df4ae68d153824af3.Text = intNumMablagh1[2].ToString(); // نمایش مبالغ تخفیف در باکس متناظر
+                tbTakhfif.Text = intNumMablagh1[2].ToString(); // نمایش مبالغ تخفیف در باکس متناظر
             }
         }
 
@@ -175,7 +175,7 @@ namespace FentaTec
             DB.MyDictionary.Add("UserId", Cvariables.IDUser);
             DB.DeleteSingle("FactorNoceTb", true);
 
-            CchapfaktorRasmi.Chap(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text);
+            CchapfaktorRasmi.Chap(tbKey.Text);
 
             Cvariables._ReportTable = "FactorNoceTb";
             Cvariables._ReportQuery = "Select * From `FactorNoceTb` WHERE `UserId` ='" + Cvariables.IDUser + "'";
@@ -188,7 +188,7 @@ namespace FentaTec
         private void BtnCustomerKif_Click(object sender, System.EventArgs e)
         {
 
-            c8afacfbea16d12aa307da9cbcffe9cfd = true;
+            isKifOpen = true;
 
             FDraretoUi Drareto = new FDraretoUi();
             Drareto.Show();
@@ -198,7 +198,7 @@ namespace FentaTec
 
             Drareto.Close();
 
-            c8afacfbea16d12aa307da9cbcffe9cfd = false;
+            isKifOpen = false;
 
         }
 
@@ -208,21 +208,21 @@ namespace FentaTec
             FDraretoUi Drareto = new FDraretoUi();
             Drareto.Show();
 
-            FfroshPayAx nokhbe = new FfroshPayAx(cf71dcdec557c0ba02484f8b499c25b61, cc0a0fb6cdab1bb8bb408d33521f6c0bf.Text);
+            FfroshPayAx nokhbe = new FfroshPayAx(cf71dcdec557c0ba02484f8b499c25b61, cmbArticle.Text);
             nokhbe.ShowDialog();
 
             Drareto.Close();
 
         }
 
-        private void ssspp(object sender, EventArgs e)
+        private void btnSearch_Click(object sender, EventArgs e)
         {
-            string searchText = EscapeSql(c54fd9979fb7ee4aaed095b50aa562e1b.Text);
+            string searchText = EscapeSql(txtSearch.Text);
 
             string detail = "سطر عبارت فروش:" + searchText + "سطر مالیات بر ارزش افزوده:" + searchText + "سطر عوارض بر ارزش افزوده:" + searchText + "سطر بیمه تامین اجتماعی:";
 
-            DB.AddToComboBox("SELECT `Title` FROM `ProductTb` WHERE `Title` LIKE '%" + searchText + "%' GROUP BY `Title`", cc0a0fb6cdab1bb8bb408d33521f6c0bf);
-            cc0a0fb6cdab1bb8bb408d33521f6c0bf.Focus();
+            DB.AddToComboBox("SELECT `Title` FROM `ProductTb` WHERE `Title` LIKE '%" + searchText + "%' GROUP BY `Title`", cmbArticle);
+            cmbArticle.Focus();
         }
 
         private void DataListProduct_KeyDown(object sender, KeyEventArgs e)
@@ -239,7 +239,7 @@ namespace FentaTec
         {
             try
             {
-                c9b7a5d5b835fdf17292d76d1b9f89445.Text = (Convert.ToDouble(c1b0114c5e597d7c774c5f7d955388c00.Text) - Convert.ToDouble(cebcab948961e8f7df4ae68d153824af3.Text)).ToString();
+                tbNetPrice.Text = (Convert.ToDouble(lb_Mablagh.Text) - Convert.ToDouble(tbTakhfif.Text)).ToString();
             }
             catch
             {
@@ -250,7 +250,7 @@ namespace FentaTec
         {
             try
             {
-                c9b7a5d5b835fdf17292d76d1b9f89445.Text = (Convert.ToDouble(c1b0114c5e597d7c774c5f7d955388c00.Text) - Convert.ToDouble(cebcab948961e8f7df4ae68d153824af3.Text)).ToString();
+                tbNetPrice.Text = (Convert.ToDouble(lb_Mablagh.Text) - Convert.ToDouble(tbTakhfif.Text)).ToString();
             }
             catch
             {
@@ -263,27 +263,27 @@ namespace FentaTec
 
             if (MessageBox.Show(message, "Cancel invoice", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                Ebtal.BatelAsync(c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Text);
+                Ebtal.BatelAsync(tbKey.Text);
             }
         }
 
         private void TxtSearch_TextChanged(object sender, EventArgs e)
         {
-            c3c92967b334b8c9ebb4f1ccca3eddfe3.Stop();
-            c3c92967b334b8c9ebb4f1ccca3eddfe3.Start();
+            searchTimer.Stop();
+            searchTimer.Start();
         }
 
         private void SearchTimer_Tick(object sender, EventArgs e)
         {
-            c3c92967b334b8c9ebb4f1ccca3eddfe3.Stop();
+            searchTimer.Stop();
 
-            string text = c54fd9979fb7ee4aaed095b50aa562e1b.Text.Trim();
-            if (text == c9ca2f596b24d893753fe9d3827abcc52) return;
-            c9ca2f596b24d893753fe9d3827abcc52 = text;
+            string text = txtSearch.Text.Trim();
+            if (text == lastSearchText) return;
+            lastSearchText = text;
 
             if (text.Length < 2)
             {
-                ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = false;
+                pnlKala.Visible = false;
             }
             else
             {
@@ -294,11 +294,11 @@ namespace FentaTec
 
         public void SetData(List<string> items)
         {
-            ce32a8d4cbdd08e9bd9754da22499d8ec.SuspendLayout();
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = false;
+            pnlKala.SuspendLayout();
+            pnlKala.Visible = false;
             var oldItems = new List<Control>();
-            foreach (Control c in ce32a8d4cbdd08e9bd9754da22499d8ec.Controls) oldItems.Add(c);
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Clear();
+            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            pnlKala.Controls.Clear();
             foreach (var c in oldItems) c.Dispose();
 
             int top = 0;
@@ -308,13 +308,13 @@ namespace FentaTec
                 item._Title = title;
                 item.Location = new Point(0, top);
                 item.ItemClicked += SelectProduct;
-                ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Add(item);
+                pnlKala.Controls.Add(item);
                 top += item.Height + 2;
             }
 
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Height = top + 4;
-            ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = items.Count > 0;
-            ce32a8d4cbdd08e9bd9754da22499d8ec.ResumeLayout();
+            pnlKala.Height = top + 4;
+            pnlKala.Visible = items.Count > 0;
+            pnlKala.ResumeLayout();
         }
     }
 }

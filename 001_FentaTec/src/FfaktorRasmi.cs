@@ -31,7 +31,7 @@ namespace FentaTec
         private System.Windows.Forms.DataGridView datagridMojoodiKala;
         private MyTextBox_Str tbKey;
         private MyTextBox_Date tbDate;
-        private MyComboBox cmbCode1Shomarande;
+        private MyComboBox cmbArticle;
         private MyTextBox_Num lb_Mablagh;
         private System.Windows.Forms.Panel pnlTop;
         private System.Windows.Forms.Panel pnlButtons;
@@ -48,7 +48,7 @@ namespace FentaTec
         private System.Windows.Forms.Label lblTitle;
         private MyButton btnNew;
         private MyCheckBox chBox53;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox txtSearch;
         private MyLabel label7;
         private System.Windows.Forms.Label lblMablagh;
         private System.Windows.Forms.Label lblDate;
@@ -89,7 +89,7 @@ namespace FentaTec
 
             DB.DatagridSkin(datagridMojoodiKala);
             tbDate.Text = Cdate.Today();
-            DB.AddToComboBox(Cvariables.cmbMandeShomarande, cmbCode1Shomarande);
+            DB.AddToComboBox(Cvariables.cmbMandeShomarande, cmbArticle);
             var KEY = DB.KEY(Cvariables.cmbTedad_Hesab);
             // When the stored key text is "True" the invoice number falls back to 6. Otherwise the
             // stored value is used as it is.
@@ -193,7 +193,7 @@ namespace FentaTec
             // update are not written with this one.
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add(Class_Haraj.panel_NetPrice, moa);
-            DB.Update(tablenameMoshtari, "ID=" + Quote(tbKey.Text), false);
+            DB.Update(tableNameFaktorOmoomi, "ID=" + Quote(tbKey.Text), false);
             // The customer's balance is recalculated only after the invoice total has been
             // written, so it sees the new amount.
             CfroshHesab.Hesab(Codesabt);
@@ -264,7 +264,7 @@ namespace FentaTec
                 fDraretoUi.Show();
                 // The dimming form stays open while the detail window is modal and closes only
                 // after that window returns.
-                new FfaktorRasmiAx(tbKey.Text, Code, cmbCode1Shomarande.Text).ShowDialog();
+                new FfaktorRasmiAx(tbKey.Text, Code, cmbArticle.Text).ShowDialog();
                 fDraretoUi.Close();
             }
             catch { }
