@@ -40,23 +40,6 @@ namespace FentaTec
         private bool isLoadingKala;
         private string _lastSearchTerm = "";
 
-        // Names FfaktorRasmiAx.cs and .Search.cs give to what FfaktorRasmiAx.Setup.cs declares.
-        private string idFaktor => fkFaktor;
-        private string idMoshtari => custCode;
-        private MyTextBox_Str txtNameKala => txtKala;
-        private BrilatraComboBox cmbVahed => cbbUnit;
-        private A.NumberSeparatorTextBox txtTedad => txtQty;
-        private A.NumberSeparatorTextBox txtMablagh => txtZarib;
-        private System.Windows.Forms.Label lblMojoodi => lblMojodi;
-        private System.Windows.Forms.DataGridView dgvHistory => gridList;
-        private System.Windows.Forms.Panel pnlHistory => pnl1;
-        private System.Windows.Forms.Panel pnlKalaInfo => pnlFields;
-        private System.Windows.Forms.RadioButton chkAllCustomers => radioButton1;
-        private System.Windows.Forms.Panel flowResults => pnlKala;
-        private System.Windows.Forms.Timer _timer => timer;
-        private System.Windows.Forms.ErrorProvider errorProviderDarsad => errorProvider0;
-        private System.Windows.Forms.ErrorProvider errorProviderMaliat => errorProvider1;
-
         /// <summary>
         /// The line window of an official invoice: the goods, quantity, price, discount and tax
         /// boxes, the search box with its suggestion list, and the sales history below.
@@ -66,12 +49,12 @@ namespace FentaTec
             this.components = new System.ComponentModel.Container();
             this.pnlFields = new System.Windows.Forms.Panel();
             this.pnlKala = new System.Windows.Forms.Panel();
-            this.pnl1 = new System.Windows.Forms.Panel();
+            this.pnlHistory = new System.Windows.Forms.Panel();
             this.gridList = new System.Windows.Forms.DataGridView();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.rdoAllCustomers = new System.Windows.Forms.RadioButton();
             this.radioButton2 = new System.Windows.Forms.RadioButton();
-            this.errorProvider0 = new System.Windows.Forms.ErrorProvider(this.components);
-            this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
+            this.errorProviderDarsad = new System.Windows.Forms.ErrorProvider(this.components);
+            this.errorProviderMaliat = new System.Windows.Forms.ErrorProvider(this.components);
             this.cbbCust = new FentaTec.BrilatraComboBox();
             this.cbbKala = new FentaTec.BrilatraComboBox();
             this.txtKala = new FentaTec.MyTextBox_Str();
@@ -82,7 +65,7 @@ namespace FentaTec
             this.cmbNoeAmaliat = new FentaTec.BrilatraComboBox();
             this.txtQty = new A.NumberSeparatorTextBox();
             this.txtPrice = new A.NumberSeparatorTextBox();
-            this.txtZarib = new A.NumberSeparatorTextBox();
+            this.txtMablagh = new A.NumberSeparatorTextBox();
             this.txtTakhfif = new A.NumberSeparatorTextBox();
             this.txtDarsadTakhfif = new A.NumberSeparatorTextBox();
             this.txtMablaghPasAzTakhfif = new A.NumberSeparatorTextBox();
@@ -117,7 +100,7 @@ namespace FentaTec
             this.chkShowHistory = new System.Windows.Forms.CheckBox();
             this.txtSearch = new System.Windows.Forms.TextBox();
             this.pnlFields.SuspendLayout();
-            this.pnl1.SuspendLayout();
+            this.pnlHistory.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
             this.SuspendLayout();
             // 
@@ -188,13 +171,13 @@ namespace FentaTec
             this.txtPrice.Size = new System.Drawing.Size(180, 24);
             this.txtPrice.TextChanged += new System.EventHandler(this.HesabQty2);
             // 
-            // txtZarib
+            // txtMablagh
             // 
-            this.txtZarib.Location = new System.Drawing.Point(320, 100);
-            this.txtZarib.Name = "txtZarib";
-            this.txtZarib.Size = new System.Drawing.Size(180, 24);
-            this.txtZarib.TextChanged += new System.EventHandler(this.txtMablagh_TextChanged);
-            this.txtZarib.Enter += new System.EventHandler(this.txtMablagh_Enter);
+            this.txtMablagh.Location = new System.Drawing.Point(320, 100);
+            this.txtMablagh.Name = "txtZarib";
+            this.txtMablagh.Size = new System.Drawing.Size(180, 24);
+            this.txtMablagh.TextChanged += new System.EventHandler(this.txtMablagh_TextChanged);
+            this.txtMablagh.Enter += new System.EventHandler(this.txtMablagh_Enter);
             // 
             // txtTakhfif
             // 
@@ -434,7 +417,7 @@ namespace FentaTec
             this.pnlFields.Controls.Add(this.cmbNoeAmaliat);
             this.pnlFields.Controls.Add(this.txtQty);
             this.pnlFields.Controls.Add(this.txtPrice);
-            this.pnlFields.Controls.Add(this.txtZarib);
+            this.pnlFields.Controls.Add(this.txtMablagh);
             this.pnlFields.Controls.Add(this.txtTakhfif);
             this.pnlFields.Controls.Add(this.txtDarsadTakhfif);
             this.pnlFields.Controls.Add(this.txtMablaghPasAzTakhfif);
@@ -474,12 +457,12 @@ namespace FentaTec
             this.pnlFields.Name = "pnlFields";
             this.pnlFields.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 
-            // pnl1: the sales history of the goods
+            // pnlHistory: the sales history of the goods
             // 
-            this.radioButton1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Text = "همه مشتریان";
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.chkAllCustomers_CheckedChanged);
+            this.rdoAllCustomers.Dock = System.Windows.Forms.DockStyle.Top;
+            this.rdoAllCustomers.Name = "radioButton1";
+            this.rdoAllCustomers.Text = "همه مشتریان";
+            this.rdoAllCustomers.CheckedChanged += new System.EventHandler(this.chkAllCustomers_CheckedChanged);
             this.radioButton2.Checked = true;
             this.radioButton2.Dock = System.Windows.Forms.DockStyle.Top;
             this.radioButton2.Name = "radioButton2";
@@ -489,13 +472,13 @@ namespace FentaTec
             this.gridList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridList.Name = "gridList";
             this.gridList.ReadOnly = true;
-            this.pnl1.Controls.Add(this.gridList);
-            this.pnl1.Controls.Add(this.radioButton2);
-            this.pnl1.Controls.Add(this.radioButton1);
-            this.pnl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnl1.Name = "pnl1";
-            this.pnl1.Size = new System.Drawing.Size(940, 200);
-            this.pnl1.Visible = false;
+            this.pnlHistory.Controls.Add(this.gridList);
+            this.pnlHistory.Controls.Add(this.radioButton2);
+            this.pnlHistory.Controls.Add(this.rdoAllCustomers);
+            this.pnlHistory.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlHistory.Name = "pnl1";
+            this.pnlHistory.Size = new System.Drawing.Size(940, 200);
+            this.pnlHistory.Visible = false;
             // 
             // FfaktorRasmiAx
             // 
@@ -503,12 +486,12 @@ namespace FentaTec
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(940, 680);
             this.Controls.Add(this.pnlFields);
-            this.Controls.Add(this.pnl1);
+            this.Controls.Add(this.pnlHistory);
             this.Name = "FfaktorRasmiAx";
             this.Text = "FfaktorRasmiAx";
             this.Load += new System.EventHandler(this.FfaktorRasmiAx_Load);
             this.pnlFields.ResumeLayout(false);
-            this.pnl1.ResumeLayout(false);
+            this.pnlHistory.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridList)).EndInit();
             this.ResumeLayout(false);
         }
@@ -522,8 +505,8 @@ namespace FentaTec
         /// <summary>A goods name picked in the suggestion list becomes the line's goods.</summary>
         private void UserControl_ItemClicked(string title)
         {
-            flowResults.Visible = false;
-            txtNameKala.Text = title;
+            pnlKala.Visible = false;
+            txtKala.Text = title;
             txtSearch.Text = "";
         }
     }

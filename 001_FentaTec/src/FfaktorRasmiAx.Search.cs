@@ -33,13 +33,13 @@ namespace FentaTec
         }
         private void ButtonControl1_Click(object sender, EventArgs e)
         {
-            _timer.Stop();
-            _timer.Start();
+            timer.Stop();
+            timer.Start();
         }
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
-            _timer.Stop();
+            timer.Stop();
             var txt = txtSearch.Text.Trim();
             // Skips the lookup when the trimmed text is unchanged, such as after typing a space.
             if (txt == _lastSearchTerm) return;
@@ -48,7 +48,7 @@ namespace FentaTec
             // Fewer than two characters hides the suggestion list without querying.
             if (txt.Length < 2)
             {
-                flowResults.Visible = false;
+                pnlKala.Visible = false;
                 return;
             }
             var products = CGetTop10.GetTop10Kala(txt);
@@ -59,11 +59,11 @@ namespace FentaTec
 
         public void SetData(List<string> items)
         {
-            flowResults.SuspendLayout();
-            flowResults.Visible = false; // hide while rebuilding
+            pnlKala.SuspendLayout();
+            pnlKala.Visible = false; // hide while rebuilding
             var oldItems = new List<Control>();
-            foreach (Control c in flowResults.Controls) oldItems.Add(c);
-            flowResults.Controls.Clear();
+            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            pnlKala.Controls.Clear();
             foreach (var c in oldItems) c.Dispose();
 
             int top = 5;
@@ -75,17 +75,17 @@ namespace FentaTec
                 uc.Location = new System.Drawing.Point(7, top);
                 uc.ItemClicked += UserControl_ItemClicked;
 
-                flowResults.Controls.Add(uc);
+                pnlKala.Controls.Add(uc);
 
                 top += uc.Height + 4;
             }
 
             // Resize container
-            flowResults.Height = top + 5;
+            pnlKala.Height = top + 5;
             // An empty result keeps the list hidden.
-            flowResults.Visible = items.Count > 0;
+            pnlKala.Visible = items.Count > 0;
 
-            flowResults.ResumeLayout();
+            pnlKala.ResumeLayout();
         }
         #endregion
         protected override void Dispose(bool disposing)

@@ -39,12 +39,12 @@ namespace FentaTec
 		private A.NumberSeparatorTextBox txtQty;
 		private A.NumberSeparatorTextBox txtPrice;
 		private A.CaptionLabel i3;
-		private A.NumberSeparatorTextBox txtZarib;
+		private A.NumberSeparatorTextBox txtMablagh;
 		private A.CaptionLabel i5;
 		private System.Windows.Forms.Label lbl5;
 		private ShortcutButton lbl8;
 		private ShortcutButton lbl1;
-		private System.Windows.Forms.ErrorProvider errorProvider0;
+		private System.Windows.Forms.ErrorProvider errorProviderDarsad;
 		private System.Windows.Forms.Label lblKalaName;
 		private A.CaptionLabel i1;
 		private A.CaptionLabel i11;
@@ -52,7 +52,7 @@ namespace FentaTec
 		private BrilatraComboBox cbbUnit;
 		private BrilatraComboBox cbbUnit1;
 		private System.Windows.Forms.CheckBox chkKol;
-		private System.Windows.Forms.Panel pnl1;
+		private System.Windows.Forms.Panel pnlHistory;
 		private System.Windows.Forms.DataGridView gridList;
 		private System.Windows.Forms.DataGridViewTextBoxColumn colFCode;
 		private System.Windows.Forms.DataGridViewTextBoxColumn colFName;
@@ -60,9 +60,9 @@ namespace FentaTec
 		private System.Windows.Forms.DataGridViewTextBoxColumn colFInsert;
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.RadioButton radioButton2;
-		private System.Windows.Forms.RadioButton radioButton1;
+		private System.Windows.Forms.RadioButton rdoAllCustomers;
 		private System.Windows.Forms.Label lblMojodi;
-		private System.Windows.Forms.ErrorProvider errorProvider1;
+		private System.Windows.Forms.ErrorProvider errorProviderMaliat;
 		private System.Windows.Forms.Panel pnlBarcode;
 		private System.Windows.Forms.Label lbl4;
 		private A.RoundedPanel ftextBox1;
@@ -115,7 +115,7 @@ namespace FentaTec
 			this.namMoshtari = NamMoshtari;
 		}
 
-		private void FfaktorRasmiAx_Load(object a, System.EventArgs b)
+		private void FfaktorRasmiAx_Load(object sender, System.EventArgs e)
 		{
 			this.timer.Interval = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(86977);
 			this.timer.Tick += new System.EventHandler(this.timer_Tick);
@@ -168,7 +168,7 @@ namespace FentaTec
 				this.txtQty.Text = u[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87073)].ToString();
 				this.cbbUnit.SelectedItem = u[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87077)].ToString();
 				this.txtPrice.Text = u[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87081)].ToString();
-				this.txtZarib.Text = u[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87085)].ToString();
+				this.txtMablagh.Text = u[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87085)].ToString();
 				this.txtArze.Text = u[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87089)].ToString();
 				this.txtSalePrice.Text = u[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87093)].ToString();
 				this.txtMablaghKhales.Text = u[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87097)].ToString();
@@ -205,7 +205,7 @@ namespace FentaTec
 			double num2 = 0;
 			try
 			{
-				bool parsed = double.TryParse(this.txtZarib.Text, out num) && double.TryParse(this.txtSalePrice.Text, out num2);
+				bool parsed = double.TryParse(this.txtMablagh.Text, out num) && double.TryParse(this.txtSalePrice.Text, out num2);
 				if ((parsed ? (num > A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(87133) ? 1 : 0) : A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87141)) != 0)
 				{
 					double num3 = num2 / num * A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(87145);
@@ -230,7 +230,7 @@ namespace FentaTec
 			this.cbbKala.Focus();
 			this.lblKalaName.Text = "";
 		}
-		private void cbbCust_SelectedIndexChanged(object a, System.EventArgs b)
+		private void cbbCust_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			this.custCode = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(75075) + this.cbbCust.Text + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910));
 			if (Cvariables._ShowMojodiSefr == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(49665))
@@ -256,17 +256,17 @@ namespace FentaTec
 			}
 			this.lbl5.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(87157) != 0);
 		}
-		private void chkKol_CheckedChanged(object a, System.EventArgs b)
+		private void chkKol_CheckedChanged(object sender, System.EventArgs e)
 		{
 			this.ClearText();
 		}
-		private void HesabQty(object a, System.EventArgs b)
+		private void HesabQty(object sender, System.EventArgs e)
 		{
-			Caccounting.Zarb(this.txtQty, this.txtPrice, this.txtZarib);
+			Caccounting.Zarb(this.txtQty, this.txtPrice, this.txtMablagh);
 		}
-		private void HesabQty2(object a, System.EventArgs b)
+		private void HesabQty2(object sender, System.EventArgs e)
 		{
-			Caccounting.Zarb(this.txtQty, this.txtPrice, this.txtZarib);
+			Caccounting.Zarb(this.txtQty, this.txtPrice, this.txtMablagh);
 		}
 	}
 }

@@ -27,26 +27,26 @@ namespace FentaTec
                                        
  
         
-        private void txtNameKala_TextChanged(object a, EventArgs b)
+        private void txtNameKala_TextChanged(object sender, EventArgs e)
         {
             
 
 
-            lblMojoodi.Text = "";
-            cmbVahed.Items.Clear();
+            lblMojodi.Text = "";
+            cbbUnit.Items.Clear();
 
             isLoadingKala = Obfuscation.Numbers.GetInt32(87161) != 0;
-            string[] kalaInfo = DB.KEY2(Obfuscation.Strings.Get(95147) + txtNameKala.Text.Replace("'", "''") + Obfuscation.Strings.Get(45910));
+            string[] kalaInfo = DB.KEY2(Obfuscation.Strings.Get(95147) + txtKala.Text.Replace("'", "''") + Obfuscation.Strings.Get(45910));
             string nesbatVahed = kalaInfo[Obfuscation.Numbers.GetInt32(87165)]                 .ToString();
             string vahedAsli = kalaInfo[Obfuscation.Numbers.GetInt32(87169)]                  .ToString();
             string vahedFarei = kalaInfo[Obfuscation.Numbers.GetInt32(87173)]                   .ToString();
 
             if (Convert.ToDouble(nesbatVahed) > Obfuscation.Numbers.GetDouble(87177))
             {
-                cmbVahed.Items.Add(vahedAsli);
-                cmbVahed.Items.Add(vahedFarei);
-                cmbVahed.SelectedItem = vahedFarei;
-                cmbVahed.Enabled = Obfuscation.Numbers.GetInt32(87185) != 0;
+                cbbUnit.Items.Add(vahedAsli);
+                cbbUnit.Items.Add(vahedFarei);
+                cbbUnit.SelectedItem = vahedFarei;
+                cbbUnit.Enabled = Obfuscation.Numbers.GetInt32(87185) != 0;
                 txtHamal.Text = kalaInfo[Obfuscation.Numbers.GetInt32(87189)] .ToString();
                 purchasePrice = Convert.ToDouble(kalaInfo[Obfuscation.Numbers.GetInt32(87193)].ToString());
                 isSubUnit = Obfuscation.Numbers.GetInt32(87197) != 0;
@@ -54,9 +54,9 @@ namespace FentaTec
             } 
             else
             {
-                cmbVahed.Items.Add(vahedAsli);
-                cmbVahed.SelectedIndex = Obfuscation.Numbers.GetInt32(87201);
-                cmbVahed.Enabled = Obfuscation.Numbers.GetInt32(87205) != 0;
+                cbbUnit.Items.Add(vahedAsli);
+                cbbUnit.SelectedIndex = Obfuscation.Numbers.GetInt32(87201);
+                cbbUnit.Enabled = Obfuscation.Numbers.GetInt32(87205) != 0;
                 txtHamal.Text = kalaInfo[Obfuscation.Numbers.GetInt32(87209)] .ToString();
                 purchasePrice = Convert.ToDouble(kalaInfo[Obfuscation.Numbers.GetInt32(87213)].ToString());
                 isSubUnit = Obfuscation.Numbers.GetInt32(87217) != 0;
@@ -66,7 +66,7 @@ namespace FentaTec
 
             codeKala                   = kalaInfo[Obfuscation.Numbers.GetInt32(87229)].ToString();   /// codekala
             txtSharhKala.Text      = kalaInfo[Obfuscation.Numbers.GetInt32(87233)]                       .ToString();
-            pnlKalaInfo.Visible   = Obfuscation.Numbers.GetInt32(87237) != 0;
+            pnlFields.Visible   = Obfuscation.Numbers.GetInt32(87237) != 0;
 
             string mojoodi = Math.Round(Convert.ToDouble(kalaInfo[Obfuscation.Numbers.GetInt32(87241)].ToString()), Obfuscation.Numbers.GetInt32(87245)).ToString();
             mojoodiKala = Convert.ToDouble(mojoodi);
@@ -80,11 +80,11 @@ namespace FentaTec
 
             if ((!(Convert.ToDouble(mojoodi) <= Obfuscation.Numbers.GetDouble(87249)) ? 1 : 0) == Obfuscation.Numbers.GetInt32(87257))
             {
-                lblMojoodi.ForeColor = Color.Crimson;
+                lblMojodi.ForeColor = Color.Crimson;
             }
             else
             {
-                lblMojoodi.ForeColor = Color.Black;
+                lblMojodi.ForeColor = Color.Black;
             }
 
 
@@ -92,7 +92,7 @@ namespace FentaTec
             string vaziat = kalaInfo[Obfuscation.Numbers.GetInt32(87261)].ToString();
             if (vaziat != Obfuscation.Strings.Get(76326))
             {
-                lblMojoodi.Text = Obfuscation.Strings.Get(76579) + mojoodi + vahedAsli;
+                lblMojodi.Text = Obfuscation.Strings.Get(76579) + mojoodi + vahedAsli;
             }
             isLoadingKala = Obfuscation.Numbers.GetInt32(87265) != 0;
             if (chkShowHistory.Checked)
@@ -147,32 +147,32 @@ namespace FentaTec
         {
             daramad = Obfuscation.Strings.Get(17059);
 
-            codeKala = DB.KEY(Obfuscation.Strings.Get(67848) + txtNameKala.Text.Replace("'", "''") + Obfuscation.Strings.Get(43136));
+            codeKala = DB.KEY(Obfuscation.Strings.Get(67848) + txtKala.Text.Replace("'", "''") + Obfuscation.Strings.Get(43136));
             if (codeKala != Obfuscation.Strings.Get(17059))
             {
                 if (cmbNoeAmaliat.SelectedItem.ToString() == Obfuscation.Strings.Get(94932))
                 {
-                    txtTedad.Text = Obfuscation.Strings.Get(13018) + Convert.ToString(Math.Abs(Convert.ToDouble(txtTedad.Text)));
+                    txtQty.Text = Obfuscation.Strings.Get(13018) + Convert.ToString(Math.Abs(Convert.ToDouble(txtQty.Text)));
                 }
                 else
                 {
-                    txtTedad.Text = Convert.ToString(Math.Abs(Convert.ToDouble(txtTedad.Text)));
+                    txtQty.Text = Convert.ToString(Math.Abs(Convert.ToDouble(txtQty.Text)));
                 }
 
-                string ddd = txtTedad.Text;
+                string ddd = txtQty.Text;
                 string eee = txtHamal.Text;
                 string fff = txtSharhKala.Text;
 
                 double mojoodiBaraye = mojoodiKala + previousTedad;
-                daramad = CMohasebeDaramadKala.Hesab(codeKala, mojoodiBaraye, txtTedad.Text, txtMablaghPasAzTakhfif.Text, isSubUnit, unitRatio);
+                daramad = CMohasebeDaramadKala.Hesab(codeKala, mojoodiBaraye, txtQty.Text, txtMablaghPasAzTakhfif.Text, isSubUnit, unitRatio);
 
-                string ccc = DB.KEY(Obfuscation.Strings.Get(128837) + idFaktor);
+                string ccc = DB.KEY(Obfuscation.Strings.Get(128837) + fkFaktor);
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add(Obfuscation.Strings.Get(67653), idFaktor);
+                DB.MyDictionary.Add(Obfuscation.Strings.Get(67653), fkFaktor);
                 DB.MyDictionary.Add(Obfuscation.Strings.Get(67930), codeKala);
                 DB.MyDictionary.Add(Obfuscation.Strings.Get(19508), fff);
                 DB.MyDictionary.Add(Obfuscation.Strings.Get(4432), ddd);
-                DB.MyDictionary.Add(Obfuscation.Strings.Get(67966), cmbVahed.Text);
+                DB.MyDictionary.Add(Obfuscation.Strings.Get(67966), cbbUnit.Text);
                 DB.MyDictionary.Add(Obfuscation.Strings.Get(19519), eee);
                 DB.MyDictionary.Add(Obfuscation.Strings.Get(1325), txtMablagh.Text);
                 DB.MyDictionary.Add(Obfuscation.Strings.Get(23891), daramad);
@@ -191,7 +191,7 @@ namespace FentaTec
 
 
 
-        private void txtMablagh_TextChanged(object a, EventArgs b)
+        private void txtMablagh_TextChanged(object sender, EventArgs e)
         {
             CalculateTotals();
         }
@@ -227,11 +227,11 @@ namespace FentaTec
 
 
 
-        private void txtTedad_TextChanged(object a, EventArgs b)
+        private void txtTedad_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                string ddd = (Convert.ToDouble(txtMablaghPasAzTakhfif.Text) - Convert.ToDouble(txtTedad.Text) * purchasePrice).ToString();
+                string ddd = (Convert.ToDouble(txtMablaghPasAzTakhfif.Text) - Convert.ToDouble(txtQty.Text) * purchasePrice).ToString();
 
                 lblGhimatKharid.Text = Obfuscation.Strings.Get(95124) + Caccounting.SeRaghami(purchasePrice.ToString()) + Obfuscation.Strings.Get(95500) + Caccounting.SeRaghami(ddd);
             }
@@ -247,7 +247,7 @@ namespace FentaTec
 
 
 
-        private void btnSelectKala_Click(object a, EventArgs b)
+        private void btnSelectKala_Click(object sender, EventArgs e)
         {
             isSelectingKala = Obfuscation.Numbers.GetInt32(87277) != 0;
             new FkalaAx().ShowDialog();
@@ -258,13 +258,13 @@ namespace FentaTec
 
 
 
-        private void btnSave_Click(object a, EventArgs b)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             PrepareRecord();
 
             if (Caccounting.CheckDaramadManfi(daramad))
             {
-                if (Caccounting.CanSellEditRecord(codeKala, txtTedad.Text, cmbVahed.Text, oldQty, oldUnit))
+                if (Caccounting.CanSellEditRecord(codeKala, txtQty.Text, cbbUnit.Text, oldQty, oldUnit))
                 {
                     DB.Update(Obfuscation.Strings.Get(23958), Obfuscation.Strings.Get(20810) + idRecord, Obfuscation.Numbers.GetInt32(87325) != 0);
                     Caccounting.UpdateMojoidKala(codeKala);
@@ -276,7 +276,7 @@ namespace FentaTec
 
 
 
-        private void btnDelete_Click(object a, EventArgs b)
+        private void btnDelete_Click(object sender, EventArgs e)
         {
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add(Obfuscation.Strings.Get(50631), idRecord);
@@ -291,7 +291,7 @@ namespace FentaTec
 
 
 
-        private void chkShowHistory_CheckedChanged(object a, EventArgs b)
+        private void chkShowHistory_CheckedChanged(object sender, EventArgs e)
         {
             if (chkShowHistory.Checked)
             {
@@ -313,43 +313,43 @@ namespace FentaTec
             {
                 string de;
 
-                if (chkAllCustomers.Checked)
+                if (rdoAllCustomers.Checked)
                 {
                     de = Obfuscation.Strings.Get(129183) + codeKala;
                 }
                 else
                 {
-                    de = Obfuscation.Strings.Get(129183) + codeKala + Obfuscation.Strings.Get(129447) + idMoshtari;
+                    de = Obfuscation.Strings.Get(129183) + codeKala + Obfuscation.Strings.Get(129447) + custCode;
                 }
 
 
-                DB.ShowData(de, dgvHistory, Obfuscation.Strings.Get(129502), Obfuscation.Numbers.GetInt32(87385));
+                DB.ShowData(de, gridList, Obfuscation.Strings.Get(129502), Obfuscation.Numbers.GetInt32(87385));
                 
             }
         }
 
 
-        private void chkAllCustomers_CheckedChanged(object a, EventArgs b)
+        private void chkAllCustomers_CheckedChanged(object sender, EventArgs e)
         {
             ShowKalaHistory();
         }
 
-        private void rdoThisCustomer_CheckedChanged(object a, EventArgs b)
+        private void rdoThisCustomer_CheckedChanged(object sender, EventArgs e)
         {
             ShowKalaHistory();
         }
 
-        private void btnMohasebeHamal_Click(object a, EventArgs b)
+        private void btnMohasebeHamal_Click(object sender, EventArgs e)
         {
             try
             {
-                string[] faktorInfo = DB.KEY2(Obfuscation.Strings.Get(151401) + idFaktor);
+                string[] faktorInfo = DB.KEY2(Obfuscation.Strings.Get(151401) + fkFaktor);
 
 
 
                 string dad1 = faktorInfo[Obfuscation.Numbers.GetInt32(87389)].ToString();
 
-                string mstr = DB.KEY(Obfuscation.Strings.Get(151488) + idFaktor + Obfuscation.Strings.Get(151575));
+                string mstr = DB.KEY(Obfuscation.Strings.Get(151488) + fkFaktor + Obfuscation.Strings.Get(151575));
 
                 string joam = (Convert.ToDouble(faktorInfo[Obfuscation.Numbers.GetInt32(87393)].ToString()) + Convert.ToDouble(mstr)).ToString();
 
@@ -359,7 +359,7 @@ namespace FentaTec
 
                 string hamal = (Convert.ToDouble(mana) * Convert.ToInt32(txtDarsadMaliat.Text) / Obfuscation.Numbers.GetDouble(87397)).ToString();
 
-                txtTedad.Text  = Obfuscation.Strings.Get(8171);
+                txtQty.Text  = Obfuscation.Strings.Get(8171);
                 txtHamal.Text  = Math.Round(Convert.ToDouble(hamal), Obfuscation.Numbers.GetInt32(87405)).ToString();
             }
             catch
@@ -370,7 +370,7 @@ namespace FentaTec
 
 
 
-        private void txtDarsadMaliat_Validated(object a, EventArgs b)
+        private void txtDarsadMaliat_Validated(object sender, EventArgs e)
         {
             float darsad;
             if (!float.TryParse(txtDarsadMaliat.Text, out darsad)) return;
@@ -387,7 +387,7 @@ namespace FentaTec
 
 
 
-        private void txtMablagh_Enter(object a, EventArgs b)
+        private void txtMablagh_Enter(object sender, EventArgs e)
         {
 
         }
@@ -406,7 +406,7 @@ namespace FentaTec
 
 
 
-        private void txtMablaghPasAzTakhfif_TextChanged(object a, EventArgs b)
+        private void txtMablaghPasAzTakhfif_TextChanged(object sender, EventArgs e)
         {
 
 
@@ -414,7 +414,7 @@ namespace FentaTec
 
             try
             {
-                string ddd = (Convert.ToDouble(txtMablaghPasAzTakhfif.Text) - Convert.ToDouble(txtTedad.Text) * purchasePrice).ToString();
+                string ddd = (Convert.ToDouble(txtMablaghPasAzTakhfif.Text) - Convert.ToDouble(txtQty.Text) * purchasePrice).ToString();
 
                 lblGhimatKharid.Text = Obfuscation.Strings.Get(95124) + Caccounting.SeRaghami(purchasePrice.ToString()) + Obfuscation.Strings.Get(95500) + Caccounting.SeRaghami(ddd);
             }
@@ -427,7 +427,7 @@ namespace FentaTec
 
 
 
-        private void txtDarsadMaliat_TextChanged(object a, EventArgs b)
+        private void txtDarsadMaliat_TextChanged(object sender, EventArgs e)
         {
             float darsad;
             if (!float.TryParse(txtDarsadMaliat.Text, out darsad)) return;
@@ -447,7 +447,7 @@ namespace FentaTec
 
 
 
-        private void txtTakhfif_TextChanged(object a, EventArgs b)
+        private void txtTakhfif_TextChanged(object sender, EventArgs e)
         {
 
 
@@ -470,7 +470,7 @@ namespace FentaTec
             CalculateTotals();
         }
 
-        private void txtDarsadMaliat_Leave(object a, EventArgs b)
+        private void txtDarsadMaliat_Leave(object sender, EventArgs e)
         {
             if (txtDarsadMaliat.Text != "")
             {
@@ -478,12 +478,12 @@ namespace FentaTec
             }
         }
 
-        private void txtTakhfif_Enter(object a, EventArgs b)
+        private void txtTakhfif_Enter(object sender, EventArgs e)
         {
 
         }
 
-        private void txtDarsadTakhfif_TextChanged(object a, EventArgs b)
+        private void txtDarsadTakhfif_TextChanged(object sender, EventArgs e)
         {
             try
             {
