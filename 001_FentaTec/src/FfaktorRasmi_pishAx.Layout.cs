@@ -10,7 +10,7 @@ namespace FentaTec
         /// Builds the pre-invoice line window (the body its constructors call): the goods, barcode,
         /// quantity and price boxes, the search box with its suggestion list, and the edit buttons.
         /// </summary>
-        private void cf067d272b0193fc5da30ba40975b2641()
+        private void InitializeControls()
         {
             this.components = new System.ComponentModel.Container();
             this.lblTitle = new System.Windows.Forms.Label();
@@ -30,7 +30,7 @@ namespace FentaTec
             this.txtColumn19 = new A.NumberSeparatorTextBox();
             this.lblGhimatForosh = new System.Windows.Forms.Label();
             this.lblWarning = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtSearch = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.btnEditMode1 = new FentaTec.ShortcutButton();
             this.btnEditMode2 = new FentaTec.ShortcutButton();
@@ -91,10 +91,10 @@ namespace FentaTec
             this.lblWarning.Location = new System.Drawing.Point(520, 296);
             this.lblWarning.Name = "lblWarning";
             this.lblWarning.Size = new System.Drawing.Size(200, 24);
-            this.textBox1.Location = new System.Drawing.Point(260, 296);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(200, 24);
-            this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.txtSearch.Location = new System.Drawing.Point(260, 296);
+            this.txtSearch.Name = "textBox1";
+            this.txtSearch.Size = new System.Drawing.Size(200, 24);
+            this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             this.button1.Location = new System.Drawing.Point(520, 328);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(200, 24);
@@ -140,7 +140,7 @@ namespace FentaTec
             this.Controls.Add(this.txtColumn19);
             this.Controls.Add(this.lblGhimatForosh);
             this.Controls.Add(this.lblWarning);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.txtSearch);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.btnEditMode1);
             this.Controls.Add(this.btnEditMode2);
@@ -158,7 +158,7 @@ namespace FentaTec
         }
 
         /// <summary>Typing in the search box restarts the search timer.</summary>
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void txtSearch_TextChanged(object sender, EventArgs e)
         {
             _timer.Stop();
             _timer.Start();
@@ -168,10 +168,10 @@ namespace FentaTec
         /// The search timer's tick (wired in FfaktorRasmi_pishAx_Load): lists up to ten goods whose
         /// name holds the search text; two characters or fewer hide the list.
         /// </summary>
-        private void c2acf1127f1b1d08b2e77ed8db4173234(object sender, EventArgs e)
+        private void _timer_Tick(object sender, EventArgs e)
         {
             _timer.Stop();
-            string query = textBox1.Text.Trim();
+            string query = txtSearch.Text.Trim();
             if (query.Length < 2)
             {
                 pnlKala.Visible = false;
@@ -204,7 +204,7 @@ namespace FentaTec
             pnlKala.Visible = false;
             cmbNameKala.Text = title;
             cmbNameKala.SelectedItem = title;
-            textBox1.Text = "";
+            txtSearch.Text = "";
         }
     }
 }

@@ -57,7 +57,7 @@ namespace FentaTec
         Panel panel2;
         Label label16;
         A.RoundedPanel customControl1;
-        TextBox textBox1;
+        TextBox txtSearch;
         A.CaptionLabel label9;
         Label label17;
         A.CaptionLabel label10;
@@ -91,7 +91,7 @@ namespace FentaTec
             _ghimatForosh = 0;
             _flag3 = false;
             components = null;
-            cf067d272b0193fc5da30ba40975b2641();
+            InitializeControls();
             // Assigned after designer initialisation; Load reads these values, so they must be set
             // before the form is shown.
             _fkFaktor = fk_faktor;
@@ -114,16 +114,16 @@ namespace FentaTec
             _ghimatForosh = 0;
             _flag3 = false;
             components = null;
-            cf067d272b0193fc5da30ba40975b2641();
+            InitializeControls();
             _fkFaktor = fk_faktor;
             _idRecord = Idrecord;
             _namMoshtari = NamMoshtari;
         }
 
-        void FfaktorRasmi_pishAx_Load(object a, EventArgs b)
+        void FfaktorRasmi_pishAx_Load(object sender, EventArgs e)
         {
             _timer.Interval = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(35785);
-            _timer.Tick += new EventHandler(c2acf1127f1b1d08b2e77ed8db4173234);
+            _timer.Tick += new EventHandler(_timer_Tick);
 
             // The panel width is published globally for use outside this form.
             Cvariables.width_pnlKala = pnlKala.Width;
@@ -225,7 +225,7 @@ namespace FentaTec
 
             cmbBarkod.Focus();
         }
-        void cmbNameKala_SelectedIndexChanged(object a, EventArgs b)
+        void cmbNameKala_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Several rows may share a name; ordering by PK descending makes the newest one the
             // parent whose children fill the barcode list.
@@ -257,7 +257,7 @@ namespace FentaTec
             }
             lblWarning.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(35913) != 0;
         }
-        void btnClear_Click(object a, EventArgs b)
+        void btnClear_Click(object sender, EventArgs e)
         {
             ClearTextBoxes();
         }
@@ -265,7 +265,7 @@ namespace FentaTec
         /// Both factors trigger the same recalculation, so the result stays current whichever one
         /// is edited.
         /// </summary>
-        void txtZarbA_TextChanged(object a, EventArgs b)
+        void txtZarbA_TextChanged(object sender, EventArgs e)
         {
             Caccounting.Zarb(txtZarbA, txtZarbB, txtZarbResult);
         }
@@ -312,7 +312,7 @@ namespace FentaTec
             }
             lblGhimatForosh.Text = "قیمت فروش : " + Caccounting.SeRaghami(_ghimatForosh.ToString());
         }
-        void txtZarbB_TextChanged(object a, EventArgs b)
+        void txtZarbB_TextChanged(object sender, EventArgs e)
         {
             Caccounting.Zarb(txtZarbA, txtZarbB, txtZarbResult);
         }
