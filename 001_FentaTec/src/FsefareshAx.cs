@@ -14,19 +14,19 @@ namespace FentaTec
 {
     public class FsefareshAx : FInheritance
     {
-        private Button c226d9033073b65a4c9584c04a79ffb16;
+        private Button btnNew;
 
-        private MyButtonX c98066eac7ac9f9bbc70ecf74e0b2ed61;
+        private MyButtonX btnEdit;
 
-        private MyButtonX c1f76587fbeada23d1e7e2cea6cb03d0d;
+        private MyButtonX btnDelete;
 
-        private MyTextBox_Str cfc2b0a640be59c91958550c188cfec76;
+        private MyTextBox_Str txtDescription;
 
         private MyTextBox_Str ce1a55ba3699d6c2bbd0ca706130489b5;
 
-        private Panel c57e420ac1e52826c9fa8d106135e789c;
+        private Panel pnlButtons;
 
-        private MyComboBox cce319c554d1a0c227a0db511713fdd22;
+        private MyComboBox cmbType;
 
         private MyLabel cdc4af9e45ce689322d2ce9b05091d1a6;
 
@@ -38,23 +38,23 @@ namespace FentaTec
 
         private MyLabel c7ab8846be8ab562a15990a832d308313;
 
-        private MyTextBox c4ba990c869e5d4ab368ec44aac0d1c17;
+        private MyTextBox txtDate1;
 
-        private MyTextBox c6a121725b59dd71a7e307357fa3f3e8a;
+        private MyTextBox txtDate2;
 
         private MyLabel ceb21c170a595a17a5c0d69039e44b5c1;
 
         private MyLabel ced5b852d6808200d29c87a803311a450;
 
-        private MyTextBox_Str cba7439a2aceb49eefa51dca349666752;
+        private MyTextBox_Str txtReference;
 
-        private MyButtonX c2bbf27b0dfae95009380072ab0312ae1;
+        private MyButtonX btnSave;
 
-        private MyTextBox_Num c9b510d4dcabbf80a416b3dd215a3569c;
+        private MyTextBox_Num txtAmount;
 
-        private string cbbdb5e5681d103701cc2373796ce0342 = "";
+        private string idRecord = "";
 
-        private IContainer c07f00e30cc005fd02c12482ad28663db = null;
+        private IContainer components = null;
 
         /// <summary>
         /// Used when recording a new entry. The id field stays empty, and the load handler reads
@@ -75,7 +75,7 @@ namespace FentaTec
         public FsefareshAx(string ID)
         {
             InitializeComponent();
-            cbbdb5e5681d103701cc2373796ce0342 = ID;
+            idRecord = ID;
             this.Text = Dictionary.Dic[124];
         }
 
@@ -85,16 +85,16 @@ namespace FentaTec
         /// one. This runs on Load, not in the constructor, so both constructors share it and the id
         /// is already stored when it runs.
         /// </summary>
-        private void c7eab141d78f3b331388027029ae306c3(object a, EventArgs b)
+        private void FsefareshAx_Load(object sender, EventArgs e)
         {
             // The list is filled from the database here. This replaces the three items added in
             // the layout method if AddToComboBox clears the list first.
-            DB.AddToComboBox(Dictionary.Dic[2003], cce319c554d1a0c227a0db511713fdd22);
+            DB.AddToComboBox(Dictionary.Dic[2003], cmbType);
             // Setting SelectedIndex to 0 throws when the list has no items. The catch treats that
             // throw as "no types are defined yet".
             try
             {
-                cce319c554d1a0c227a0db511713fdd22.SelectedIndex = 0;
+                cmbType.SelectedIndex = 0;
             }
             catch
             {
@@ -109,10 +109,10 @@ namespace FentaTec
                 // The list is filled again so that types added in that dialog appear. If it is
                 // still empty, the second selection attempt is dropped silently, and the dialog
                 // opens with no type selected.
-                DB.AddToComboBox(Dictionary.Dic[2003], cce319c554d1a0c227a0db511713fdd22);
+                DB.AddToComboBox(Dictionary.Dic[2003], cmbType);
                 try
                 {
-                    cce319c554d1a0c227a0db511713fdd22.SelectedIndex = 0;
+                    cmbType.SelectedIndex = 0;
                 }
                 catch
                 {
@@ -120,39 +120,39 @@ namespace FentaTec
             }
             // Both text boxes use CustomSource autocomplete, as set in the layout method. These
             // calls supply their suggestion lists from stored values.
-            Ccommon.AutoTextCamplete(cba7439a2aceb49eefa51dca349666752, Dictionary.Dic[3], Dictionary.Dic[37]);
-            Ccommon.AutoTextCamplete(cfc2b0a640be59c91958550c188cfec76, Dictionary.Dic[16], Dictionary.Dic[38]);
+            Ccommon.AutoTextCamplete(txtReference, Dictionary.Dic[3], Dictionary.Dic[37]);
+            Ccommon.AutoTextCamplete(txtDescription, Dictionary.Dic[16], Dictionary.Dic[38]);
             // An empty id means a new entry. Only the empty string counts as empty here, so a null
             // id would also take the edit branch.
-            if (cbbdb5e5681d103701cc2373796ce0342 != "")
+            if (idRecord != "")
             {
-                c1f76587fbeada23d1e7e2cea6cb03d0d.Visible = true;
-                c98066eac7ac9f9bbc70ecf74e0b2ed61.Visible = true;
+                btnDelete.Visible = true;
+                btnEdit.Visible = true;
                 // The save button is made visible in both branches, so it is available whether the
                 // entry is new or being edited.
-                c2bbf27b0dfae95009380072ab0312ae1.Visible = true;
+                btnSave.Visible = true;
                 // The returned array is read by position. Index 0 is skipped, and indexes 1 to 7
                 // map to reference, description, amount, first date, second date, type and the
                 // last text box. If the query returns fewer than eight columns, this throws an
                 // index error.
-                string[] array = DB.KEY2(Dictionary.Dic[2004] + cbbdb5e5681d103701cc2373796ce0342);
-                cba7439a2aceb49eefa51dca349666752.Text = array[1].ToString();
-                cfc2b0a640be59c91958550c188cfec76.Text = array[2].ToString();
-                c9b510d4dcabbf80a416b3dd215a3569c.Text = array[3].ToString();
-                c4ba990c869e5d4ab368ec44aac0d1c17.Text = array[4].ToString();
-                c6a121725b59dd71a7e307357fa3f3e8a.Text = array[5].ToString();
+                string[] array = DB.KEY2(Dictionary.Dic[2004] + idRecord);
+                txtReference.Text = array[1].ToString();
+                txtDescription.Text = array[2].ToString();
+                txtAmount.Text = array[3].ToString();
+                txtDate1.Text = array[4].ToString();
+                txtDate2.Text = array[5].ToString();
                 // The type is set through Text rather than SelectedIndex. The stored value is
                 // shown as it is, even if it does not match an item in the list.
-                cce319c554d1a0c227a0db511713fdd22.Text = array[6].ToString();
+                cmbType.Text = array[6].ToString();
                 ce1a55ba3699d6c2bbd0ca706130489b5.Text = array[7].ToString();
             }
             else
             {
                 // In a new entry there is nothing to update or delete yet, so those two buttons
                 // are hidden.
-                c1f76587fbeada23d1e7e2cea6cb03d0d.Visible = false;
-                c98066eac7ac9f9bbc70ecf74e0b2ed61.Visible = false;
-                c2bbf27b0dfae95009380072ab0312ae1.Visible = true;
+                btnDelete.Visible = false;
+                btnEdit.Visible = false;
+                btnSave.Visible = true;
             }
         }
 
@@ -162,16 +162,16 @@ namespace FentaTec
         /// in the program are not sent along with this one. Callers that add extra keys must do so
         /// after this method, because it starts by clearing.
         /// </summary>
-        private void c9236ed33f08ec6a7e233eddbb357600a()
+        private void FillMyDictionary()
         {
             DB.MyDictionary.Clear();
-            DB.MyDictionary.Add(Dictionary.Dic[37], cba7439a2aceb49eefa51dca349666752.Text);
-            DB.MyDictionary.Add(Dictionary.Dic[38], cfc2b0a640be59c91958550c188cfec76.Text);
-            DB.MyDictionary.Add(Dictionary.Dic[1555], c9b510d4dcabbf80a416b3dd215a3569c.Text);
+            DB.MyDictionary.Add(Dictionary.Dic[37], txtReference.Text);
+            DB.MyDictionary.Add(Dictionary.Dic[38], txtDescription.Text);
+            DB.MyDictionary.Add(Dictionary.Dic[1555], txtAmount.Text);
             DB.MyDictionary.Add(Dictionary.Dic[1214], ce1a55ba3699d6c2bbd0ca706130489b5.Text);
-            DB.MyDictionary.Add(Dictionary.Dic[2542], c4ba990c869e5d4ab368ec44aac0d1c17.Text);
-            DB.MyDictionary.Add(Dictionary.Dic[3359], c6a121725b59dd71a7e307357fa3f3e8a.Text);
-            DB.MyDictionary.Add(Dictionary.Dic[2517], cce319c554d1a0c227a0db511713fdd22.Text);
+            DB.MyDictionary.Add(Dictionary.Dic[2542], txtDate1.Text);
+            DB.MyDictionary.Add(Dictionary.Dic[3359], txtDate2.Text);
+            DB.MyDictionary.Add(Dictionary.Dic[2517], cmbType.Text);
         }
 
         /// <summary>
@@ -179,27 +179,27 @@ namespace FentaTec
         /// text the layout method gives it, and the two dates and the type are left as they are.
         /// Focus moves to the reference box so typing can start right away.
         /// </summary>
-        private void cea11fd41fc64cc9dd50adaf6996615ff()
+        private void ClearFields()
         {
-            c9b510d4dcabbf80a416b3dd215a3569c.Text = Dictionary.Dic[3971];
-            cfc2b0a640be59c91958550c188cfec76.Text = "";
+            txtAmount.Text = Dictionary.Dic[3971];
+            txtDescription.Text = "";
             ce1a55ba3699d6c2bbd0ca706130489b5.Text = "";
-            cba7439a2aceb49eefa51dca349666752.Text = "";
-            cba7439a2aceb49eefa51dca349666752.Focus();
+            txtReference.Text = "";
+            txtReference.Focus();
         }
 
-        private void c4da12acecca7f3f5a63d3ff3cb2965bc(object a, EventArgs b)
+        private void btnNew_Click(object sender, EventArgs e)
         {
-            cea11fd41fc64cc9dd50adaf6996615ff();
+            ClearFields();
         }
 
         /// <summary>
         /// Save as a new entry. The current user id is added after the shared field copy, because
         /// that copy clears the dictionary first. Adding it before would lose it.
         /// </summary>
-        private void cc2b696149ecc9ba740e656e25c44c2b9(object a, EventArgs b)
+        private void btnSave_Click(object sender, EventArgs e)
         {
-            c9236ed33f08ec6a7e233eddbb357600a();
+            FillMyDictionary();
             DB.MyDictionary.Add(Dictionary.Dic[3047], Cvariables.IDUser);
             DB.Insert(Dictionary.Dic[3], true);
             // Setting ReloadForm is how the calling list learns that it should refresh after this
@@ -212,10 +212,10 @@ namespace FentaTec
         /// Saves changes to the existing entry. The row is chosen by appending the id directly to a
         /// fixed condition prefix, so the id must be the same value the dialog was opened with.
         /// </summary>
-        private void c98741944b97bd9954d8fad584d496a73(object a, EventArgs b)
+        private void btnEdit_Click(object sender, EventArgs e)
         {
-            c9236ed33f08ec6a7e233eddbb357600a();
-            DB.Update(Dictionary.Dic[3], Dictionary.Dic[4329] + cbbdb5e5681d103701cc2373796ce0342, true);
+            FillMyDictionary();
+            DB.Update(Dictionary.Dic[3], Dictionary.Dic[4329] + idRecord, true);
             Cvariables.ReloadForm = Dictionary.Dic[516];
             Close();
         }
@@ -225,10 +225,10 @@ namespace FentaTec
         /// closes and asks the list to refresh only when ReturnMsg is true after the delete.
         /// Otherwise the dialog stays open with the entry still shown.
         /// </summary>
-        private void ce353eae65a0b1d3d40dcc59ee4de5c11(object a, EventArgs b)
+        private void btnDelete_Click(object sender, EventArgs e)
         {
             DB.MyDictionary.Clear();
-            DB.MyDictionary.Add(Dictionary.Dic[1531], cbbdb5e5681d103701cc2373796ce0342);
+            DB.MyDictionary.Add(Dictionary.Dic[1531], idRecord);
             DB.Delete(Dictionary.Dic[3], true);
             if (Cvariables.ReturnMsg)
             {
@@ -243,9 +243,9 @@ namespace FentaTec
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && c07f00e30cc005fd02c12482ad28663db != null)
+            if (disposing && components != null)
             {
-                c07f00e30cc005fd02c12482ad28663db.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -257,39 +257,39 @@ namespace FentaTec
         /// </summary>
         private void InitializeComponent()
         {
-            c6a121725b59dd71a7e307357fa3f3e8a = new MyTextBox();
+            txtDate2 = new MyTextBox();
             c7851c1791c9bbbef523481de4f004c08 = new MyLabel();
-            c4ba990c869e5d4ab368ec44aac0d1c17 = new MyTextBox();
+            txtDate1 = new MyTextBox();
             cdc4af9e45ce689322d2ce9b05091d1a6 = new MyLabel();
             c405b7accdc022b540414e548fa1389fa = new MyLabel();
             cbc2a5f60bc80311dc1951dab2799019f = new MyLabel();
             c7ab8846be8ab562a15990a832d308313 = new MyLabel();
-            cfc2b0a640be59c91958550c188cfec76 = new MyTextBox_Str();
-            c2bbf27b0dfae95009380072ab0312ae1 = new MyButtonX();
+            txtDescription = new MyTextBox_Str();
+            btnSave = new MyButtonX();
             ce1a55ba3699d6c2bbd0ca706130489b5 = new MyTextBox_Str();
             ceb21c170a595a17a5c0d69039e44b5c1 = new MyLabel();
-            cce319c554d1a0c227a0db511713fdd22 = new MyComboBox();
+            cmbType = new MyComboBox();
             ced5b852d6808200d29c87a803311a450 = new MyLabel();
-            c57e420ac1e52826c9fa8d106135e789c = new Panel();
-            c98066eac7ac9f9bbc70ecf74e0b2ed61 = new MyButtonX();
-            c1f76587fbeada23d1e7e2cea6cb03d0d = new MyButtonX();
-            c226d9033073b65a4c9584c04a79ffb16 = new Button();
-            c9b510d4dcabbf80a416b3dd215a3569c = new MyTextBox_Num();
-            cba7439a2aceb49eefa51dca349666752 = new MyTextBox_Str();
-            c57e420ac1e52826c9fa8d106135e789c.SuspendLayout();
+            pnlButtons = new Panel();
+            btnEdit = new MyButtonX();
+            btnDelete = new MyButtonX();
+            btnNew = new Button();
+            txtAmount = new MyTextBox_Num();
+            txtReference = new MyTextBox_Str();
+            pnlButtons.SuspendLayout();
             SuspendLayout();
-            c6a121725b59dd71a7e307357fa3f3e8a.BorderColor = Color.Silver;
-            c6a121725b59dd71a7e307357fa3f3e8a.Font = new Font(Dictionary.Dic[95], 8.25f);
-            c6a121725b59dd71a7e307357fa3f3e8a.HasFloatingLabel = false;
-            c6a121725b59dd71a7e307357fa3f3e8a.Location = new Point(14, 171);
+            txtDate2.BorderColor = Color.Silver;
+            txtDate2.Font = new Font(Dictionary.Dic[95], 8.25f);
+            txtDate2.HasFloatingLabel = false;
+            txtDate2.Location = new Point(14, 171);
             // Both date boxes use the same mask and the same initial text, so they accept input in
             // the same format.
-            c6a121725b59dd71a7e307357fa3f3e8a.Mask = Dictionary.Dic[3982];
-            c6a121725b59dd71a7e307357fa3f3e8a.Name = Dictionary.Dic[3359];
-            c6a121725b59dd71a7e307357fa3f3e8a.OriginalChange = false;
-            c6a121725b59dd71a7e307357fa3f3e8a.Size = new Size(128, 22);
-            c6a121725b59dd71a7e307357fa3f3e8a.TabIndex = 71;
-            c6a121725b59dd71a7e307357fa3f3e8a.Text = Dictionary.Dic[259];
+            txtDate2.Mask = Dictionary.Dic[3982];
+            txtDate2.Name = Dictionary.Dic[3359];
+            txtDate2.OriginalChange = false;
+            txtDate2.Size = new Size(128, 22);
+            txtDate2.TabIndex = 71;
+            txtDate2.Text = Dictionary.Dic[259];
             c7851c1791c9bbbef523481de4f004c08.Font = new Font(Dictionary.Dic[1965], 8.25f, FontStyle.Bold);
             c7851c1791c9bbbef523481de4f004c08.ForeColor = Color.Black;
             c7851c1791c9bbbef523481de4f004c08.Location = new Point(149, 171);
@@ -299,16 +299,16 @@ namespace FentaTec
             c7851c1791c9bbbef523481de4f004c08.TabIndex = 70;
             c7851c1791c9bbbef523481de4f004c08.Text = Dictionary.Dic[2522];
             c7851c1791c9bbbef523481de4f004c08.TextAlign = ContentAlignment.MiddleLeft;
-            c4ba990c869e5d4ab368ec44aac0d1c17.BorderColor = Color.Silver;
-            c4ba990c869e5d4ab368ec44aac0d1c17.Font = new Font(Dictionary.Dic[95], 8.25f);
-            c4ba990c869e5d4ab368ec44aac0d1c17.HasFloatingLabel = false;
-            c4ba990c869e5d4ab368ec44aac0d1c17.Location = new Point(14, 137);
-            c4ba990c869e5d4ab368ec44aac0d1c17.Mask = Dictionary.Dic[3982];
-            c4ba990c869e5d4ab368ec44aac0d1c17.Name = Dictionary.Dic[2542];
-            c4ba990c869e5d4ab368ec44aac0d1c17.OriginalChange = false;
-            c4ba990c869e5d4ab368ec44aac0d1c17.Size = new Size(128, 22);
-            c4ba990c869e5d4ab368ec44aac0d1c17.TabIndex = 69;
-            c4ba990c869e5d4ab368ec44aac0d1c17.Text = Dictionary.Dic[259];
+            txtDate1.BorderColor = Color.Silver;
+            txtDate1.Font = new Font(Dictionary.Dic[95], 8.25f);
+            txtDate1.HasFloatingLabel = false;
+            txtDate1.Location = new Point(14, 137);
+            txtDate1.Mask = Dictionary.Dic[3982];
+            txtDate1.Name = Dictionary.Dic[2542];
+            txtDate1.OriginalChange = false;
+            txtDate1.Size = new Size(128, 22);
+            txtDate1.TabIndex = 69;
+            txtDate1.Text = Dictionary.Dic[259];
             cdc4af9e45ce689322d2ce9b05091d1a6.Font = new Font(Dictionary.Dic[1965], 8.25f, FontStyle.Bold);
             cdc4af9e45ce689322d2ce9b05091d1a6.ForeColor = Color.Black;
             cdc4af9e45ce689322d2ce9b05091d1a6.Location = new Point(151, 137);
@@ -345,35 +345,35 @@ namespace FentaTec
             c7ab8846be8ab562a15990a832d308313.TabIndex = 65;
             c7ab8846be8ab562a15990a832d308313.Text = Dictionary.Dic[4236];
             c7ab8846be8ab562a15990a832d308313.TextAlign = ContentAlignment.MiddleLeft;
-            cfc2b0a640be59c91958550c188cfec76._showBorder = false;
-            cfc2b0a640be59c91958550c188cfec76.AutoCamplate = true;
-            cfc2b0a640be59c91958550c188cfec76.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            cfc2b0a640be59c91958550c188cfec76.AutoCompleteSource = AutoCompleteSource.CustomSource;
-            cfc2b0a640be59c91958550c188cfec76.BorderColor = Color.Silver;
-            cfc2b0a640be59c91958550c188cfec76.Font = new Font(Dictionary.Dic[95], 8.25f);
-            cfc2b0a640be59c91958550c188cfec76.ForeColor = Color.Black;
-            cfc2b0a640be59c91958550c188cfec76.Location = new Point(13, 69);
-            cfc2b0a640be59c91958550c188cfec76.Name = Dictionary.Dic[3239];
-            cfc2b0a640be59c91958550c188cfec76.OriginalChange = false;
-            cfc2b0a640be59c91958550c188cfec76.Size = new Size(239, 22);
-            cfc2b0a640be59c91958550c188cfec76.TabIndex = 64;
-            c2bbf27b0dfae95009380072ab0312ae1.BackColor = Color.Orange;
-            c2bbf27b0dfae95009380072ab0312ae1.Cursor = Cursors.Hand;
-            c2bbf27b0dfae95009380072ab0312ae1.Font = new Font(Dictionary.Dic[739], 8.25f);
-            c2bbf27b0dfae95009380072ab0312ae1.ForeColor = Color.Black;
-            c2bbf27b0dfae95009380072ab0312ae1.ImageAlign = ContentAlignment.MiddleRight;
-            c2bbf27b0dfae95009380072ab0312ae1.Location = new Point(95, 216);
-            c2bbf27b0dfae95009380072ab0312ae1.Name = Dictionary.Dic[1667];
-            c2bbf27b0dfae95009380072ab0312ae1.Rounding = 15;
+            txtDescription._showBorder = false;
+            txtDescription.AutoCamplate = true;
+            txtDescription.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtDescription.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            txtDescription.BorderColor = Color.Silver;
+            txtDescription.Font = new Font(Dictionary.Dic[95], 8.25f);
+            txtDescription.ForeColor = Color.Black;
+            txtDescription.Location = new Point(13, 69);
+            txtDescription.Name = Dictionary.Dic[3239];
+            txtDescription.OriginalChange = false;
+            txtDescription.Size = new Size(239, 22);
+            txtDescription.TabIndex = 64;
+            btnSave.BackColor = Color.Orange;
+            btnSave.Cursor = Cursors.Hand;
+            btnSave.Font = new Font(Dictionary.Dic[739], 8.25f);
+            btnSave.ForeColor = Color.Black;
+            btnSave.ImageAlign = ContentAlignment.MiddleRight;
+            btnSave.Location = new Point(95, 216);
+            btnSave.Name = Dictionary.Dic[1667];
+            btnSave.Rounding = 15;
             // Ctrl+Enter triggers save, Ctrl+Delete triggers update, and Shift+Delete triggers
             // delete. These shortcuts are assumed to be handled by MyButtonX.
-            c2bbf27b0dfae95009380072ab0312ae1.ShortcutKey = Keys.Return | Keys.Control;
-            c2bbf27b0dfae95009380072ab0312ae1.ShortcutText = Dictionary.Dic[1986];
-            c2bbf27b0dfae95009380072ab0312ae1.Size = new Size(105, 22);
-            c2bbf27b0dfae95009380072ab0312ae1.TabIndex = 49;
-            c2bbf27b0dfae95009380072ab0312ae1.Text = Dictionary.Dic[246];
-            c2bbf27b0dfae95009380072ab0312ae1.TextAlign = ContentAlignment.MiddleLeft;
-            c2bbf27b0dfae95009380072ab0312ae1.Click += cc2b696149ecc9ba740e656e25c44c2b9;
+            btnSave.ShortcutKey = Keys.Return | Keys.Control;
+            btnSave.ShortcutText = Dictionary.Dic[1986];
+            btnSave.Size = new Size(105, 22);
+            btnSave.TabIndex = 49;
+            btnSave.Text = Dictionary.Dic[246];
+            btnSave.TextAlign = ContentAlignment.MiddleLeft;
+            btnSave.Click += btnSave_Click;
             ce1a55ba3699d6c2bbd0ca706130489b5._showBorder = false;
             ce1a55ba3699d6c2bbd0ca706130489b5.AutoCamplate = false;
             ce1a55ba3699d6c2bbd0ca706130489b5.BorderColor = Color.Silver;
@@ -393,24 +393,24 @@ namespace FentaTec
             ceb21c170a595a17a5c0d69039e44b5c1.TabIndex = 28;
             ceb21c170a595a17a5c0d69039e44b5c1.Text = Dictionary.Dic[1958];
             ceb21c170a595a17a5c0d69039e44b5c1.TextAlign = ContentAlignment.MiddleLeft;
-            cce319c554d1a0c227a0db511713fdd22.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            cce319c554d1a0c227a0db511713fdd22.AutoCompleteSource = AutoCompleteSource.ListItems;
-            cce319c554d1a0c227a0db511713fdd22.Font = new Font(Dictionary.Dic[95], 8.25f);
-            cce319c554d1a0c227a0db511713fdd22.ForeColor = Color.Black;
-            cce319c554d1a0c227a0db511713fdd22.FormattingEnabled = true;
+            cmbType.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            cmbType.AutoCompleteSource = AutoCompleteSource.ListItems;
+            cmbType.Font = new Font(Dictionary.Dic[95], 8.25f);
+            cmbType.ForeColor = Color.Black;
+            cmbType.FormattingEnabled = true;
             // These three fixed items only matter until the load handler refills the list from the
             // database.
-            cce319c554d1a0c227a0db511713fdd22.Items.AddRange(new object[]
+            cmbType.Items.AddRange(new object[]
             {
                 Dictionary.Dic[246],
                 Dictionary.Dic[629],
                 Dictionary.Dic[760]
             });
-            cce319c554d1a0c227a0db511713fdd22.Location = new Point(18, 137);
-            cce319c554d1a0c227a0db511713fdd22.Name = Dictionary.Dic[3738];
-            cce319c554d1a0c227a0db511713fdd22.OriginalChange = false;
-            cce319c554d1a0c227a0db511713fdd22.Size = new Size(116, 22);
-            cce319c554d1a0c227a0db511713fdd22.TabIndex = 29;
+            cmbType.Location = new Point(18, 137);
+            cmbType.Name = Dictionary.Dic[3738];
+            cmbType.OriginalChange = false;
+            cmbType.Size = new Size(116, 22);
+            cmbType.TabIndex = 29;
             ced5b852d6808200d29c87a803311a450.Font = new Font(Dictionary.Dic[1965], 8.25f, FontStyle.Bold);
             ced5b852d6808200d29c87a803311a450.ForeColor = Color.Black;
             ced5b852d6808200d29c87a803311a450.Location = new Point(2, 35);
@@ -423,105 +423,105 @@ namespace FentaTec
             // The panel holds the four buttons and is docked to the bottom. Its height is 42 in a
             // client area of height 281, so it starts at y = 281 - 42 = 239, which matches its
             // stated Location.
-            c57e420ac1e52826c9fa8d106135e789c.BackColor = Color.FromArgb(223, 240, 242);
-            c57e420ac1e52826c9fa8d106135e789c.Controls.Add(c2bbf27b0dfae95009380072ab0312ae1);
-            c57e420ac1e52826c9fa8d106135e789c.Controls.Add(c98066eac7ac9f9bbc70ecf74e0b2ed61);
-            c57e420ac1e52826c9fa8d106135e789c.Controls.Add(c1f76587fbeada23d1e7e2cea6cb03d0d);
-            c57e420ac1e52826c9fa8d106135e789c.Controls.Add(c226d9033073b65a4c9584c04a79ffb16);
-            c57e420ac1e52826c9fa8d106135e789c.Dock = DockStyle.Bottom;
-            c57e420ac1e52826c9fa8d106135e789c.Location = new Point(0, 239);
-            c57e420ac1e52826c9fa8d106135e789c.Name = Dictionary.Dic[55];
-            c57e420ac1e52826c9fa8d106135e789c.Size = new Size(259, 42);
-            c57e420ac1e52826c9fa8d106135e789c.TabIndex = 73;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.BackColor = Color.Orange;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.Cursor = Cursors.Hand;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.Font = new Font(Dictionary.Dic[739], 8.25f);
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.ForeColor = Color.Black;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.ImageAlign = ContentAlignment.MiddleRight;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.Location = new Point(42, 18);
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.Name = Dictionary.Dic[3535];
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.Rounding = 15;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.ShortcutKey = Keys.Delete | Keys.Control;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.ShortcutText = Dictionary.Dic[1997];
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.Size = new Size(105, 22);
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.TabIndex = 52;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.Text = Dictionary.Dic[1991];
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.TextAlign = ContentAlignment.MiddleLeft;
-            c98066eac7ac9f9bbc70ecf74e0b2ed61.Click += c98741944b97bd9954d8fad584d496a73;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.BackColor = Color.Orange;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.Cursor = Cursors.Hand;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.Font = new Font(Dictionary.Dic[739], 8.25f);
-            c1f76587fbeada23d1e7e2cea6cb03d0d.ForeColor = Color.Black;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.ImageAlign = ContentAlignment.MiddleRight;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.Location = new Point(144, 18);
-            c1f76587fbeada23d1e7e2cea6cb03d0d.Name = Dictionary.Dic[1564];
-            c1f76587fbeada23d1e7e2cea6cb03d0d.Rounding = 15;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.ShortcutKey = Keys.Delete | Keys.Shift;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.ShortcutText = Dictionary.Dic[1987];
-            c1f76587fbeada23d1e7e2cea6cb03d0d.Size = new Size(105, 22);
-            c1f76587fbeada23d1e7e2cea6cb03d0d.TabIndex = 50;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.Text = Dictionary.Dic[1949];
-            c1f76587fbeada23d1e7e2cea6cb03d0d.TextAlign = ContentAlignment.MiddleLeft;
-            c1f76587fbeada23d1e7e2cea6cb03d0d.Click += ce353eae65a0b1d3d40dcc59ee4de5c11;
-            c226d9033073b65a4c9584c04a79ffb16.Cursor = Cursors.Hand;
+            pnlButtons.BackColor = Color.FromArgb(223, 240, 242);
+            pnlButtons.Controls.Add(btnSave);
+            pnlButtons.Controls.Add(btnEdit);
+            pnlButtons.Controls.Add(btnDelete);
+            pnlButtons.Controls.Add(btnNew);
+            pnlButtons.Dock = DockStyle.Bottom;
+            pnlButtons.Location = new Point(0, 239);
+            pnlButtons.Name = Dictionary.Dic[55];
+            pnlButtons.Size = new Size(259, 42);
+            pnlButtons.TabIndex = 73;
+            btnEdit.BackColor = Color.Orange;
+            btnEdit.Cursor = Cursors.Hand;
+            btnEdit.Font = new Font(Dictionary.Dic[739], 8.25f);
+            btnEdit.ForeColor = Color.Black;
+            btnEdit.ImageAlign = ContentAlignment.MiddleRight;
+            btnEdit.Location = new Point(42, 18);
+            btnEdit.Name = Dictionary.Dic[3535];
+            btnEdit.Rounding = 15;
+            btnEdit.ShortcutKey = Keys.Delete | Keys.Control;
+            btnEdit.ShortcutText = Dictionary.Dic[1997];
+            btnEdit.Size = new Size(105, 22);
+            btnEdit.TabIndex = 52;
+            btnEdit.Text = Dictionary.Dic[1991];
+            btnEdit.TextAlign = ContentAlignment.MiddleLeft;
+            btnEdit.Click += btnEdit_Click;
+            btnDelete.BackColor = Color.Orange;
+            btnDelete.Cursor = Cursors.Hand;
+            btnDelete.Font = new Font(Dictionary.Dic[739], 8.25f);
+            btnDelete.ForeColor = Color.Black;
+            btnDelete.ImageAlign = ContentAlignment.MiddleRight;
+            btnDelete.Location = new Point(144, 18);
+            btnDelete.Name = Dictionary.Dic[1564];
+            btnDelete.Rounding = 15;
+            btnDelete.ShortcutKey = Keys.Delete | Keys.Shift;
+            btnDelete.ShortcutText = Dictionary.Dic[1987];
+            btnDelete.Size = new Size(105, 22);
+            btnDelete.TabIndex = 50;
+            btnDelete.Text = Dictionary.Dic[1949];
+            btnDelete.TextAlign = ContentAlignment.MiddleLeft;
+            btnDelete.Click += btnDelete_Click;
+            btnNew.Cursor = Cursors.Hand;
             // Character set 178 is the Arabic GDI charset. The form font below uses the same one,
             // so glyphs render consistently.
-            c226d9033073b65a4c9584c04a79ffb16.Font = new Font(Dictionary.Dic[1960], 14.25f, FontStyle.Bold, GraphicsUnit.Point, 178);
-            c226d9033073b65a4c9584c04a79ffb16.Location = new Point(198, 7);
-            c226d9033073b65a4c9584c04a79ffb16.Name = Dictionary.Dic[668];
-            c226d9033073b65a4c9584c04a79ffb16.Size = new Size(51, 32);
-            c226d9033073b65a4c9584c04a79ffb16.TabIndex = 51;
-            c226d9033073b65a4c9584c04a79ffb16.TabStop = true;
-            c226d9033073b65a4c9584c04a79ffb16.Text = Dictionary.Dic[2504];
-            c226d9033073b65a4c9584c04a79ffb16.UseVisualStyleBackColor = true;
-            c226d9033073b65a4c9584c04a79ffb16.Click += c4da12acecca7f3f5a63d3ff3cb2965bc;
-            c9b510d4dcabbf80a416b3dd215a3569c._showBorder = false;
-            c9b510d4dcabbf80a416b3dd215a3569c.AutoCamplate = false;
-            c9b510d4dcabbf80a416b3dd215a3569c.BorderColor = Color.Silver;
-            c9b510d4dcabbf80a416b3dd215a3569c.Font = new Font(Dictionary.Dic[95], 8.25f);
-            c9b510d4dcabbf80a416b3dd215a3569c.ForeColor = Color.Black;
-            c9b510d4dcabbf80a416b3dd215a3569c.Location = new Point(118, 35);
-            c9b510d4dcabbf80a416b3dd215a3569c.Name = Dictionary.Dic[3243];
-            c9b510d4dcabbf80a416b3dd215a3569c.OriginalChange = false;
+            btnNew.Font = new Font(Dictionary.Dic[1960], 14.25f, FontStyle.Bold, GraphicsUnit.Point, 178);
+            btnNew.Location = new Point(198, 7);
+            btnNew.Name = Dictionary.Dic[668];
+            btnNew.Size = new Size(51, 32);
+            btnNew.TabIndex = 51;
+            btnNew.TabStop = true;
+            btnNew.Text = Dictionary.Dic[2504];
+            btnNew.UseVisualStyleBackColor = true;
+            btnNew.Click += btnNew_Click;
+            txtAmount._showBorder = false;
+            txtAmount.AutoCamplate = false;
+            txtAmount.BorderColor = Color.Silver;
+            txtAmount.Font = new Font(Dictionary.Dic[95], 8.25f);
+            txtAmount.ForeColor = Color.Black;
+            txtAmount.Location = new Point(118, 35);
+            txtAmount.Name = Dictionary.Dic[3243];
+            txtAmount.OriginalChange = false;
             // The amount box shows digit-group separators. Its Text may therefore contain
             // separator characters when it is copied into the dictionary for saving.
-            c9b510d4dcabbf80a416b3dd215a3569c.ShowSeparator = true;
-            c9b510d4dcabbf80a416b3dd215a3569c.Size = new Size(134, 22);
-            c9b510d4dcabbf80a416b3dd215a3569c.TabIndex = 1;
-            c9b510d4dcabbf80a416b3dd215a3569c.Text = Dictionary.Dic[3971];
-            cba7439a2aceb49eefa51dca349666752._showBorder = false;
-            cba7439a2aceb49eefa51dca349666752.AutoCamplate = true;
-            cba7439a2aceb49eefa51dca349666752.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            cba7439a2aceb49eefa51dca349666752.AutoCompleteSource = AutoCompleteSource.CustomSource;
-            cba7439a2aceb49eefa51dca349666752.BorderColor = Color.Silver;
-            cba7439a2aceb49eefa51dca349666752.Font = new Font(Dictionary.Dic[95], 8.25f);
-            cba7439a2aceb49eefa51dca349666752.ForeColor = Color.Black;
-            cba7439a2aceb49eefa51dca349666752.Location = new Point(151, 171);
-            cba7439a2aceb49eefa51dca349666752.Name = Dictionary.Dic[2502];
-            cba7439a2aceb49eefa51dca349666752.OriginalChange = false;
-            cba7439a2aceb49eefa51dca349666752.Size = new Size(101, 22);
-            cba7439a2aceb49eefa51dca349666752.TabIndex = 72;
+            txtAmount.ShowSeparator = true;
+            txtAmount.Size = new Size(134, 22);
+            txtAmount.TabIndex = 1;
+            txtAmount.Text = Dictionary.Dic[3971];
+            txtReference._showBorder = false;
+            txtReference.AutoCamplate = true;
+            txtReference.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtReference.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            txtReference.BorderColor = Color.Silver;
+            txtReference.Font = new Font(Dictionary.Dic[95], 8.25f);
+            txtReference.ForeColor = Color.Black;
+            txtReference.Location = new Point(151, 171);
+            txtReference.Name = Dictionary.Dic[2502];
+            txtReference.OriginalChange = false;
+            txtReference.Size = new Size(101, 22);
+            txtReference.TabIndex = 72;
             // Font-based autoscaling against a 6x13 base keeps the fixed pixel positions above
             // proportional on systems with a different default font size.
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.White;
             ClientSize = new Size(259, 281);
-            Controls.Add(cba7439a2aceb49eefa51dca349666752);
-            Controls.Add(c57e420ac1e52826c9fa8d106135e789c);
-            Controls.Add(c9b510d4dcabbf80a416b3dd215a3569c);
+            Controls.Add(txtReference);
+            Controls.Add(pnlButtons);
+            Controls.Add(txtAmount);
             Controls.Add(ce1a55ba3699d6c2bbd0ca706130489b5);
             Controls.Add(ceb21c170a595a17a5c0d69039e44b5c1);
             Controls.Add(cdc4af9e45ce689322d2ce9b05091d1a6);
-            Controls.Add(cce319c554d1a0c227a0db511713fdd22);
+            Controls.Add(cmbType);
             Controls.Add(c405b7accdc022b540414e548fa1389fa);
-            Controls.Add(cfc2b0a640be59c91958550c188cfec76);
+            Controls.Add(txtDescription);
             Controls.Add(ced5b852d6808200d29c87a803311a450);
             Controls.Add(cbc2a5f60bc80311dc1951dab2799019f);
             Controls.Add(c7851c1791c9bbbef523481de4f004c08);
-            Controls.Add(c4ba990c869e5d4ab368ec44aac0d1c17);
+            Controls.Add(txtDate1);
             Controls.Add(c7ab8846be8ab562a15990a832d308313);
-            Controls.Add(c6a121725b59dd71a7e307357fa3f3e8a);
+            Controls.Add(txtDate2);
             // The form font is set after the controls are added. Children without their own Font
             // would inherit this one, but every field here sets its own.
             Font = new Font(Dictionary.Dic[1960], 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
@@ -530,28 +530,28 @@ namespace FentaTec
             Name = Dictionary.Dic[517];
             ShowIcon = false;
             Text = Dictionary.Dic[482];
-            Load += c7eab141d78f3b331388027029ae306c3;
+            Load += FsefareshAx_Load;
             // Each call moves a control to index 0, the front of the z-order, so the last control
             // moved ends up frontmost. The reference box, moved last, sits above everything. Where
             // fields overlap, the later lines in this sequence draw over the earlier ones.
-            Controls.SetChildIndex(c6a121725b59dd71a7e307357fa3f3e8a, 0);
+            Controls.SetChildIndex(txtDate2, 0);
             Controls.SetChildIndex(c7ab8846be8ab562a15990a832d308313, 0);
-            Controls.SetChildIndex(c4ba990c869e5d4ab368ec44aac0d1c17, 0);
+            Controls.SetChildIndex(txtDate1, 0);
             Controls.SetChildIndex(c7851c1791c9bbbef523481de4f004c08, 0);
             Controls.SetChildIndex(cbc2a5f60bc80311dc1951dab2799019f, 0);
             Controls.SetChildIndex(ced5b852d6808200d29c87a803311a450, 0);
-            Controls.SetChildIndex(cfc2b0a640be59c91958550c188cfec76, 0);
+            Controls.SetChildIndex(txtDescription, 0);
             Controls.SetChildIndex(c405b7accdc022b540414e548fa1389fa, 0);
-            Controls.SetChildIndex(cce319c554d1a0c227a0db511713fdd22, 0);
+            Controls.SetChildIndex(cmbType, 0);
             Controls.SetChildIndex(cdc4af9e45ce689322d2ce9b05091d1a6, 0);
             Controls.SetChildIndex(ceb21c170a595a17a5c0d69039e44b5c1, 0);
             Controls.SetChildIndex(ce1a55ba3699d6c2bbd0ca706130489b5, 0);
-            Controls.SetChildIndex(c9b510d4dcabbf80a416b3dd215a3569c, 0);
-            Controls.SetChildIndex(c57e420ac1e52826c9fa8d106135e789c, 0);
-            Controls.SetChildIndex(cba7439a2aceb49eefa51dca349666752, 0);
+            Controls.SetChildIndex(txtAmount, 0);
+            Controls.SetChildIndex(pnlButtons, 0);
+            Controls.SetChildIndex(txtReference, 0);
             // The panel is resumed first so that the form's own layout pass sees the panel with
             // its final size.
-            c57e420ac1e52826c9fa8d106135e789c.ResumeLayout(false);
+            pnlButtons.ResumeLayout(false);
             ResumeLayout(false);
             PerformLayout();
         }
