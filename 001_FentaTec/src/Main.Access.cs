@@ -12,7 +12,7 @@ namespace FentaTec
 		/// Sets the access-dependent state of this window's controls. The role check runs last,
 		/// after every per-right setting has been applied.
 		/// </summary>
-		private void cb5e6ffd98a684592f175b769f33760a0()
+		private void ApplyAccessRights()
 		{
 			// Each call pairs one control with a key looked up in the string resources. Add a new
 			// control the same way so it follows the same rights.
@@ -53,7 +53,7 @@ namespace FentaTec
 			Database.ApplyAccess(caa1b7d2b6039f60d53e793c9048a8bfc, Invoicing.StringResources.c63a425f8bee05fb004c0344733af43b3(6964));
 			Database.ApplyAccess(cd095e3526f7c11ee28108dd6085dac0f, Invoicing.StringResources.c63a425f8bee05fb004c0344733af43b3(6964));
 			Database.ApplyAccess(c765af3f0011aa6ffa50c468be9db013e, Invoicing.StringResources.c63a425f8bee05fb004c0344733af43b3(6964));
-			Database.ApplyAccess(c3c7b91936973880ae88a2a0631e753a5, Invoicing.StringResources.c63a425f8bee05fb004c0344733af43b3(6901));
+			Database.ApplyAccess(lblTabHesab, Invoicing.StringResources.c63a425f8bee05fb004c0344733af43b3(6901));
 			Database.ApplyAccess(c293d8793ecf5f3234401e564b2803a9e, Invoicing.StringResources.c63a425f8bee05fb004c0344733af43b3(6901));
 			Database.ApplyAccess(c57b3ea7aef6a25ff68efd5f39b67fb5e, Invoicing.StringResources.c63a425f8bee05fb004c0344733af43b3(13002));
 			Database.ApplyAccess(c11a74ee90fb05a73ca06cf0305a07664, Invoicing.StringResources.c63a425f8bee05fb004c0344733af43b3(13002));
@@ -95,9 +95,9 @@ namespace FentaTec
 		protected override void Dispose(bool disposing)
 		{
 			// The null check skips the release when no component container was created.
-			if (disposing && c07f00e30cc005fd02c12482ad28663db != null)
+			if (disposing && components != null)
 			{
-				c07f00e30cc005fd02c12482ad28663db.Dispose();
+				components.Dispose();
 			}
 			// The base call comes last, so the form releases its own handle and controls after the
 			// components. It runs for both values of disposing.

@@ -25,20 +25,20 @@ namespace FentaTec
 			string tomorrowEvents= DB.KEY($"SELECT c0119a7c7473168749e1b60c232fb9509 from c7e0a84fcca30085d3d4c8c571f8b7991 where c549f67532825e43f349daae34b1c30ab>='{tomorrow} 00:00:00' and c549f67532825e43f349daae34b1c30ab <= '{tomorrow} 23:59:59' and ca613aabf76293f36abd1aafc7a4fdd18 = 0");
 			if(tomorrowEvents != $"null")
 			{
-				cd8766a68db82aa4025684efab1fe60c0.Visible= Cmethodes.EmailTotime(299933) !=0;
-				cd8766a68db82aa4025684efab1fe60c0.Text= tomorrowEvents;
+				lblTomorrowEvents.Visible= Cmethodes.EmailTotime(299933) !=0;
+				lblTomorrowEvents.Text= tomorrowEvents;
 			}
 			else
-				cd8766a68db82aa4025684efab1fe60c0.Visible= Cmethodes.EmailTotime(299937) !=0;
+				lblTomorrowEvents.Visible= Cmethodes.EmailTotime(299937) !=0;
 				
 			string tomorrowCheques= DB.KEY($"SELECT c0119a7c7473168749e1b60c232fb9509 from c7e0a84fcca30085d3d4c8c571f8b7991 where c549f67532825e43f349daae34b1c30ab= '{tomorrow}' and c632698a71d5df8c3fa582927a1f0bd92 = 0 and c3ce5d226095ad402f60253bdd54081af = 1");
 			if(tomorrowCheques != $"null")
 			{
-				ca238259bfa6ceaf64a3bde9a7e3f1b37.Visible= Cmethodes.EmailTotime(299941) !=0;
-				ca238259bfa6ceaf64a3bde9a7e3f1b37.Text= tomorrowCheques;
+				lblTomorrowCheques.Visible= Cmethodes.EmailTotime(299941) !=0;
+				lblTomorrowCheques.Text= tomorrowCheques;
 			}
 			else
-				ca238259bfa6ceaf64a3bde9a7e3f1b37.Visible= Cmethodes.EmailTotime(299945) !=0;
+				lblTomorrowCheques.Visible= Cmethodes.EmailTotime(299945) !=0;
 			
 			string tomorrowTotal= DB.KEY($"SELECT sum(c16f637f8e11df9e29541153ce32d2aef) from ce2bcddc35cccee1f3114444fb445926e where c549f67532825e43f349daae34b1c30ab>='{tomorrow} 00:00:00' and c549f67532825e43f349daae34b1c30ab <= '{tomorrow} 23:59:59'");
 			string tomorrowExtra= DB.KEY($"SELECT sum(cb8c8622e82761b3c54b1a716ec0c855d) from c1537505eff2edffc4d6532b8f14b1a0e where c549f67532825e43f349daae34b1c30ab>='{tomorrow} 00:00:00' and c549f67532825e43f349daae34b1c30ab <= '{tomorrow} 23:59:59'");
@@ -47,32 +47,32 @@ namespace FentaTec
 			tomorrowTotal= (int.TryParse(tomorrowTotal, out int total) | int.TryParse(tomorrowExtra, out int extra)) ? (total + extra).ToString() : $"null";
 			if(tomorrowTotal != $"null")
 			{
-				cdb952730e0363452acdc2ff4714734ec.Visible= Cmethodes.EmailTotime(299949) !=0;
-				cdb952730e0363452acdc2ff4714734ec.Text= tomorrowTotal;
+				lblTomorrowTotal.Visible= Cmethodes.EmailTotime(299949) !=0;
+				lblTomorrowTotal.Text= tomorrowTotal;
 			}
 			else
-				cdb952730e0363452acdc2ff4714734ec.Visible= Cmethodes.EmailTotime(299953) !=0;
+				lblTomorrowTotal.Visible= Cmethodes.EmailTotime(299953) !=0;
 			
 			// Sorted descending, so the first row returned is the one with the highest value in
 			// the sort column.
 			string tomorrowLast= DB.KEY($"Select c16f637f8e11df9e29541153ce32d2aef from ce2bcddc35cccee1f3114444fb445926e where c549f67532825e43f349daae34b1c30ab = '{tomorrow}' order by cf26b9ff270c1282ea21c42b8efcf5b40 desc");
 			if(tomorrowLast != $"null")
 			{
-				c15acff20da093d86cbd3b66ce858931b.Visible= Cmethodes.EmailTotime(299957) !=0;
-				c15acff20da093d86cbd3b66ce858931b.Text= tomorrowLast;
+				lblTomorrowLast.Visible= Cmethodes.EmailTotime(299957) !=0;
+				lblTomorrowLast.Text= tomorrowLast;
 			}
 			else
-				c15acff20da093d86cbd3b66ce858931b.Visible= Cmethodes.EmailTotime(299961) !=0;
+				lblTomorrowLast.Visible= Cmethodes.EmailTotime(299961) !=0;
 			
 			// The note is for today, not tomorrow, so it reads Cdate.Today() again.
 			string todayNote= DB.KEY($"Select cd44ae434fd5a72195861e693a9ddc9d3 from c787bdb71f8c53cc5dcc5ed9bf619ced5 where c549f67532825e43f349daae34b1c30ab = '{Cdate.Today()}'");
 			if(todayNote != $"null")
 			{
-				c0119f597a78e79645f32294dd46770fa.Visible= Cmethodes.EmailTotime(299965) !=0;
-				c0119f597a78e79645f32294dd46770fa.Text= todayNote;
+				lblTodayNote.Visible= Cmethodes.EmailTotime(299965) !=0;
+				lblTodayNote.Text= todayNote;
 			}
 			else
-				c0119f597a78e79645f32294dd46770fa.Visible= Cmethodes.EmailTotime(299969) !=0;
+				lblTodayNote.Visible= Cmethodes.EmailTotime(299969) !=0;
 
 		}
 		void AdjustLayout()
@@ -82,28 +82,28 @@ namespace FentaTec
 			// Widths outside both ranges leave the panel heights as set in the designer.
 			if(screenWidth >= Cmethodes.EmailTotime(299973) && screenWidth <= Cmethodes.EmailTotime(299977))
 			{
-				c0be224a4ad440386b7b73c0382daadd7.Height=Cmethodes.EmailTotime(299981);
-				int freeHeight = Cvariables.FormHeight - c0be224a4ad440386b7b73c0382daadd7.Height;
+				flpTopBar.Height=Cmethodes.EmailTotime(299981);
+				int freeHeight = Cvariables.FormHeight - flpTopBar.Height;
 				// Integer division runs before the multiply, so the remainder is dropped first.
 				// For example, 700 / 3 * 2 gives 466.
 				int partHeight = freeHeight / Cmethodes.EmailTotime(299985)*Cmethodes.EmailTotime(299989);
-				c56fa0820618d44a28c4378c69ba144f8.Height = partHeight - Cmethodes.EmailTotime(299993);
+				flpChartFilters.Height = partHeight - Cmethodes.EmailTotime(299993);
 				c4335ee7270d469083e7e49d2be3fe32b.Height = partHeight;
 			}
 			else if(screenWidth > Cmethodes.EmailTotime(299997) && screenWidth <= Cmethodes.EmailTotime(300001))
 			{
-				c0be224a4ad440386b7b73c0382daadd7.Height=Cmethodes.EmailTotime(300005);
-				int freeHeight = Cvariables.FormHeight - c0be224a4ad440386b7b73c0382daadd7.Height;
+				flpTopBar.Height=Cmethodes.EmailTotime(300005);
+				int freeHeight = Cvariables.FormHeight - flpTopBar.Height;
 				int partHeight = freeHeight / Cmethodes.EmailTotime(300009)*Cmethodes.EmailTotime(300013);
-				c56fa0820618d44a28c4378c69ba144f8.Height = partHeight - Cmethodes.EmailTotime(300017);
+				flpChartFilters.Height = partHeight - Cmethodes.EmailTotime(300017);
 				c4335ee7270d469083e7e49d2be3fe32b.Height = partHeight;
 			}
 			// Width left after the two side panels, split evenly. With a 1600 form, 200-wide side
 			// panels and a divisor of 2, this is 600.
-			int halfWidth= (Width - c4240b8bbf7dff20829139c4f06faddcb.Width - c2993ba0a29819f27a8a1e82849daa494.Width) / Cmethodes.EmailTotime(300029);
-			cefdfead80662e4988713f0b691ba6435.Width= halfWidth/ Cmethodes.EmailTotime(300033)*Cmethodes.EmailTotime(300037);
+			int halfWidth= (Width - flpTabs.Width - pnlSideMenu.Width) / Cmethodes.EmailTotime(300029);
+			pnlDailyHolder.Width= halfWidth/ Cmethodes.EmailTotime(300033)*Cmethodes.EmailTotime(300037);
 			// Stored globally so other code can size daily items to this panel.
-			Cvariables.width_pnlDaily= cefdfead80662e4988713f0b691ba6435.Width - Cmethodes.EmailTotime(300041);
+			Cvariables.width_pnlDaily= pnlDailyHolder.Width - Cmethodes.EmailTotime(300041);
 			// Docking is set before the width because the dock style can override an explicit
 			// width.
 			c1664cb1adc05fe6e8abc6e99985d1eaa.Dock= (DockStyle)Cmethodes.EmailTotime(300045);	
@@ -157,21 +157,21 @@ namespace FentaTec
 			// Quality values other than 0, 1 and 2 leave both backgrounds unchanged.
 			switch(quality)
 			{	case $"0":
-					cd8c955d7caa0b8a6509468d2ca643a93.BackgroundImage=MMessages.MianPicLow;
-					cefdfead80662e4988713f0b691ba6435.BackgroundImage=MMessages.MianPicLow;
+					pnlBackground.BackgroundImage=MMessages.MianPicLow;
+					pnlDailyHolder.BackgroundImage=MMessages.MianPicLow;
 					break;
 				case $"1":
-					cd8c955d7caa0b8a6509468d2ca643a93.BackgroundImage=MMessages.MianPicMedium;
-					cefdfead80662e4988713f0b691ba6435.BackgroundImage=MMessages.MianPicMedium;
+					pnlBackground.BackgroundImage=MMessages.MianPicMedium;
+					pnlDailyHolder.BackgroundImage=MMessages.MianPicMedium;
 					break;
 				case $"2":
-					cd8c955d7caa0b8a6509468d2ca643a93.BackgroundImage=MMessages.MianPicHigh;
-					cefdfead80662e4988713f0b691ba6435.BackgroundImage=MMessages.MianPicHigh;
+					pnlBackground.BackgroundImage=MMessages.MianPicHigh;
+					pnlDailyHolder.BackgroundImage=MMessages.MianPicHigh;
 					break;
 			}
 			#endregion
 			string[] userRow = DB.KEY2($"SELECT * FROM a2c7aa15bfca35e2500752e86847b3eae WHERE c549f67532825e43f349daae34b1c30ab = {Cvariables.IDUser}");
-			c55638302b083664bdc81c20dfbd0aeef.Text = Cvariables.nickname;
+			lblUserName.Text = Cvariables.nickname;
 			// Fields are read by position in the user row, so reordering that table's columns
 			// changes what is read here.
 			string picturePath= userRow[Cmethodes.EmailTotime(300201)].ToString();
@@ -182,11 +182,11 @@ namespace FentaTec
 			{
 				try
 				{
-					ccdd757751e3c0969aaf0ee1e7f548739.Image= Image.FromFile(picturePath);
+					picAvatar.Image= Image.FromFile(picturePath);
 				}
 				catch
 				{
-					ccdd757751e3c0969aaf0ee1e7f548739.Image= MMessages.avatar_2;
+					picAvatar.Image= MMessages.avatar_2;
 				}
 			}
 			else
@@ -196,26 +196,26 @@ namespace FentaTec
 				switch(Cvariables._AppPic - Cmethodes.EmailTotime(300213))
 				{
 					case 0:
-						ccdd757751e3c0969aaf0ee1e7f548739.Image= MMessages.avatar_1;
+						picAvatar.Image= MMessages.avatar_1;
 						break;
 					case 1:
-						ccdd757751e3c0969aaf0ee1e7f548739.Image= MMessages.avatar_2;
+						picAvatar.Image= MMessages.avatar_2;
 						break;
 					case 2:
-						ccdd757751e3c0969aaf0ee1e7f548739.Image= MMessages.avatar_3;
+						picAvatar.Image= MMessages.avatar_3;
 						break;
 					case 3:
-						ccdd757751e3c0969aaf0ee1e7f548739.Image= MMessages.avatar_4;
+						picAvatar.Image= MMessages.avatar_4;
 						break;
 					case 4:
-						ccdd757751e3c0969aaf0ee1e7f548739.Image= MMessages.avatar_5;
+						picAvatar.Image= MMessages.avatar_5;
 						break;
 					case 5:
-						ccdd757751e3c0969aaf0ee1e7f548739.Image= MMessages.avatar_6;
+						picAvatar.Image= MMessages.avatar_6;
 						break;
 				}
 			}
-			cb5e6ffd98a684592f175b769f33760a0();
+			ApplyAccessRights();
 			Cvariables._DefaultCategoryId= DB.KEY($"SELECT cd881feb08ac0d4f7963ed1cf222bf919 from cf2a30f5cad55c1a77a85234b6df9fb6b");
 			// When no category exists, one is inserted and the id is read back, so the global
 			// always holds a stored row's id.
@@ -231,7 +231,7 @@ namespace FentaTec
 			}
 			
 			Ccommon.AppUpdate();
-			c1145b0b970184ba63c6296968677fe43.Enabled= Cmethodes.EmailTotime(300221) !=0;
+			timerNewVersion.Enabled= Cmethodes.EmailTotime(300221) !=0;
 			// The flag is turned into 0 or 1 so it can be compared with the stored number.
 			if((Cvariables._FreeTrial ? 1 : 0) == Cmethodes.EmailTotime(300225))
 			{

@@ -4,19 +4,19 @@ namespace FentaTec
     // binds, under the names that code uses, and wires each of Main's event handlers to its control.
     partial class Main
     {
-        private System.ComponentModel.IContainer c07f00e30cc005fd02c12482ad28663db = null;
+        private System.ComponentModel.IContainer components = null;
 
         private void InitializeComponent()
         {
-            this.c07f00e30cc005fd02c12482ad28663db = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.panelNotify = new System.Windows.Forms.FlowLayoutPanel();
             this.pnlMiddle = new System.Windows.Forms.Panel();
             this.tabControlMain = new System.Windows.Forms.TabControl();
-            this.c0be224a4ad440386b7b73c0382daadd7 = new System.Windows.Forms.FlowLayoutPanel();
-            this.c2993ba0a29819f27a8a1e82849daa494 = new System.Windows.Forms.Panel();
-            this.c4240b8bbf7dff20829139c4f06faddcb = new System.Windows.Forms.FlowLayoutPanel();
-            this.ccdd757751e3c0969aaf0ee1e7f548739 = new System.Windows.Forms.PictureBox();
-            this.c55638302b083664bdc81c20dfbd0aeef = new System.Windows.Forms.Label();
+            this.flpTopBar = new System.Windows.Forms.FlowLayoutPanel();
+            this.pnlSideMenu = new System.Windows.Forms.Panel();
+            this.flpTabs = new System.Windows.Forms.FlowLayoutPanel();
+            this.picAvatar = new System.Windows.Forms.PictureBox();
+            this.lblUserName = new System.Windows.Forms.Label();
             this.labelTitle = new System.Windows.Forms.Label();
             this.c8ce70b9e6f65fa0d3f0051753e3b85b1 = new System.Windows.Forms.Label();
             this.labelVersion = new System.Windows.Forms.Label();
@@ -28,7 +28,7 @@ namespace FentaTec
             this.btn_cms_time = new System.Windows.Forms.Button();
             this.btn_cms_setting = new System.Windows.Forms.Button();
             this.btnHelp = new System.Windows.Forms.Button();
-            this.c39a4f4155e02949358133709f206b103 = new System.Windows.Forms.Button();
+            this.btnHelpVideos = new System.Windows.Forms.Button();
             this.comboBoxTitle = new System.Windows.Forms.ComboBox();
             this.cmbYear = new System.Windows.Forms.ComboBox();
             this.lbl_tab_anbar = new System.Windows.Forms.Label();
@@ -86,12 +86,12 @@ namespace FentaTec
             this.labelSms = new System.Windows.Forms.Label();
             this.labelNaghd = new System.Windows.Forms.Label();
             this.labelMoadian = new System.Windows.Forms.Label();
-            this.c0b8d873649f5f83320c555dba7996745 = new System.Windows.Forms.Label();
-            this.cb9bcb51c2161744875e03291d11d518b = new System.Windows.Forms.Label();
-            this.c3c7b91936973880ae88a2a0631e753a5 = new System.Windows.Forms.Label();
-            this.ca3c4be8d0f5134a19a114b936b219d5c = new System.Windows.Forms.Label();
-            this.c75516b8fe3a8380db09cf5972fba75b2 = new System.Windows.Forms.Label();
-            this.c0d8fec61922b345e6ae2cce6e6991ea3 = new System.Windows.Forms.Label();
+            this.lblTabHazine = new System.Windows.Forms.Label();
+            this.lblTabDaramad = new System.Windows.Forms.Label();
+            this.lblTabHesab = new System.Windows.Forms.Label();
+            this.lblStatusTab0 = new System.Windows.Forms.Label();
+            this.lblStatusTab1 = new System.Windows.Forms.Label();
+            this.lblStatusTab2 = new System.Windows.Forms.Label();
             this.RTB_detail = new System.Windows.Forms.RichTextBox();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.tabPageFrosh = new System.Windows.Forms.TabPage();
@@ -141,12 +141,12 @@ namespace FentaTec
             this.label13 = new System.Windows.Forms.Label();
             this.btnTodayReminders = new System.Windows.Forms.Button();
             this.btnMorrowReminders = new System.Windows.Forms.Button();
-            this.c147371d7927bc8298eec6b0dfbd86194 = new System.Windows.Forms.Label();
-            this.c2c2bd42dbb9fc0d60988c099e4835669 = new System.Windows.Forms.Label();
-            this.cfc32578c461da6375a084c6c0473a585 = new System.Windows.Forms.Label();
+            this.lblToday = new System.Windows.Forms.Label();
+            this.lblWeek = new System.Windows.Forms.Label();
+            this.lblMonth = new System.Windows.Forms.Label();
             this.label23 = new System.Windows.Forms.Label();
             this.label25 = new System.Windows.Forms.Label();
-            this.c4a4b4807425b82aad134cca677ff1b8a = new System.Windows.Forms.Label();
+            this.lblPeriodTitle = new System.Windows.Forms.Label();
             this.c610970d9ba463049e17fac4fba77aed9 = new System.Windows.Forms.Label();
             this.c04c4b751ac9dbce0fd85a88af98f227a = new System.Windows.Forms.Label();
             this.c05fa831c9b7938247ddbdad79846711a = new System.Windows.Forms.Label();
@@ -157,8 +157,8 @@ namespace FentaTec
             this.btnBlank = new System.Windows.Forms.Button();
             this.iconPictureBox1 = new System.Windows.Forms.PictureBox();
             this.iconPictureBox2 = new System.Windows.Forms.PictureBox();
-            this.cd8c955d7caa0b8a6509468d2ca643a93 = new System.Windows.Forms.Panel();
-            this.c56fa0820618d44a28c4378c69ba144f8 = new System.Windows.Forms.FlowLayoutPanel();
+            this.pnlBackground = new System.Windows.Forms.Panel();
+            this.flpChartFilters = new System.Windows.Forms.FlowLayoutPanel();
             this.c4335ee7270d469083e7e49d2be3fe32b = new System.Windows.Forms.Panel();
             this.lbl_pich_frosh = new System.Windows.Forms.Label();
             this.lbl_pich_hazine = new System.Windows.Forms.Label();
@@ -180,7 +180,7 @@ namespace FentaTec
             this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
             this.lsnp_chart1 = new System.Windows.Forms.UserControl();
             this.dshChartPanel = new System.Windows.Forms.Panel();
-            this.cefdfead80662e4988713f0b691ba6435 = new System.Windows.Forms.Panel();
+            this.pnlDailyHolder = new System.Windows.Forms.Panel();
             this.ca13e92e14192ed80ffdb6b43f2e84453 = new System.Windows.Forms.Panel();
             this.dshLoadingGif = new System.Windows.Forms.PictureBox();
             this.pnlDaily = new System.Windows.Forms.Panel();
@@ -193,28 +193,28 @@ namespace FentaTec
             this.labDasteDachekResult = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.labDocsResult = new System.Windows.Forms.Label();
-            this.cd8766a68db82aa4025684efab1fe60c0 = new System.Windows.Forms.Label();
-            this.ca238259bfa6ceaf64a3bde9a7e3f1b37 = new System.Windows.Forms.Label();
-            this.cdb952730e0363452acdc2ff4714734ec = new System.Windows.Forms.Label();
-            this.c15acff20da093d86cbd3b66ce858931b = new System.Windows.Forms.Label();
-            this.c0119f597a78e79645f32294dd46770fa = new System.Windows.Forms.Label();
+            this.lblTomorrowEvents = new System.Windows.Forms.Label();
+            this.lblTomorrowCheques = new System.Windows.Forms.Label();
+            this.lblTomorrowTotal = new System.Windows.Forms.Label();
+            this.lblTomorrowLast = new System.Windows.Forms.Label();
+            this.lblTodayNote = new System.Windows.Forms.Label();
             this.panelAnbarHavale = new System.Windows.Forms.Panel();
             this.labAnbarHavale = new System.Windows.Forms.Label();
-            this.contextMenuStripMain = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.contextMenuStripGroupSetting = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.contextMenuStripNaghdi = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.contextMenuStripSanad = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.contextMenuStripRefahi = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.ceaec0dc2f62d45b88326496294148e34 = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.c4c3de56aa5e6b9c9415d672ab442c7fd = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.cc75ad76be099d97d5178a9e4b527577b = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.cms_Date = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.cms_setting = new System.Windows.Forms.ContextMenuStrip(this.c07f00e30cc005fd02c12482ad28663db);
-            this.timer_chrging = new System.Windows.Forms.Timer(this.c07f00e30cc005fd02c12482ad28663db);
-            this.timer_clock = new System.Windows.Forms.Timer(this.c07f00e30cc005fd02c12482ad28663db);
-            this.timer_ActiveAPI = new System.Windows.Forms.Timer(this.c07f00e30cc005fd02c12482ad28663db);
-            this.c1145b0b970184ba63c6296968677fe43 = new System.Windows.Forms.Timer(this.c07f00e30cc005fd02c12482ad28663db);
-            this.ca131845541288160c2befe012ddd57d9 = new System.Windows.Forms.Timer(this.c07f00e30cc005fd02c12482ad28663db);
+            this.contextMenuStripMain = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenuStripGroupSetting = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenuStripNaghdi = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenuStripSanad = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenuStripRefahi = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cmsHazine = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cmsDaramad = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cmsHesab = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cms_Date = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cms_setting = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.timer_chrging = new System.Windows.Forms.Timer(this.components);
+            this.timer_clock = new System.Windows.Forms.Timer(this.components);
+            this.timer_ActiveAPI = new System.Windows.Forms.Timer(this.components);
+            this.timerNewVersion = new System.Windows.Forms.Timer(this.components);
+            this.timerHelpBlink = new System.Windows.Forms.Timer(this.components);
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.backgroundWorkerMain = new System.ComponentModel.BackgroundWorker();
             this.backgroundWorkerCatag = new System.ComponentModel.BackgroundWorker();
@@ -378,19 +378,19 @@ namespace FentaTec
             this.panelNotify.Controls.Add(this.labDasteDachekResult);
             this.panelNotify.Controls.Add(this.label5);
             this.panelNotify.Controls.Add(this.labDocsResult);
-            this.panelNotify.Controls.Add(this.cd8766a68db82aa4025684efab1fe60c0);
-            this.panelNotify.Controls.Add(this.ca238259bfa6ceaf64a3bde9a7e3f1b37);
-            this.panelNotify.Controls.Add(this.cdb952730e0363452acdc2ff4714734ec);
-            this.panelNotify.Controls.Add(this.c15acff20da093d86cbd3b66ce858931b);
-            this.panelNotify.Controls.Add(this.c0119f597a78e79645f32294dd46770fa);
+            this.panelNotify.Controls.Add(this.lblTomorrowEvents);
+            this.panelNotify.Controls.Add(this.lblTomorrowCheques);
+            this.panelNotify.Controls.Add(this.lblTomorrowTotal);
+            this.panelNotify.Controls.Add(this.lblTomorrowLast);
+            this.panelNotify.Controls.Add(this.lblTodayNote);
             this.panelNotify.Controls.Add(this.panelAnbarHavale);
             //
             // pnlMiddle
             //
             this.pnlMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMiddle.Name = "pnlMiddle";
-            this.pnlMiddle.Controls.Add(this.cd8c955d7caa0b8a6509468d2ca643a93);
-            this.pnlMiddle.Controls.Add(this.c56fa0820618d44a28c4378c69ba144f8);
+            this.pnlMiddle.Controls.Add(this.pnlBackground);
+            this.pnlMiddle.Controls.Add(this.flpChartFilters);
             this.pnlMiddle.Controls.Add(this.c4335ee7270d469083e7e49d2be3fe32b);
             //
             // tabControlMain
@@ -404,100 +404,100 @@ namespace FentaTec
             this.tabControlMain.Controls.Add(this.tabPageGozaresh);
             this.tabControlMain.Controls.Add(this.tabPageRooz);
             //
-            // c0be224a4ad440386b7b73c0382daadd7
+            // flpTopBar
             //
-            this.c0be224a4ad440386b7b73c0382daadd7.Dock = System.Windows.Forms.DockStyle.Top;
-            this.c0be224a4ad440386b7b73c0382daadd7.Height = 44;
-            this.c0be224a4ad440386b7b73c0382daadd7.Name = "c0be224a4ad440386b7b73c0382daadd7";
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.ccdd757751e3c0969aaf0ee1e7f548739);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.c55638302b083664bdc81c20dfbd0aeef);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.labelTitle);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.c8ce70b9e6f65fa0d3f0051753e3b85b1);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.labelVersion);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.labelFree);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.labelProfestioal);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.labelStandard);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.labelUpdateNow);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.labelStatus);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.btn_cms_time);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.btn_cms_setting);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.btnHelp);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.c39a4f4155e02949358133709f206b103);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.comboBoxTitle);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.cmbYear);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.lbl_tab_anbar);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.btn_tab_anbar);
-            this.c0be224a4ad440386b7b73c0382daadd7.Controls.Add(this.labelMenu);
+            this.flpTopBar.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpTopBar.Height = 44;
+            this.flpTopBar.Name = "c0be224a4ad440386b7b73c0382daadd7";
+            this.flpTopBar.Controls.Add(this.picAvatar);
+            this.flpTopBar.Controls.Add(this.lblUserName);
+            this.flpTopBar.Controls.Add(this.labelTitle);
+            this.flpTopBar.Controls.Add(this.c8ce70b9e6f65fa0d3f0051753e3b85b1);
+            this.flpTopBar.Controls.Add(this.labelVersion);
+            this.flpTopBar.Controls.Add(this.labelFree);
+            this.flpTopBar.Controls.Add(this.labelProfestioal);
+            this.flpTopBar.Controls.Add(this.labelStandard);
+            this.flpTopBar.Controls.Add(this.labelUpdateNow);
+            this.flpTopBar.Controls.Add(this.labelStatus);
+            this.flpTopBar.Controls.Add(this.btn_cms_time);
+            this.flpTopBar.Controls.Add(this.btn_cms_setting);
+            this.flpTopBar.Controls.Add(this.btnHelp);
+            this.flpTopBar.Controls.Add(this.btnHelpVideos);
+            this.flpTopBar.Controls.Add(this.comboBoxTitle);
+            this.flpTopBar.Controls.Add(this.cmbYear);
+            this.flpTopBar.Controls.Add(this.lbl_tab_anbar);
+            this.flpTopBar.Controls.Add(this.btn_tab_anbar);
+            this.flpTopBar.Controls.Add(this.labelMenu);
             //
-            // c2993ba0a29819f27a8a1e82849daa494
+            // pnlSideMenu
             //
-            this.c2993ba0a29819f27a8a1e82849daa494.Dock = System.Windows.Forms.DockStyle.Right;
-            this.c2993ba0a29819f27a8a1e82849daa494.Width = 230;
-            this.c2993ba0a29819f27a8a1e82849daa494.Name = "c2993ba0a29819f27a8a1e82849daa494";
-            this.c2993ba0a29819f27a8a1e82849daa494.Controls.Add(this.panelMenu);
+            this.pnlSideMenu.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pnlSideMenu.Width = 230;
+            this.pnlSideMenu.Name = "c2993ba0a29819f27a8a1e82849daa494";
+            this.pnlSideMenu.Controls.Add(this.panelMenu);
             //
-            // c4240b8bbf7dff20829139c4f06faddcb
+            // flpTabs
             //
-            this.c4240b8bbf7dff20829139c4f06faddcb.Dock = System.Windows.Forms.DockStyle.Left;
-            this.c4240b8bbf7dff20829139c4f06faddcb.Width = 230;
-            this.c4240b8bbf7dff20829139c4f06faddcb.AutoScroll = true;
-            this.c4240b8bbf7dff20829139c4f06faddcb.Name = "c4240b8bbf7dff20829139c4f06faddcb";
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt16);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt33);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt17);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt34);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt18);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt35);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt12);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt36);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt15);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt37);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt13);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt38);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt14);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExt40);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ucBtnExtRefahi);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.panelRefahi);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelNaghdi);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelSanad);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelTaraf);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelHesabha);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelFroshBarkod);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelKambodMojodi);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelAllinOne);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelBardasht);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelMaheNave);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabelBonus);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.panelHesabdariTaraf);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.panelHesabdariHesabha);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.panelServer);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabel25);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.linkLabel71);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.labelSms);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.labelNaghd);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.labelMoadian);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.c0b8d873649f5f83320c555dba7996745);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.cb9bcb51c2161744875e03291d11d518b);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.c3c7b91936973880ae88a2a0631e753a5);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.ca3c4be8d0f5134a19a114b936b219d5c);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.c75516b8fe3a8380db09cf5972fba75b2);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.c0d8fec61922b345e6ae2cce6e6991ea3);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.RTB_detail);
-            this.c4240b8bbf7dff20829139c4f06faddcb.Controls.Add(this.flowLayoutPanel1);
+            this.flpTabs.Dock = System.Windows.Forms.DockStyle.Left;
+            this.flpTabs.Width = 230;
+            this.flpTabs.AutoScroll = true;
+            this.flpTabs.Name = "c4240b8bbf7dff20829139c4f06faddcb";
+            this.flpTabs.Controls.Add(this.ucBtnExt16);
+            this.flpTabs.Controls.Add(this.ucBtnExt33);
+            this.flpTabs.Controls.Add(this.ucBtnExt17);
+            this.flpTabs.Controls.Add(this.ucBtnExt34);
+            this.flpTabs.Controls.Add(this.ucBtnExt18);
+            this.flpTabs.Controls.Add(this.ucBtnExt35);
+            this.flpTabs.Controls.Add(this.ucBtnExt12);
+            this.flpTabs.Controls.Add(this.ucBtnExt36);
+            this.flpTabs.Controls.Add(this.ucBtnExt15);
+            this.flpTabs.Controls.Add(this.ucBtnExt37);
+            this.flpTabs.Controls.Add(this.ucBtnExt13);
+            this.flpTabs.Controls.Add(this.ucBtnExt38);
+            this.flpTabs.Controls.Add(this.ucBtnExt14);
+            this.flpTabs.Controls.Add(this.ucBtnExt40);
+            this.flpTabs.Controls.Add(this.ucBtnExtRefahi);
+            this.flpTabs.Controls.Add(this.panelRefahi);
+            this.flpTabs.Controls.Add(this.linkLabelNaghdi);
+            this.flpTabs.Controls.Add(this.linkLabelSanad);
+            this.flpTabs.Controls.Add(this.linkLabelTaraf);
+            this.flpTabs.Controls.Add(this.linkLabelHesabha);
+            this.flpTabs.Controls.Add(this.linkLabelFroshBarkod);
+            this.flpTabs.Controls.Add(this.linkLabelKambodMojodi);
+            this.flpTabs.Controls.Add(this.linkLabelAllinOne);
+            this.flpTabs.Controls.Add(this.linkLabelBardasht);
+            this.flpTabs.Controls.Add(this.linkLabelMaheNave);
+            this.flpTabs.Controls.Add(this.linkLabelBonus);
+            this.flpTabs.Controls.Add(this.panelHesabdariTaraf);
+            this.flpTabs.Controls.Add(this.panelHesabdariHesabha);
+            this.flpTabs.Controls.Add(this.panelServer);
+            this.flpTabs.Controls.Add(this.linkLabel25);
+            this.flpTabs.Controls.Add(this.linkLabel71);
+            this.flpTabs.Controls.Add(this.labelSms);
+            this.flpTabs.Controls.Add(this.labelNaghd);
+            this.flpTabs.Controls.Add(this.labelMoadian);
+            this.flpTabs.Controls.Add(this.lblTabHazine);
+            this.flpTabs.Controls.Add(this.lblTabDaramad);
+            this.flpTabs.Controls.Add(this.lblTabHesab);
+            this.flpTabs.Controls.Add(this.lblStatusTab0);
+            this.flpTabs.Controls.Add(this.lblStatusTab1);
+            this.flpTabs.Controls.Add(this.lblStatusTab2);
+            this.flpTabs.Controls.Add(this.RTB_detail);
+            this.flpTabs.Controls.Add(this.flowLayoutPanel1);
             //
-            // ccdd757751e3c0969aaf0ee1e7f548739
+            // picAvatar
             //
-            this.ccdd757751e3c0969aaf0ee1e7f548739.Size = new System.Drawing.Size(36, 36);
-            this.ccdd757751e3c0969aaf0ee1e7f548739.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.ccdd757751e3c0969aaf0ee1e7f548739.Name = "ccdd757751e3c0969aaf0ee1e7f548739";
-            this.ccdd757751e3c0969aaf0ee1e7f548739.Click += new System.EventHandler(this.TopLabel_Click);
+            this.picAvatar.Size = new System.Drawing.Size(36, 36);
+            this.picAvatar.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picAvatar.Name = "ccdd757751e3c0969aaf0ee1e7f548739";
+            this.picAvatar.Click += new System.EventHandler(this.TopLabel_Click);
             //
-            // c55638302b083664bdc81c20dfbd0aeef
+            // lblUserName
             //
-            this.c55638302b083664bdc81c20dfbd0aeef.AutoSize = true;
-            this.c55638302b083664bdc81c20dfbd0aeef.Text = "کاربر";
-            this.c55638302b083664bdc81c20dfbd0aeef.Name = "c55638302b083664bdc81c20dfbd0aeef";
-            this.c55638302b083664bdc81c20dfbd0aeef.Click += new System.EventHandler(this.TopLabel_Click);
+            this.lblUserName.AutoSize = true;
+            this.lblUserName.Text = "کاربر";
+            this.lblUserName.Name = "c55638302b083664bdc81c20dfbd0aeef";
+            this.lblUserName.Click += new System.EventHandler(this.TopLabel_Click);
             //
             // labelTitle
             //
@@ -567,12 +567,12 @@ namespace FentaTec
             this.btnHelp.Name = "btnHelp";
             this.btnHelp.Click += new System.EventHandler(this.HelpButton_Click);
             //
-            // c39a4f4155e02949358133709f206b103
+            // btnHelpVideos
             //
-            this.c39a4f4155e02949358133709f206b103.Size = new System.Drawing.Size(90, 30);
-            this.c39a4f4155e02949358133709f206b103.Text = "*";
-            this.c39a4f4155e02949358133709f206b103.Name = "c39a4f4155e02949358133709f206b103";
-            this.c39a4f4155e02949358133709f206b103.Click += new System.EventHandler(this.themeCol_Click);
+            this.btnHelpVideos.Size = new System.Drawing.Size(90, 30);
+            this.btnHelpVideos.Text = "*";
+            this.btnHelpVideos.Name = "c39a4f4155e02949358133709f206b103";
+            this.btnHelpVideos.Click += new System.EventHandler(this.themeCol_Click);
             //
             // comboBoxTitle
             //
@@ -963,41 +963,41 @@ namespace FentaTec
             this.labelMoadian.Name = "labelMoadian";
             this.labelMoadian.Click += new System.EventHandler(this.labelMoadian_Click);
             //
-            // c0b8d873649f5f83320c555dba7996745
+            // lblTabHazine
             //
-            this.c0b8d873649f5f83320c555dba7996745.Size = new System.Drawing.Size(200, 28);
-            this.c0b8d873649f5f83320c555dba7996745.Text = "هزینه";
-            this.c0b8d873649f5f83320c555dba7996745.Name = "c0b8d873649f5f83320c555dba7996745";
-            this.c0b8d873649f5f83320c555dba7996745.Click += new System.EventHandler(this.Tab_Hazine_click);
+            this.lblTabHazine.Size = new System.Drawing.Size(200, 28);
+            this.lblTabHazine.Text = "هزینه";
+            this.lblTabHazine.Name = "c0b8d873649f5f83320c555dba7996745";
+            this.lblTabHazine.Click += new System.EventHandler(this.Tab_Hazine_click);
             //
-            // cb9bcb51c2161744875e03291d11d518b
+            // lblTabDaramad
             //
-            this.cb9bcb51c2161744875e03291d11d518b.Size = new System.Drawing.Size(200, 28);
-            this.cb9bcb51c2161744875e03291d11d518b.Text = "درآمد";
-            this.cb9bcb51c2161744875e03291d11d518b.Name = "cb9bcb51c2161744875e03291d11d518b";
-            this.cb9bcb51c2161744875e03291d11d518b.Click += new System.EventHandler(this.Tab_Daramad_click);
+            this.lblTabDaramad.Size = new System.Drawing.Size(200, 28);
+            this.lblTabDaramad.Text = "درآمد";
+            this.lblTabDaramad.Name = "cb9bcb51c2161744875e03291d11d518b";
+            this.lblTabDaramad.Click += new System.EventHandler(this.Tab_Daramad_click);
             //
-            // c3c7b91936973880ae88a2a0631e753a5
+            // lblTabHesab
             //
-            this.c3c7b91936973880ae88a2a0631e753a5.Size = new System.Drawing.Size(200, 28);
-            this.c3c7b91936973880ae88a2a0631e753a5.Text = "حساب ها";
-            this.c3c7b91936973880ae88a2a0631e753a5.Name = "c3c7b91936973880ae88a2a0631e753a5";
-            this.c3c7b91936973880ae88a2a0631e753a5.Click += new System.EventHandler(this.Tab_Hesab_click);
+            this.lblTabHesab.Size = new System.Drawing.Size(200, 28);
+            this.lblTabHesab.Text = "حساب ها";
+            this.lblTabHesab.Name = "c3c7b91936973880ae88a2a0631e753a5";
+            this.lblTabHesab.Click += new System.EventHandler(this.Tab_Hesab_click);
             //
-            // ca3c4be8d0f5134a19a114b936b219d5c
+            // lblStatusTab0
             //
-            this.ca3c4be8d0f5134a19a114b936b219d5c.Size = new System.Drawing.Size(64, 28);
-            this.ca3c4be8d0f5134a19a114b936b219d5c.Name = "ca3c4be8d0f5134a19a114b936b219d5c";
+            this.lblStatusTab0.Size = new System.Drawing.Size(64, 28);
+            this.lblStatusTab0.Name = "ca3c4be8d0f5134a19a114b936b219d5c";
             //
-            // c75516b8fe3a8380db09cf5972fba75b2
+            // lblStatusTab1
             //
-            this.c75516b8fe3a8380db09cf5972fba75b2.Size = new System.Drawing.Size(64, 28);
-            this.c75516b8fe3a8380db09cf5972fba75b2.Name = "c75516b8fe3a8380db09cf5972fba75b2";
+            this.lblStatusTab1.Size = new System.Drawing.Size(64, 28);
+            this.lblStatusTab1.Name = "c75516b8fe3a8380db09cf5972fba75b2";
             //
-            // c0d8fec61922b345e6ae2cce6e6991ea3
+            // lblStatusTab2
             //
-            this.c0d8fec61922b345e6ae2cce6e6991ea3.Size = new System.Drawing.Size(64, 28);
-            this.c0d8fec61922b345e6ae2cce6e6991ea3.Name = "c0d8fec61922b345e6ae2cce6e6991ea3";
+            this.lblStatusTab2.Size = new System.Drawing.Size(64, 28);
+            this.lblStatusTab2.Name = "c0d8fec61922b345e6ae2cce6e6991ea3";
             //
             // RTB_detail
             //
@@ -1077,12 +1077,12 @@ namespace FentaTec
             this.tabPageRooz.Name = "tabPageRooz";
             this.tabPageRooz.Controls.Add(this.btnTodayReminders);
             this.tabPageRooz.Controls.Add(this.btnMorrowReminders);
-            this.tabPageRooz.Controls.Add(this.c147371d7927bc8298eec6b0dfbd86194);
-            this.tabPageRooz.Controls.Add(this.c2c2bd42dbb9fc0d60988c099e4835669);
-            this.tabPageRooz.Controls.Add(this.cfc32578c461da6375a084c6c0473a585);
+            this.tabPageRooz.Controls.Add(this.lblToday);
+            this.tabPageRooz.Controls.Add(this.lblWeek);
+            this.tabPageRooz.Controls.Add(this.lblMonth);
             this.tabPageRooz.Controls.Add(this.label23);
             this.tabPageRooz.Controls.Add(this.label25);
-            this.tabPageRooz.Controls.Add(this.c4a4b4807425b82aad134cca677ff1b8a);
+            this.tabPageRooz.Controls.Add(this.lblPeriodTitle);
             this.tabPageRooz.Controls.Add(this.c610970d9ba463049e17fac4fba77aed9);
             this.tabPageRooz.Controls.Add(this.c04c4b751ac9dbce0fd85a88af98f227a);
             this.tabPageRooz.Controls.Add(this.c05fa831c9b7938247ddbdad79846711a);
@@ -1430,29 +1430,29 @@ namespace FentaTec
             this.btnMorrowReminders.Name = "btnMorrowReminders";
             this.btnMorrowReminders.Click += new System.EventHandler(this.C_morrowReminders);
             //
-            // c147371d7927bc8298eec6b0dfbd86194
+            // lblToday
             //
-            this.c147371d7927bc8298eec6b0dfbd86194.Size = new System.Drawing.Size(80, 40);
-            this.c147371d7927bc8298eec6b0dfbd86194.Text = "امروز";
-            this.c147371d7927bc8298eec6b0dfbd86194.Location = new System.Drawing.Point(232, 4);
-            this.c147371d7927bc8298eec6b0dfbd86194.Name = "c147371d7927bc8298eec6b0dfbd86194";
-            this.c147371d7927bc8298eec6b0dfbd86194.Click += new System.EventHandler(this.c_col1);
+            this.lblToday.Size = new System.Drawing.Size(80, 40);
+            this.lblToday.Text = "امروز";
+            this.lblToday.Location = new System.Drawing.Point(232, 4);
+            this.lblToday.Name = "c147371d7927bc8298eec6b0dfbd86194";
+            this.lblToday.Click += new System.EventHandler(this.c_col1);
             //
-            // c2c2bd42dbb9fc0d60988c099e4835669
+            // lblWeek
             //
-            this.c2c2bd42dbb9fc0d60988c099e4835669.Size = new System.Drawing.Size(80, 40);
-            this.c2c2bd42dbb9fc0d60988c099e4835669.Text = "هفته";
-            this.c2c2bd42dbb9fc0d60988c099e4835669.Location = new System.Drawing.Point(316, 4);
-            this.c2c2bd42dbb9fc0d60988c099e4835669.Name = "c2c2bd42dbb9fc0d60988c099e4835669";
-            this.c2c2bd42dbb9fc0d60988c099e4835669.Click += new System.EventHandler(this.c_TvCol_Click);
+            this.lblWeek.Size = new System.Drawing.Size(80, 40);
+            this.lblWeek.Text = "هفته";
+            this.lblWeek.Location = new System.Drawing.Point(316, 4);
+            this.lblWeek.Name = "c2c2bd42dbb9fc0d60988c099e4835669";
+            this.lblWeek.Click += new System.EventHandler(this.c_TvCol_Click);
             //
-            // cfc32578c461da6375a084c6c0473a585
+            // lblMonth
             //
-            this.cfc32578c461da6375a084c6c0473a585.Size = new System.Drawing.Size(80, 40);
-            this.cfc32578c461da6375a084c6c0473a585.Text = "ماه";
-            this.cfc32578c461da6375a084c6c0473a585.Location = new System.Drawing.Point(400, 4);
-            this.cfc32578c461da6375a084c6c0473a585.Name = "cfc32578c461da6375a084c6c0473a585";
-            this.cfc32578c461da6375a084c6c0473a585.Click += new System.EventHandler(this.c_MyCol_Click);
+            this.lblMonth.Size = new System.Drawing.Size(80, 40);
+            this.lblMonth.Text = "ماه";
+            this.lblMonth.Location = new System.Drawing.Point(400, 4);
+            this.lblMonth.Name = "cfc32578c461da6375a084c6c0473a585";
+            this.lblMonth.Click += new System.EventHandler(this.c_MyCol_Click);
             //
             // label23
             //
@@ -1470,11 +1470,11 @@ namespace FentaTec
             this.label25.Name = "label25";
             this.label25.Click += new System.EventHandler(this.label25_Click);
             //
-            // c4a4b4807425b82aad134cca677ff1b8a
+            // lblPeriodTitle
             //
-            this.c4a4b4807425b82aad134cca677ff1b8a.Size = new System.Drawing.Size(110, 40);
-            this.c4a4b4807425b82aad134cca677ff1b8a.Location = new System.Drawing.Point(572, 4);
-            this.c4a4b4807425b82aad134cca677ff1b8a.Name = "c4a4b4807425b82aad134cca677ff1b8a";
+            this.lblPeriodTitle.Size = new System.Drawing.Size(110, 40);
+            this.lblPeriodTitle.Location = new System.Drawing.Point(572, 4);
+            this.lblPeriodTitle.Name = "c4a4b4807425b82aad134cca677ff1b8a";
             //
             // c610970d9ba463049e17fac4fba77aed9
             //
@@ -1546,35 +1546,35 @@ namespace FentaTec
             this.iconPictureBox2.Name = "iconPictureBox2";
             this.iconPictureBox2.Click += new System.EventHandler(this.iconPictureBox2_Click);
             //
-            // cd8c955d7caa0b8a6509468d2ca643a93
+            // pnlBackground
             //
-            this.cd8c955d7caa0b8a6509468d2ca643a93.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.cd8c955d7caa0b8a6509468d2ca643a93.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cd8c955d7caa0b8a6509468d2ca643a93.Name = "cd8c955d7caa0b8a6509468d2ca643a93";
-            this.cd8c955d7caa0b8a6509468d2ca643a93.Controls.Add(this.dshChartPanel);
-            this.cd8c955d7caa0b8a6509468d2ca643a93.Controls.Add(this.cefdfead80662e4988713f0b691ba6435);
-            this.cd8c955d7caa0b8a6509468d2ca643a93.Controls.Add(this.ca13e92e14192ed80ffdb6b43f2e84453);
+            this.pnlBackground.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBackground.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pnlBackground.Name = "cd8c955d7caa0b8a6509468d2ca643a93";
+            this.pnlBackground.Controls.Add(this.dshChartPanel);
+            this.pnlBackground.Controls.Add(this.pnlDailyHolder);
+            this.pnlBackground.Controls.Add(this.ca13e92e14192ed80ffdb6b43f2e84453);
             //
-            // c56fa0820618d44a28c4378c69ba144f8
+            // flpChartFilters
             //
-            this.c56fa0820618d44a28c4378c69ba144f8.Dock = System.Windows.Forms.DockStyle.Top;
-            this.c56fa0820618d44a28c4378c69ba144f8.Height = 36;
-            this.c56fa0820618d44a28c4378c69ba144f8.Name = "c56fa0820618d44a28c4378c69ba144f8";
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.lbl_pich_frosh);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.lbl_pich_hazine);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.lbl_pich_Daily);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.lbl_pich_yesterday);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.lbl_pich_weekly);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.lbl_pich_monthly);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.lbl_pich_all);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cmbV_soorat);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cmb_spec_Year);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cmbReportYear);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cmbReportMonth);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cbSal);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cbMahane);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.btn_refresh_chart);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.btn_refresh_daily);
+            this.flpChartFilters.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpChartFilters.Height = 36;
+            this.flpChartFilters.Name = "c56fa0820618d44a28c4378c69ba144f8";
+            this.flpChartFilters.Controls.Add(this.lbl_pich_frosh);
+            this.flpChartFilters.Controls.Add(this.lbl_pich_hazine);
+            this.flpChartFilters.Controls.Add(this.lbl_pich_Daily);
+            this.flpChartFilters.Controls.Add(this.lbl_pich_yesterday);
+            this.flpChartFilters.Controls.Add(this.lbl_pich_weekly);
+            this.flpChartFilters.Controls.Add(this.lbl_pich_monthly);
+            this.flpChartFilters.Controls.Add(this.lbl_pich_all);
+            this.flpChartFilters.Controls.Add(this.cmbV_soorat);
+            this.flpChartFilters.Controls.Add(this.cmb_spec_Year);
+            this.flpChartFilters.Controls.Add(this.cmbReportYear);
+            this.flpChartFilters.Controls.Add(this.cmbReportMonth);
+            this.flpChartFilters.Controls.Add(this.cbSal);
+            this.flpChartFilters.Controls.Add(this.cbMahane);
+            this.flpChartFilters.Controls.Add(this.btn_refresh_chart);
+            this.flpChartFilters.Controls.Add(this.btn_refresh_daily);
             //
             // c4335ee7270d469083e7e49d2be3fe32b
             //
@@ -1720,13 +1720,13 @@ namespace FentaTec
             this.dshChartPanel.Name = "dshChartPanel";
             this.dshChartPanel.Controls.Add(this.dshLoadingGif);
             //
-            // cefdfead80662e4988713f0b691ba6435
+            // pnlDailyHolder
             //
-            this.cefdfead80662e4988713f0b691ba6435.Dock = System.Windows.Forms.DockStyle.Left;
-            this.cefdfead80662e4988713f0b691ba6435.Width = 400;
-            this.cefdfead80662e4988713f0b691ba6435.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cefdfead80662e4988713f0b691ba6435.Name = "cefdfead80662e4988713f0b691ba6435";
-            this.cefdfead80662e4988713f0b691ba6435.Controls.Add(this.pnlDaily);
+            this.pnlDailyHolder.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pnlDailyHolder.Width = 400;
+            this.pnlDailyHolder.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pnlDailyHolder.Name = "cefdfead80662e4988713f0b691ba6435";
+            this.pnlDailyHolder.Controls.Add(this.pnlDaily);
             //
             // ca13e92e14192ed80ffdb6b43f2e84453
             //
@@ -1812,35 +1812,35 @@ namespace FentaTec
             this.labDocsResult.Visible = false;
             this.labDocsResult.Name = "labDocsResult";
             //
-            // cd8766a68db82aa4025684efab1fe60c0
+            // lblTomorrowEvents
             //
-            this.cd8766a68db82aa4025684efab1fe60c0.AutoSize = true;
-            this.cd8766a68db82aa4025684efab1fe60c0.Visible = false;
-            this.cd8766a68db82aa4025684efab1fe60c0.Name = "cd8766a68db82aa4025684efab1fe60c0";
+            this.lblTomorrowEvents.AutoSize = true;
+            this.lblTomorrowEvents.Visible = false;
+            this.lblTomorrowEvents.Name = "cd8766a68db82aa4025684efab1fe60c0";
             //
-            // ca238259bfa6ceaf64a3bde9a7e3f1b37
+            // lblTomorrowCheques
             //
-            this.ca238259bfa6ceaf64a3bde9a7e3f1b37.AutoSize = true;
-            this.ca238259bfa6ceaf64a3bde9a7e3f1b37.Visible = false;
-            this.ca238259bfa6ceaf64a3bde9a7e3f1b37.Name = "ca238259bfa6ceaf64a3bde9a7e3f1b37";
+            this.lblTomorrowCheques.AutoSize = true;
+            this.lblTomorrowCheques.Visible = false;
+            this.lblTomorrowCheques.Name = "ca238259bfa6ceaf64a3bde9a7e3f1b37";
             //
-            // cdb952730e0363452acdc2ff4714734ec
+            // lblTomorrowTotal
             //
-            this.cdb952730e0363452acdc2ff4714734ec.AutoSize = true;
-            this.cdb952730e0363452acdc2ff4714734ec.Visible = false;
-            this.cdb952730e0363452acdc2ff4714734ec.Name = "cdb952730e0363452acdc2ff4714734ec";
+            this.lblTomorrowTotal.AutoSize = true;
+            this.lblTomorrowTotal.Visible = false;
+            this.lblTomorrowTotal.Name = "cdb952730e0363452acdc2ff4714734ec";
             //
-            // c15acff20da093d86cbd3b66ce858931b
+            // lblTomorrowLast
             //
-            this.c15acff20da093d86cbd3b66ce858931b.AutoSize = true;
-            this.c15acff20da093d86cbd3b66ce858931b.Visible = false;
-            this.c15acff20da093d86cbd3b66ce858931b.Name = "c15acff20da093d86cbd3b66ce858931b";
+            this.lblTomorrowLast.AutoSize = true;
+            this.lblTomorrowLast.Visible = false;
+            this.lblTomorrowLast.Name = "c15acff20da093d86cbd3b66ce858931b";
             //
-            // c0119f597a78e79645f32294dd46770fa
+            // lblTodayNote
             //
-            this.c0119f597a78e79645f32294dd46770fa.AutoSize = true;
-            this.c0119f597a78e79645f32294dd46770fa.Visible = false;
-            this.c0119f597a78e79645f32294dd46770fa.Name = "c0119f597a78e79645f32294dd46770fa";
+            this.lblTodayNote.AutoSize = true;
+            this.lblTodayNote.Visible = false;
+            this.lblTodayNote.Name = "c0119f597a78e79645f32294dd46770fa";
             //
             // panelAnbarHavale
             //
@@ -1929,26 +1929,26 @@ namespace FentaTec
             this.mnuWorkerMoein,
             this.mnuCKarmandan});
             //
-            // ceaec0dc2f62d45b88326496294148e34
+            // cmsHazine
             //
-            this.ceaec0dc2f62d45b88326496294148e34.Name = "ceaec0dc2f62d45b88326496294148e34";
-            this.ceaec0dc2f62d45b88326496294148e34.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cmsHazine.Name = "ceaec0dc2f62d45b88326496294148e34";
+            this.cmsHazine.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuHazine,
             this.mnuLBhazine,
             this.mnuCMasrafs});
             //
-            // c4c3de56aa5e6b9c9415d672ab442c7fd
+            // cmsDaramad
             //
-            this.c4c3de56aa5e6b9c9415d672ab442c7fd.Name = "c4c3de56aa5e6b9c9415d672ab442c7fd";
-            this.c4c3de56aa5e6b9c9415d672ab442c7fd.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cmsDaramad.Name = "c4c3de56aa5e6b9c9415d672ab442c7fd";
+            this.cmsDaramad.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuDaramad,
             this.mnuDaramadFaktor,
             this.mnuHaraj});
             //
-            // cc75ad76be099d97d5178a9e4b527577b
+            // cmsHesab
             //
-            this.cc75ad76be099d97d5178a9e4b527577b.Name = "cc75ad76be099d97d5178a9e4b527577b";
-            this.cc75ad76be099d97d5178a9e4b527577b.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cmsHesab.Name = "cc75ad76be099d97d5178a9e4b527577b";
+            this.cmsHesab.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuHesabha,
             this.mnuTaraf,
             this.mnuKala,
@@ -2003,15 +2003,15 @@ namespace FentaTec
             this.timer_ActiveAPI.Interval = 600000;
             this.timer_ActiveAPI.Tick += new System.EventHandler(this.timer_ActiveAPI_Tick);
             //
-            // c1145b0b970184ba63c6296968677fe43
+            // timerNewVersion
             //
-            this.c1145b0b970184ba63c6296968677fe43.Interval = 60000;
-            this.c1145b0b970184ba63c6296968677fe43.Tick += new System.EventHandler(this.AppNewVersion_Check);
+            this.timerNewVersion.Interval = 60000;
+            this.timerNewVersion.Tick += new System.EventHandler(this.AppNewVersion_Check);
             //
-            // ca131845541288160c2befe012ddd57d9
+            // timerHelpBlink
             //
-            this.ca131845541288160c2befe012ddd57d9.Interval = 1000;
-            this.ca131845541288160c2befe012ddd57d9.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timerHelpBlink.Interval = 1000;
+            this.timerHelpBlink.Tick += new System.EventHandler(this.timer1_Tick);
             //
             // backgroundWorker1
             //
@@ -2589,9 +2589,9 @@ namespace FentaTec
             this.Controls.Add(this.panelNotify);
             this.Controls.Add(this.pnlMiddle);
             this.Controls.Add(this.tabControlMain);
-            this.Controls.Add(this.c0be224a4ad440386b7b73c0382daadd7);
-            this.Controls.Add(this.c2993ba0a29819f27a8a1e82849daa494);
-            this.Controls.Add(this.c4240b8bbf7dff20829139c4f06faddcb);
+            this.Controls.Add(this.flpTopBar);
+            this.Controls.Add(this.pnlSideMenu);
+            this.Controls.Add(this.flpTabs);
             this.Name = "Main";
             this.Text = "FentaTec";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
@@ -2610,11 +2610,11 @@ namespace FentaTec
         private System.Windows.Forms.FlowLayoutPanel panelNotify;
         private System.Windows.Forms.Panel pnlMiddle;
         private System.Windows.Forms.TabControl tabControlMain;
-        private System.Windows.Forms.FlowLayoutPanel c0be224a4ad440386b7b73c0382daadd7;
-        private System.Windows.Forms.Panel c2993ba0a29819f27a8a1e82849daa494;
-        private System.Windows.Forms.FlowLayoutPanel c4240b8bbf7dff20829139c4f06faddcb;
-        private System.Windows.Forms.PictureBox ccdd757751e3c0969aaf0ee1e7f548739;
-        private System.Windows.Forms.Label c55638302b083664bdc81c20dfbd0aeef;
+        private System.Windows.Forms.FlowLayoutPanel flpTopBar;
+        private System.Windows.Forms.Panel pnlSideMenu;
+        private System.Windows.Forms.FlowLayoutPanel flpTabs;
+        private System.Windows.Forms.PictureBox picAvatar;
+        private System.Windows.Forms.Label lblUserName;
         private System.Windows.Forms.Label labelTitle;
         private System.Windows.Forms.Label c8ce70b9e6f65fa0d3f0051753e3b85b1;
         private System.Windows.Forms.Label labelVersion;
@@ -2626,7 +2626,7 @@ namespace FentaTec
         private System.Windows.Forms.Button btn_cms_time;
         private System.Windows.Forms.Button btn_cms_setting;
         private System.Windows.Forms.Button btnHelp;
-        private System.Windows.Forms.Button c39a4f4155e02949358133709f206b103;
+        private System.Windows.Forms.Button btnHelpVideos;
         private System.Windows.Forms.ComboBox comboBoxTitle;
         private System.Windows.Forms.ComboBox cmbYear;
         private System.Windows.Forms.Label lbl_tab_anbar;
@@ -2684,12 +2684,12 @@ namespace FentaTec
         private System.Windows.Forms.Label labelSms;
         private System.Windows.Forms.Label labelNaghd;
         private System.Windows.Forms.Label labelMoadian;
-        private System.Windows.Forms.Label c0b8d873649f5f83320c555dba7996745;
-        private System.Windows.Forms.Label cb9bcb51c2161744875e03291d11d518b;
-        private System.Windows.Forms.Label c3c7b91936973880ae88a2a0631e753a5;
-        private System.Windows.Forms.Label ca3c4be8d0f5134a19a114b936b219d5c;
-        private System.Windows.Forms.Label c75516b8fe3a8380db09cf5972fba75b2;
-        private System.Windows.Forms.Label c0d8fec61922b345e6ae2cce6e6991ea3;
+        private System.Windows.Forms.Label lblTabHazine;
+        private System.Windows.Forms.Label lblTabDaramad;
+        private System.Windows.Forms.Label lblTabHesab;
+        private System.Windows.Forms.Label lblStatusTab0;
+        private System.Windows.Forms.Label lblStatusTab1;
+        private System.Windows.Forms.Label lblStatusTab2;
         private System.Windows.Forms.RichTextBox RTB_detail;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.TabPage tabPageFrosh;
@@ -2739,12 +2739,12 @@ namespace FentaTec
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Button btnTodayReminders;
         private System.Windows.Forms.Button btnMorrowReminders;
-        private System.Windows.Forms.Label c147371d7927bc8298eec6b0dfbd86194;
-        private System.Windows.Forms.Label c2c2bd42dbb9fc0d60988c099e4835669;
-        private System.Windows.Forms.Label cfc32578c461da6375a084c6c0473a585;
+        private System.Windows.Forms.Label lblToday;
+        private System.Windows.Forms.Label lblWeek;
+        private System.Windows.Forms.Label lblMonth;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label c4a4b4807425b82aad134cca677ff1b8a;
+        private System.Windows.Forms.Label lblPeriodTitle;
         private System.Windows.Forms.Label c610970d9ba463049e17fac4fba77aed9;
         private System.Windows.Forms.Label c04c4b751ac9dbce0fd85a88af98f227a;
         private System.Windows.Forms.Label c05fa831c9b7938247ddbdad79846711a;
@@ -2755,8 +2755,8 @@ namespace FentaTec
         private System.Windows.Forms.Button btnBlank;
         private System.Windows.Forms.PictureBox iconPictureBox1;
         private System.Windows.Forms.PictureBox iconPictureBox2;
-        private System.Windows.Forms.Panel cd8c955d7caa0b8a6509468d2ca643a93;
-        private System.Windows.Forms.FlowLayoutPanel c56fa0820618d44a28c4378c69ba144f8;
+        private System.Windows.Forms.Panel pnlBackground;
+        private System.Windows.Forms.FlowLayoutPanel flpChartFilters;
         private System.Windows.Forms.Panel c4335ee7270d469083e7e49d2be3fe32b;
         private System.Windows.Forms.Label lbl_pich_frosh;
         private System.Windows.Forms.Label lbl_pich_hazine;
@@ -2778,7 +2778,7 @@ namespace FentaTec
         private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
         private System.Windows.Forms.UserControl lsnp_chart1;
         private System.Windows.Forms.Panel dshChartPanel;
-        private System.Windows.Forms.Panel cefdfead80662e4988713f0b691ba6435;
+        private System.Windows.Forms.Panel pnlDailyHolder;
         private System.Windows.Forms.Panel ca13e92e14192ed80ffdb6b43f2e84453;
         private System.Windows.Forms.PictureBox dshLoadingGif;
         private System.Windows.Forms.Panel pnlDaily;
@@ -2791,11 +2791,11 @@ namespace FentaTec
         private System.Windows.Forms.Label labDasteDachekResult;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label labDocsResult;
-        private System.Windows.Forms.Label cd8766a68db82aa4025684efab1fe60c0;
-        private System.Windows.Forms.Label ca238259bfa6ceaf64a3bde9a7e3f1b37;
-        private System.Windows.Forms.Label cdb952730e0363452acdc2ff4714734ec;
-        private System.Windows.Forms.Label c15acff20da093d86cbd3b66ce858931b;
-        private System.Windows.Forms.Label c0119f597a78e79645f32294dd46770fa;
+        private System.Windows.Forms.Label lblTomorrowEvents;
+        private System.Windows.Forms.Label lblTomorrowCheques;
+        private System.Windows.Forms.Label lblTomorrowTotal;
+        private System.Windows.Forms.Label lblTomorrowLast;
+        private System.Windows.Forms.Label lblTodayNote;
         private System.Windows.Forms.Panel panelAnbarHavale;
         private System.Windows.Forms.Label labAnbarHavale;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripMain;
@@ -2803,16 +2803,16 @@ namespace FentaTec
         private System.Windows.Forms.ContextMenuStrip contextMenuStripNaghdi;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripSanad;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripRefahi;
-        private System.Windows.Forms.ContextMenuStrip ceaec0dc2f62d45b88326496294148e34;
-        private System.Windows.Forms.ContextMenuStrip c4c3de56aa5e6b9c9415d672ab442c7fd;
-        private System.Windows.Forms.ContextMenuStrip cc75ad76be099d97d5178a9e4b527577b;
+        private System.Windows.Forms.ContextMenuStrip cmsHazine;
+        private System.Windows.Forms.ContextMenuStrip cmsDaramad;
+        private System.Windows.Forms.ContextMenuStrip cmsHesab;
         private System.Windows.Forms.ContextMenuStrip cms_Date;
         private System.Windows.Forms.ContextMenuStrip cms_setting;
         private System.Windows.Forms.Timer timer_chrging;
         private System.Windows.Forms.Timer timer_clock;
         private System.Windows.Forms.Timer timer_ActiveAPI;
-        private System.Windows.Forms.Timer c1145b0b970184ba63c6296968677fe43;
-        private System.Windows.Forms.Timer ca131845541288160c2befe012ddd57d9;
+        private System.Windows.Forms.Timer timerNewVersion;
+        private System.Windows.Forms.Timer timerHelpBlink;
         private System.ComponentModel.BackgroundWorker backgroundWorker1;
         private System.ComponentModel.BackgroundWorker backgroundWorkerMain;
         private System.ComponentModel.BackgroundWorker backgroundWorkerCatag;

@@ -37,13 +37,13 @@ namespace FentaTec
         const string _txtSaleAverage = "امروز", _txtSalaries = "هفته جاری", _txtBalance = "ماه جاری";
         const string _D = "تاریخ: ";
         const string _Exclamation = "!", _text_Star = "*";
-        int cf6afac4e79b832ddea6fc417b011cad5 = _type1;
-        string cc168062c2633af847aa9cf5995776f8e = Cdate.Today();
+        int periodType = _type1;
+        string periodDate = Cdate.Today();
         // When the window was made; the help button starts blinking from here (timer1_Tick).
-        DateTime c163d9f65b7af34aba820469d4c239f53 = DateTime.Now;
-        bool c157542147085f88aad70b06548953132 = false;
+        DateTime createdAt = DateTime.Now;
+        bool helpBlinkOn = false;
         // Main.TabHandlers.cs: which of the three status tabs is drawn selected.
-        string c6a5efca5c885d8bdeb459b184004d4a3 = "0";
+        string selectedStatusTab = "0";
 
         // Main.MonthlyReport.cs / Main.ChartAndSalesTab.cs: the chart's view.
         string _LastState = "";
@@ -131,8 +131,8 @@ namespace FentaTec
         // Main.SummaryCards.cs: after half an hour the help button is shown as a prompt.
         private void colReport35()
         {
-            c39a4f4155e02949358133709f206b103.Visible = true;
-            c39a4f4155e02949358133709f206b103.BringToFront();
+            btnHelpVideos.Visible = true;
+            btnHelpVideos.BringToFront();
         }
 
         // Main.TabHandlers.cs: the status tabs are redrawn, then the figures of the current period.

@@ -22,7 +22,7 @@ namespace FentaTec
             {
                 // The timer is stopped before any dialog opens because ShowDialog keeps pumping
                 // messages and would otherwise let ticks re-enter this handler.
-                c1145b0b970184ba63c6296968677fe43.Stop();
+                timerNewVersion.Stop();
                 // Each screen is opened the same way: a cover form is shown behind it, the modal
                 // form runs, then the cover is closed once the dialog returns.
                 FDraretoUi fbk = new FDraretoUi();
@@ -68,22 +68,22 @@ namespace FentaTec
                 // The mode string picks which one of the three tabs is drawn Gainsboro while the
                 // other two stay WhiteSmoke; a value outside "0" to "2" changes no colour but the
                 // call below still runs.
-                switch (c6a5efca5c885d8bdeb459b184004d4a3)
+                switch (selectedStatusTab)
                 {
                     case "0":
-                        ca3c4be8d0f5134a19a114b936b219d5c.BackColor = Color.Gainsboro;
-                        c0d8fec61922b345e6ae2cce6e6991ea3.BackColor = Color.WhiteSmoke;
-                        c75516b8fe3a8380db09cf5972fba75b2.BackColor = Color.WhiteSmoke;
+                        lblStatusTab0.BackColor = Color.Gainsboro;
+                        lblStatusTab2.BackColor = Color.WhiteSmoke;
+                        lblStatusTab1.BackColor = Color.WhiteSmoke;
                         break;
                     case "1":
-                        ca3c4be8d0f5134a19a114b936b219d5c.BackColor = Color.WhiteSmoke;
-                        c0d8fec61922b345e6ae2cce6e6991ea3.BackColor = Color.WhiteSmoke;
-                        c75516b8fe3a8380db09cf5972fba75b2.BackColor = Color.Gainsboro;
+                        lblStatusTab0.BackColor = Color.WhiteSmoke;
+                        lblStatusTab2.BackColor = Color.WhiteSmoke;
+                        lblStatusTab1.BackColor = Color.Gainsboro;
                         break;
                     case "2":
-                        ca3c4be8d0f5134a19a114b936b219d5c.BackColor = Color.WhiteSmoke;
-                        c0d8fec61922b345e6ae2cce6e6991ea3.BackColor = Color.Gainsboro;
-                        c75516b8fe3a8380db09cf5972fba75b2.BackColor = Color.WhiteSmoke;
+                        lblStatusTab0.BackColor = Color.WhiteSmoke;
+                        lblStatusTab2.BackColor = Color.Gainsboro;
+                        lblStatusTab1.BackColor = Color.WhiteSmoke;
                         break;
                 }
                 cdc0532f06f0348867dfc62bfa179f3a3();
@@ -111,7 +111,7 @@ namespace FentaTec
         {
             // The menu is shown 40 pixels below the top-left corner of its anchor control, so it
             // drops beneath the tab.
-            ceaec0dc2f62d45b88326496294148e34.Show(c0b8d873649f5f83320c555dba7996745, 0, 40);
+            cmsHazine.Show(lblTabHazine, 0, 40);
         }
         #endregion
         #region Daramad Click
@@ -127,7 +127,7 @@ namespace FentaTec
 
         private void Tab_Daramad_click(object sender, EventArgs e)
         {
-            c4c3de56aa5e6b9c9415d672ab442c7fd.Show(cb9bcb51c2161744875e03291d11d518b, 0, 40);
+            cmsDaramad.Show(lblTabDaramad, 0, 40);
         }
         #endregion
         #region Haraj Click
@@ -183,7 +183,7 @@ namespace FentaTec
         #region Hesab
         private void Tab_Hesab_click(object sender, EventArgs e)
         {
-            cc75ad76be099d97d5178a9e4b527577b.Show(c3c7b91936973880ae88a2a0631e753a5, 0, 40);
+            cmsHesab.Show(lblTabHesab, 0, 40);
         }
         #endregion
         private void RTB_detail_TextChanged_1(object sender, EventArgs e)
