@@ -40,7 +40,6 @@ namespace FentaTec
             int i = 0;                        
             string tarikhAz = "";
             string tarikhTa = "";
-            string year = this.year;
             // Each item must be a string, because the foreach casts every element and throws
             // InvalidCastException otherwise.
             foreach (string rastAz in cmbReportMonth.Items)
@@ -55,77 +54,77 @@ namespace FentaTec
                 // column reuses the previous month's range, or empty strings for the first item.
                 switch (rastTa)
                 {
-                    case case0:
-                        tarikhAz = year + case1;
-                        tarikhTa = year + case2;
+                    case MonthFarvardin:
+                        tarikhAz = year + FarvardinStart;
+                        tarikhTa = year + FarvardinEnd;
                         break;
-                    case case3:
-                        tarikhAz = year + case4;
-                        tarikhTa = year + case5;
+                    case MonthOrdibehesht:
+                        tarikhAz = year + OrdibeheshtStart;
+                        tarikhTa = year + OrdibeheshtEnd;
                         break;
-                    case case6:
-                        tarikhAz = year + case7;
-                        tarikhTa = year + case8;
+                    case MonthKhordad:
+                        tarikhAz = year + KhordadStart;
+                        tarikhTa = year + KhordadEnd;
                         break;
-                    case case9:
-                        tarikhAz = year + case10;
-                        tarikhTa = year + case11;
+                    case MonthTir:
+                        tarikhAz = year + TirStart;
+                        tarikhTa = year + TirEnd;
                         break;
-                    case case12:
-                        tarikhAz = year + case13;
-                        tarikhTa = year + case14;
+                    case MonthMordad:
+                        tarikhAz = year + MordadStart;
+                        tarikhTa = year + MordadEnd;
                         break;
-                    case case15:
-                        tarikhAz = year + case16;
-                        tarikhTa = year + case17;
+                    case MonthShahrivar:
+                        tarikhAz = year + ShahrivarStart;
+                        tarikhTa = year + ShahrivarEnd;
                         break;
-                    case case18:
-                        tarikhAz = year + case19;
-                        tarikhTa = year + case20;
+                    case MonthMehr:
+                        tarikhAz = year + MehrStart;
+                        tarikhTa = year + MehrEnd;
                         break;
-                    case case21:
-                        tarikhAz = year + case22;
-                        tarikhTa = year + case23;
+                    case MonthAban:
+                        tarikhAz = year + AbanStart;
+                        tarikhTa = year + AbanEnd;
                         break;
-                    case case24:
-                        tarikhAz = year + case25;
-                        tarikhTa = year + case26;
+                    case MonthAzar:
+                        tarikhAz = year + AzarStart;
+                        tarikhTa = year + AzarEnd;
                         break;
-                    case case27:
-                        tarikhAz = year + case28;
-                        tarikhTa = year + case29;
+                    case MonthDey:
+                        tarikhAz = year + DeyStart;
+                        tarikhTa = year + DeyEnd;
                         break;
-                    case case30:
-                        tarikhAz = year + case31;
-                        tarikhTa = year + case32;
+                    case MonthBahman:
+                        tarikhAz = year + BahmanStart;
+                        tarikhTa = year + BahmanEnd;
                         break;
-                    case case33:
-                        tarikhAz = year + case34;
-                        tarikhTa = year + case35;
+                    case MonthEsfand:
+                        tarikhAz = year + EsfandStart;
+                        tarikhTa = year + EsfandEnd;
                         break;
                 }
-                condition = case36 + tarikhAz + case37 + tarikhTa + case38;
+                condition = BetweenOpen + tarikhAz + BetweenAnd + tarikhTa + BetweenClose;
                 P.Series[0].Font = new Font("Segoe UI", 12, FontStyle.Bold);
-                sum = DB.KEY(case75 + condition);
-                sumPart = DB.KEY(case80 + condition);
+                sum = DB.KEY(SqlSumHazine + condition);
+                sumPart = DB.KEY(SqlSumHazinePay + condition);
                 sum = (Convert.ToDouble(sum) + Convert.ToDouble(sumPart)).ToString();
-                if (Cvariables._KharidAsHazine == case81)
+                if (Cvariables._KharidAsHazine == KharidAsHazineOn)
                 {
-                    string sumHazine = DB.KEY(case82 + condition);
+                    string sumHazine = DB.KEY(SqlSumKharid + condition);
                     // This adds the expense total, and both terms are rounded first. For example,
                     // 1200.4 plus 300.6 gives 1200 + 301 = 1501.
                     sum = (Math.Round(Convert.ToDouble(sum)) + Math.Round(Convert.ToDouble(sumHazine))).ToString();
                 }
-                // The maroon column is the combined total from the case75 and case80 queries, plus
-                // the case82 query when the setting matches.
+                // The maroon column is the combined total from the SqlSumHazine and SqlSumHazinePay queries, plus
+                // the SqlSumKharid query when the setting matches.
                 series1.Points.Add(Convert.ToDouble(sum));
                 // Labels are set through the running index i, which only stays in step with
                 // series1's points because exactly one point is added per pass.
                 P.Series[0].Points[i].Label = rastAz;
-                sum = DB.KEY(case78 + condition);
+                sum = DB.KEY(SqlSumFrosh + condition);
                 sum2 = Caccounting.DaramadFaktor(tarikhAz, tarikhTa);
                 sum = (Convert.ToDouble(sum) + sum2).ToString();
-                // The green column is the case78 query total plus Caccounting.DaramadFaktor for
+                // The green column is the SqlSumFrosh query total plus Caccounting.DaramadFaktor for
                 // the same range.
                 series2.Points.Add(Convert.ToDouble(sum));
                 i = i + 1;

@@ -1,7 +1,7 @@
 namespace FentaTec
 {
-    // Main's designer part: no file held it. It holds the controls that Main's code looks up or
-    // binds, under the names that code uses, and wires each of Main's event handlers to its control.
+    // Main's designer part: it creates the controls that Main's code looks up or binds, and wires
+    // each of Main's event handlers to its control.
     partial class Main
     {
         private System.ComponentModel.IContainer components = null;
@@ -281,7 +281,7 @@ namespace FentaTec
             this.mnuSmsReminder = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuBackUpReminder = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUpVersion = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuThemeCol1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCheckVersion = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHelpToolStrip = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuGozareshFrosh = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuGozareshFroshReport = new System.Windows.Forms.ToolStripMenuItem();
@@ -572,7 +572,7 @@ namespace FentaTec
             this.btnHelpVideos.Size = new System.Drawing.Size(90, 30);
             this.btnHelpVideos.Text = "*";
             this.btnHelpVideos.Name = "c39a4f4155e02949358133709f206b103";
-            this.btnHelpVideos.Click += new System.EventHandler(this.themeCol_Click);
+            this.btnHelpVideos.Click += new System.EventHandler(this.btnHelpVideos_Click);
             //
             // comboBoxTitle
             //
@@ -922,13 +922,13 @@ namespace FentaTec
             //
             this.panelHesabdariTaraf.Size = new System.Drawing.Size(98, 32);
             this.panelHesabdariTaraf.Name = "panelHesabdariTaraf";
-            this.panelHesabdariTaraf.Click += new System.EventHandler(this.panelHesabdariTaraf_Click);
+            this.panelHesabdariTaraf.Click += new System.EventHandler(this.Taraf_Click);
             //
             // panelHesabdariHesabha
             //
             this.panelHesabdariHesabha.Size = new System.Drawing.Size(98, 32);
             this.panelHesabdariHesabha.Name = "panelHesabdariHesabha";
-            this.panelHesabdariHesabha.Click += new System.EventHandler(this.panelHesabdariHesabha_Click);
+            this.panelHesabdariHesabha.Click += new System.EventHandler(this.Hesabha_Click);
             //
             // panelServer
             //
@@ -1284,7 +1284,7 @@ namespace FentaTec
             this.btnKardeks.Text = "کاردکس";
             this.btnKardeks.Location = new System.Drawing.Point(460, 4);
             this.btnKardeks.Name = "btnKardeks";
-            this.btnKardeks.Click += new System.EventHandler(this.themeCol_Click_2);
+            this.btnKardeks.Click += new System.EventHandler(this.btnKardeks_Click);
             //
             // btnKardexKala
             //
@@ -1436,7 +1436,7 @@ namespace FentaTec
             this.lblToday.Text = "امروز";
             this.lblToday.Location = new System.Drawing.Point(232, 4);
             this.lblToday.Name = "c147371d7927bc8298eec6b0dfbd86194";
-            this.lblToday.Click += new System.EventHandler(this.c_col1);
+            this.lblToday.Click += new System.EventHandler(this.lblToday_Click);
             //
             // lblWeek
             //
@@ -1444,7 +1444,7 @@ namespace FentaTec
             this.lblWeek.Text = "هفته";
             this.lblWeek.Location = new System.Drawing.Point(316, 4);
             this.lblWeek.Name = "c2c2bd42dbb9fc0d60988c099e4835669";
-            this.lblWeek.Click += new System.EventHandler(this.c_TvCol_Click);
+            this.lblWeek.Click += new System.EventHandler(this.lblWeek_Click);
             //
             // lblMonth
             //
@@ -1452,7 +1452,7 @@ namespace FentaTec
             this.lblMonth.Text = "ماه";
             this.lblMonth.Location = new System.Drawing.Point(400, 4);
             this.lblMonth.Name = "cfc32578c461da6375a084c6c0473a585";
-            this.lblMonth.Click += new System.EventHandler(this.c_MyCol_Click);
+            this.lblMonth.Click += new System.EventHandler(this.lblMonth_Click);
             //
             // label23
             //
@@ -1499,14 +1499,14 @@ namespace FentaTec
             this.c3660fc28fa6d71f694c653d88d715f98.Size = new System.Drawing.Size(40, 40);
             this.c3660fc28fa6d71f694c653d88d715f98.Location = new System.Drawing.Point(1028, 4);
             this.c3660fc28fa6d71f694c653d88d715f98.Name = "c3660fc28fa6d71f694c653d88d715f98";
-            this.c3660fc28fa6d71f694c653d88d715f98.MouseUp += new System.Windows.Forms.MouseEventHandler(this.itemCol_MouseLeave);
+            this.c3660fc28fa6d71f694c653d88d715f98.MouseUp += new System.Windows.Forms.MouseEventHandler(this.figureLabels_MouseUp);
             //
             // cf453198caf919cd48ef84fc0656e8075
             //
             this.cf453198caf919cd48ef84fc0656e8075.Size = new System.Drawing.Size(40, 40);
             this.cf453198caf919cd48ef84fc0656e8075.Location = new System.Drawing.Point(4, 48);
             this.cf453198caf919cd48ef84fc0656e8075.Name = "cf453198caf919cd48ef84fc0656e8075";
-            this.cf453198caf919cd48ef84fc0656e8075.MouseUp += new System.Windows.Forms.MouseEventHandler(this.itemCol_MouseLeave);
+            this.cf453198caf919cd48ef84fc0656e8075.MouseUp += new System.Windows.Forms.MouseEventHandler(this.figureLabels_MouseUp);
             //
             // btnADDcol
             //
@@ -1984,7 +1984,7 @@ namespace FentaTec
             this.mnuSmsReminder,
             this.mnuBackUpReminder,
             this.mnuUpVersion,
-            this.mnuThemeCol1,
+            this.mnuCheckVersion,
             this.mnuHelpToolStrip});
             //
             // timer_chrging
@@ -2399,11 +2399,11 @@ namespace FentaTec
             this.mnuUpVersion.Text = "نسخه جدید";
             this.mnuUpVersion.Click += new System.EventHandler(this.UpVersion_Click);
             //
-            // mnuThemeCol1
+            // mnuCheckVersion
             //
-            this.mnuThemeCol1.Name = "mnuThemeCol1";
-            this.mnuThemeCol1.Text = "بررسی نسخه";
-            this.mnuThemeCol1.Click += new System.EventHandler(this.themeCol_Click_1);
+            this.mnuCheckVersion.Name = "mnuThemeCol1";
+            this.mnuCheckVersion.Text = "بررسی نسخه";
+            this.mnuCheckVersion.Click += new System.EventHandler(this.mnuCheckVersion_Click);
             //
             // mnuHelpToolStrip
             //
@@ -2879,7 +2879,7 @@ namespace FentaTec
         private System.Windows.Forms.ToolStripMenuItem mnuSmsReminder;
         private System.Windows.Forms.ToolStripMenuItem mnuBackUpReminder;
         private System.Windows.Forms.ToolStripMenuItem mnuUpVersion;
-        private System.Windows.Forms.ToolStripMenuItem mnuThemeCol1;
+        private System.Windows.Forms.ToolStripMenuItem mnuCheckVersion;
         private System.Windows.Forms.ToolStripMenuItem mnuHelpToolStrip;
         private System.Windows.Forms.ToolStripMenuItem mnuGozareshFrosh;
         private System.Windows.Forms.ToolStripMenuItem mnuGozareshFroshReport;

@@ -4,37 +4,36 @@ using System.Windows.Forms;
 
 namespace FentaTec
 {
-    // Members that Main.cs .. Main.ChartPlacement.cs use and that no file held. Each is written from its
-    // callers, its name and the comments beside the calls.
+    // Constants, state fields and small handlers that the other files of Main use.
     public partial class Main : Form
     {
         // Main.DashboardChart.cs (RefreshDashboard): one case per month of cmbReportMonth, whose items are
         // Cdate's month names, and the first and last day of that month.
-        const string case0 = nameof(Cdate.MonthName.فروردین), case1 = "/01/01", case2 = "/01/31";
-        const string case3 = nameof(Cdate.MonthName.اردیبهشت), case4 = "/02/01", case5 = "/02/31";
-        const string case6 = nameof(Cdate.MonthName.خرداد), case7 = "/03/01", case8 = "/03/31";
-        const string case9 = nameof(Cdate.MonthName.تیر), case10 = "/04/01", case11 = "/04/31";
-        const string case12 = nameof(Cdate.MonthName.مرداد), case13 = "/05/01", case14 = "/05/31";
-        const string case15 = nameof(Cdate.MonthName.شهریور), case16 = "/06/01", case17 = "/06/31";
-        const string case18 = nameof(Cdate.MonthName.مهر), case19 = "/07/01", case20 = "/07/30";
-        const string case21 = nameof(Cdate.MonthName.آبان), case22 = "/08/01", case23 = "/08/30";
-        const string case24 = nameof(Cdate.MonthName.آذر), case25 = "/09/01", case26 = "/09/30";
-        const string case27 = nameof(Cdate.MonthName.دی), case28 = "/10/01", case29 = "/10/30";
-        const string case30 = nameof(Cdate.MonthName.بهمن), case31 = "/11/01", case32 = "/11/30";
-        const string case33 = nameof(Cdate.MonthName.اسفند), case34 = "/12/01", case35 = "/12/30";
+        const string MonthFarvardin = nameof(Cdate.MonthName.فروردین), FarvardinStart = "/01/01", FarvardinEnd = "/01/31";
+        const string MonthOrdibehesht = nameof(Cdate.MonthName.اردیبهشت), OrdibeheshtStart = "/02/01", OrdibeheshtEnd = "/02/31";
+        const string MonthKhordad = nameof(Cdate.MonthName.خرداد), KhordadStart = "/03/01", KhordadEnd = "/03/31";
+        const string MonthTir = nameof(Cdate.MonthName.تیر), TirStart = "/04/01", TirEnd = "/04/31";
+        const string MonthMordad = nameof(Cdate.MonthName.مرداد), MordadStart = "/05/01", MordadEnd = "/05/31";
+        const string MonthShahrivar = nameof(Cdate.MonthName.شهریور), ShahrivarStart = "/06/01", ShahrivarEnd = "/06/31";
+        const string MonthMehr = nameof(Cdate.MonthName.مهر), MehrStart = "/07/01", MehrEnd = "/07/30";
+        const string MonthAban = nameof(Cdate.MonthName.آبان), AbanStart = "/08/01", AbanEnd = "/08/30";
+        const string MonthAzar = nameof(Cdate.MonthName.آذر), AzarStart = "/09/01", AzarEnd = "/09/30";
+        const string MonthDey = nameof(Cdate.MonthName.دی), DeyStart = "/10/01", DeyEnd = "/10/30";
+        const string MonthBahman = nameof(Cdate.MonthName.بهمن), BahmanStart = "/11/01", BahmanEnd = "/11/30";
+        const string MonthEsfand = nameof(Cdate.MonthName.اسفند), EsfandStart = "/12/01", EsfandEnd = "/12/30";
         // The date range that follows each query's date column, and the queries of Chart1
         // (Main.ChartAndSalesTab.cs) for the same figures: expenses, paid expenses, purchases counted as
         // expenses when _KharidAsHazine is "true", and sales.
-        const string case36 = " between '", case37 = "' and '", case38 = "'";
-        const string case75 = "select sum(fph_Bed_s) from favrid_p where fph_kind='hazine' and fph_date";
-        const string case80 = "select sum(fph_Bed_s) from favrid_p where fph_kind='hazine_pay' and fph_date";
-        const string case81 = "true";
-        const string case82 = "select sum(fko_mbdarsad) from fakhrean where fko_date";
-        const string case78 = "select sum(fph_Bed_s) from favrid_p where fph_kind='frosh' and fph_date";
+        const string BetweenOpen = " between '", BetweenAnd = "' and '", BetweenClose = "'";
+        const string SqlSumHazine = "select sum(fph_Bed_s) from favrid_p where fph_kind='hazine' and fph_date";
+        const string SqlSumHazinePay = "select sum(fph_Bed_s) from favrid_p where fph_kind='hazine_pay' and fph_date";
+        const string KharidAsHazineOn = "true";
+        const string SqlSumKharid = "select sum(fko_mbdarsad) from fakhrean where fko_date";
+        const string SqlSumFrosh = "select sum(fph_Bed_s) from favrid_p where fph_kind='frosh' and fph_date";
 
         // Main.SummaryCards.cs: the three periods of the figures panel (today, this week, this month).
         const int _type1 = 1, _type2 = 2, _type3 = 3;
-        const string _txtSaleAverage = "امروز", _txtSalaries = "هفته جاری", _txtBalance = "ماه جاری";
+        const string _txtToday = "امروز", _txtThisWeek = "هفته جاری", _txtThisMonth = "ماه جاری";
         const string _D = "تاریخ: ";
         const string _Exclamation = "!", _text_Star = "*";
         int periodType = _type1;
@@ -58,15 +57,6 @@ namespace FentaTec
         string _SoftwareName = "";
         bool IsComboboxChanged = false;
         string myCatagory = "";
-
-        /// <summary>
-        /// The background work that backgroundWorker1 runs: the dashboard chart, which attaches
-        /// itself to the panel through Invoke.
-        /// </summary>
-        private void DoBackgroundWork()
-        {
-            RefreshDashboard();
-        }
 
         /// <summary>
         /// State1..State3 (the date menu) pick the chart's period: day, week or month.
@@ -129,16 +119,10 @@ namespace FentaTec
         }
 
         // Main.SummaryCards.cs: after half an hour the help button is shown as a prompt.
-        private void colReport35()
+        private void ShowHelpButton()
         {
             btnHelpVideos.Visible = true;
             btnHelpVideos.BringToFront();
-        }
-
-        // Main.TabHandlers.cs: the status tabs are redrawn, then the figures of the current period.
-        private void cdc0532f06f0348867dfc62bfa179f3a3()
-        {
-            ChangeData();
         }
 
         private void LicenseTitleLoader()
@@ -156,16 +140,6 @@ namespace FentaTec
             linkLabel25.Visible = false;
             linkLabel71.Visible = false;
             panelServer.Visible = false;
-        }
-
-        private void panelHesabdariTaraf_Click(object sender, EventArgs e)
-        {
-            Taraf_Click(sender, e);
-        }
-
-        private void panelHesabdariHesabha_Click(object sender, EventArgs e)
-        {
-            Hesabha_Click(sender, e);
         }
 
         // Main.ChartAndSalesTab.cs: btn_refresh_daily empties pnlDaily and starts bgw_daily; the list is built

@@ -353,14 +353,14 @@ namespace FentaTec
 
         private void linkLabelTaraf_Click(object sender, EventArgs e)
         {
-            // The link label shares its behaviour with the panel handler, so both entry points
+            // The link label shares its behaviour with the panel, so both entry points
             // stay the same.
-            panelHesabdariTaraf_Click(sender, e);
+            Taraf_Click(sender, e);
         }
 
         private void linkLabelHesabha_Click(object sender, EventArgs e)
         {
-            panelHesabdariHesabha_Click(sender, e);
+            Hesabha_Click(sender, e);
         }
 
         private void Bestankar_Click(object sender, EventArgs e)

@@ -86,7 +86,7 @@ namespace FentaTec
                         lblStatusTab1.BackColor = Color.WhiteSmoke;
                         break;
                 }
-                cdc0532f06f0348867dfc62bfa179f3a3();
+                ChangeData();
             }
         }
         #endregion

@@ -92,7 +92,7 @@ namespace FentaTec
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            DoBackgroundWork();
+            RefreshDashboard();
         }
 
         #endregion
