@@ -6,12 +6,6 @@ using System.Text.Json;
 using System.Windows.Forms;
 using FentaTec;
 
-using c710b37dd32d4d934d064f5ab607ab7f9 = A.CaptionLabel;
-using c82143cc8f7474daf90254724e95ca80d = FentaTec.ShortcutButton;
-using cdbb1c9d0b41597799c08b4c72ccfddf3 = A.NumberSeparatorTextBox;
-using ce96d19aa47aea420b67e47093495475b = FentaTec.BrilatraComboBox;
-using c0006245fadb152402599da4737f9d9b2 = A.PersianDateTextBox;
-using c27e573d0fb0843f2fbd960f948276755 = A.RoundedButtonLabel;
 namespace FentaTec
 {
 	public partial class Fsettings : FInheritance
@@ -22,11 +16,11 @@ namespace FentaTec
 
 		private IContainer components;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button1;
+		private CaptionLabel button1;
 
 		private Panel panel1;
 
-		private c82143cc8f7474daf90254724e95ca80d btnSave;
+		private ShortcutButton btnSave;
 
 		private MyTextBox_Str txtSabtFaktor;
 
@@ -38,85 +32,85 @@ namespace FentaTec
 
 		private Label label1;
 
-		private ce96d19aa47aea420b67e47093495475b field1;
+		private BrilatraComboBox field1;
 
-		private ce96d19aa47aea420b67e47093495475b field2;
+		private BrilatraComboBox field2;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button2;
+		private CaptionLabel button2;
 
 		private Label label2;
 
-		private ce96d19aa47aea420b67e47093495475b field3;
+		private BrilatraComboBox field3;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button3;
+		private CaptionLabel button3;
 
-		private ce96d19aa47aea420b67e47093495475b field4;
+		private BrilatraComboBox field4;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button4;
+		private CaptionLabel button4;
 
 		private Label label3;
 
-		private ce96d19aa47aea420b67e47093495475b field5;
+		private BrilatraComboBox field5;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button5;
+		private CaptionLabel button5;
 
 		private Label label4;
 
-		private ce96d19aa47aea420b67e47093495475b field6;
+		private BrilatraComboBox field6;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button6;
+		private CaptionLabel button6;
 
 		private Label label5;
 
-		private ce96d19aa47aea420b67e47093495475b field7;
+		private BrilatraComboBox field7;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button7;
+		private CaptionLabel button7;
 
 		private Label label6;
 
-		private ce96d19aa47aea420b67e47093495475b field8;
+		private BrilatraComboBox field8;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button8;
+		private CaptionLabel button8;
 
 		private Label label7;
 
-		private ce96d19aa47aea420b67e47093495475b field9;
+		private BrilatraComboBox field9;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button9;
+		private CaptionLabel button9;
 
 		private Label label8;
 
-		private ce96d19aa47aea420b67e47093495475b field10;
+		private BrilatraComboBox field10;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button10;
+		private CaptionLabel button10;
 
 		private Label label9;
 
-		private ce96d19aa47aea420b67e47093495475b field11;
+		private BrilatraComboBox field11;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button11;
+		private CaptionLabel button11;
 
-		private ce96d19aa47aea420b67e47093495475b field12;
+		private BrilatraComboBox field12;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button12;
+		private CaptionLabel button12;
 
 		private Label label10;
 
 		private Label label11;
 
-		private ce96d19aa47aea420b67e47093495475b field13;
+		private BrilatraComboBox field13;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button13;
+		private CaptionLabel button13;
 
 		private Label label12;
 
-		private ce96d19aa47aea420b67e47093495475b field14;
+		private BrilatraComboBox field14;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button14;
+		private CaptionLabel button14;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button15;
+		private CaptionLabel button15;
 
-		private cdbb1c9d0b41597799c08b4c72ccfddf3 control2;
+		private NumberSeparatorTextBox control2;
 
 		private Label label13;
 
@@ -126,21 +120,21 @@ namespace FentaTec
 
 		private Label label16;
 
-		private ce96d19aa47aea420b67e47093495475b field15;
+		private BrilatraComboBox field15;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button16;
+		private CaptionLabel button16;
 
 		private Label label17;
 
-		private ce96d19aa47aea420b67e47093495475b field16;
+		private BrilatraComboBox field16;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button17;
+		private CaptionLabel button17;
 
 		private Label label18;
 
-		private ce96d19aa47aea420b67e47093495475b field17;
+		private BrilatraComboBox field17;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button18;
+		private CaptionLabel button18;
 
 		private Panel panel2;
 
@@ -184,13 +178,13 @@ namespace FentaTec
 
 		private Label label23;
 
-		private ce96d19aa47aea420b67e47093495475b field18;
+		private BrilatraComboBox field18;
 
-		private ce96d19aa47aea420b67e47093495475b field19;
+		private BrilatraComboBox field19;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button19;
+		private CaptionLabel button19;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button20;
+		private CaptionLabel button20;
 
 		private Label label24;
 
@@ -198,59 +192,59 @@ namespace FentaTec
 		/// This is the only list in the constructor that is filled from the database. The other
 		/// fields take their content from the designer code.
 		/// </summary>
-		private ce96d19aa47aea420b67e47093495475b cmbDefaultPrinter;
+		private BrilatraComboBox cmbDefaultPrinter;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button21;
+		private CaptionLabel button21;
 
 		private Panel panel4;
 
 		private Label label25;
 
-		private ce96d19aa47aea420b67e47093495475b field21;
+		private BrilatraComboBox field21;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button22;
+		private CaptionLabel button22;
 
 		private Label label26;
 
-		private ce96d19aa47aea420b67e47093495475b field22;
+		private BrilatraComboBox field22;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button23;
+		private CaptionLabel button23;
 
 		private CheckBox checkBox15;
 
 		private Label label27;
 
-		private ce96d19aa47aea420b67e47093495475b field23;
+		private BrilatraComboBox field23;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button24;
+		private CaptionLabel button24;
 
 		private CheckBox checkBox16;
 
 		private Label label28;
 
-		private ce96d19aa47aea420b67e47093495475b field24;
+		private BrilatraComboBox field24;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button25;
+		private CaptionLabel button25;
 
 		private Label label29;
 
-		private ce96d19aa47aea420b67e47093495475b field25;
+		private BrilatraComboBox field25;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button26;
+		private CaptionLabel button26;
 
 		private Label label30;
 
-		private ce96d19aa47aea420b67e47093495475b field26;
+		private BrilatraComboBox field26;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button27;
+		private CaptionLabel button27;
 
-		private c0006245fadb152402599da4737f9d9b2 txtShowDataFrom;
+		private PersianDateTextBox txtShowDataFrom;
 
-		private c0006245fadb152402599da4737f9d9b2 txtShowDataTo;
+		private PersianDateTextBox txtShowDataTo;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button28;
+		private CaptionLabel button28;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button29;
+		private CaptionLabel button29;
 
 		private Label label31;
 
@@ -266,123 +260,123 @@ namespace FentaTec
 
 		private Label label32;
 
-		private ce96d19aa47aea420b67e47093495475b field27;
+		private BrilatraComboBox field27;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button30;
+		private CaptionLabel button30;
 
 		private Label label33;
 
-		private ce96d19aa47aea420b67e47093495475b field28;
+		private BrilatraComboBox field28;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button31;
+		private CaptionLabel button31;
 
 		private Label label34;
 
-		private ce96d19aa47aea420b67e47093495475b field29;
+		private BrilatraComboBox field29;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button32;
+		private CaptionLabel button32;
 
 		private TabPage tabPage3;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button33;
+		private CaptionLabel button33;
 
-		private ce96d19aa47aea420b67e47093495475b field30;
+		private BrilatraComboBox field30;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button34;
+		private CaptionLabel button34;
 
-		private ce96d19aa47aea420b67e47093495475b field31;
+		private BrilatraComboBox field31;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button35;
+		private CaptionLabel button35;
 
-		private ce96d19aa47aea420b67e47093495475b field32;
+		private BrilatraComboBox field32;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button36;
+		private CaptionLabel button36;
 
-		private ce96d19aa47aea420b67e47093495475b field33;
+		private BrilatraComboBox field33;
 
 		private Label label35;
 
-		private ce96d19aa47aea420b67e47093495475b field34;
+		private BrilatraComboBox field34;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button37;
+		private CaptionLabel button37;
 
 		private Label label36;
 
 		private Label label37;
 
-		private ce96d19aa47aea420b67e47093495475b field35;
+		private BrilatraComboBox field35;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button38;
+		private CaptionLabel button38;
 
 		private Label label38;
 
-		private ce96d19aa47aea420b67e47093495475b field36;
+		private BrilatraComboBox field36;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button39;
+		private CaptionLabel button39;
 
 		private Label label39;
 
-		private ce96d19aa47aea420b67e47093495475b field37;
+		private BrilatraComboBox field37;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button40;
+		private CaptionLabel button40;
 
 		private Label label40;
 
-		private ce96d19aa47aea420b67e47093495475b field38;
+		private BrilatraComboBox field38;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button41;
+		private CaptionLabel button41;
 
 		private Label label41;
 
-		private ce96d19aa47aea420b67e47093495475b field39;
+		private BrilatraComboBox field39;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button42;
+		private CaptionLabel button42;
 
-		private ce96d19aa47aea420b67e47093495475b field40;
+		private BrilatraComboBox field40;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button43;
+		private CaptionLabel button43;
 
-		private ce96d19aa47aea420b67e47093495475b field41;
+		private BrilatraComboBox field41;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button44;
+		private CaptionLabel button44;
 
 		private Label label42;
 
-		private ce96d19aa47aea420b67e47093495475b field42;
+		private BrilatraComboBox field42;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button45;
+		private CaptionLabel button45;
 
 		private Label label43;
 
-		private ce96d19aa47aea420b67e47093495475b field43;
+		private BrilatraComboBox field43;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button46;
+		private CaptionLabel button46;
 
-		private ce96d19aa47aea420b67e47093495475b field44;
+		private BrilatraComboBox field44;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button47;
+		private CaptionLabel button47;
 
-		private ce96d19aa47aea420b67e47093495475b field45;
+		private BrilatraComboBox field45;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button48;
+		private CaptionLabel button48;
 
-		private ce96d19aa47aea420b67e47093495475b field46;
+		private BrilatraComboBox field46;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button49;
+		private CaptionLabel button49;
 
 		private Label label44;
 
-		private ce96d19aa47aea420b67e47093495475b field47;
+		private BrilatraComboBox field47;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button50;
+		private CaptionLabel button50;
 
-		private c27e573d0fb0843f2fbd960f948276755 control5;
+		private RoundedButtonLabel control5;
 
 		private Label label45;
 
-		private ce96d19aa47aea420b67e47093495475b field48;
+		private BrilatraComboBox field48;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button51;
+		private CaptionLabel button51;
 
 		private TabPage tabPage4;
 
@@ -394,13 +388,13 @@ namespace FentaTec
 
 		private PictureBox pictureBox2;
 
-		private ce96d19aa47aea420b67e47093495475b field49;
+		private BrilatraComboBox field49;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button52;
+		private CaptionLabel button52;
 
-		private ce96d19aa47aea420b67e47093495475b field50;
+		private BrilatraComboBox field50;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button53;
+		private CaptionLabel button53;
 
 		private Label label47;
 
@@ -408,23 +402,23 @@ namespace FentaTec
 
 		private Label label49;
 
-		private ce96d19aa47aea420b67e47093495475b field51;
+		private BrilatraComboBox field51;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button54;
+		private CaptionLabel button54;
 
 		private PictureBox pictureBox3;
 
 		private Label label50;
 
-		private ce96d19aa47aea420b67e47093495475b field52;
+		private BrilatraComboBox field52;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button55;
+		private CaptionLabel button55;
 
 		private Label label51;
 
-		private ce96d19aa47aea420b67e47093495475b field53;
+		private BrilatraComboBox field53;
 
-		private c710b37dd32d4d934d064f5ab607ab7f9 button56;
+		private CaptionLabel button56;
 
 		/// <summary>
 		/// This sets up the settings window in a fixed order. The two fields are set first, then
