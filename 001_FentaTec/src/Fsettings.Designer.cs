@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 namespace FentaTec
 {
-    // The designer part of the settings window that no file held: the controls that Fsettings.Load.cs (load)
-    // and Fsettings.Handlers.cs (save and the page handlers) use, on the four pages declared in Fsettings.cs, with
-    // each handler wired. The c... names are controls that Fsettings.Load.cs fills and no other file names.
+    // The designer part of the settings window: the controls that Fsettings.Load.cs (load) and
+    // Fsettings.Handlers.cs (save and the page handlers) use, on the four pages declared in Fsettings.cs, with
+    // each handler wired. The c... controls are filled by Fsettings.Load.cs and read by nothing else.
     public partial class Fsettings
     {
         private BrilatraComboBox cmbDefaultPrint;
@@ -57,7 +57,7 @@ namespace FentaTec
         private BrilatraComboBox cmbThemeType;
         private BrilatraComboBox ccbf007f2d06d6dbd48087278a4207e36;
         private BrilatraComboBox ce93089f9ffb897a2eecd9b4d04d80363;
-        private BrilatraComboBox c5472d77cbadc2f3bb48cd73555cb708b;
+        private BrilatraComboBox cmbBackupTime;
         private BrilatraComboBox cb52b83511998716c3675639238fa9cb1;
         private BrilatraComboBox c5d64df7ca6d03242edae00de225784a0;
         private BrilatraComboBox c1f87cbacebc8e138a30ecd44c3867fa8;
@@ -135,7 +135,7 @@ namespace FentaTec
             this.cmbThemeType = new BrilatraComboBox();
             this.ccbf007f2d06d6dbd48087278a4207e36 = new BrilatraComboBox();
             this.ce93089f9ffb897a2eecd9b4d04d80363 = new BrilatraComboBox();
-            this.c5472d77cbadc2f3bb48cd73555cb708b = new BrilatraComboBox();
+            this.cmbBackupTime = new BrilatraComboBox();
             this.cb52b83511998716c3675639238fa9cb1 = new BrilatraComboBox();
             this.c5d64df7ca6d03242edae00de225784a0 = new BrilatraComboBox();
             this.c1f87cbacebc8e138a30ecd44c3867fa8 = new BrilatraComboBox();
@@ -248,11 +248,11 @@ namespace FentaTec
             this.ce93089f9ffb897a2eecd9b4d04d80363.Size = new Size(200, 26);
             this.ce93089f9ffb897a2eecd9b4d04d80363.TabIndex = 17;
             this.tabPage1.Controls.Add(this.ce93089f9ffb897a2eecd9b4d04d80363);
-            this.c5472d77cbadc2f3bb48cd73555cb708b.Name = "c5472d77cbadc2f3bb48cd73555cb708b";
-            this.c5472d77cbadc2f3bb48cd73555cb708b.Location = new Point(220, 214);
-            this.c5472d77cbadc2f3bb48cd73555cb708b.Size = new Size(200, 26);
-            this.c5472d77cbadc2f3bb48cd73555cb708b.TabIndex = 18;
-            this.tabPage1.Controls.Add(this.c5472d77cbadc2f3bb48cd73555cb708b);
+            this.cmbBackupTime.Name = "c5472d77cbadc2f3bb48cd73555cb708b";
+            this.cmbBackupTime.Location = new Point(220, 214);
+            this.cmbBackupTime.Size = new Size(200, 26);
+            this.cmbBackupTime.TabIndex = 18;
+            this.tabPage1.Controls.Add(this.cmbBackupTime);
             this.cb52b83511998716c3675639238fa9cb1.Name = "cb52b83511998716c3675639238fa9cb1";
             this.cb52b83511998716c3675639238fa9cb1.Location = new Point(220, 248);
             this.cb52b83511998716c3675639238fa9cb1.Size = new Size(200, 26);
@@ -300,7 +300,7 @@ namespace FentaTec
             this.cmbHasebPort.DropDownStyle = ComboBoxStyle.DropDownList;
             this.ccbf007f2d06d6dbd48087278a4207e36.DropDownStyle = ComboBoxStyle.DropDownList;
             this.ce93089f9ffb897a2eecd9b4d04d80363.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.c5472d77cbadc2f3bb48cd73555cb708b.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbBackupTime.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cb52b83511998716c3675639238fa9cb1.DropDownStyle = ComboBoxStyle.DropDownList;
             this.c5d64df7ca6d03242edae00de225784a0.DropDownStyle = ComboBoxStyle.DropDownList;
             this.c1f87cbacebc8e138a30ecd44c3867fa8.DropDownStyle = ComboBoxStyle.DropDownList;

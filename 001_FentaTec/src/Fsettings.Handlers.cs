@@ -14,7 +14,7 @@ namespace FentaTec
 		/// value into Cvariables so it takes effect without a restart. Every combo read through
 		/// SelectedItem must have a selection, or ToString throws before anything is saved.
 		/// </summary>
-		private void btnSave_Click(object a, EventArgs b)
+		private void btnSave_Click(object sender, EventArgs e)
 		{
 			// The dictionary is shared through DB, so it is cleared first; Add throws on a key
 			// left over from an earlier call.
@@ -135,14 +135,14 @@ namespace FentaTec
 		/// ShowDialog's result is ignored, so Cancel still applies the dialog's current colour. The
 		/// colour is held as "R|G|B", e.g. 255|128|0.
 		/// </summary>
-		private void btnColor_Click(object a, EventArgs b)
+		private void btnColor_Click(object sender, EventArgs e)
 		{
 			this.colorDialog.ShowDialog();
 			this.pnlColor.BackColor=this.colorDialog.Color;
 			this.themeColor=this.colorDialog.Color.R.ToString()+"|"+this.colorDialog.Color.G.ToString()+"|"+this.colorDialog.Color.B.ToString();
 		}
 		
-		private void cmbThemeType_SelectedIndexChanged(object a, EventArgs b)
+		private void cmbThemeType_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Only the exact text "تم مشکی" gives black text on the preview panel; every other
 			// choice, including none, gives white.
@@ -156,14 +156,14 @@ namespace FentaTec
 			}
 		}
 		
-		private void btnLicense_Click(object a, EventArgs b)
+		private void btnLicense_Click(object sender, EventArgs e)
 		{
 			// Opens License.fentatec from the startup folder through the shell, so it needs a
 			// program associated with that extension; otherwise Process.Start throws.
 			System.Diagnostics.Process.Start(Application.StartupPath + "\\License.fentatec");
 		}
 		
-		private void panel_Paint(object a, PaintEventArgs b)
+		private void panel_Paint(object sender, PaintEventArgs e)
 		{
 		}
 		
@@ -171,7 +171,7 @@ namespace FentaTec
 		/// The flag is reset before the password dialog opens. The FDraretoUi form is shown behind the
 		/// modal dialog and closed once the dialog returns.
 		/// </summary>
-		private void btnAdminPassword_Click(object a, EventArgs b)
+		private void btnAdminPassword_Click(object sender, EventArgs e)
 		{
 			Cvariables.AdminPassword=false;
 			FDraretoUi fDraretoUi = new FDraretoUi();
@@ -180,11 +180,11 @@ namespace FentaTec
 			fDraretoUi.Close();
 		}
 		
-		private void label_Click(object a, EventArgs b)
+		private void label_Click(object sender, EventArgs e)
 		{
 		}
 		
-		private void cmbTypeBardashAzAnbar_SelectedIndexChanged(object a, EventArgs b)
+		private void cmbTypeBardashAzAnbar_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Indexes outside 0 to 3, including -1 when nothing is selected, leave the label text
 			// unchanged.
@@ -205,7 +205,7 @@ namespace FentaTec
 			}
 		}
 		
-		private void cmbFaktorSample_SelectedIndexChanged(object a, EventArgs b)
+		private void cmbFaktorSample_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			string text = this.cmbFaktorSample.SelectedItem.ToString();
 			
@@ -234,7 +234,7 @@ namespace FentaTec
 			}
 		}
 		
-		private void cmbWinCalendar_SelectedIndexChanged(object a, EventArgs b)
+		private void cmbWinCalendar_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// isLoading stops the warning when the form fills its controls. The Yes/No answer is
 			// ignored, so the choice stays selected whichever button is pressed.

@@ -16,7 +16,7 @@ namespace FentaTec
             DB.AddToComboBox("1374915", cmbDefaultPrinter);
             // Set before the stored lists are read, so this item stays selected unless a later
             // line changes it.
-            c5472d77cbadc2f3bb48cd73555cb708b.SelectedItem = "پشتیبان چهار ساعت آینده";
+            cmbBackupTime.SelectedItem = "پشتیبان چهار ساعت آینده";
 
             // Each list is read by fixed position, so a list with fewer entries than the highest
             // index used throws IndexOutOfRangeException and the rest of the screen is left
@@ -42,7 +42,7 @@ namespace FentaTec
             // Only "C" changes the selection, and it sets the same item already chosen at the
             // start of the method; any other value leaves that choice as it was.
             if (mon == "C")
-                c5472d77cbadc2f3bb48cd73555cb708b.SelectedItem = "پشتیبان چهار ساعت آینده";
+                cmbBackupTime.SelectedItem = "پشتیبان چهار ساعت آینده";
 
 
             cb52b83511998716c3675639238fa9cb1.SelectedItem = KEYS1[5].ToString();
