@@ -23,36 +23,36 @@ namespace FentaTec {
         }
 
         // IpayamDelete_Second_KeyDown
-        private void IpayamDelete_Second_KeyDown(object a, KeyEventArgs b) {
-            if (b.KeyCode == Keys.Escape) {
+        private void IpayamDelete_Second_KeyDown(object sender, KeyEventArgs e) {
+            if (e.KeyCode == Keys.Escape) {
                 // The flag is shared, so each closing path resets it to false before closing;
                 // otherwise a stale true from an earlier dialog would still read as a
                 // confirmation.
                 Cvariables.ReturnMsg = false;
                 this.Close();
             }
-            if (b.KeyCode == Keys.Return) {
+            if (e.KeyCode == Keys.Return) {
                 // Enter goes through the Back handler, so the keyboard can only decline and never
                 // confirms.
-                this.LabelBack_Click(a, b);
+                this.LabelBack_Click(sender, e);
             }
         }
 
         // ButtonClose_Click
-        private void ButtonClose_Click(object a, EventArgs b) {
+        private void ButtonClose_Click(object sender, EventArgs e) {
             // This does the same as Back, but nothing in the layout here wires it to an event.
             Cvariables.ReturnMsg = false;
             this.Close();
         }
 
         // LabelBack_Click
-        private void LabelBack_Click(object a, EventArgs b) {
+        private void LabelBack_Click(object sender, EventArgs e) {
             Cvariables.ReturnMsg = false;
             this.Close();
         }
 
         // LabelCancel_Click
-        private void LabelCancel_Click(object a, EventArgs b) {
+        private void LabelCancel_Click(object sender, EventArgs e) {
             // The Cancel label is the only path that sets the shared flag to true, so callers read
             // true as confirmation of the delete.
             Cvariables.ReturnMsg = true;
@@ -60,11 +60,11 @@ namespace FentaTec {
         }
 
         // PanelMain_Paint
-        private void PanelMain_Paint(object a, PaintEventArgs b) {
+        private void PanelMain_Paint(object sender, PaintEventArgs e) {
         }
 
         // PictureIcon_Click
-        private void PictureIcon_Click(object a, EventArgs b) {
+        private void PictureIcon_Click(object sender, EventArgs e) {
         }
 
         // Dispose
@@ -79,7 +79,7 @@ namespace FentaTec {
 
         // InitializeComponent
         private void InitializeComponent() {
-            var a = new System.ComponentModel.ComponentResourceManager(typeof(IpayamDelete_Second));
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(IpayamDelete_Second));
             this.labelMessage = new Label();
             this.labelTitle = new Label();
             this.labelHint = new Label();
@@ -173,7 +173,7 @@ namespace FentaTec {
             // 
             // pictureIcon
             // 
-            this.pictureIcon.Image = (Image)a.GetObject("c1bddf45a27d658d274f7c826973942a8.Image");
+            this.pictureIcon.Image = (Image)resources.GetObject("c1bddf45a27d658d274f7c826973942a8.Image");
             this.pictureIcon.Location = new Point(189, 111);
             this.pictureIcon.Name = "c1bddf45a27d658d274f7c826973942a8";
             this.pictureIcon.Size = new Size(25, 23);
