@@ -25,468 +25,468 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.c57e420ac1e52826c9fa8d106135e789c = new System.Windows.Forms.Panel();
-            this.cb493e7b4bad2904055dcea435bb6acba = new A.PersianDateTextBox();
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd = new A.RoundedPanel();
-            this.c54fd9979fb7ee4aaed095b50aa562e1b = new System.Windows.Forms.TextBox();
-            this.c115bac0724747269fc3aa5352a386e74 = new A.CaptionLabel();
-            this.cee5e78855a7b97af77ee0768fc6718b6 = new System.Windows.Forms.Label();
-            this.ccba698d6df5c699a7fb19488b6cea6bc = new System.Windows.Forms.Label();
-            this.caf588adcfc757ba853a28d6ddba2cc6b = new A.NumberSeparatorTextBox();
-            this.c7851c1791c9bbbef523481de4f004c08 = new A.CaptionLabel();
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56 = new A.CaptionLabel();
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee = new System.Windows.Forms.Panel();
-            this.c6f9de2a7ea2923cf24b81a655170ca34 = new System.Windows.Forms.CheckBox();
-            this.c828bab61c824ec0c79cf0c3b452e3b39 = new A.RoundedButtonLabel();
-            this.c86d6831bc8130a785c8bf3ee8a7ab183 = new FentaTec.ShortcutButton();
-            this.c576afd4c779b9a6b590bc745becbc29c = new FentaTec.ShortcutButton();
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a = new FentaTec.ShortcutButton();
-            this.cdc4af9e45ce689322d2ce9b05091d1a6 = new System.Windows.Forms.Label();
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf = new FentaTec.BrilatraComboBox();
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7 = new MyTextBox_Str();
-            this.c269fdf01d7c0de6446c02f511edea5c8 = new A.CaptionLabel();
-            this.cf0d1bd7691927feab6097eb559ee47cf = new A.PersianDateTextBox();
-            this.c784523992a2aeabf7125ff217b74b336 = new A.CaptionLabel();
-            this.c405b7accdc022b540414e548fa1389fa = new System.Windows.Forms.Label();
-            this.c2ebd995887bb7269c289a02226145b45 = new System.Windows.Forms.Label();
-            this.cbc2a5f60bc80311dc1951dab2799019f = new System.Windows.Forms.Label();
-            this.cdecada9c4aff11cb89b984400f6131c9 = new A.CaptionLabel();
-            this.c5142a7e1b558a572df0b5513552db8d5 = new System.Windows.Forms.DataGridView();
-            this.c8c283792567df8cb5c999ab1393dae98 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ccd0724f8bb5affb7f70fac5624ca39b1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.cc5a5fe5f7a0108eb951ae827dcc5ca02 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.c293e0cae76c3e4d69a2556611adf9f7d = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.c558892a0d09f9594ccc698821b33adc4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.cff1f215dca2762979e9385d1e6785e03 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.cd85ca7b22c3c769224f7d4dda0ad214a = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.c04d6cad35eb3ab9e5ee742a18bf91178 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ca36c1d00d124daa60096ed02d5491146 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.c1b0114c5e597d7c774c5f7d955388c00 = new A.NumberSeparatorTextBox();
-            this.c56fa0820618d44a28c4378c69ba144f8 = new System.Windows.Forms.Panel();
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5 = new System.Windows.Forms.Button();
-            this.cdcc4cb8abee02369c4d8ef2dc42cd2d4 = new System.Windows.Forms.Button();
-            this.cbe4e091aa8a6d00e40bd3652c550d939 = new FentaTec.BrilatraComboBox();
-            this.c84ddb1a4148f27b513ed6132b5c34615 = new A.CaptionLabel();
-            this.c9b7a5d5b835fdf17292d76d1b9f89445 = new A.NumberSeparatorTextBox();
-            this.cebcab948961e8f7df4ae68d153824af3 = new A.NumberSeparatorTextBox();
-            this.c7d793906c89cec0a47302e9d16ff3805 = new FentaTec.ShortcutButton();
-            this.c00c41aab88041626bd455e76d19d555f = new A.CaptionLabel();
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d = new A.CaptionLabel();
-            this.ce32a8d4cbdd08e9bd9754da22499d8ec = new System.Windows.Forms.Panel();
-            this.c89a35b9f8cb2d0100809941dbb826872 = new System.Windows.Forms.Panel();
-            this.c7ab8846be8ab562a15990a832d308313 = new System.Windows.Forms.Label();
-            this.c9e650a20303e82029b6ae636678672a8 = new A.RoundedPanel();
-            this.cbb17b76d613de871776cc68de261d992 = new System.Windows.Forms.TextBox();
-            this.cdfd0085806ae4d2973220ac0ee93da87 = new A.CaptionLabel();
-            this.cf1bab4fd5e599659648e234877c3ccf0 = new System.Windows.Forms.Label();
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf = new System.Windows.Forms.Panel();
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55 = new A.RoundedButtonLabel();
-            this.cb973114299d29e3a66897fce65189ddd = new System.Windows.Forms.Button();
-            this.c08e730cdc28b37fec3989db1e31e9dd0 = new System.Windows.Forms.Button();
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3 = new A.RoundedButtonLabel();
-            this.c536323df4b921a243786c3e772df08cc = new A.NumberSeparatorTextBox();
-            this.c86589521c09a949f4a8db237c95f4cea = new A.PersianDateTextBox();
-            this.ca5102bb52581d2ad56793a49b28c2054 = new A.PersianDateTextBox();
-            this.cad640e867cc938ed21eb0172f01fee27 = new FentaTec.BrilatraComboBox();
-            this.ced5b852d6808200d29c87a803311a450 = new System.Windows.Forms.Label();
-            this.c2542e39e225ca2fbec102ef2c8dac565 = new System.Windows.Forms.Label();
-            this.ceb21c170a595a17a5c0d69039e44b5c1 = new System.Windows.Forms.Label();
-            this.c57e420ac1e52826c9fa8d106135e789c.SuspendLayout();
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.SuspendLayout();
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.c5142a7e1b558a572df0b5513552db8d5)).BeginInit();
-            this.c56fa0820618d44a28c4378c69ba144f8.SuspendLayout();
-            this.c89a35b9f8cb2d0100809941dbb826872.SuspendLayout();
-            this.c9e650a20303e82029b6ae636678672a8.SuspendLayout();
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.SuspendLayout();
+            this.Pfroosh1 = new System.Windows.Forms.Panel();
+            this.T8 = new A.PersianDateTextBox();
+            this.comboBox1 = new A.RoundedPanel();
+            this.TXT4 = new System.Windows.Forms.TextBox();
+            this.T11 = new A.CaptionLabel();
+            this.lblVazn = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textmablagh = new A.NumberSeparatorTextBox();
+            this.T12 = new A.CaptionLabel();
+            this.T13 = new A.CaptionLabel();
+            this.panel45 = new System.Windows.Forms.Panel();
+            this.RCBARGOMUSAL = new System.Windows.Forms.CheckBox();
+            this.CmdAfzodan = new A.RoundedButtonLabel();
+            this.LBLJamejam1 = new FentaTec.ShortcutButton();
+            this.LBLJamKLKALA = new FentaTec.ShortcutButton();
+            this.LBLJamekol = new FentaTec.ShortcutButton();
+            this.text11 = new System.Windows.Forms.Label();
+            this.CmbMoshtari = new FentaTec.BrilatraComboBox();
+            this.TXTVARDNAMI = new MyTextBox_Str();
+            this.TEXT4 = new A.CaptionLabel();
+            this.T10 = new A.PersianDateTextBox();
+            this.TEXT6 = new A.CaptionLabel();
+            this.LRLTXT4 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.LBLAFZILI = new System.Windows.Forms.Label();
+            this.TEXT5 = new A.CaptionLabel();
+            this.DG = new System.Windows.Forms.DataGridView();
+            this.CODECOL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.KALACODECOL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.NAMECOL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SNAMECOL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TEDADCOL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.VAZANCOL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.VAZANKOLCOL = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.FormCol = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.EditFormCol = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LBLTAKH = new A.NumberSeparatorTextBox();
+            this.panel46 = new System.Windows.Forms.Panel();
+            this.BTNGIRANKALAJADID = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
+            this.CmbNOEMOSHTARI = new FentaTec.BrilatraComboBox();
+            this.TextTedadKol = new A.CaptionLabel();
+            this.LBLJAM = new A.NumberSeparatorTextBox();
+            this.LRLJam = new A.NumberSeparatorTextBox();
+            this.lbTotalVazn = new FentaTec.ShortcutButton();
+            this.Text31 = new A.CaptionLabel();
+            this.T15 = new A.CaptionLabel();
+            this.pnlKala = new System.Windows.Forms.Panel();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.CmbNameBank = new A.RoundedPanel();
+            this.txt_Account = new System.Windows.Forms.TextBox();
+            this.T4 = new A.CaptionLabel();
+            this.label4 = new System.Windows.Forms.Label();
+            this.panel_TozihKarbarg = new System.Windows.Forms.Panel();
+            this.button2 = new A.RoundedButtonLabel();
+            this.BTNFIND_MOSHTARI = new System.Windows.Forms.Button();
+            this.BTNFIND_TAFZILI = new System.Windows.Forms.Button();
+            this.button3 = new A.RoundedButtonLabel();
+            this.TXT1 = new A.NumberSeparatorTextBox();
+            this.T17 = new A.PersianDateTextBox();
+            this.T16 = new A.PersianDateTextBox();
+            this.CmbJebhe = new FentaTec.BrilatraComboBox();
+            this.LBLJEBHE = new System.Windows.Forms.Label();
+            this.LBLKARBAR = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.Pfroosh1.SuspendLayout();
+            this.comboBox1.SuspendLayout();
+            this.panel45.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.DG)).BeginInit();
+            this.panel46.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.CmbNameBank.SuspendLayout();
+            this.panel_TozihKarbarg.SuspendLayout();
             this.SuspendLayout();
             // 
-            // c57e420ac1e52826c9fa8d106135e789c
+            // Pfroosh1
             // 
-            this.c57e420ac1e52826c9fa8d106135e789c.BackColor = System.Drawing.Color.White;
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.cb493e7b4bad2904055dcea435bb6acba);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c5533d5f301a3cc5cf57ad8fc8021c3dd);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.ccba698d6df5c699a7fb19488b6cea6bc);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.caf588adcfc757ba853a28d6ddba2cc6b);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c7851c1791c9bbbef523481de4f004c08);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c7eb40c02ea04c8a8bc9a9b432d6ffa56);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.cc0a0fb6cdab1bb8bb408d33521f6c0bf);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c269fdf01d7c0de6446c02f511edea5c8);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.cf0d1bd7691927feab6097eb559ee47cf);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c784523992a2aeabf7125ff217b74b336);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c405b7accdc022b540414e548fa1389fa);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.c2ebd995887bb7269c289a02226145b45);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.cbc2a5f60bc80311dc1951dab2799019f);
-            this.c57e420ac1e52826c9fa8d106135e789c.Controls.Add(this.cdecada9c4aff11cb89b984400f6131c9);
-            this.c57e420ac1e52826c9fa8d106135e789c.Dock = System.Windows.Forms.DockStyle.Top;
-            this.c57e420ac1e52826c9fa8d106135e789c.Location = new System.Drawing.Point(0, 0);
-            this.c57e420ac1e52826c9fa8d106135e789c.Name = "c57e420ac1e52826c9fa8d106135e789c";
-            this.c57e420ac1e52826c9fa8d106135e789c.Size = new System.Drawing.Size(992, 44);
-            this.c57e420ac1e52826c9fa8d106135e789c.TabIndex = 0;
-            this.c57e420ac1e52826c9fa8d106135e789c.TabStop = true;
-            this.c57e420ac1e52826c9fa8d106135e789c.Paint += new System.Windows.Forms.PaintEventHandler(this.c21777e5165f0b0926f7807e45cf15356);
+            this.Pfroosh1.BackColor = System.Drawing.Color.White;
+            this.Pfroosh1.Controls.Add(this.T8);
+            this.Pfroosh1.Controls.Add(this.comboBox1);
+            this.Pfroosh1.Controls.Add(this.label1);
+            this.Pfroosh1.Controls.Add(this.textmablagh);
+            this.Pfroosh1.Controls.Add(this.T12);
+            this.Pfroosh1.Controls.Add(this.T13);
+            this.Pfroosh1.Controls.Add(this.CmbMoshtari);
+            this.Pfroosh1.Controls.Add(this.TXTVARDNAMI);
+            this.Pfroosh1.Controls.Add(this.TEXT4);
+            this.Pfroosh1.Controls.Add(this.T10);
+            this.Pfroosh1.Controls.Add(this.TEXT6);
+            this.Pfroosh1.Controls.Add(this.LRLTXT4);
+            this.Pfroosh1.Controls.Add(this.label2);
+            this.Pfroosh1.Controls.Add(this.LBLAFZILI);
+            this.Pfroosh1.Controls.Add(this.TEXT5);
+            this.Pfroosh1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Pfroosh1.Location = new System.Drawing.Point(0, 0);
+            this.Pfroosh1.Name = "c57e420ac1e52826c9fa8d106135e789c";
+            this.Pfroosh1.Size = new System.Drawing.Size(992, 44);
+            this.Pfroosh1.TabIndex = 0;
+            this.Pfroosh1.TabStop = true;
+            this.Pfroosh1.Paint += new System.Windows.Forms.PaintEventHandler(this.c21777e5165f0b0926f7807e45cf15356);
             // 
-            // cb493e7b4bad2904055dcea435bb6acba
+            // T8
             // 
-            this.cb493e7b4bad2904055dcea435bb6acba.BorderColor = System.Drawing.Color.Silver;
-            this.cb493e7b4bad2904055dcea435bb6acba.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.cb493e7b4bad2904055dcea435bb6acba.TimeMode = true;
-            this.cb493e7b4bad2904055dcea435bb6acba.Location = new System.Drawing.Point(2, 3);
-            this.cb493e7b4bad2904055dcea435bb6acba.Mask = "00/00/0000";
-            this.cb493e7b4bad2904055dcea435bb6acba.Name = "odat";
-            this.cb493e7b4bad2904055dcea435bb6acba.OriginalChange = false;
-            this.cb493e7b4bad2904055dcea435bb6acba.Size = new System.Drawing.Size(76, 23);
-            this.cb493e7b4bad2904055dcea435bb6acba.TabIndex = 1;
-            this.cb493e7b4bad2904055dcea435bb6acba.TabStop = true;
-            this.cb493e7b4bad2904055dcea435bb6acba.Text = "!!!!/  /";
+            this.T8.BorderColor = System.Drawing.Color.Silver;
+            this.T8.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.T8.TimeMode = true;
+            this.T8.Location = new System.Drawing.Point(2, 3);
+            this.T8.Mask = "00/00/0000";
+            this.T8.Name = "odat";
+            this.T8.OriginalChange = false;
+            this.T8.Size = new System.Drawing.Size(76, 23);
+            this.T8.TabIndex = 1;
+            this.T8.TabStop = true;
+            this.T8.Text = "!!!!/  /";
             // 
-            // c5533d5f301a3cc5cf57ad8fc8021c3dd
+            // comboBox1
             // 
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.comboBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Controls.Add(this.c54fd9979fb7ee4aaed095b50aa562e1b);
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Controls.Add(this.c115bac0724747269fc3aa5352a386e74);
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Controls.Add(this.cee5e78855a7b97af77ee0768fc6718b6);
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Location = new System.Drawing.Point(520, 4);
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Name = "_box_Jostoju2";
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Radius = (short)(0);
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.Size = new System.Drawing.Size(463, 35);
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.TabIndex = 17;
+            this.comboBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
+            this.comboBox1.Controls.Add(this.TXT4);
+            this.comboBox1.Controls.Add(this.T11);
+            this.comboBox1.Controls.Add(this.lblVazn);
+            this.comboBox1.Location = new System.Drawing.Point(520, 4);
+            this.comboBox1.Name = "_box_Jostoju2";
+            this.comboBox1.Radius = (short)(0);
+            this.comboBox1.Size = new System.Drawing.Size(463, 35);
+            this.comboBox1.TabIndex = 17;
             // 
-            // c54fd9979fb7ee4aaed095b50aa562e1b
+            // TXT4
             // 
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Bold);
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(45)))), ((int)(((byte)(45)))), ((int)(((byte)(45)))));
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.Location = new System.Drawing.Point(0, 0);
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.Name = "c54fd9979fb7ee4aaed095b50aa562e1b";
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.Size = new System.Drawing.Size(422, 39);
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.TabIndex = 0;
-            this.c54fd9979fb7ee4aaed095b50aa562e1b.TextChanged += new System.EventHandler(this.c50ba222d6dc664ea866d652a8d6bd4e6);
+            this.TXT4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
+            this.TXT4.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TXT4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.TXT4.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Bold);
+            this.TXT4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(45)))), ((int)(((byte)(45)))), ((int)(((byte)(45)))));
+            this.TXT4.Location = new System.Drawing.Point(0, 0);
+            this.TXT4.Name = "c54fd9979fb7ee4aaed095b50aa562e1b";
+            this.TXT4.Size = new System.Drawing.Size(422, 39);
+            this.TXT4.TabIndex = 0;
+            this.TXT4.TextChanged += new System.EventHandler(this.c50ba222d6dc664ea866d652a8d6bd4e6);
             // 
-            // c115bac0724747269fc3aa5352a386e74
+            // T11
             // 
-            this.c115bac0724747269fc3aa5352a386e74.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
-            this.c115bac0724747269fc3aa5352a386e74.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.c115bac0724747269fc3aa5352a386e74.Dock = System.Windows.Forms.DockStyle.Right;
-            this.c115bac0724747269fc3aa5352a386e74.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.c115bac0724747269fc3aa5352a386e74.ForeColor = System.Drawing.Color.White;
-            this.c115bac0724747269fc3aa5352a386e74.Image = global::FentaTec.Properties.Resources.Search_32;
-            this.c115bac0724747269fc3aa5352a386e74.Location = new System.Drawing.Point(422, 0);
-            this.c115bac0724747269fc3aa5352a386e74.Name = "_btn_search";
-            this.c115bac0724747269fc3aa5352a386e74.OriginalChange = false;
-            this.c115bac0724747269fc3aa5352a386e74.Size = new System.Drawing.Size(41, 35);
-            this.c115bac0724747269fc3aa5352a386e74.TabIndex = 1;
-            this.c115bac0724747269fc3aa5352a386e74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.c115bac0724747269fc3aa5352a386e74.Click += new System.EventHandler(this.c6134efe9ef9e123657131a913a785986);
+            this.T11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
+            this.T11.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.T11.Dock = System.Windows.Forms.DockStyle.Right;
+            this.T11.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.T11.ForeColor = System.Drawing.Color.White;
+            this.T11.Image = global::FentaTec.Properties.Resources.Search_32;
+            this.T11.Location = new System.Drawing.Point(422, 0);
+            this.T11.Name = "_btn_search";
+            this.T11.OriginalChange = false;
+            this.T11.Size = new System.Drawing.Size(41, 35);
+            this.T11.TabIndex = 1;
+            this.T11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.T11.Click += new System.EventHandler(this.c6134efe9ef9e123657131a913a785986);
             // 
-            // cee5e78855a7b97af77ee0768fc6718b6
+            // lblVazn
             // 
-            this.cee5e78855a7b97af77ee0768fc6718b6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
-            this.cee5e78855a7b97af77ee0768fc6718b6.Dock = System.Windows.Forms.DockStyle.Right;
-            this.cee5e78855a7b97af77ee0768fc6718b6.Location = new System.Drawing.Point(420, 0);
-            this.cee5e78855a7b97af77ee0768fc6718b6.Name = "ccee5e78855a7b97af77ee0768fc6718b6";
-            this.cee5e78855a7b97af77ee0768fc6718b6.Size = new System.Drawing.Size(43, 35);
-            this.cee5e78855a7b97af77ee0768fc6718b6.TabIndex = 3;
+            this.lblVazn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
+            this.lblVazn.Dock = System.Windows.Forms.DockStyle.Right;
+            this.lblVazn.Location = new System.Drawing.Point(420, 0);
+            this.lblVazn.Name = "ccee5e78855a7b97af77ee0768fc6718b6";
+            this.lblVazn.Size = new System.Drawing.Size(43, 35);
+            this.lblVazn.TabIndex = 3;
             // 
-            // ccba698d6df5c699a7fb19488b6cea6bc
+            // label1
             // 
-            this.ccba698d6df5c699a7fb19488b6cea6bc.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.ccba698d6df5c699a7fb19488b6cea6bc.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ccba698d6df5c699a7fb19488b6cea6bc.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ccba698d6df5c699a7fb19488b6cea6bc.Location = new System.Drawing.Point(3, 23);
-            this.ccba698d6df5c699a7fb19488b6cea6bc.Name = "cc5ecd36a140a3006cd5c64ab6400920de";
-            this.ccba698d6df5c699a7fb19488b6cea6bc.Size = new System.Drawing.Size(74, 20);
-            this.ccba698d6df5c699a7fb19488b6cea6bc.TabIndex = 2;
-            this.ccba698d6df5c699a7fb19488b6cea6bc.Text = "معرف مشتری";
-            this.ccba698d6df5c699a7fb19488b6cea6bc.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.ccba698d6df5c699a7fb19488b6cea6bc.Click += new System.EventHandler(this.c5ecd36a140a3006cd5c64ab6400920de);
+            this.label1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.label1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.label1.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Location = new System.Drawing.Point(3, 23);
+            this.label1.Name = "cc5ecd36a140a3006cd5c64ab6400920de";
+            this.label1.Size = new System.Drawing.Size(74, 20);
+            this.label1.TabIndex = 2;
+            this.label1.Text = "معرف مشتری";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.Click += new System.EventHandler(this.c5ecd36a140a3006cd5c64ab6400920de);
             // 
-            // caf588adcfc757ba853a28d6ddba2cc6b
+            // textmablagh
             // 
-            this.caf588adcfc757ba853a28d6ddba2cc6b._showBorder = true;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.AutoCamplate = false;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.BorderColor = System.Drawing.Color.Silver;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.caf588adcfc757ba853a28d6ddba2cc6b.ForeColor = System.Drawing.Color.Black;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.Location = new System.Drawing.Point(323, 22);
-            this.caf588adcfc757ba853a28d6ddba2cc6b.Name = "ccf67d272b0193fc5da30ba40975b2641";
-            this.caf588adcfc757ba853a28d6ddba2cc6b.OriginalChange = false;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.ShowSeparator = false;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.Size = new System.Drawing.Size(187, 20);
-            this.caf588adcfc757ba853a28d6ddba2cc6b.SmallSize = false;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.TabIndex = 13;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.TabStop = true;
-            this.caf588adcfc757ba853a28d6ddba2cc6b.Text = "0";
+            this.textmablagh._showBorder = true;
+            this.textmablagh.AutoCamplate = false;
+            this.textmablagh.BorderColor = System.Drawing.Color.Silver;
+            this.textmablagh.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.textmablagh.ForeColor = System.Drawing.Color.Black;
+            this.textmablagh.Location = new System.Drawing.Point(323, 22);
+            this.textmablagh.Name = "ccf67d272b0193fc5da30ba40975b2641";
+            this.textmablagh.OriginalChange = false;
+            this.textmablagh.ShowSeparator = false;
+            this.textmablagh.Size = new System.Drawing.Size(187, 20);
+            this.textmablagh.SmallSize = false;
+            this.textmablagh.TabIndex = 13;
+            this.textmablagh.TabStop = true;
+            this.textmablagh.Text = "0";
             // 
-            // c7851c1791c9bbbef523481de4f004c08
+            // T12
             // 
-            this.c7851c1791c9bbbef523481de4f004c08.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.c7851c1791c9bbbef523481de4f004c08.Location = new System.Drawing.Point(170, 23);
-            this.c7851c1791c9bbbef523481de4f004c08.Name = "c7851c1791c9bbbef523481de4f004c08";
-            this.c7851c1791c9bbbef523481de4f004c08.OriginalChange = false;
-            this.c7851c1791c9bbbef523481de4f004c08.Size = new System.Drawing.Size(150, 24);
-            this.c7851c1791c9bbbef523481de4f004c08.TabIndex = 18;
-            this.c7851c1791c9bbbef523481de4f004c08.Text = "ت.مرجوعی موقت:";
-            this.c7851c1791c9bbbef523481de4f004c08.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.T12.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.T12.Location = new System.Drawing.Point(170, 23);
+            this.T12.Name = "c7851c1791c9bbbef523481de4f004c08";
+            this.T12.OriginalChange = false;
+            this.T12.Size = new System.Drawing.Size(150, 24);
+            this.T12.TabIndex = 18;
+            this.T12.Text = "ت.مرجوعی موقت:";
+            this.T12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // c7eb40c02ea04c8a8bc9a9b432d6ffa56
+            // T13
             // 
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Image = ((System.Drawing.Image)(resources.GetObject("cb8febd67902a93c311770573d6e4d7b1.Image")));
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Location = new System.Drawing.Point(911, 3);
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Name = "c7b09546b4db63de9cc299eecfd27a753";
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.OriginalChange = false;
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Size = new System.Drawing.Size(78, 37);
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.TabIndex = 32;
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.c7eb40c02ea04c8a8bc9a9b432d6ffa56.Click += new System.EventHandler(this.c7b09546b4db63de9cc299eecfd27a753);
+            this.T13.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.T13.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
+            this.T13.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.T13.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.T13.Image = ((System.Drawing.Image)(resources.GetObject("cb8febd67902a93c311770573d6e4d7b1.Image")));
+            this.T13.Location = new System.Drawing.Point(911, 3);
+            this.T13.Name = "c7b09546b4db63de9cc299eecfd27a753";
+            this.T13.OriginalChange = false;
+            this.T13.Size = new System.Drawing.Size(78, 37);
+            this.T13.TabIndex = 32;
+            this.T13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.T13.Click += new System.EventHandler(this.c7b09546b4db63de9cc299eecfd27a753);
             // 
-            // c4e42ecd66818d8b39d6b13fe2f4b8dee
+            // panel45
             // 
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Controls.Add(this.c6f9de2a7ea2923cf24b81a655170ca34);
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Controls.Add(this.c828bab61c824ec0c79cf0c3b452e3b39);
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Controls.Add(this.c86d6831bc8130a785c8bf3ee8a7ab183);
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Controls.Add(this.c576afd4c779b9a6b590bc745becbc29c);
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Controls.Add(this.ca511ba87a0047c2c9b3b6f6f7537ae7a);
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Controls.Add(this.cdc4af9e45ce689322d2ce9b05091d1a6);
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Location = new System.Drawing.Point(0, 404);
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Name = "c4e42ecd66818d8b39d6b13fe2f4b8dee";
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.Size = new System.Drawing.Size(992, 41);
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.TabIndex = 33;
+            this.panel45.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.panel45.Controls.Add(this.RCBARGOMUSAL);
+            this.panel45.Controls.Add(this.CmdAfzodan);
+            this.panel45.Controls.Add(this.LBLJamejam1);
+            this.panel45.Controls.Add(this.LBLJamKLKALA);
+            this.panel45.Controls.Add(this.LBLJamekol);
+            this.panel45.Controls.Add(this.text11);
+            this.panel45.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel45.Location = new System.Drawing.Point(0, 404);
+            this.panel45.Name = "c4e42ecd66818d8b39d6b13fe2f4b8dee";
+            this.panel45.Size = new System.Drawing.Size(992, 41);
+            this.panel45.TabIndex = 33;
             // 
-            // c6f9de2a7ea2923cf24b81a655170ca34
+            // RCBARGOMUSAL
             // 
-            this.c6f9de2a7ea2923cf24b81a655170ca34.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.c6f9de2a7ea2923cf24b81a655170ca34.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.c6f9de2a7ea2923cf24b81a655170ca34.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.c6f9de2a7ea2923cf24b81a655170ca34.Location = new System.Drawing.Point(564, 12);
-            this.c6f9de2a7ea2923cf24b81a655170ca34.Name = "c6d41ddd67da9bf9723aa0f834cfa0bb1";
-            this.c6f9de2a7ea2923cf24b81a655170ca34.Size = new System.Drawing.Size(57, 21);
-            this.c6f9de2a7ea2923cf24b81a655170ca34.TabIndex = 16;
-            this.c6f9de2a7ea2923cf24b81a655170ca34.Text = "تکی";
-            this.c6f9de2a7ea2923cf24b81a655170ca34.UseVisualStyleBackColor = true;
-            this.c6f9de2a7ea2923cf24b81a655170ca34.CheckedChanged += new System.EventHandler(this.c6d41ddd67da9bf9723aa0f834cfa0bb1);
+            this.RCBARGOMUSAL.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.RCBARGOMUSAL.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.RCBARGOMUSAL.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.RCBARGOMUSAL.Location = new System.Drawing.Point(564, 12);
+            this.RCBARGOMUSAL.Name = "c6d41ddd67da9bf9723aa0f834cfa0bb1";
+            this.RCBARGOMUSAL.Size = new System.Drawing.Size(57, 21);
+            this.RCBARGOMUSAL.TabIndex = 16;
+            this.RCBARGOMUSAL.Text = "تکی";
+            this.RCBARGOMUSAL.UseVisualStyleBackColor = true;
+            this.RCBARGOMUSAL.CheckedChanged += new System.EventHandler(this.c6d41ddd67da9bf9723aa0f834cfa0bb1);
             // 
-            // c828bab61c824ec0c79cf0c3b452e3b39
+            // CmdAfzodan
             // 
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.c828bab61c824ec0c79cf0c3b452e3b39.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Image = global::FentaTec.Properties.Resources.Search_32;
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Location = new System.Drawing.Point(472, 2);
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Name = "c219c594cac4f1b4a64810647785b010f";
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Radius = (short)(24);
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Size = new System.Drawing.Size(83, 34);
-            this.c828bab61c824ec0c79cf0c3b452e3b39.TabIndex = 12;
-            this.c828bab61c824ec0c79cf0c3b452e3b39.Click += new System.EventHandler(this.c219c594cac4f1b4a64810647785b010f);
+            this.CmdAfzodan.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            this.CmdAfzodan.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
+            this.CmdAfzodan.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.CmdAfzodan.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CmdAfzodan.Image = global::FentaTec.Properties.Resources.Search_32;
+            this.CmdAfzodan.Location = new System.Drawing.Point(472, 2);
+            this.CmdAfzodan.Name = "c219c594cac4f1b4a64810647785b010f";
+            this.CmdAfzodan.Radius = (short)(24);
+            this.CmdAfzodan.Size = new System.Drawing.Size(83, 34);
+            this.CmdAfzodan.TabIndex = 12;
+            this.CmdAfzodan.Click += new System.EventHandler(this.c219c594cac4f1b4a64810647785b010f);
             // 
-            // c86d6831bc8130a785c8bf3ee8a7ab183
+            // LBLJamejam1
             // 
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.BackColor = System.Drawing.Color.Orange;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Font = new System.Drawing.Font("B Koodak", 10.5F);
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.ForeColor = System.Drawing.Color.Black;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Location = new System.Drawing.Point(46, 3);
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Name = "c8f4477a94ca81a76233f62d2976e25fc";
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Rounding = 2;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.ShortcutText = "Ctrl+D";
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Size = new System.Drawing.Size(108, 34);
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.TabIndex = 0;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Text = "ثبت فروش";
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.c86d6831bc8130a785c8bf3ee8a7ab183.Click += new System.EventHandler(this.c8f4477a94ca81a76233f62d2976e25fc);
+            this.LBLJamejam1.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.LBLJamejam1.BackColor = System.Drawing.Color.Orange;
+            this.LBLJamejam1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LBLJamejam1.Font = new System.Drawing.Font("B Koodak", 10.5F);
+            this.LBLJamejam1.ForeColor = System.Drawing.Color.Black;
+            this.LBLJamejam1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LBLJamejam1.Location = new System.Drawing.Point(46, 3);
+            this.LBLJamejam1.Name = "c8f4477a94ca81a76233f62d2976e25fc";
+            this.LBLJamejam1.Rounding = 2;
+            this.LBLJamejam1.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D;
+            this.LBLJamejam1.ShortcutText = "Ctrl+D";
+            this.LBLJamejam1.Size = new System.Drawing.Size(108, 34);
+            this.LBLJamejam1.TabIndex = 0;
+            this.LBLJamejam1.Text = "ثبت فروش";
+            this.LBLJamejam1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LBLJamejam1.Click += new System.EventHandler(this.c8f4477a94ca81a76233f62d2976e25fc);
             // 
-            // c576afd4c779b9a6b590bc745becbc29c
+            // LBLJamKLKALA
             // 
-            this.c576afd4c779b9a6b590bc745becbc29c.BackColor = System.Drawing.Color.Orange;
-            this.c576afd4c779b9a6b590bc745becbc29c.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.c576afd4c779b9a6b590bc745becbc29c.Font = new System.Drawing.Font("B Koodak", 10.5F);
-            this.c576afd4c779b9a6b590bc745becbc29c.ForeColor = System.Drawing.Color.Black;
-            this.c576afd4c779b9a6b590bc745becbc29c.Image = global::FentaTec.Properties.Resources._3dot_LowWid;
-            this.c576afd4c779b9a6b590bc745becbc29c.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.c576afd4c779b9a6b590bc745becbc29c.Location = new System.Drawing.Point(155, 3);
-            this.c576afd4c779b9a6b590bc745becbc29c.Name = "c00f309574c6c9baf30fc7f19a984c1d9";
-            this.c576afd4c779b9a6b590bc745becbc29c.Rounding = 2;
-            this.c576afd4c779b9a6b590bc745becbc29c.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B;
-            this.c576afd4c779b9a6b590bc745becbc29c.ShortcutText = "Ctrl+B";
-            this.c576afd4c779b9a6b590bc745becbc29c.Size = new System.Drawing.Size(110, 34);
-            this.c576afd4c779b9a6b590bc745becbc29c.TabIndex = 15;
-            this.c576afd4c779b9a6b590bc745becbc29c.Text = "فاکتور";
-            this.c576afd4c779b9a6b590bc745becbc29c.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.c576afd4c779b9a6b590bc745becbc29c.Click += new System.EventHandler(this.c00f309574c6c9baf30fc7f19a984c1d9);
+            this.LBLJamKLKALA.BackColor = System.Drawing.Color.Orange;
+            this.LBLJamKLKALA.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LBLJamKLKALA.Font = new System.Drawing.Font("B Koodak", 10.5F);
+            this.LBLJamKLKALA.ForeColor = System.Drawing.Color.Black;
+            this.LBLJamKLKALA.Image = global::FentaTec.Properties.Resources._3dot_LowWid;
+            this.LBLJamKLKALA.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LBLJamKLKALA.Location = new System.Drawing.Point(155, 3);
+            this.LBLJamKLKALA.Name = "c00f309574c6c9baf30fc7f19a984c1d9";
+            this.LBLJamKLKALA.Rounding = 2;
+            this.LBLJamKLKALA.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B;
+            this.LBLJamKLKALA.ShortcutText = "Ctrl+B";
+            this.LBLJamKLKALA.Size = new System.Drawing.Size(110, 34);
+            this.LBLJamKLKALA.TabIndex = 15;
+            this.LBLJamKLKALA.Text = "فاکتور";
+            this.LBLJamKLKALA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LBLJamKLKALA.Click += new System.EventHandler(this.c00f309574c6c9baf30fc7f19a984c1d9);
             // 
-            // ca511ba87a0047c2c9b3b6f6f7537ae7a
+            // LBLJamekol
             // 
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.BackColor = System.Drawing.Color.Orange;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Font = new System.Drawing.Font("B Koodak", 10.5F);
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.ForeColor = System.Drawing.Color.Black;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Location = new System.Drawing.Point(271, 3);
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Name = "ccf64e7f0bb51918d7e66936bb8df35db";
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Rounding = 2;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.ShortcutText = "Ctrl+P";
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Size = new System.Drawing.Size(113, 34);
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.TabIndex = 14;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Text = "پیش فاکتور";
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.ca511ba87a0047c2c9b3b6f6f7537ae7a.Click += new System.EventHandler(this.ccf64e7f0bb51918d7e66936bb8df35db);
+            this.LBLJamekol.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.LBLJamekol.BackColor = System.Drawing.Color.Orange;
+            this.LBLJamekol.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LBLJamekol.Font = new System.Drawing.Font("B Koodak", 10.5F);
+            this.LBLJamekol.ForeColor = System.Drawing.Color.Black;
+            this.LBLJamekol.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LBLJamekol.Location = new System.Drawing.Point(271, 3);
+            this.LBLJamekol.Name = "ccf64e7f0bb51918d7e66936bb8df35db";
+            this.LBLJamekol.Rounding = 2;
+            this.LBLJamekol.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P;
+            this.LBLJamekol.ShortcutText = "Ctrl+P";
+            this.LBLJamekol.Size = new System.Drawing.Size(113, 34);
+            this.LBLJamekol.TabIndex = 14;
+            this.LBLJamekol.Text = "پیش فاکتور";
+            this.LBLJamekol.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LBLJamekol.Click += new System.EventHandler(this.ccf64e7f0bb51918d7e66936bb8df35db);
             // 
-            // cdc4af9e45ce689322d2ce9b05091d1a6
+            // text11
             // 
-            this.cdc4af9e45ce689322d2ce9b05091d1a6.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cdc4af9e45ce689322d2ce9b05091d1a6.Location = new System.Drawing.Point(4, 11);
-            this.cdc4af9e45ce689322d2ce9b05091d1a6.Name = "cdc4af9e45ce689322d2ce9b05091d1a6";
-            this.cdc4af9e45ce689322d2ce9b05091d1a6.Size = new System.Drawing.Size(42, 22);
-            this.cdc4af9e45ce689322d2ce9b05091d1a6.TabIndex = 7;
-            this.cdc4af9e45ce689322d2ce9b05091d1a6.Text = "مشتری";
-            this.cdc4af9e45ce689322d2ce9b05091d1a6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.text11.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.text11.Location = new System.Drawing.Point(4, 11);
+            this.text11.Name = "cdc4af9e45ce689322d2ce9b05091d1a6";
+            this.text11.Size = new System.Drawing.Size(42, 22);
+            this.text11.TabIndex = 7;
+            this.text11.Text = "مشتری";
+            this.text11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // cc0a0fb6cdab1bb8bb408d33521f6c0bf
+            // CmbMoshtari
             // 
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.Font = new System.Drawing.Font("B Koodak", 9.75F);
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.ForeColor = System.Drawing.Color.Black;
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.FormattingEnabled = true;
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.Location = new System.Drawing.Point(45, 24);
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.Name = "c87fe1f948305957dd3bdfd9bfcee9e01";
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.OriginalChange = false;
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.Size = new System.Drawing.Size(123, 21);
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.TabIndex = 6;
-            this.cc0a0fb6cdab1bb8bb408d33521f6c0bf.SelectedIndexChanged += new System.EventHandler(this.ca4745b1c4818c7b3f4ddb48c96bd4370);
+            this.CmbMoshtari.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
+            this.CmbMoshtari.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.CmbMoshtari.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.CmbMoshtari.Font = new System.Drawing.Font("B Koodak", 9.75F);
+            this.CmbMoshtari.ForeColor = System.Drawing.Color.Black;
+            this.CmbMoshtari.FormattingEnabled = true;
+            this.CmbMoshtari.Location = new System.Drawing.Point(45, 24);
+            this.CmbMoshtari.Name = "c87fe1f948305957dd3bdfd9bfcee9e01";
+            this.CmbMoshtari.OriginalChange = false;
+            this.CmbMoshtari.Size = new System.Drawing.Size(123, 21);
+            this.CmbMoshtari.TabIndex = 6;
+            this.CmbMoshtari.SelectedIndexChanged += new System.EventHandler(this.ca4745b1c4818c7b3f4ddb48c96bd4370);
             // 
-            // c2a8600b5f7f1e6153be0fc9b9a3ca6f7
+            // TXTVARDNAMI
             // 
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7._showBorder = true;
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.TXTVARDNAMI._showBorder = true;
+            this.TXTVARDNAMI.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.AutoCamplate = false;
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.BorderColor = System.Drawing.Color.Silver;
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Enabled = false;
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.ForeColor = System.Drawing.Color.Black;
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Location = new System.Drawing.Point(746, 24);
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Name = "_txt_c_Code";
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.OriginalChange = false;
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.Size = new System.Drawing.Size(241, 21);
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.SmallSize = false;
-            this.c2a8600b5f7f1e6153be0fc9b9a3ca6f7.TabIndex = 35;
+            this.TXTVARDNAMI.AutoCamplate = false;
+            this.TXTVARDNAMI.BorderColor = System.Drawing.Color.Silver;
+            this.TXTVARDNAMI.Enabled = false;
+            this.TXTVARDNAMI.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.TXTVARDNAMI.ForeColor = System.Drawing.Color.Black;
+            this.TXTVARDNAMI.Location = new System.Drawing.Point(746, 24);
+            this.TXTVARDNAMI.Name = "_txt_c_Code";
+            this.TXTVARDNAMI.OriginalChange = false;
+            this.TXTVARDNAMI.Size = new System.Drawing.Size(241, 21);
+            this.TXTVARDNAMI.SmallSize = false;
+            this.TXTVARDNAMI.TabIndex = 35;
             // 
-            // c269fdf01d7c0de6446c02f511edea5c8
+            // TEXT4
             // 
-            this.c269fdf01d7c0de6446c02f511edea5c8.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.TEXT4.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.c269fdf01d7c0de6446c02f511edea5c8.Font = new System.Drawing.Font("B Koodak", 10.5F, System.Drawing.FontStyle.Bold);
-            this.c269fdf01d7c0de6446c02f511edea5c8.Location = new System.Drawing.Point(696, 22);
-            this.c269fdf01d7c0de6446c02f511edea5c8.Name = "cecbc26c0e6627dc1e7f78640c77ab4cf";
-            this.c269fdf01d7c0de6446c02f511edea5c8.OriginalChange = false;
-            this.c269fdf01d7c0de6446c02f511edea5c8.Size = new System.Drawing.Size(44, 22);
-            this.c269fdf01d7c0de6446c02f511edea5c8.TabIndex = 36;
-            this.c269fdf01d7c0de6446c02f511edea5c8.Text = "شماره:";
-            this.c269fdf01d7c0de6446c02f511edea5c8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.TEXT4.Font = new System.Drawing.Font("B Koodak", 10.5F, System.Drawing.FontStyle.Bold);
+            this.TEXT4.Location = new System.Drawing.Point(696, 22);
+            this.TEXT4.Name = "cecbc26c0e6627dc1e7f78640c77ab4cf";
+            this.TEXT4.OriginalChange = false;
+            this.TEXT4.Size = new System.Drawing.Size(44, 22);
+            this.TEXT4.TabIndex = 36;
+            this.TEXT4.Text = "شماره:";
+            this.TEXT4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // cf0d1bd7691927feab6097eb559ee47cf
+            // T10
             // 
-            this.cf0d1bd7691927feab6097eb559ee47cf.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.cf0d1bd7691927feab6097eb559ee47cf.BorderColor = System.Drawing.Color.Silver;
-            this.cf0d1bd7691927feab6097eb559ee47cf.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.cf0d1bd7691927feab6097eb559ee47cf.TimeMode = true;
-            this.cf0d1bd7691927feab6097eb559ee47cf.Location = new System.Drawing.Point(436, 9);
-            this.cf0d1bd7691927feab6097eb559ee47cf.Mask = "00:00:00";
-            this.cf0d1bd7691927feab6097eb559ee47cf.Name = "_txt_saat";
-            this.cf0d1bd7691927feab6097eb559ee47cf.OriginalChange = false;
-            this.cf0d1bd7691927feab6097eb559ee47cf.Size = new System.Drawing.Size(41, 23);
-            this.cf0d1bd7691927feab6097eb559ee47cf.TabIndex = 41;
-            this.cf0d1bd7691927feab6097eb559ee47cf.Text = "!!!!:  :";
+            this.T10.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.T10.BorderColor = System.Drawing.Color.Silver;
+            this.T10.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.T10.TimeMode = true;
+            this.T10.Location = new System.Drawing.Point(436, 9);
+            this.T10.Mask = "00:00:00";
+            this.T10.Name = "_txt_saat";
+            this.T10.OriginalChange = false;
+            this.T10.Size = new System.Drawing.Size(41, 23);
+            this.T10.TabIndex = 41;
+            this.T10.Text = "!!!!:  :";
             // 
-            // c784523992a2aeabf7125ff217b74b336
+            // TEXT6
             // 
-            this.c784523992a2aeabf7125ff217b74b336.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.TEXT6.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.c784523992a2aeabf7125ff217b74b336.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.c784523992a2aeabf7125ff217b74b336.Location = new System.Drawing.Point(360, 8);
-            this.c784523992a2aeabf7125ff217b74b336.Name = "_lbl_sepasToDate1";
-            this.c784523992a2aeabf7125ff217b74b336.OriginalChange = false;
-            this.c784523992a2aeabf7125ff217b74b336.Size = new System.Drawing.Size(72, 22);
-            this.c784523992a2aeabf7125ff217b74b336.TabIndex = 40;
-            this.c784523992a2aeabf7125ff217b74b336.Text = "ساعت:";
-            this.c784523992a2aeabf7125ff217b74b336.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.TEXT6.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.TEXT6.Location = new System.Drawing.Point(360, 8);
+            this.TEXT6.Name = "_lbl_sepasToDate1";
+            this.TEXT6.OriginalChange = false;
+            this.TEXT6.Size = new System.Drawing.Size(72, 22);
+            this.TEXT6.TabIndex = 40;
+            this.TEXT6.Text = "ساعت:";
+            this.TEXT6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // c405b7accdc022b540414e548fa1389fa
+            // LRLTXT4
             // 
-            this.c405b7accdc022b540414e548fa1389fa.AutoSize = true;
-            this.c405b7accdc022b540414e548fa1389fa.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.c405b7accdc022b540414e548fa1389fa.ForeColor = System.Drawing.Color.Gray;
-            this.c405b7accdc022b540414e548fa1389fa.Location = new System.Drawing.Point(899, 15);
-            this.c405b7accdc022b540414e548fa1389fa.Name = "c405b7accdc022b540414e548fa1389fa";
-            this.c405b7accdc022b540414e548fa1389fa.Size = new System.Drawing.Size(88, 16);
-            this.c405b7accdc022b540414e548fa1389fa.TabIndex = 42;
-            this.c405b7accdc022b540414e548fa1389fa.Text = "فاکتور فروش";
+            this.LRLTXT4.AutoSize = true;
+            this.LRLTXT4.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LRLTXT4.ForeColor = System.Drawing.Color.Gray;
+            this.LRLTXT4.Location = new System.Drawing.Point(899, 15);
+            this.LRLTXT4.Name = "c405b7accdc022b540414e548fa1389fa";
+            this.LRLTXT4.Size = new System.Drawing.Size(88, 16);
+            this.LRLTXT4.TabIndex = 42;
+            this.LRLTXT4.Text = "فاکتور فروش";
             // 
-            // c2ebd995887bb7269c289a02226145b45
+            // label2
             // 
-            this.c2ebd995887bb7269c289a02226145b45.Font = new System.Drawing.Font("B Nazanin", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.c2ebd995887bb7269c289a02226145b45.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(8)))), ((int)(((byte)(31)))));
-            this.c2ebd995887bb7269c289a02226145b45.Location = new System.Drawing.Point(940, 4);
-            this.c2ebd995887bb7269c289a02226145b45.Name = "c2ebd995887bb7269c289a02226145b45";
-            this.c2ebd995887bb7269c289a02226145b45.Size = new System.Drawing.Size(47, 29);
-            this.c2ebd995887bb7269c289a02226145b45.TabIndex = 43;
-            this.c2ebd995887bb7269c289a02226145b45.Text = "خودن";
-            this.c2ebd995887bb7269c289a02226145b45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label2.Font = new System.Drawing.Font("B Nazanin", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(8)))), ((int)(((byte)(31)))));
+            this.label2.Location = new System.Drawing.Point(940, 4);
+            this.label2.Name = "c2ebd995887bb7269c289a02226145b45";
+            this.label2.Size = new System.Drawing.Size(47, 29);
+            this.label2.TabIndex = 43;
+            this.label2.Text = "خودن";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // cbc2a5f60bc80311dc1951dab2799019f
+            // LBLAFZILI
             // 
-            this.cbc2a5f60bc80311dc1951dab2799019f.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.cbc2a5f60bc80311dc1951dab2799019f.AutoSize = true;
-            this.cbc2a5f60bc80311dc1951dab2799019f.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cbc2a5f60bc80311dc1951dab2799019f.ForeColor = System.Drawing.Color.Gray;
-            this.cbc2a5f60bc80311dc1951dab2799019f.Location = new System.Drawing.Point(3, 3);
-            this.cbc2a5f60bc80311dc1951dab2799019f.Name = "cbc2a5f60bc80311dc1951dab2799019f";
-            this.cbc2a5f60bc80311dc1951dab2799019f.Size = new System.Drawing.Size(34, 16);
-            this.cbc2a5f60bc80311dc1951dab2799019f.TabIndex = 3;
-            this.cbc2a5f60bc80311dc1951dab2799019f.Text = "انبار";
+            this.LBLAFZILI.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
+            this.LBLAFZILI.AutoSize = true;
+            this.LBLAFZILI.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LBLAFZILI.ForeColor = System.Drawing.Color.Gray;
+            this.LBLAFZILI.Location = new System.Drawing.Point(3, 3);
+            this.LBLAFZILI.Name = "cbc2a5f60bc80311dc1951dab2799019f";
+            this.LBLAFZILI.Size = new System.Drawing.Size(34, 16);
+            this.LBLAFZILI.TabIndex = 3;
+            this.LBLAFZILI.Text = "انبار";
             // 
-            // cdecada9c4aff11cb89b984400f6131c9
+            // TEXT5
             // 
-            this.cdecada9c4aff11cb89b984400f6131c9.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.cdecada9c4aff11cb89b984400f6131c9.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.cdecada9c4aff11cb89b984400f6131c9.Location = new System.Drawing.Point(219, 10);
-            this.cdecada9c4aff11cb89b984400f6131c9.Name = "cdecada9c4aff11cb89b984400f6131c9";
-            this.cdecada9c4aff11cb89b984400f6131c9.OriginalChange = false;
-            this.cdecada9c4aff11cb89b984400f6131c9.Size = new System.Drawing.Size(144, 22);
-            this.cdecada9c4aff11cb89b984400f6131c9.TabIndex = 30;
-            this.cdecada9c4aff11cb89b984400f6131c9.Text = "جابجائی قلم";
-            this.cdecada9c4aff11cb89b984400f6131c9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.TEXT5.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.TEXT5.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.TEXT5.Location = new System.Drawing.Point(219, 10);
+            this.TEXT5.Name = "cdecada9c4aff11cb89b984400f6131c9";
+            this.TEXT5.OriginalChange = false;
+            this.TEXT5.Size = new System.Drawing.Size(144, 22);
+            this.TEXT5.TabIndex = 30;
+            this.TEXT5.Text = "جابجائی قلم";
+            this.TEXT5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // c5142a7e1b558a572df0b5513552db8d5
+            // DG
             // 
-            this.c5142a7e1b558a572df0b5513552db8d5.AllowUserToAddRows = false;
-            this.c5142a7e1b558a572df0b5513552db8d5.AllowUserToDeleteRows = false;
-            this.c5142a7e1b558a572df0b5513552db8d5.AllowUserToResizeRows = false;
+            this.DG.AllowUserToAddRows = false;
+            this.DG.AllowUserToDeleteRows = false;
+            this.DG.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.Black;
-            this.c5142a7e1b558a572df0b5513552db8d5.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.c5142a7e1b558a572df0b5513552db8d5.BackgroundColor = System.Drawing.Color.WhiteSmoke;
-            this.c5142a7e1b558a572df0b5513552db8d5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.c5142a7e1b558a572df0b5513552db8d5.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            this.DG.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.DG.BackgroundColor = System.Drawing.Color.WhiteSmoke;
+            this.DG.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.DG.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
             dataGridViewCellStyle2.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -494,606 +494,606 @@ namespace FentaTec
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.c5142a7e1b558a572df0b5513552db8d5.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.c5142a7e1b558a572df0b5513552db8d5.ColumnHeadersHeight = 27;
-            this.c5142a7e1b558a572df0b5513552db8d5.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.c8c283792567df8cb5c999ab1393dae98,
-            this.ccd0724f8bb5affb7f70fac5624ca39b1,
-            this.cc5a5fe5f7a0108eb951ae827dcc5ca02,
-            this.c293e0cae76c3e4d69a2556611adf9f7d,
-            this.c558892a0d09f9594ccc698821b33adc4,
-            this.cff1f215dca2762979e9385d1e6785e03,
-            this.cd85ca7b22c3c769224f7d4dda0ad214a,
-            this.c04d6cad35eb3ab9e5ee742a18bf91178,
-            this.ca36c1d00d124daa60096ed02d5491146});
-            this.c5142a7e1b558a572df0b5513552db8d5.Cursor = System.Windows.Forms.Cursors.Default;
-            this.c5142a7e1b558a572df0b5513552db8d5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c5142a7e1b558a572df0b5513552db8d5.EnableHeadersVisualStyles = false;
-            this.c5142a7e1b558a572df0b5513552db8d5.GridColor = System.Drawing.Color.WhiteSmoke;
-            this.c5142a7e1b558a572df0b5513552db8d5.Location = new System.Drawing.Point(0, 122);
-            this.c5142a7e1b558a572df0b5513552db8d5.MultiSelect = false;
-            this.c5142a7e1b558a572df0b5513552db8d5.Name = "cd1f76dec20ccc54e196301d4ae6f4944";
-            this.c5142a7e1b558a572df0b5513552db8d5.ReadOnly = true;
-            this.c5142a7e1b558a572df0b5513552db8d5.RowHeadersVisible = false;
+            this.DG.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.DG.ColumnHeadersHeight = 27;
+            this.DG.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.CODECOL,
+            this.KALACODECOL,
+            this.NAMECOL,
+            this.SNAMECOL,
+            this.TEDADCOL,
+            this.VAZANCOL,
+            this.VAZANKOLCOL,
+            this.FormCol,
+            this.EditFormCol});
+            this.DG.Cursor = System.Windows.Forms.Cursors.Default;
+            this.DG.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.DG.EnableHeadersVisualStyles = false;
+            this.DG.GridColor = System.Drawing.Color.WhiteSmoke;
+            this.DG.Location = new System.Drawing.Point(0, 122);
+            this.DG.MultiSelect = false;
+            this.DG.Name = "cd1f76dec20ccc54e196301d4ae6f4944";
+            this.DG.ReadOnly = true;
+            this.DG.RowHeadersVisible = false;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
-            this.c5142a7e1b558a572df0b5513552db8d5.RowsDefaultCellStyle = dataGridViewCellStyle3;
-            this.c5142a7e1b558a572df0b5513552db8d5.RowTemplate.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomCenter;
-            this.c5142a7e1b558a572df0b5513552db8d5.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(70)))), ((int)(((byte)(70)))));
-            this.c5142a7e1b558a572df0b5513552db8d5.RowTemplate.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.White;
-            this.c5142a7e1b558a572df0b5513552db8d5.RowTemplate.Height = 24;
-            this.c5142a7e1b558a572df0b5513552db8d5.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.c5142a7e1b558a572df0b5513552db8d5.ShowCellToolTips = false;
-            this.c5142a7e1b558a572df0b5513552db8d5.Size = new System.Drawing.Size(992, 239);
-            this.c5142a7e1b558a572df0b5513552db8d5.TabIndex = 3;
-            this.c5142a7e1b558a572df0b5513552db8d5.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c6febb4d67592e2421203add52878f671);
-            this.c5142a7e1b558a572df0b5513552db8d5.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c3a702b81da38d5bedee02eb9f5c7204e);
-            this.c5142a7e1b558a572df0b5513552db8d5.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.cf5dd66f3ec12587bb7e321e56b1f5dd4);
+            this.DG.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.DG.RowTemplate.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomCenter;
+            this.DG.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(70)))), ((int)(((byte)(70)))));
+            this.DG.RowTemplate.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.White;
+            this.DG.RowTemplate.Height = 24;
+            this.DG.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.DG.ShowCellToolTips = false;
+            this.DG.Size = new System.Drawing.Size(992, 239);
+            this.DG.TabIndex = 3;
+            this.DG.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c6febb4d67592e2421203add52878f671);
+            this.DG.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c3a702b81da38d5bedee02eb9f5c7204e);
+            this.DG.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.cf5dd66f3ec12587bb7e321e56b1f5dd4);
             // 
-            // c8c283792567df8cb5c999ab1393dae98
+            // CODECOL
             // 
-            this.c8c283792567df8cb5c999ab1393dae98.HeaderText = "سند";
-            this.c8c283792567df8cb5c999ab1393dae98.Name = "_col_doc_cl_id";
-            this.c8c283792567df8cb5c999ab1393dae98.ReadOnly = true;
-            this.c8c283792567df8cb5c999ab1393dae98.Visible = false;
+            this.CODECOL.HeaderText = "سند";
+            this.CODECOL.Name = "_col_doc_cl_id";
+            this.CODECOL.ReadOnly = true;
+            this.CODECOL.Visible = false;
             // 
-            // ccd0724f8bb5affb7f70fac5624ca39b1
+            // KALACODECOL
             // 
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ccd0724f8bb5affb7f70fac5624ca39b1.DefaultCellStyle = dataGridViewCellStyle4;
-            this.ccd0724f8bb5affb7f70fac5624ca39b1.FillWeight = 110F;
-            this.ccd0724f8bb5affb7f70fac5624ca39b1.HeaderText = "شرح کالا";
-            this.ccd0724f8bb5affb7f70fac5624ca39b1.Name = "_cll_kala";
-            this.ccd0724f8bb5affb7f70fac5624ca39b1.ReadOnly = true;
-            this.ccd0724f8bb5affb7f70fac5624ca39b1.Width = 200;
+            this.KALACODECOL.DefaultCellStyle = dataGridViewCellStyle4;
+            this.KALACODECOL.FillWeight = 110F;
+            this.KALACODECOL.HeaderText = "شرح کالا";
+            this.KALACODECOL.Name = "_cll_kala";
+            this.KALACODECOL.ReadOnly = true;
+            this.KALACODECOL.Width = 200;
             // 
-            // cc5a5fe5f7a0108eb951ae827dcc5ca02
+            // NAMECOL
             // 
             dataGridViewCellStyle5.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cc5a5fe5f7a0108eb951ae827dcc5ca02.DefaultCellStyle = dataGridViewCellStyle5;
-            this.cc5a5fe5f7a0108eb951ae827dcc5ca02.FillWeight = 90F;
-            this.cc5a5fe5f7a0108eb951ae827dcc5ca02.HeaderText = "واحد2";
-            this.cc5a5fe5f7a0108eb951ae827dcc5ca02.Name = "Column2";
-            this.cc5a5fe5f7a0108eb951ae827dcc5ca02.ReadOnly = true;
-            this.cc5a5fe5f7a0108eb951ae827dcc5ca02.Width = 50;
+            this.NAMECOL.DefaultCellStyle = dataGridViewCellStyle5;
+            this.NAMECOL.FillWeight = 90F;
+            this.NAMECOL.HeaderText = "واحد2";
+            this.NAMECOL.Name = "Column2";
+            this.NAMECOL.ReadOnly = true;
+            this.NAMECOL.Width = 50;
             // 
-            // c293e0cae76c3e4d69a2556611adf9f7d
+            // SNAMECOL
             // 
             dataGridViewCellStyle6.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle6.ForeColor = System.Drawing.Color.Maroon;
-            this.c293e0cae76c3e4d69a2556611adf9f7d.DefaultCellStyle = dataGridViewCellStyle6;
-            this.c293e0cae76c3e4d69a2556611adf9f7d.FillWeight = 90F;
-            this.c293e0cae76c3e4d69a2556611adf9f7d.HeaderText = "تعداد2";
-            this.c293e0cae76c3e4d69a2556611adf9f7d.Name = "_col_cnt0";
-            this.c293e0cae76c3e4d69a2556611adf9f7d.ReadOnly = true;
-            this.c293e0cae76c3e4d69a2556611adf9f7d.Width = 50;
+            this.SNAMECOL.DefaultCellStyle = dataGridViewCellStyle6;
+            this.SNAMECOL.FillWeight = 90F;
+            this.SNAMECOL.HeaderText = "تعداد2";
+            this.SNAMECOL.Name = "_col_cnt0";
+            this.SNAMECOL.ReadOnly = true;
+            this.SNAMECOL.Width = 50;
             // 
-            // c558892a0d09f9594ccc698821b33adc4
+            // TEDADCOL
             // 
             dataGridViewCellStyle7.ForeColor = System.Drawing.Color.Green;
-            this.c558892a0d09f9594ccc698821b33adc4.DefaultCellStyle = dataGridViewCellStyle7;
-            this.c558892a0d09f9594ccc698821b33adc4.FillWeight = 90F;
-            this.c558892a0d09f9594ccc698821b33adc4.HeaderText = "مقدار1";
-            this.c558892a0d09f9594ccc698821b33adc4.Name = "Column1";
-            this.c558892a0d09f9594ccc698821b33adc4.ReadOnly = true;
-            this.c558892a0d09f9594ccc698821b33adc4.Width = 50;
+            this.TEDADCOL.DefaultCellStyle = dataGridViewCellStyle7;
+            this.TEDADCOL.FillWeight = 90F;
+            this.TEDADCOL.HeaderText = "مقدار1";
+            this.TEDADCOL.Name = "Column1";
+            this.TEDADCOL.ReadOnly = true;
+            this.TEDADCOL.Width = 50;
             // 
-            // cff1f215dca2762979e9385d1e6785e03
+            // VAZANCOL
             // 
-            this.cff1f215dca2762979e9385d1e6785e03.HeaderText = "قیمت نهایی";
-            this.cff1f215dca2762979e9385d1e6785e03.Name = "Column23";
-            this.cff1f215dca2762979e9385d1e6785e03.ReadOnly = true;
-            this.cff1f215dca2762979e9385d1e6785e03.Visible = false;
+            this.VAZANCOL.HeaderText = "قیمت نهایی";
+            this.VAZANCOL.Name = "Column23";
+            this.VAZANCOL.ReadOnly = true;
+            this.VAZANCOL.Visible = false;
             // 
-            // cd85ca7b22c3c769224f7d4dda0ad214a
+            // VAZANKOLCOL
             // 
             dataGridViewCellStyle8.Font = new System.Drawing.Font("B Nazanin", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle8.Format = "N0";
             dataGridViewCellStyle8.NullValue = null;
-            this.cd85ca7b22c3c769224f7d4dda0ad214a.DefaultCellStyle = dataGridViewCellStyle8;
-            this.cd85ca7b22c3c769224f7d4dda0ad214a.FillWeight = 120F;
-            this.cd85ca7b22c3c769224f7d4dda0ad214a.HeaderText = "مبلغ واحد";
-            this.cd85ca7b22c3c769224f7d4dda0ad214a.Name = "Column3";
-            this.cd85ca7b22c3c769224f7d4dda0ad214a.ReadOnly = true;
-            this.cd85ca7b22c3c769224f7d4dda0ad214a.Width = 80;
+            this.VAZANKOLCOL.DefaultCellStyle = dataGridViewCellStyle8;
+            this.VAZANKOLCOL.FillWeight = 120F;
+            this.VAZANKOLCOL.HeaderText = "مبلغ واحد";
+            this.VAZANKOLCOL.Name = "Column3";
+            this.VAZANKOLCOL.ReadOnly = true;
+            this.VAZANKOLCOL.Width = 80;
             // 
-            // c04d6cad35eb3ab9e5ee742a18bf91178
+            // FormCol
             // 
             dataGridViewCellStyle9.Font = new System.Drawing.Font("B Nazanin", 9.75F);
             dataGridViewCellStyle9.Format = "N0";
             dataGridViewCellStyle9.NullValue = null;
-            this.c04d6cad35eb3ab9e5ee742a18bf91178.DefaultCellStyle = dataGridViewCellStyle9;
-            this.c04d6cad35eb3ab9e5ee742a18bf91178.FillWeight = 90F;
-            this.c04d6cad35eb3ab9e5ee742a18bf91178.HeaderText = "جمع";
-            this.c04d6cad35eb3ab9e5ee742a18bf91178.Name = "Column4";
-            this.c04d6cad35eb3ab9e5ee742a18bf91178.ReadOnly = true;
-            this.c04d6cad35eb3ab9e5ee742a18bf91178.Width = 80;
+            this.FormCol.DefaultCellStyle = dataGridViewCellStyle9;
+            this.FormCol.FillWeight = 90F;
+            this.FormCol.HeaderText = "جمع";
+            this.FormCol.Name = "Column4";
+            this.FormCol.ReadOnly = true;
+            this.FormCol.Width = 80;
             // 
-            // ca36c1d00d124daa60096ed02d5491146
+            // EditFormCol
             // 
             dataGridViewCellStyle10.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ca36c1d00d124daa60096ed02d5491146.DefaultCellStyle = dataGridViewCellStyle10;
-            this.ca36c1d00d124daa60096ed02d5491146.FillWeight = 90F;
-            this.ca36c1d00d124daa60096ed02d5491146.HeaderText = "کا سبد";
-            this.ca36c1d00d124daa60096ed02d5491146.Name = "ColumnA";
-            this.ca36c1d00d124daa60096ed02d5491146.ReadOnly = true;
-            this.ca36c1d00d124daa60096ed02d5491146.Width = 140;
+            this.EditFormCol.DefaultCellStyle = dataGridViewCellStyle10;
+            this.EditFormCol.FillWeight = 90F;
+            this.EditFormCol.HeaderText = "کا سبد";
+            this.EditFormCol.Name = "ColumnA";
+            this.EditFormCol.ReadOnly = true;
+            this.EditFormCol.Width = 140;
             // 
-            // c1b0114c5e597d7c774c5f7d955388c00
+            // LBLTAKH
             // 
-            this.c1b0114c5e597d7c774c5f7d955388c00._showBorder = true;
-            this.c1b0114c5e597d7c774c5f7d955388c00.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
+            this.LBLTAKH._showBorder = true;
+            this.LBLTAKH.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
             | System.Windows.Forms.AnchorStyles.Left));
-            this.c1b0114c5e597d7c774c5f7d955388c00.AutoCamplate = false;
-            this.c1b0114c5e597d7c774c5f7d955388c00.BackColor = System.Drawing.Color.White;
-            this.c1b0114c5e597d7c774c5f7d955388c00.BorderColor = System.Drawing.Color.Silver;
-            this.c1b0114c5e597d7c774c5f7d955388c00.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.c1b0114c5e597d7c774c5f7d955388c00.Enabled = false;
-            this.c1b0114c5e597d7c774c5f7d955388c00.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.c1b0114c5e597d7c774c5f7d955388c00.ForeColor = System.Drawing.Color.Gray;
-            this.c1b0114c5e597d7c774c5f7d955388c00.Location = new System.Drawing.Point(12, 56);
-            this.c1b0114c5e597d7c774c5f7d955388c00.Name = "_txt_DocDt";
-            this.c1b0114c5e597d7c774c5f7d955388c00.OriginalChange = false;
-            this.c1b0114c5e597d7c774c5f7d955388c00.ReadOnly = true;
-            this.c1b0114c5e597d7c774c5f7d955388c00.ShowSeparator = false;
-            this.c1b0114c5e597d7c774c5f7d955388c00.Size = new System.Drawing.Size(140, 22);
-            this.c1b0114c5e597d7c774c5f7d955388c00.SmallSize = false;
-            this.c1b0114c5e597d7c774c5f7d955388c00.TabIndex = 44;
-            this.c1b0114c5e597d7c774c5f7d955388c00.TabStop = true;
-            this.c1b0114c5e597d7c774c5f7d955388c00.Text = "0";
-            this.c1b0114c5e597d7c774c5f7d955388c00.TextChanged += new System.EventHandler(this.c7f65871c61a883a072f069438a4082a8);
+            this.LBLTAKH.AutoCamplate = false;
+            this.LBLTAKH.BackColor = System.Drawing.Color.White;
+            this.LBLTAKH.BorderColor = System.Drawing.Color.Silver;
+            this.LBLTAKH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.LBLTAKH.Enabled = false;
+            this.LBLTAKH.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.LBLTAKH.ForeColor = System.Drawing.Color.Gray;
+            this.LBLTAKH.Location = new System.Drawing.Point(12, 56);
+            this.LBLTAKH.Name = "_txt_DocDt";
+            this.LBLTAKH.OriginalChange = false;
+            this.LBLTAKH.ReadOnly = true;
+            this.LBLTAKH.ShowSeparator = false;
+            this.LBLTAKH.Size = new System.Drawing.Size(140, 22);
+            this.LBLTAKH.SmallSize = false;
+            this.LBLTAKH.TabIndex = 44;
+            this.LBLTAKH.TabStop = true;
+            this.LBLTAKH.Text = "0";
+            this.LBLTAKH.TextChanged += new System.EventHandler(this.c7f65871c61a883a072f069438a4082a8);
             // 
-            // c56fa0820618d44a28c4378c69ba144f8
+            // panel46
             // 
-            this.c56fa0820618d44a28c4378c69ba144f8.BackColor = System.Drawing.Color.White;
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.c5e0abcd7b29ff8fa96f8944ed471a7f5);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cdcc4cb8abee02369c4d8ef2dc42cd2d4);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cbe4e091aa8a6d00e40bd3652c550d939);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.c84ddb1a4148f27b513ed6132b5c34615);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.c9b7a5d5b835fdf17292d76d1b9f89445);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cebcab948961e8f7df4ae68d153824af3);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.c7d793906c89cec0a47302e9d16ff3805);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.c00c41aab88041626bd455e76d19d555f);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.c1b0114c5e597d7c774c5f7d955388c00);
-            this.c56fa0820618d44a28c4378c69ba144f8.Controls.Add(this.cdbf68aa0b5993bf1b2cc5b43784b800d);
-            this.c56fa0820618d44a28c4378c69ba144f8.Dock = System.Windows.Forms.DockStyle.Top;
-            this.c56fa0820618d44a28c4378c69ba144f8.Location = new System.Drawing.Point(0, 44);
-            this.c56fa0820618d44a28c4378c69ba144f8.Name = "c56fa0820618d44a28c4378c69ba144f8";
-            this.c56fa0820618d44a28c4378c69ba144f8.Size = new System.Drawing.Size(992, 78);
-            this.c56fa0820618d44a28c4378c69ba144f8.TabIndex = 45;
+            this.panel46.BackColor = System.Drawing.Color.White;
+            this.panel46.Controls.Add(this.BTNGIRANKALAJADID);
+            this.panel46.Controls.Add(this.button1);
+            this.panel46.Controls.Add(this.CmbNOEMOSHTARI);
+            this.panel46.Controls.Add(this.TextTedadKol);
+            this.panel46.Controls.Add(this.LBLJAM);
+            this.panel46.Controls.Add(this.LRLJam);
+            this.panel46.Controls.Add(this.lbTotalVazn);
+            this.panel46.Controls.Add(this.Text31);
+            this.panel46.Controls.Add(this.LBLTAKH);
+            this.panel46.Controls.Add(this.T15);
+            this.panel46.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel46.Location = new System.Drawing.Point(0, 44);
+            this.panel46.Name = "c56fa0820618d44a28c4378c69ba144f8";
+            this.panel46.Size = new System.Drawing.Size(992, 78);
+            this.panel46.TabIndex = 45;
             // 
-            // c5e0abcd7b29ff8fa96f8944ed471a7f5
+            // BTNGIRANKALAJADID
             // 
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.Location = new System.Drawing.Point(65, 53);
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.Name = "c5e0abcd7b29ff8fa96f8944ed471a7f5";
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.Size = new System.Drawing.Size(72, 22);
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.TabIndex = 56;
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.Text = "مشاهده رکورد";
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.UseVisualStyleBackColor = true;
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.Visible = false;
-            this.c5e0abcd7b29ff8fa96f8944ed471a7f5.Click += new System.EventHandler(this.c645050c4567be4ad856c90088abd8da4);
+            this.BTNGIRANKALAJADID.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BTNGIRANKALAJADID.Location = new System.Drawing.Point(65, 53);
+            this.BTNGIRANKALAJADID.Name = "c5e0abcd7b29ff8fa96f8944ed471a7f5";
+            this.BTNGIRANKALAJADID.Size = new System.Drawing.Size(72, 22);
+            this.BTNGIRANKALAJADID.TabIndex = 56;
+            this.BTNGIRANKALAJADID.Text = "مشاهده رکورد";
+            this.BTNGIRANKALAJADID.UseVisualStyleBackColor = true;
+            this.BTNGIRANKALAJADID.Visible = false;
+            this.BTNGIRANKALAJADID.Click += new System.EventHandler(this.c645050c4567be4ad856c90088abd8da4);
             // 
-            // cdcc4cb8abee02369c4d8ef2dc42cd2d4
+            // button1
             // 
-            this.cdcc4cb8abee02369c4d8ef2dc42cd2d4.Dock = System.Windows.Forms.DockStyle.Left;
-            this.cdcc4cb8abee02369c4d8ef2dc42cd2d4.Location = new System.Drawing.Point(429, 0);
-            this.cdcc4cb8abee02369c4d8ef2dc42cd2d4.Name = "cdcc4cb8abee02369c4d8ef2dc42cd2d4";
-            this.cdcc4cb8abee02369c4d8ef2dc42cd2d4.Size = new System.Drawing.Size(38, 37);
-            this.cdcc4cb8abee02369c4d8ef2dc42cd2d4.TabIndex = 52;
-            this.cdcc4cb8abee02369c4d8ef2dc42cd2d4.UseVisualStyleBackColor = true;
-            this.cdcc4cb8abee02369c4d8ef2dc42cd2d4.Click += new System.EventHandler(this.c58587b7fbc163b246ce4adc986295109);
+            this.button1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.button1.Location = new System.Drawing.Point(429, 0);
+            this.button1.Name = "cdcc4cb8abee02369c4d8ef2dc42cd2d4";
+            this.button1.Size = new System.Drawing.Size(38, 37);
+            this.button1.TabIndex = 52;
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.c58587b7fbc163b246ce4adc986295109);
             // 
-            // cbe4e091aa8a6d00e40bd3652c550d939
+            // CmbNOEMOSHTARI
             // 
-            this.cbe4e091aa8a6d00e40bd3652c550d939.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
+            this.CmbNOEMOSHTARI.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
             | System.Windows.Forms.AnchorStyles.Left));
-            this.cbe4e091aa8a6d00e40bd3652c550d939.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            this.cbe4e091aa8a6d00e40bd3652c550d939.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.cbe4e091aa8a6d00e40bd3652c550d939.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbe4e091aa8a6d00e40bd3652c550d939.Font = new System.Drawing.Font("B Nazanin", 9.75F);
-            this.cbe4e091aa8a6d00e40bd3652c550d939.ForeColor = System.Drawing.Color.Black;
-            this.cbe4e091aa8a6d00e40bd3652c550d939.FormattingEnabled = true;
-            this.cbe4e091aa8a6d00e40bd3652c550d939.Items.AddRange(new object[] {
+            this.CmbNOEMOSHTARI.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.CmbNOEMOSHTARI.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.CmbNOEMOSHTARI.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CmbNOEMOSHTARI.Font = new System.Drawing.Font("B Nazanin", 9.75F);
+            this.CmbNOEMOSHTARI.ForeColor = System.Drawing.Color.Black;
+            this.CmbNOEMOSHTARI.FormattingEnabled = true;
+            this.CmbNOEMOSHTARI.Items.AddRange(new object[] {
             "هرروز",
             "هر هفته"});
-            this.cbe4e091aa8a6d00e40bd3652c550d939.Location = new System.Drawing.Point(469, 24);
-            this.cbe4e091aa8a6d00e40bd3652c550d939.Name = "cbe4e091aa8a6d00e40bd3652c550d939";
-            this.cbe4e091aa8a6d00e40bd3652c550d939.OriginalChange = false;
-            this.cbe4e091aa8a6d00e40bd3652c550d939.Size = new System.Drawing.Size(131, 22);
-            this.cbe4e091aa8a6d00e40bd3652c550d939.TabIndex = 55;
+            this.CmbNOEMOSHTARI.Location = new System.Drawing.Point(469, 24);
+            this.CmbNOEMOSHTARI.Name = "cbe4e091aa8a6d00e40bd3652c550d939";
+            this.CmbNOEMOSHTARI.OriginalChange = false;
+            this.CmbNOEMOSHTARI.Size = new System.Drawing.Size(131, 22);
+            this.CmbNOEMOSHTARI.TabIndex = 55;
             // 
-            // c84ddb1a4148f27b513ed6132b5c34615
+            // TextTedadKol
             // 
-            this.c84ddb1a4148f27b513ed6132b5c34615.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.TextTedadKol.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.c84ddb1a4148f27b513ed6132b5c34615.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.c84ddb1a4148f27b513ed6132b5c34615.Location = new System.Drawing.Point(600, 25);
-            this.c84ddb1a4148f27b513ed6132b5c34615.Name = "c84ddb1a4148f27b513ed6132b5c34615";
-            this.c84ddb1a4148f27b513ed6132b5c34615.OriginalChange = false;
-            this.c84ddb1a4148f27b513ed6132b5c34615.Size = new System.Drawing.Size(388, 22);
-            this.c84ddb1a4148f27b513ed6132b5c34615.TabIndex = 54;
-            this.c84ddb1a4148f27b513ed6132b5c34615.Text = "دریافت فایل اکسل همسان فروشگاه";
-            this.c84ddb1a4148f27b513ed6132b5c34615.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.TextTedadKol.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.TextTedadKol.Location = new System.Drawing.Point(600, 25);
+            this.TextTedadKol.Name = "c84ddb1a4148f27b513ed6132b5c34615";
+            this.TextTedadKol.OriginalChange = false;
+            this.TextTedadKol.Size = new System.Drawing.Size(388, 22);
+            this.TextTedadKol.TabIndex = 54;
+            this.TextTedadKol.Text = "دریافت فایل اکسل همسان فروشگاه";
+            this.TextTedadKol.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // c9b7a5d5b835fdf17292d76d1b9f89445
+            // LBLJAM
             // 
-            this.c9b7a5d5b835fdf17292d76d1b9f89445._showBorder = true;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
+            this.LBLJAM._showBorder = true;
+            this.LBLJAM.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
             | System.Windows.Forms.AnchorStyles.Left));
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.AutoCamplate = false;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.BackColor = System.Drawing.Color.White;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.BorderColor = System.Drawing.Color.Silver;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.Enabled = false;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.ForeColor = System.Drawing.Color.Gray;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.Location = new System.Drawing.Point(156, 56);
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.Name = "cba287e9abf856e3a744f15347bdaf605";
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.OriginalChange = false;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.ReadOnly = true;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.ShowSeparator = false;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.Size = new System.Drawing.Size(203, 22);
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.SmallSize = false;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.TabIndex = 43;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.TabStop = true;
-            this.c9b7a5d5b835fdf17292d76d1b9f89445.Text = "1394/11/23- 1:46:41 ب.ظ";
+            this.LBLJAM.AutoCamplate = false;
+            this.LBLJAM.BackColor = System.Drawing.Color.White;
+            this.LBLJAM.BorderColor = System.Drawing.Color.Silver;
+            this.LBLJAM.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.LBLJAM.Enabled = false;
+            this.LBLJAM.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.LBLJAM.ForeColor = System.Drawing.Color.Gray;
+            this.LBLJAM.Location = new System.Drawing.Point(156, 56);
+            this.LBLJAM.Name = "cba287e9abf856e3a744f15347bdaf605";
+            this.LBLJAM.OriginalChange = false;
+            this.LBLJAM.ReadOnly = true;
+            this.LBLJAM.ShowSeparator = false;
+            this.LBLJAM.Size = new System.Drawing.Size(203, 22);
+            this.LBLJAM.SmallSize = false;
+            this.LBLJAM.TabIndex = 43;
+            this.LBLJAM.TabStop = true;
+            this.LBLJAM.Text = "1394/11/23- 1:46:41 ب.ظ";
             // 
-            // cebcab948961e8f7df4ae68d153824af3
+            // LRLJam
             // 
-            this.cebcab948961e8f7df4ae68d153824af3._showBorder = true;
-            this.cebcab948961e8f7df4ae68d153824af3.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
+            this.LRLJam._showBorder = true;
+            this.LRLJam.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
             | System.Windows.Forms.AnchorStyles.Left));
-            this.cebcab948961e8f7df4ae68d153824af3.AutoCamplate = false;
-            this.cebcab948961e8f7df4ae68d153824af3.BackColor = System.Drawing.Color.White;
-            this.cebcab948961e8f7df4ae68d153824af3.BorderColor = System.Drawing.Color.Silver;
-            this.cebcab948961e8f7df4ae68d153824af3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cebcab948961e8f7df4ae68d153824af3.Enabled = false;
-            this.cebcab948961e8f7df4ae68d153824af3.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.cebcab948961e8f7df4ae68d153824af3.ForeColor = System.Drawing.Color.Gray;
-            this.cebcab948961e8f7df4ae68d153824af3.Location = new System.Drawing.Point(771, 55);
-            this.cebcab948961e8f7df4ae68d153824af3.Name = "c484b597e3cbfe42220c6104d34d41506";
-            this.cebcab948961e8f7df4ae68d153824af3.OriginalChange = false;
-            this.cebcab948961e8f7df4ae68d153824af3.ReadOnly = true;
-            this.cebcab948961e8f7df4ae68d153824af3.ShowSeparator = false;
-            this.cebcab948961e8f7df4ae68d153824af3.Size = new System.Drawing.Size(216, 22);
-            this.cebcab948961e8f7df4ae68d153824af3.SmallSize = false;
-            this.cebcab948961e8f7df4ae68d153824af3.TabIndex = 51;
-            this.cebcab948961e8f7df4ae68d153824af3.TabStop = true;
-            this.cebcab948961e8f7df4ae68d153824af3.Text = "0";
-            this.cebcab948961e8f7df4ae68d153824af3.TextChanged += new System.EventHandler(this.cc6df8295def26e7f73dbbc8983f9b557);
+            this.LRLJam.AutoCamplate = false;
+            this.LRLJam.BackColor = System.Drawing.Color.White;
+            this.LRLJam.BorderColor = System.Drawing.Color.Silver;
+            this.LRLJam.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.LRLJam.Enabled = false;
+            this.LRLJam.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.LRLJam.ForeColor = System.Drawing.Color.Gray;
+            this.LRLJam.Location = new System.Drawing.Point(771, 55);
+            this.LRLJam.Name = "c484b597e3cbfe42220c6104d34d41506";
+            this.LRLJam.OriginalChange = false;
+            this.LRLJam.ReadOnly = true;
+            this.LRLJam.ShowSeparator = false;
+            this.LRLJam.Size = new System.Drawing.Size(216, 22);
+            this.LRLJam.SmallSize = false;
+            this.LRLJam.TabIndex = 51;
+            this.LRLJam.TabStop = true;
+            this.LRLJam.Text = "0";
+            this.LRLJam.TextChanged += new System.EventHandler(this.cc6df8295def26e7f73dbbc8983f9b557);
             // 
-            // c7d793906c89cec0a47302e9d16ff3805
+            // lbTotalVazn
             // 
-            this.c7d793906c89cec0a47302e9d16ff3805.BackColor = System.Drawing.Color.Orange;
-            this.c7d793906c89cec0a47302e9d16ff3805.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.c7d793906c89cec0a47302e9d16ff3805.Font = new System.Drawing.Font("B Koodak", 9.75F);
-            this.c7d793906c89cec0a47302e9d16ff3805.ForeColor = System.Drawing.Color.Black;
-            this.c7d793906c89cec0a47302e9d16ff3805.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.c7d793906c89cec0a47302e9d16ff3805.Location = new System.Drawing.Point(907, 22);
-            this.c7d793906c89cec0a47302e9d16ff3805.Name = "c051d0428032188fddc85435ca0e901fb";
-            this.c7d793906c89cec0a47302e9d16ff3805.Rounding = 2;
-            this.c7d793906c89cec0a47302e9d16ff3805.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R;
-            this.c7d793906c89cec0a47302e9d16ff3805.ShortcutText = "Ctrl+R";
-            this.c7d793906c89cec0a47302e9d16ff3805.Size = new System.Drawing.Size(82, 26);
-            this.c7d793906c89cec0a47302e9d16ff3805.TabIndex = 53;
-            this.c7d793906c89cec0a47302e9d16ff3805.Text = "ریست";
-            this.c7d793906c89cec0a47302e9d16ff3805.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.c7d793906c89cec0a47302e9d16ff3805.Click += new System.EventHandler(this.c051d0428032188fddc85435ca0e901fb);
+            this.lbTotalVazn.BackColor = System.Drawing.Color.Orange;
+            this.lbTotalVazn.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lbTotalVazn.Font = new System.Drawing.Font("B Koodak", 9.75F);
+            this.lbTotalVazn.ForeColor = System.Drawing.Color.Black;
+            this.lbTotalVazn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbTotalVazn.Location = new System.Drawing.Point(907, 22);
+            this.lbTotalVazn.Name = "c051d0428032188fddc85435ca0e901fb";
+            this.lbTotalVazn.Rounding = 2;
+            this.lbTotalVazn.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R;
+            this.lbTotalVazn.ShortcutText = "Ctrl+R";
+            this.lbTotalVazn.Size = new System.Drawing.Size(82, 26);
+            this.lbTotalVazn.TabIndex = 53;
+            this.lbTotalVazn.Text = "ریست";
+            this.lbTotalVazn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbTotalVazn.Click += new System.EventHandler(this.c051d0428032188fddc85435ca0e901fb);
             // 
-            // c00c41aab88041626bd455e76d19d555f
+            // Text31
             // 
-            this.c00c41aab88041626bd455e76d19d555f.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.c00c41aab88041626bd455e76d19d555f.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.c00c41aab88041626bd455e76d19d555f.Location = new System.Drawing.Point(707, 45);
-            this.c00c41aab88041626bd455e76d19d555f.Name = "cfe27a29c85e1eb84a69c2dfdf6652301";
-            this.c00c41aab88041626bd455e76d19d555f.OriginalChange = false;
-            this.c00c41aab88041626bd455e76d19d555f.Size = new System.Drawing.Size(61, 22);
-            this.c00c41aab88041626bd455e76d19d555f.TabIndex = 46;
-            this.c00c41aab88041626bd455e76d19d555f.Text = "عملکرد:";
-            this.c00c41aab88041626bd455e76d19d555f.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Text31.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.Text31.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.Text31.Location = new System.Drawing.Point(707, 45);
+            this.Text31.Name = "cfe27a29c85e1eb84a69c2dfdf6652301";
+            this.Text31.OriginalChange = false;
+            this.Text31.Size = new System.Drawing.Size(61, 22);
+            this.Text31.TabIndex = 46;
+            this.Text31.Text = "عملکرد:";
+            this.Text31.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // cdbf68aa0b5993bf1b2cc5b43784b800d
+            // T15
             // 
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.Location = new System.Drawing.Point(697, 55);
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.Name = "cb372aee5f5eb9e55ebc64ed6f05bcc21";
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.OriginalChange = false;
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.Size = new System.Drawing.Size(71, 22);
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.TabIndex = 45;
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.Text = "ایجاد کننده:";
-            this.cdbf68aa0b5993bf1b2cc5b43784b800d.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.T15.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.T15.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.T15.Location = new System.Drawing.Point(697, 55);
+            this.T15.Name = "cb372aee5f5eb9e55ebc64ed6f05bcc21";
+            this.T15.OriginalChange = false;
+            this.T15.Size = new System.Drawing.Size(71, 22);
+            this.T15.TabIndex = 45;
+            this.T15.Text = "ایجاد کننده:";
+            this.T15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ce32a8d4cbdd08e9bd9754da22499d8ec
+            // pnlKala
             // 
-            this.ce32a8d4cbdd08e9bd9754da22499d8ec.Location = new System.Drawing.Point(754, 3);
-            this.ce32a8d4cbdd08e9bd9754da22499d8ec.Name = "c401d293548374f6971e257ce8c6c8491";
-            this.ce32a8d4cbdd08e9bd9754da22499d8ec.Size = new System.Drawing.Size(93, 37);
-            this.ce32a8d4cbdd08e9bd9754da22499d8ec.TabIndex = 1;
-            this.ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = false;
+            this.pnlKala.Location = new System.Drawing.Point(754, 3);
+            this.pnlKala.Name = "c401d293548374f6971e257ce8c6c8491";
+            this.pnlKala.Size = new System.Drawing.Size(93, 37);
+            this.pnlKala.TabIndex = 1;
+            this.pnlKala.Visible = false;
             // 
-            // c89a35b9f8cb2d0100809941dbb826872
+            // panel1
             // 
-            this.c89a35b9f8cb2d0100809941dbb826872.BackColor = System.Drawing.Color.White;
-            this.c89a35b9f8cb2d0100809941dbb826872.Controls.Add(this.c7ab8846be8ab562a15990a832d308313);
-            this.c89a35b9f8cb2d0100809941dbb826872.Controls.Add(this.c9e650a20303e82029b6ae636678672a8);
-            this.c89a35b9f8cb2d0100809941dbb826872.Dock = System.Windows.Forms.DockStyle.Top;
-            this.c89a35b9f8cb2d0100809941dbb826872.Location = new System.Drawing.Point(0, 122);
-            this.c89a35b9f8cb2d0100809941dbb826872.Name = "c89a35b9f8cb2d0100809941dbb826872";
-            this.c89a35b9f8cb2d0100809941dbb826872.Size = new System.Drawing.Size(992, 28);
-            this.c89a35b9f8cb2d0100809941dbb826872.TabIndex = 47;
-            this.c89a35b9f8cb2d0100809941dbb826872.Visible = false;
+            this.panel1.BackColor = System.Drawing.Color.White;
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.CmbNameBank);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 122);
+            this.panel1.Name = "c89a35b9f8cb2d0100809941dbb826872";
+            this.panel1.Size = new System.Drawing.Size(992, 28);
+            this.panel1.TabIndex = 47;
+            this.panel1.Visible = false;
             // 
-            // c7ab8846be8ab562a15990a832d308313
+            // label3
             // 
-            this.c7ab8846be8ab562a15990a832d308313.BackColor = System.Drawing.Color.Transparent;
-            this.c7ab8846be8ab562a15990a832d308313.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.c7ab8846be8ab562a15990a832d308313.ForeColor = System.Drawing.Color.Black;
-            this.c7ab8846be8ab562a15990a832d308313.Location = new System.Drawing.Point(35, 3);
-            this.c7ab8846be8ab562a15990a832d308313.Name = "cbfc337df63579f921b0bd48f76cb5f48";
-            this.c7ab8846be8ab562a15990a832d308313.Size = new System.Drawing.Size(612, 19);
-            this.c7ab8846be8ab562a15990a832d308313.TabIndex = 7;
-            this.c7ab8846be8ab562a15990a832d308313.Text = "فاکتور فروش";
-            this.c7ab8846be8ab562a15990a832d308313.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
+            this.label3.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.ForeColor = System.Drawing.Color.Black;
+            this.label3.Location = new System.Drawing.Point(35, 3);
+            this.label3.Name = "cbfc337df63579f921b0bd48f76cb5f48";
+            this.label3.Size = new System.Drawing.Size(612, 19);
+            this.label3.TabIndex = 7;
+            this.label3.Text = "فاکتور فروش";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // c9e650a20303e82029b6ae636678672a8
+            // CmbNameBank
             // 
-            this.c9e650a20303e82029b6ae636678672a8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.c9e650a20303e82029b6ae636678672a8.Controls.Add(this.cbb17b76d613de871776cc68de261d992);
-            this.c9e650a20303e82029b6ae636678672a8.Controls.Add(this.cdfd0085806ae4d2973220ac0ee93da87);
-            this.c9e650a20303e82029b6ae636678672a8.Controls.Add(this.cf1bab4fd5e599659648e234877c3ccf0);
-            this.c9e650a20303e82029b6ae636678672a8.Location = new System.Drawing.Point(0, 0);
-            this.c9e650a20303e82029b6ae636678672a8.Name = "cd5e81bf8398a53fb87004ea7fd3be70d";
-            this.c9e650a20303e82029b6ae636678672a8.Radius = (short)(150);
-            this.c9e650a20303e82029b6ae636678672a8.Size = new System.Drawing.Size(992, 28);
-            this.c9e650a20303e82029b6ae636678672a8.TabIndex = 0;
+            this.CmbNameBank.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.CmbNameBank.Controls.Add(this.txt_Account);
+            this.CmbNameBank.Controls.Add(this.T4);
+            this.CmbNameBank.Controls.Add(this.label4);
+            this.CmbNameBank.Location = new System.Drawing.Point(0, 0);
+            this.CmbNameBank.Name = "cd5e81bf8398a53fb87004ea7fd3be70d";
+            this.CmbNameBank.Radius = (short)(150);
+            this.CmbNameBank.Size = new System.Drawing.Size(992, 28);
+            this.CmbNameBank.TabIndex = 0;
             // 
-            // cbb17b76d613de871776cc68de261d992
+            // txt_Account
             // 
-            this.cbb17b76d613de871776cc68de261d992.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.cbb17b76d613de871776cc68de261d992.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.cbb17b76d613de871776cc68de261d992.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.cbb17b76d613de871776cc68de261d992.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Bold);
-            this.cbb17b76d613de871776cc68de261d992.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(45)))), ((int)(((byte)(45)))), ((int)(((byte)(45)))));
-            this.cbb17b76d613de871776cc68de261d992.Location = new System.Drawing.Point(35, 0);
-            this.cbb17b76d613de871776cc68de261d992.Name = "cfa6493ac0f7d6cca25887937a6dbca0e";
-            this.cbb17b76d613de871776cc68de261d992.Size = new System.Drawing.Size(720, 27);
-            this.cbb17b76d613de871776cc68de261d992.TabIndex = 0;
-            this.cbb17b76d613de871776cc68de261d992.TextChanged += new System.EventHandler(this.c66bbe0ad16c4ed2dcc0c9a318b2073a7);
+            this.txt_Account.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.txt_Account.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txt_Account.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txt_Account.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Bold);
+            this.txt_Account.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(45)))), ((int)(((byte)(45)))), ((int)(((byte)(45)))));
+            this.txt_Account.Location = new System.Drawing.Point(35, 0);
+            this.txt_Account.Name = "cfa6493ac0f7d6cca25887937a6dbca0e";
+            this.txt_Account.Size = new System.Drawing.Size(720, 27);
+            this.txt_Account.TabIndex = 0;
+            this.txt_Account.TextChanged += new System.EventHandler(this.c66bbe0ad16c4ed2dcc0c9a318b2073a7);
             // 
-            // cdfd0085806ae4d2973220ac0ee93da87
+            // T4
             // 
-            this.cdfd0085806ae4d2973220ac0ee93da87.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
-            this.cdfd0085806ae4d2973220ac0ee93da87.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cdfd0085806ae4d2973220ac0ee93da87.Dock = System.Windows.Forms.DockStyle.Right;
-            this.cdfd0085806ae4d2973220ac0ee93da87.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
-            this.cdfd0085806ae4d2973220ac0ee93da87.ForeColor = System.Drawing.Color.White;
-            this.cdfd0085806ae4d2973220ac0ee93da87.Image = global::FentaTec.Properties.Resources.Search_32;
-            this.cdfd0085806ae4d2973220ac0ee93da87.Location = new System.Drawing.Point(755, 0);
-            this.cdfd0085806ae4d2973220ac0ee93da87.Name = "c4a20cbdf02300cccd84dca24820d98a5";
-            this.cdfd0085806ae4d2973220ac0ee93da87.OriginalChange = false;
-            this.cdfd0085806ae4d2973220ac0ee93da87.Size = new System.Drawing.Size(41, 27);
-            this.cdfd0085806ae4d2973220ac0ee93da87.TabIndex = 1;
-            this.cdfd0085806ae4d2973220ac0ee93da87.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.cdfd0085806ae4d2973220ac0ee93da87.Click += new System.EventHandler(this.c4a20cbdf02300cccd84dca24820d98a5);
+            this.T4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
+            this.T4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.T4.Dock = System.Windows.Forms.DockStyle.Right;
+            this.T4.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold);
+            this.T4.ForeColor = System.Drawing.Color.White;
+            this.T4.Image = global::FentaTec.Properties.Resources.Search_32;
+            this.T4.Location = new System.Drawing.Point(755, 0);
+            this.T4.Name = "c4a20cbdf02300cccd84dca24820d98a5";
+            this.T4.OriginalChange = false;
+            this.T4.Size = new System.Drawing.Size(41, 27);
+            this.T4.TabIndex = 1;
+            this.T4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.T4.Click += new System.EventHandler(this.c4a20cbdf02300cccd84dca24820d98a5);
             // 
-            // cf1bab4fd5e599659648e234877c3ccf0
+            // label4
             // 
-            this.cf1bab4fd5e599659648e234877c3ccf0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.cf1bab4fd5e599659648e234877c3ccf0.Dock = System.Windows.Forms.DockStyle.Right;
-            this.cf1bab4fd5e599659648e234877c3ccf0.Location = new System.Drawing.Point(796, 0);
-            this.cf1bab4fd5e599659648e234877c3ccf0.Name = "c6c41024b8b5dc63fa964276c91d9388b";
-            this.cf1bab4fd5e599659648e234877c3ccf0.Size = new System.Drawing.Size(196, 28);
-            this.cf1bab4fd5e599659648e234877c3ccf0.TabIndex = 2;
+            this.label4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.label4.Dock = System.Windows.Forms.DockStyle.Right;
+            this.label4.Location = new System.Drawing.Point(796, 0);
+            this.label4.Name = "c6c41024b8b5dc63fa964276c91d9388b";
+            this.label4.Size = new System.Drawing.Size(196, 28);
+            this.label4.TabIndex = 2;
             // 
-            // cb3c2dac5a6fa3af09f08dcddce540bcf
+            // panel_TozihKarbarg
             // 
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.BackColor = System.Drawing.Color.White;
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.c8dbd335db0f8dfb796bbfbc09e3aeb55);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.cb973114299d29e3a66897fce65189ddd);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.c08e730cdc28b37fec3989db1e31e9dd0);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.c54a5a8bc77ad7f2fd7b09943b7ac38a3);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.c536323df4b921a243786c3e772df08cc);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.c86589521c09a949f4a8db237c95f4cea);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.ca5102bb52581d2ad56793a49b28c2054);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.cad640e867cc938ed21eb0172f01fee27);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.ced5b852d6808200d29c87a803311a450);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.c2542e39e225ca2fbec102ef2c8dac565);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(this.ceb21c170a595a17a5c0d69039e44b5c1);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Location = new System.Drawing.Point(0, 361);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Name = "cb3c2dac5a6fa3af09f08dcddce540bcf";
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Size = new System.Drawing.Size(992, 43);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.TabIndex = 48;
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.Visible = false;
+            this.panel_TozihKarbarg.BackColor = System.Drawing.Color.White;
+            this.panel_TozihKarbarg.Controls.Add(this.button2);
+            this.panel_TozihKarbarg.Controls.Add(this.BTNFIND_MOSHTARI);
+            this.panel_TozihKarbarg.Controls.Add(this.BTNFIND_TAFZILI);
+            this.panel_TozihKarbarg.Controls.Add(this.button3);
+            this.panel_TozihKarbarg.Controls.Add(this.TXT1);
+            this.panel_TozihKarbarg.Controls.Add(this.T17);
+            this.panel_TozihKarbarg.Controls.Add(this.T16);
+            this.panel_TozihKarbarg.Controls.Add(this.CmbJebhe);
+            this.panel_TozihKarbarg.Controls.Add(this.LBLJEBHE);
+            this.panel_TozihKarbarg.Controls.Add(this.LBLKARBAR);
+            this.panel_TozihKarbarg.Controls.Add(this.label5);
+            this.panel_TozihKarbarg.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel_TozihKarbarg.Location = new System.Drawing.Point(0, 361);
+            this.panel_TozihKarbarg.Name = "cb3c2dac5a6fa3af09f08dcddce540bcf";
+            this.panel_TozihKarbarg.Size = new System.Drawing.Size(992, 43);
+            this.panel_TozihKarbarg.TabIndex = 48;
+            this.panel_TozihKarbarg.Visible = false;
             // 
-            // c8dbd335db0f8dfb796bbfbc09e3aeb55
+            // button2
             // 
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.BackColor = System.Drawing.Color.Gainsboro;
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Font = new System.Drawing.Font("B Nazanin", 12F);
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Location = new System.Drawing.Point(328, 11);
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Name = "c5faa0ecf35f4a6816e060c450ce997e6";
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Radius = (short)(95);
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Size = new System.Drawing.Size(49, 21);
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.TabIndex = 7;
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.Text = "تکی";
-            this.c8dbd335db0f8dfb796bbfbc09e3aeb55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.button2.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            this.button2.BackColor = System.Drawing.Color.Gainsboro;
+            this.button2.Font = new System.Drawing.Font("B Nazanin", 12F);
+            this.button2.Location = new System.Drawing.Point(328, 11);
+            this.button2.Name = "c5faa0ecf35f4a6816e060c450ce997e6";
+            this.button2.Radius = (short)(95);
+            this.button2.Size = new System.Drawing.Size(49, 21);
+            this.button2.TabIndex = 7;
+            this.button2.Text = "تکی";
+            this.button2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // cb973114299d29e3a66897fce65189ddd
+            // BTNFIND_MOSHTARI
             // 
-            this.cb973114299d29e3a66897fce65189ddd.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.cb973114299d29e3a66897fce65189ddd.Font = new System.Drawing.Font("B Nazanin", 12F);
-            this.cb973114299d29e3a66897fce65189ddd.Location = new System.Drawing.Point(381, 2);
-            this.cb973114299d29e3a66897fce65189ddd.Name = "cc29cceb51feefaa32b0e18091e88f663";
-            this.cb973114299d29e3a66897fce65189ddd.Size = new System.Drawing.Size(55, 34);
-            this.cb973114299d29e3a66897fce65189ddd.TabIndex = 33;
-            this.cb973114299d29e3a66897fce65189ddd.Text = "عودت";
-            this.cb973114299d29e3a66897fce65189ddd.UseVisualStyleBackColor = true;
-            this.cb973114299d29e3a66897fce65189ddd.Click += new System.EventHandler(this.c806cce6e9a4df0950602c9b940d13004);
+            this.BTNFIND_MOSHTARI.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.BTNFIND_MOSHTARI.Font = new System.Drawing.Font("B Nazanin", 12F);
+            this.BTNFIND_MOSHTARI.Location = new System.Drawing.Point(381, 2);
+            this.BTNFIND_MOSHTARI.Name = "cc29cceb51feefaa32b0e18091e88f663";
+            this.BTNFIND_MOSHTARI.Size = new System.Drawing.Size(55, 34);
+            this.BTNFIND_MOSHTARI.TabIndex = 33;
+            this.BTNFIND_MOSHTARI.Text = "عودت";
+            this.BTNFIND_MOSHTARI.UseVisualStyleBackColor = true;
+            this.BTNFIND_MOSHTARI.Click += new System.EventHandler(this.c806cce6e9a4df0950602c9b940d13004);
             // 
-            // c08e730cdc28b37fec3989db1e31e9dd0
+            // BTNFIND_TAFZILI
             // 
-            this.c08e730cdc28b37fec3989db1e31e9dd0.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.c08e730cdc28b37fec3989db1e31e9dd0.Font = new System.Drawing.Font("B Nazanin", 12F);
-            this.c08e730cdc28b37fec3989db1e31e9dd0.Location = new System.Drawing.Point(436, 2);
-            this.c08e730cdc28b37fec3989db1e31e9dd0.Name = "cca5753623d57afd2fc31c80e0dfd3f63";
-            this.c08e730cdc28b37fec3989db1e31e9dd0.Size = new System.Drawing.Size(55, 34);
-            this.c08e730cdc28b37fec3989db1e31e9dd0.TabIndex = 34;
-            this.c08e730cdc28b37fec3989db1e31e9dd0.Text = "حذف";
-            this.c08e730cdc28b37fec3989db1e31e9dd0.UseVisualStyleBackColor = true;
-            this.c08e730cdc28b37fec3989db1e31e9dd0.Click += new System.EventHandler(this.cef916282dc9ddb0ce8f3d7db0c7fda7c);
+            this.BTNFIND_TAFZILI.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.BTNFIND_TAFZILI.Font = new System.Drawing.Font("B Nazanin", 12F);
+            this.BTNFIND_TAFZILI.Location = new System.Drawing.Point(436, 2);
+            this.BTNFIND_TAFZILI.Name = "cca5753623d57afd2fc31c80e0dfd3f63";
+            this.BTNFIND_TAFZILI.Size = new System.Drawing.Size(55, 34);
+            this.BTNFIND_TAFZILI.TabIndex = 34;
+            this.BTNFIND_TAFZILI.Text = "حذف";
+            this.BTNFIND_TAFZILI.UseVisualStyleBackColor = true;
+            this.BTNFIND_TAFZILI.Click += new System.EventHandler(this.cef916282dc9ddb0ce8f3d7db0c7fda7c);
             // 
-            // c54a5a8bc77ad7f2fd7b09943b7ac38a3
+            // button3
             // 
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Image = ((System.Drawing.Image)(resources.GetObject("c4d54e623cb064022406f4fe72c422bbf.Image")));
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Location = new System.Drawing.Point(492, 3);
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Name = "c43150bf0dd26bde50b0f2bf98be0e87b";
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Radius = (short)(23);
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Size = new System.Drawing.Size(42, 35);
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.TabIndex = 16;
-            this.c54a5a8bc77ad7f2fd7b09943b7ac38a3.Click += new System.EventHandler(this.c43150bf0dd26bde50b0f2bf98be0e87b);
+            this.button3.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.button3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.button3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.button3.Image = ((System.Drawing.Image)(resources.GetObject("c4d54e623cb064022406f4fe72c422bbf.Image")));
+            this.button3.Location = new System.Drawing.Point(492, 3);
+            this.button3.Name = "c43150bf0dd26bde50b0f2bf98be0e87b";
+            this.button3.Radius = (short)(23);
+            this.button3.Size = new System.Drawing.Size(42, 35);
+            this.button3.TabIndex = 16;
+            this.button3.Click += new System.EventHandler(this.c43150bf0dd26bde50b0f2bf98be0e87b);
             // 
-            // c536323df4b921a243786c3e772df08cc
+            // TXT1
             // 
-            this.c536323df4b921a243786c3e772df08cc._showBorder = true;
-            this.c536323df4b921a243786c3e772df08cc.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
+            this.TXT1._showBorder = true;
+            this.TXT1.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
             | System.Windows.Forms.AnchorStyles.Left));
-            this.c536323df4b921a243786c3e772df08cc.AutoCamplate = false;
-            this.c536323df4b921a243786c3e772df08cc.BorderColor = System.Drawing.Color.Silver;
-            this.c536323df4b921a243786c3e772df08cc.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.c536323df4b921a243786c3e772df08cc.ForeColor = System.Drawing.Color.Black;
-            this.c536323df4b921a243786c3e772df08cc.Location = new System.Drawing.Point(12, 11);
-            this.c536323df4b921a243786c3e772df08cc.Name = "_txt_c_PedarCode";
-            this.c536323df4b921a243786c3e772df08cc.OriginalChange = false;
-            this.c536323df4b921a243786c3e772df08cc.ShowSeparator = false;
-            this.c536323df4b921a243786c3e772df08cc.Size = new System.Drawing.Size(298, 21);
-            this.c536323df4b921a243786c3e772df08cc.SmallSize = false;
-            this.c536323df4b921a243786c3e772df08cc.TabIndex = 7;
-            this.c536323df4b921a243786c3e772df08cc.Text = "";
+            this.TXT1.AutoCamplate = false;
+            this.TXT1.BorderColor = System.Drawing.Color.Silver;
+            this.TXT1.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.TXT1.ForeColor = System.Drawing.Color.Black;
+            this.TXT1.Location = new System.Drawing.Point(12, 11);
+            this.TXT1.Name = "_txt_c_PedarCode";
+            this.TXT1.OriginalChange = false;
+            this.TXT1.ShowSeparator = false;
+            this.TXT1.Size = new System.Drawing.Size(298, 21);
+            this.TXT1.SmallSize = false;
+            this.TXT1.TabIndex = 7;
+            this.TXT1.Text = "";
             // 
-            // c86589521c09a949f4a8db237c95f4cea
+            // T17
             // 
-            this.c86589521c09a949f4a8db237c95f4cea.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.T17.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.c86589521c09a949f4a8db237c95f4cea.BorderColor = System.Drawing.Color.Silver;
-            this.c86589521c09a949f4a8db237c95f4cea.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.c86589521c09a949f4a8db237c95f4cea.TimeMode = true;
-            this.c86589521c09a949f4a8db237c95f4cea.Location = new System.Drawing.Point(856, 10);
-            this.c86589521c09a949f4a8db237c95f4cea.Mask = "00/00/0000";
-            this.c86589521c09a949f4a8db237c95f4cea.Name = "c7bffed9bb3684f30a6d8a4bd896448ee";
-            this.c86589521c09a949f4a8db237c95f4cea.OriginalChange = false;
-            this.c86589521c09a949f4a8db237c95f4cea.Size = new System.Drawing.Size(74, 23);
-            this.c86589521c09a949f4a8db237c95f4cea.TabIndex = 49;
-            this.c86589521c09a949f4a8db237c95f4cea.TabStop = true;
-            this.c86589521c09a949f4a8db237c95f4cea.Text = "!!!!/  /";
+            this.T17.BorderColor = System.Drawing.Color.Silver;
+            this.T17.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.T17.TimeMode = true;
+            this.T17.Location = new System.Drawing.Point(856, 10);
+            this.T17.Mask = "00/00/0000";
+            this.T17.Name = "c7bffed9bb3684f30a6d8a4bd896448ee";
+            this.T17.OriginalChange = false;
+            this.T17.Size = new System.Drawing.Size(74, 23);
+            this.T17.TabIndex = 49;
+            this.T17.TabStop = true;
+            this.T17.Text = "!!!!/  /";
             // 
-            // ca5102bb52581d2ad56793a49b28c2054
+            // T16
             // 
-            this.ca5102bb52581d2ad56793a49b28c2054.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.T16.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.ca5102bb52581d2ad56793a49b28c2054.BorderColor = System.Drawing.Color.Silver;
-            this.ca5102bb52581d2ad56793a49b28c2054.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.ca5102bb52581d2ad56793a49b28c2054.TimeMode = true;
-            this.ca5102bb52581d2ad56793a49b28c2054.Location = new System.Drawing.Point(760, 10);
-            this.ca5102bb52581d2ad56793a49b28c2054.Mask = "00:00:00";
-            this.ca5102bb52581d2ad56793a49b28c2054.Name = "cf7020ce6c069ba4ea26e65842b3e8c81";
-            this.ca5102bb52581d2ad56793a49b28c2054.OriginalChange = false;
-            this.ca5102bb52581d2ad56793a49b28c2054.Size = new System.Drawing.Size(51, 23);
-            this.ca5102bb52581d2ad56793a49b28c2054.TabIndex = 50;
-            this.ca5102bb52581d2ad56793a49b28c2054.Text = "!!!!:  :";
+            this.T16.BorderColor = System.Drawing.Color.Silver;
+            this.T16.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.T16.TimeMode = true;
+            this.T16.Location = new System.Drawing.Point(760, 10);
+            this.T16.Mask = "00:00:00";
+            this.T16.Name = "cf7020ce6c069ba4ea26e65842b3e8c81";
+            this.T16.OriginalChange = false;
+            this.T16.Size = new System.Drawing.Size(51, 23);
+            this.T16.TabIndex = 50;
+            this.T16.Text = "!!!!:  :";
             // 
-            // cad640e867cc938ed21eb0172f01fee27
+            // CmbJebhe
             // 
-            this.cad640e867cc938ed21eb0172f01fee27.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
+            this.CmbJebhe.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right) 
             | System.Windows.Forms.AnchorStyles.Left));
-            this.cad640e867cc938ed21eb0172f01fee27.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            this.cad640e867cc938ed21eb0172f01fee27.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.cad640e867cc938ed21eb0172f01fee27.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cad640e867cc938ed21eb0172f01fee27.Font = new System.Drawing.Font("B Nazanin", 9.75F);
-            this.cad640e867cc938ed21eb0172f01fee27.ForeColor = System.Drawing.Color.Black;
-            this.cad640e867cc938ed21eb0172f01fee27.FormattingEnabled = true;
-            this.cad640e867cc938ed21eb0172f01fee27.Location = new System.Drawing.Point(616, 11);
-            this.cad640e867cc938ed21eb0172f01fee27.Name = "ccc4fe0dfdd267514e44cf9707db57a65";
-            this.cad640e867cc938ed21eb0172f01fee27.OriginalChange = false;
-            this.cad640e867cc938ed21eb0172f01fee27.Size = new System.Drawing.Size(135, 22);
-            this.cad640e867cc938ed21eb0172f01fee27.Sorted = false;
-            this.cad640e867cc938ed21eb0172f01fee27.TabIndex = 51;
+            this.CmbJebhe.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.CmbJebhe.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.CmbJebhe.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CmbJebhe.Font = new System.Drawing.Font("B Nazanin", 9.75F);
+            this.CmbJebhe.ForeColor = System.Drawing.Color.Black;
+            this.CmbJebhe.FormattingEnabled = true;
+            this.CmbJebhe.Location = new System.Drawing.Point(616, 11);
+            this.CmbJebhe.Name = "ccc4fe0dfdd267514e44cf9707db57a65";
+            this.CmbJebhe.OriginalChange = false;
+            this.CmbJebhe.Size = new System.Drawing.Size(135, 22);
+            this.CmbJebhe.Sorted = false;
+            this.CmbJebhe.TabIndex = 51;
             // 
-            // ced5b852d6808200d29c87a803311a450
+            // LBLJEBHE
             // 
-            this.ced5b852d6808200d29c87a803311a450.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.ced5b852d6808200d29c87a803311a450.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ced5b852d6808200d29c87a803311a450.Location = new System.Drawing.Point(752, 0);
-            this.ced5b852d6808200d29c87a803311a450.Name = "ced5b852d6808200d29c87a803311a450";
-            this.ced5b852d6808200d29c87a803311a450.Size = new System.Drawing.Size(60, 22);
-            this.ced5b852d6808200d29c87a803311a450.TabIndex = 31;
-            this.ced5b852d6808200d29c87a803311a450.Text = "زمان:";
-            this.ced5b852d6808200d29c87a803311a450.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LBLJEBHE.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
+            this.LBLJEBHE.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LBLJEBHE.Location = new System.Drawing.Point(752, 0);
+            this.LBLJEBHE.Name = "ced5b852d6808200d29c87a803311a450";
+            this.LBLJEBHE.Size = new System.Drawing.Size(60, 22);
+            this.LBLJEBHE.TabIndex = 31;
+            this.LBLJEBHE.Text = "زمان:";
+            this.LBLJEBHE.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // c2542e39e225ca2fbec102ef2c8dac565
+            // LBLKARBAR
             // 
-            this.c2542e39e225ca2fbec102ef2c8dac565.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.LBLKARBAR.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.c2542e39e225ca2fbec102ef2c8dac565.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.c2542e39e225ca2fbec102ef2c8dac565.Location = new System.Drawing.Point(854, 0);
-            this.c2542e39e225ca2fbec102ef2c8dac565.Name = "c2542e39e225ca2fbec102ef2c8dac565";
-            this.c2542e39e225ca2fbec102ef2c8dac565.Size = new System.Drawing.Size(76, 20);
-            this.c2542e39e225ca2fbec102ef2c8dac565.TabIndex = 48;
-            this.c2542e39e225ca2fbec102ef2c8dac565.Text = "درخواست:";
-            this.c2542e39e225ca2fbec102ef2c8dac565.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LBLKARBAR.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LBLKARBAR.Location = new System.Drawing.Point(854, 0);
+            this.LBLKARBAR.Name = "c2542e39e225ca2fbec102ef2c8dac565";
+            this.LBLKARBAR.Size = new System.Drawing.Size(76, 20);
+            this.LBLKARBAR.TabIndex = 48;
+            this.LBLKARBAR.Text = "درخواست:";
+            this.LBLKARBAR.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // ceb21c170a595a17a5c0d69039e44b5c1
+            // label5
             // 
-            this.ceb21c170a595a17a5c0d69039e44b5c1.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.ceb21c170a595a17a5c0d69039e44b5c1.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ceb21c170a595a17a5c0d69039e44b5c1.Location = new System.Drawing.Point(310, 9);
-            this.ceb21c170a595a17a5c0d69039e44b5c1.Name = "ceb21c170a595a17a5c0d69039e44b5c1";
-            this.ceb21c170a595a17a5c0d69039e44b5c1.Size = new System.Drawing.Size(255, 22);
-            this.ceb21c170a595a17a5c0d69039e44b5c1.TabIndex = 8;
-            this.ceb21c170a595a17a5c0d69039e44b5c1.Text = "کد پدر";
-            this.ceb21c170a595a17a5c0d69039e44b5c1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label5.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
+            this.label5.Font = new System.Drawing.Font("B Koodak", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label5.Location = new System.Drawing.Point(310, 9);
+            this.label5.Name = "ceb21c170a595a17a5c0d69039e44b5c1";
+            this.label5.Size = new System.Drawing.Size(255, 22);
+            this.label5.TabIndex = 8;
+            this.label5.Text = "کد پدر";
+            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Ffroshjadid
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(992, 446);
-            this.Controls.Add(this.c5142a7e1b558a572df0b5513552db8d5);
-            this.Controls.Add(this.cb3c2dac5a6fa3af09f08dcddce540bcf);
-            this.Controls.Add(this.c89a35b9f8cb2d0100809941dbb826872);
-            this.Controls.Add(this.ce32a8d4cbdd08e9bd9754da22499d8ec);
-            this.Controls.Add(this.c56fa0820618d44a28c4378c69ba144f8);
-            this.Controls.Add(this.c57e420ac1e52826c9fa8d106135e789c);
-            this.Controls.Add(this.c4e42ecd66818d8b39d6b13fe2f4b8dee);
+            this.Controls.Add(this.DG);
+            this.Controls.Add(this.panel_TozihKarbarg);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.pnlKala);
+            this.Controls.Add(this.panel46);
+            this.Controls.Add(this.Pfroosh1);
+            this.Controls.Add(this.panel45);
             this.Name = "Ffroshjadid";
             this.Text = "ثبت فروش";
             this.Activated += new System.EventHandler(this.cf54cc3f8e85109eba111eb1cb2455543);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ca3da2d56a3f909302e6d0664efbd8622);
             this.Load += new System.EventHandler(this.c42744a426b433b48bc9fc6ce4043bea2);
-            this.Controls.SetChildIndex(this.c57e420ac1e52826c9fa8d106135e789c, 0);
-            this.Controls.SetChildIndex(this.c56fa0820618d44a28c4378c69ba144f8, 0);
-            this.Controls.SetChildIndex(this.ce32a8d4cbdd08e9bd9754da22499d8ec, 0);
-            this.Controls.SetChildIndex(this.c89a35b9f8cb2d0100809941dbb826872, 0);
-            this.Controls.SetChildIndex(this.cb3c2dac5a6fa3af09f08dcddce540bcf, 0);
-            this.Controls.SetChildIndex(this.c5142a7e1b558a572df0b5513552db8d5, 0);
-            this.c57e420ac1e52826c9fa8d106135e789c.ResumeLayout(false);
-            this.c57e420ac1e52826c9fa8d106135e789c.PerformLayout();
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.ResumeLayout(false);
-            this.c5533d5f301a3cc5cf57ad8fc8021c3dd.PerformLayout();
-            this.c4e42ecd66818d8b39d6b13fe2f4b8dee.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.c5142a7e1b558a572df0b5513552db8d5)).EndInit();
-            this.c56fa0820618d44a28c4378c69ba144f8.ResumeLayout(false);
-            this.c56fa0820618d44a28c4378c69ba144f8.PerformLayout();
-            this.c89a35b9f8cb2d0100809941dbb826872.ResumeLayout(false);
-            this.c9e650a20303e82029b6ae636678672a8.ResumeLayout(false);
-            this.c9e650a20303e82029b6ae636678672a8.PerformLayout();
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.ResumeLayout(false);
-            this.cb3c2dac5a6fa3af09f08dcddce540bcf.PerformLayout();
+            this.Controls.SetChildIndex(this.Pfroosh1, 0);
+            this.Controls.SetChildIndex(this.panel46, 0);
+            this.Controls.SetChildIndex(this.pnlKala, 0);
+            this.Controls.SetChildIndex(this.panel1, 0);
+            this.Controls.SetChildIndex(this.panel_TozihKarbarg, 0);
+            this.Controls.SetChildIndex(this.DG, 0);
+            this.Pfroosh1.ResumeLayout(false);
+            this.Pfroosh1.PerformLayout();
+            this.comboBox1.ResumeLayout(false);
+            this.comboBox1.PerformLayout();
+            this.panel45.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.DG)).EndInit();
+            this.panel46.ResumeLayout(false);
+            this.panel46.PerformLayout();
+            this.panel1.ResumeLayout(false);
+            this.CmbNameBank.ResumeLayout(false);
+            this.CmbNameBank.PerformLayout();
+            this.panel_TozihKarbarg.ResumeLayout(false);
+            this.panel_TozihKarbarg.PerformLayout();
             this.ResumeLayout(false);
         }
     }
