@@ -63,35 +63,6 @@ namespace FentaTec
         private Label txtcasheh;
         private ComboBox above4;
 
-        // The designer's handlers.
-        private void c21777e5165f0b0926f7807e45cf15356(object a, PaintEventArgs b) { dg2_Paint(a, b); }
-        private void c50ba222d6dc664ea866d652a8d6bd4e6(object a, EventArgs b) { cnamekala_TextUpdate(a, b); }
-        private void c6134efe9ef9e123657131a913a785986(object a, EventArgs b) { btnShowSearch_Click(a, b); }
-        private void c5ecd36a140a3006cd5c64ab6400920de(object a, EventArgs b) { btncustomer_Click(a, b); }
-        private void c7b09546b4db63de9cc299eecfd27a753(object a, EventArgs b) { GetItemS(a, b); }
-        private void c6d41ddd67da9bf9723aa0f834cfa0bb1(object a, EventArgs b) { CheckBox1_CheckedChanged(a, b); }
-        private void c219c594cac4f1b4a64810647785b010f(object a, EventArgs b) { but2_Click(a, b); }
-        private void c8f4477a94ca81a76233f62d2976e25fc(object a, EventArgs b) { bsave_Click(a, b); }
-        private void c00f309574c6c9baf30fc7f19a984c1d9(object a, EventArgs b) { bnew_Click(a, b); }
-        private void ccf64e7f0bb51918d7e66936bb8df35db(object a, EventArgs b) { bsarresid_Click(a, b); }
-        private void ca4745b1c4818c7b3f4ddb48c96bd4370(object a, EventArgs b) { cmbtype_SelectedIndexChanged_1(a, b); }
-        private void c6febb4d67592e2421203add52878f671(object a, DataGridViewCellEventArgs b) { btndeln_Click(a, b); }
-        private void c3a702b81da38d5bedee02eb9f5c7204e(object a, DataGridViewCellEventArgs b) { btnedit_Click(a, b); }
-        private void cf5dd66f3ec12587bb7e321e56b1f5dd4(object a, DataGridViewCellEventArgs b) { dg1_CellContentDoubleClick(a, b); }
-        private void c7f65871c61a883a072f069438a4082a8(object a, EventArgs b) { totalPayment_TextChanged(a, b); }
-        private void c645050c4567be4ad856c90088abd8da4(object a, EventArgs b) { b_Click(a, b); }
-        private void c58587b7fbc163b246ce4adc986295109(object a, EventArgs b) { b_Click(a, b); }
-        private void cc6df8295def26e7f73dbbc8983f9b557(object a, EventArgs b) { casheh_TextChanged(a, b); }
-        private void c051d0428032188fddc85435ca0e901fb(object a, EventArgs b) { select_Click(a, b); }
-        private void c66bbe0ad16c4ed2dcc0c9a318b2073a7(object a, EventArgs b) { txtSearch_TextChanged(a, b); }
-        private void c4a20cbdf02300cccd84dca24820d98a5(object a, EventArgs b) { bsearch_Click(a, b); }
-        private void c806cce6e9a4df0950602c9b940d13004(object a, EventArgs b) { BtnForoosh_Click(a, b); }
-        private void cef916282dc9ddb0ce8f3d7db0c7fda7c(object a, EventArgs b) { BtnRemove_Click(a, b); }
-        private void c43150bf0dd26bde50b0f2bf98be0e87b(object a, EventArgs b) { PoNumTextBox1_LostFocus(a, b); }
-        private void cf54cc3f8e85109eba111eb1cb2455543(object a, EventArgs b) { timer1_Tick_1(a, b); }
-        private void ca3da2d56a3f909302e6d0664efbd8622(object a, FormClosingEventArgs b) { Ffroshjadid_FormClosing(a, b); }
-        private void c42744a426b433b48bc9fc6ce4043bea2(object a, EventArgs b) { Ffrosh_Load(a, b); }
-
         /// <summary>
         /// Builds the window (the constructors call it first): the designer's controls, then the
         /// ones only the .2 piece uses, and the handlers the designer does not wire.

@@ -125,7 +125,7 @@ namespace FentaTec
             this.Pfroosh1.Size = new System.Drawing.Size(992, 44);
             this.Pfroosh1.TabIndex = 0;
             this.Pfroosh1.TabStop = true;
-            this.Pfroosh1.Paint += new System.Windows.Forms.PaintEventHandler(this.c21777e5165f0b0926f7807e45cf15356);
+            this.Pfroosh1.Paint += new System.Windows.Forms.PaintEventHandler(this.dg2_Paint);
             // 
             // T8
             // 
@@ -166,7 +166,7 @@ namespace FentaTec
             this.TXT4.Name = "c54fd9979fb7ee4aaed095b50aa562e1b";
             this.TXT4.Size = new System.Drawing.Size(422, 39);
             this.TXT4.TabIndex = 0;
-            this.TXT4.TextChanged += new System.EventHandler(this.c50ba222d6dc664ea866d652a8d6bd4e6);
+            this.TXT4.TextChanged += new System.EventHandler(this.cnamekala_TextUpdate);
             // 
             // T11
             // 
@@ -182,7 +182,7 @@ namespace FentaTec
             this.T11.Size = new System.Drawing.Size(41, 35);
             this.T11.TabIndex = 1;
             this.T11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.T11.Click += new System.EventHandler(this.c6134efe9ef9e123657131a913a785986);
+            this.T11.Click += new System.EventHandler(this.btnShowSearch_Click);
             // 
             // lblVazn
             // 
@@ -204,7 +204,7 @@ namespace FentaTec
             this.label1.TabIndex = 2;
             this.label1.Text = "معرف مشتری";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label1.Click += new System.EventHandler(this.c5ecd36a140a3006cd5c64ab6400920de);
+            this.label1.Click += new System.EventHandler(this.btncustomer_Click);
             // 
             // textmablagh
             // 
@@ -247,7 +247,7 @@ namespace FentaTec
             this.T13.Size = new System.Drawing.Size(78, 37);
             this.T13.TabIndex = 32;
             this.T13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.T13.Click += new System.EventHandler(this.c7b09546b4db63de9cc299eecfd27a753);
+            this.T13.Click += new System.EventHandler(this.GetItemS);
             // 
             // panel45
             // 
@@ -275,7 +275,7 @@ namespace FentaTec
             this.RCBARGOMUSAL.TabIndex = 16;
             this.RCBARGOMUSAL.Text = "تکی";
             this.RCBARGOMUSAL.UseVisualStyleBackColor = true;
-            this.RCBARGOMUSAL.CheckedChanged += new System.EventHandler(this.c6d41ddd67da9bf9723aa0f834cfa0bb1);
+            this.RCBARGOMUSAL.CheckedChanged += new System.EventHandler(this.CheckBox1_CheckedChanged);
             // 
             // CmdAfzodan
             // 
@@ -289,7 +289,7 @@ namespace FentaTec
             this.CmdAfzodan.Radius = (short)(24);
             this.CmdAfzodan.Size = new System.Drawing.Size(83, 34);
             this.CmdAfzodan.TabIndex = 12;
-            this.CmdAfzodan.Click += new System.EventHandler(this.c219c594cac4f1b4a64810647785b010f);
+            this.CmdAfzodan.Click += new System.EventHandler(this.but2_Click);
             // 
             // LBLJamejam1
             // 
@@ -308,7 +308,7 @@ namespace FentaTec
             this.LBLJamejam1.TabIndex = 0;
             this.LBLJamejam1.Text = "ثبت فروش";
             this.LBLJamejam1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.LBLJamejam1.Click += new System.EventHandler(this.c8f4477a94ca81a76233f62d2976e25fc);
+            this.LBLJamejam1.Click += new System.EventHandler(this.bsave_Click);
             // 
             // LBLJamKLKALA
             // 
@@ -327,7 +327,7 @@ namespace FentaTec
             this.LBLJamKLKALA.TabIndex = 15;
             this.LBLJamKLKALA.Text = "فاکتور";
             this.LBLJamKLKALA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.LBLJamKLKALA.Click += new System.EventHandler(this.c00f309574c6c9baf30fc7f19a984c1d9);
+            this.LBLJamKLKALA.Click += new System.EventHandler(this.bnew_Click);
             // 
             // LBLJamekol
             // 
@@ -346,7 +346,7 @@ namespace FentaTec
             this.LBLJamekol.TabIndex = 14;
             this.LBLJamekol.Text = "پیش فاکتور";
             this.LBLJamekol.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.LBLJamekol.Click += new System.EventHandler(this.ccf64e7f0bb51918d7e66936bb8df35db);
+            this.LBLJamekol.Click += new System.EventHandler(this.bsarresid_Click);
             // 
             // text11
             // 
@@ -371,7 +371,7 @@ namespace FentaTec
             this.CmbMoshtari.OriginalChange = false;
             this.CmbMoshtari.Size = new System.Drawing.Size(123, 21);
             this.CmbMoshtari.TabIndex = 6;
-            this.CmbMoshtari.SelectedIndexChanged += new System.EventHandler(this.ca4745b1c4818c7b3f4ddb48c96bd4370);
+            this.CmbMoshtari.SelectedIndexChanged += new System.EventHandler(this.cmbtype_SelectedIndexChanged_1);
             // 
             // TXTVARDNAMI
             // 
@@ -525,9 +525,9 @@ namespace FentaTec
             this.DG.ShowCellToolTips = false;
             this.DG.Size = new System.Drawing.Size(992, 239);
             this.DG.TabIndex = 3;
-            this.DG.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c6febb4d67592e2421203add52878f671);
-            this.DG.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.c3a702b81da38d5bedee02eb9f5c7204e);
-            this.DG.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.cf5dd66f3ec12587bb7e321e56b1f5dd4);
+            this.DG.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.btndeln_Click);
+            this.DG.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.btnedit_Click);
+            this.DG.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg1_CellContentDoubleClick);
             // 
             // CODECOL
             // 
@@ -641,7 +641,7 @@ namespace FentaTec
             this.LBLTAKH.TabIndex = 44;
             this.LBLTAKH.TabStop = true;
             this.LBLTAKH.Text = "0";
-            this.LBLTAKH.TextChanged += new System.EventHandler(this.c7f65871c61a883a072f069438a4082a8);
+            this.LBLTAKH.TextChanged += new System.EventHandler(this.totalPayment_TextChanged);
             // 
             // panel46
             // 
@@ -672,7 +672,7 @@ namespace FentaTec
             this.BTNGIRANKALAJADID.Text = "مشاهده رکورد";
             this.BTNGIRANKALAJADID.UseVisualStyleBackColor = true;
             this.BTNGIRANKALAJADID.Visible = false;
-            this.BTNGIRANKALAJADID.Click += new System.EventHandler(this.c645050c4567be4ad856c90088abd8da4);
+            this.BTNGIRANKALAJADID.Click += new System.EventHandler(this.b_Click);
             // 
             // button1
             // 
@@ -682,7 +682,7 @@ namespace FentaTec
             this.button1.Size = new System.Drawing.Size(38, 37);
             this.button1.TabIndex = 52;
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.c58587b7fbc163b246ce4adc986295109);
+            this.button1.Click += new System.EventHandler(this.b_Click);
             // 
             // CmbNOEMOSHTARI
             // 
@@ -761,7 +761,7 @@ namespace FentaTec
             this.LRLJam.TabIndex = 51;
             this.LRLJam.TabStop = true;
             this.LRLJam.Text = "0";
-            this.LRLJam.TextChanged += new System.EventHandler(this.cc6df8295def26e7f73dbbc8983f9b557);
+            this.LRLJam.TextChanged += new System.EventHandler(this.casheh_TextChanged);
             // 
             // lbTotalVazn
             // 
@@ -779,7 +779,7 @@ namespace FentaTec
             this.lbTotalVazn.TabIndex = 53;
             this.lbTotalVazn.Text = "ریست";
             this.lbTotalVazn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbTotalVazn.Click += new System.EventHandler(this.c051d0428032188fddc85435ca0e901fb);
+            this.lbTotalVazn.Click += new System.EventHandler(this.select_Click);
             // 
             // Text31
             // 
@@ -860,7 +860,7 @@ namespace FentaTec
             this.txt_Account.Name = "cfa6493ac0f7d6cca25887937a6dbca0e";
             this.txt_Account.Size = new System.Drawing.Size(720, 27);
             this.txt_Account.TabIndex = 0;
-            this.txt_Account.TextChanged += new System.EventHandler(this.c66bbe0ad16c4ed2dcc0c9a318b2073a7);
+            this.txt_Account.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             // 
             // T4
             // 
@@ -876,7 +876,7 @@ namespace FentaTec
             this.T4.Size = new System.Drawing.Size(41, 27);
             this.T4.TabIndex = 1;
             this.T4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.T4.Click += new System.EventHandler(this.c4a20cbdf02300cccd84dca24820d98a5);
+            this.T4.Click += new System.EventHandler(this.bsearch_Click);
             // 
             // label4
             // 
@@ -931,7 +931,7 @@ namespace FentaTec
             this.BTNFIND_MOSHTARI.TabIndex = 33;
             this.BTNFIND_MOSHTARI.Text = "عودت";
             this.BTNFIND_MOSHTARI.UseVisualStyleBackColor = true;
-            this.BTNFIND_MOSHTARI.Click += new System.EventHandler(this.c806cce6e9a4df0950602c9b940d13004);
+            this.BTNFIND_MOSHTARI.Click += new System.EventHandler(this.BtnForoosh_Click);
             // 
             // BTNFIND_TAFZILI
             // 
@@ -943,7 +943,7 @@ namespace FentaTec
             this.BTNFIND_TAFZILI.TabIndex = 34;
             this.BTNFIND_TAFZILI.Text = "حذف";
             this.BTNFIND_TAFZILI.UseVisualStyleBackColor = true;
-            this.BTNFIND_TAFZILI.Click += new System.EventHandler(this.cef916282dc9ddb0ce8f3d7db0c7fda7c);
+            this.BTNFIND_TAFZILI.Click += new System.EventHandler(this.BtnRemove_Click);
             // 
             // button3
             // 
@@ -956,7 +956,7 @@ namespace FentaTec
             this.button3.Radius = (short)(23);
             this.button3.Size = new System.Drawing.Size(42, 35);
             this.button3.TabIndex = 16;
-            this.button3.Click += new System.EventHandler(this.c43150bf0dd26bde50b0f2bf98be0e87b);
+            this.button3.Click += new System.EventHandler(this.PoNumTextBox1_LostFocus);
             // 
             // TXT1
             // 
@@ -1072,9 +1072,9 @@ namespace FentaTec
             this.Controls.Add(this.panel45);
             this.Name = "Ffroshjadid";
             this.Text = "ثبت فروش";
-            this.Activated += new System.EventHandler(this.cf54cc3f8e85109eba111eb1cb2455543);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ca3da2d56a3f909302e6d0664efbd8622);
-            this.Load += new System.EventHandler(this.c42744a426b433b48bc9fc6ce4043bea2);
+            this.Activated += new System.EventHandler(this.timer1_Tick_1);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Ffroshjadid_FormClosing);
+            this.Load += new System.EventHandler(this.Ffrosh_Load);
             this.Controls.SetChildIndex(this.Pfroosh1, 0);
             this.Controls.SetChildIndex(this.panel46, 0);
             this.Controls.SetChildIndex(this.pnlKala, 0);

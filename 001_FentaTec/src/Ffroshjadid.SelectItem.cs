@@ -21,7 +21,7 @@ namespace FentaTec
                 .Text = selectedCode;
             CmbMoshtari
                 .SelectedItem = selectedCode;
-            ca4745b1c4818c7b3f4ddb48c96bd4370(
+            cmbtype_SelectedIndexChanged_1(
                 c523f5b0a831271dd9ac3a59f67e84f23,
                 c8af51aa745e9a4bfbc645728bfaaf472
                 );
