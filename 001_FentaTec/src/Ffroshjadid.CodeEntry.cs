@@ -10,39 +10,39 @@ namespace FentaTec
         {
             string mysql = ZZ.MySql[16] + txtCode.Text + ZZ.MySql[17];
 
-            DB.ShowData(mysql, dataGridView1, ZZ.MySql[18], Convert.ToInt16(ZZ.Int32[19]));
+            DB.ShowData(mysql, DG, ZZ.MySql[18], Convert.ToInt16(ZZ.Int32[19]));
 
             string Tedad;
             string codekala;
             string radif = "";
-            for (int i = Convert.ToInt16(ZZ.Int32[21]); i < dataGridView1.RowCount; i++)
+            for (int i = Convert.ToInt16(ZZ.Int32[21]); i < DG.RowCount; i++)
             {
-                codekala = dataGridView1.Rows[i].Cells[ZZ.Int32[22]].Value.ToString();
+                codekala = DG.Rows[i].Cells[ZZ.Int32[22]].Value.ToString();
                 Tedad = DB.KEY(ZZ.MySql[19] + codekala);
-                dataGridView1.Rows[i].Cells[ZZ.Int32[23]].Value = Tedad.ToString();
-                codekala = dataGridView1.Rows[i].Cells[ZZ.Int32[24]].Value.ToString();
-                radif = dataGridView1.Rows[i].Cells[ZZ.Int32[25]].Value.ToString() + ZZ.MySql[20] +
-                       dataGridView1.Rows[i].Cells[ZZ.Int32[26]].Value.ToString();
-                dataGridView1.Rows[i].Cells[ZZ.Int32[27]].Value = radif;
+                DG.Rows[i].Cells[ZZ.Int32[23]].Value = Tedad.ToString();
+                codekala = DG.Rows[i].Cells[ZZ.Int32[24]].Value.ToString();
+                radif = DG.Rows[i].Cells[ZZ.Int32[25]].Value.ToString() + ZZ.MySql[20] +
+                       DG.Rows[i].Cells[ZZ.Int32[26]].Value.ToString();
+                DG.Rows[i].Cells[ZZ.Int32[27]].Value = radif;
             }
 
             NowVaziat();
-            CfroshHesab.Hesab(codefk);
+            CfroshHesab.Hesab(detailtafzili);
         }
 
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
-            if (panel2.Visible)
-                panel2.Visible = false;
+            if (panel_TozihKarbarg.Visible)
+                panel_TozihKarbarg.Visible = false;
             else
             {
-                panel2.Visible = true;
+                panel_TozihKarbarg.Visible = true;
                 string mystr = (string)DB.KEY(ZZ.MySql[28] + txtCode.Text);
                 if (mystr == ZZ.MySql[10])
                 {
-                    poTextBoxEN1.Text = Cdate.Today();
-                    poNumTextBox1.Text = Cdate.Time();
-                    poNumTextBox2.Text = customE1.Text;
+                    T16.Text = Cdate.Today();
+                    T17.Text = Cdate.Time();
+                    TXT1.Text = LBLJAM.Text;
                 }
             }
         }
@@ -61,24 +61,24 @@ namespace FentaTec
                     DB.DeleteSingle(DBTablesName.Sales, true);
                 }
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add(ZZ.MySql[33], codefk);
-                DB.MyDictionary.Add(ZZ.MySql[60], poNumTextBox2.Text);
-                DB.MyDictionary.Add(ZZ.MySql[30], poTextBoxEN1.Text);
-                DB.MyDictionary.Add(ZZ.MySql[38], poNumTextBox1.Text);
-                DB.MyDictionary.Add(ZZ.MySql[66], ZZ.MySql[61] + customE2.Text);
-                string mycodef = (string)DB.KEY(ZZ.MySql[45] + customE1.Text + ZZ.MySql[35]);
+                DB.MyDictionary.Add(ZZ.MySql[33], detailtafzili);
+                DB.MyDictionary.Add(ZZ.MySql[60], TXT1.Text);
+                DB.MyDictionary.Add(ZZ.MySql[30], T16.Text);
+                DB.MyDictionary.Add(ZZ.MySql[38], T17.Text);
+                DB.MyDictionary.Add(ZZ.MySql[66], ZZ.MySql[61] + txtCode.Text);
+                string mycodef = (string)DB.KEY(ZZ.MySql[45] + LBLJAM.Text + ZZ.MySql[35]);
                 DB.MyDictionary.Add(ZZ.MySql[39], mycodef);
-                DB.MyDictionary.Add(ZZ.MySql[4], poTextBoxEN2.Text);
+                DB.MyDictionary.Add(ZZ.MySql[4], CmbMoshtari.Text);
                 DB.MyDictionary.Add(ZZ.MySql[31], txtCode.Text);
                 DB.MyDictionary.Add(ZZ.MySql[36], Cvariables.IDUser);
                 DB.Insert(DBTablesName.Sales, true);
-                CfroshHesab.Hesab(codefk);
+                CfroshHesab.Hesab(detailtafzili);
             }
         }
 
         private void PoNumTextBox1_LostFocus(object sender, EventArgs e)
         {
-            poNumTextBox2.Text = customE1.Text;
+            TXT1.Text = LBLJAM.Text;
         }
 
         private void BtnRemove_Click(object sender, EventArgs e)
@@ -92,9 +92,9 @@ namespace FentaTec
                     DB.MyDictionary.Clear();
                     DB.MyDictionary.Add(ZZ.MySql[32], mycodef);
                     DB.DeleteSingle(DBTablesName.Sales, true);
-                    checkBox1.Checked = false;
-                    panel2.Visible = false;
-                    CfroshHesab.Hesab(codefk);
+                    RCBARGOMUSAL.Checked = false;
+                    panel_TozihKarbarg.Visible = false;
+                    CfroshHesab.Hesab(detailtafzili);
                 }
             }
         }

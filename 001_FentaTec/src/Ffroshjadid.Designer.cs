@@ -14,36 +14,7 @@ namespace FentaTec
     /// </summary>
     public partial class Ffroshjadid
     {
-        // Ffroshjadid.Handlers.cs names.
-        private DataGridView dg1 => DG;
-        private MyTextBox_Str txtfact => TXTVARDNAMI;
-        private FentaTec.BrilatraComboBox ctype => CmbMoshtari;
-        private FentaTec.BrilatraComboBox cnamekala => CmbMoshtari;
-        private Panel flowKala => pnlKala;
-        private Panel pnlSearch => panel1;
-        private TextBox txtSearch => txt_Account;
-        private Timer timersearch => Timer;
-        private global::A.NumberSeparatorTextBox tsanad => LBLJAM;
-        private global::A.NumberSeparatorTextBox totalPayment => LBLTAKH;
-        private global::A.NumberSeparatorTextBox casheh => LRLJam;
-        private CGridHelperLocation.GridPosition LocationBackup { get { return GridPosition_pnlKala; } set { GridPosition_pnlKala = value; } }
-
-        // Ffroshjadid.CodeEntry.cs names (the return-of-sale panel).
-        private DataGridView dataGridView1 => DG;
-        private MyTextBox_Str txtCode => TXTVARDNAMI;
-        private MyTextBox_Str customE2 => TXTVARDNAMI;
-        private Panel panel2 => panel_TozihKarbarg;
-        private global::A.PersianDateTextBox poTextBoxEN1 => T16;
-        private global::A.PersianDateTextBox poNumTextBox1 => T17;
-        private global::A.NumberSeparatorTextBox poNumTextBox2 => TXT1;
-        private global::A.NumberSeparatorTextBox customE1 => LBLJAM;
-        private FentaTec.BrilatraComboBox poTextBoxEN2 => CmbMoshtari;
-        private CheckBox checkBox1 => RCBARGOMUSAL;
-        // The customer's account code, which Ffroshpanel hands to CfroshHesab.Hesab as detailtafzili.
-        private string codefk { get { return detailtafzili; } set { detailtafzili = value; } }
-
         // Ffroshjadid.SelectItem.cs names.
-        private string cf71dcdec557c0ba02484f8b499c25b61 { get { return detailtafzili; } set { detailtafzili = value; } }
         private object c523f5b0a831271dd9ac3a59f67e84f23 => sender;
         private EventArgs c8af51aa745e9a4bfbc645728bfaaf472 => e;
 
@@ -87,9 +58,9 @@ namespace FentaTec
             above4.Items.AddRange(new object[] { "", "", "" });
             above4.SelectedIndexChanged += new EventHandler(above4_SelectedIndexChanged);
             DG.KeyDown += new KeyEventHandler(dg1_KeyDown);
-            TXTVARDNAMI.LostFocus += new EventHandler(TxtCode_LostFocus);
+            txtCode.LostFocus += new EventHandler(TxtCode_LostFocus);
             T17.LostFocus += new EventHandler(PoNumTextBox1_LostFocus);
-            Timer.Tick += new EventHandler(timer1_Tick_1);
+            timerSearch.Tick += new EventHandler(timer1_Tick_1);
         }
 
         /// <summary>The search timer ticks into the customer search of the .2 piece.</summary>

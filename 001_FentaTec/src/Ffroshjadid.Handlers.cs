@@ -15,17 +15,17 @@ namespace FentaTec
             string Tozihat = "";
             string OnvanKala = "";
             
-            for (int i = 0; i < dg1.RowCount; i++)
+            for (int i = 0; i < DG.RowCount; i++)
             {
-                OnvanKala = dg1.Rows[i].Cells["OnvanKala"].Value.ToString();
-                Tozihat = dg1.Rows[i].Cells["Tkala"].Value.ToString();
+                OnvanKala = DG.Rows[i].Cells["OnvanKala"].Value.ToString();
+                Tozihat = DG.Rows[i].Cells["Tkala"].Value.ToString();
 
                 SharhAutoComplete = Convert.ToString(Math.Abs(Convert.ToDouble(OnvanKala))) + Cvariables._Archive + Tozihat;
-                dg1.Rows[i].Cells["Tkala2"].Value = SharhAutoComplete;
+                DG.Rows[i].Cells["Tkala2"].Value = SharhAutoComplete;
                 
                 if (OnvanKala[0].ToString() == Cvariables._Manfi)
                 {
-                    dg1.Rows[i].Cells["Tkala2"].Value = dg1.Rows[i].Cells["Tkala2"].Value?.ToString() + Cvariables._Takhir;
+                    DG.Rows[i].Cells["Tkala2"].Value = DG.Rows[i].Cells["Tkala2"].Value?.ToString() + Cvariables._Takhir;
                 }
             }
       
@@ -42,7 +42,7 @@ namespace FentaTec
                 
                 if (e.RowIndex >= 0 && e.ColumnIndex == 9)
                 {
-                    string IDRows = dg1.CurrentRow.Cells["IDRow"].Value.ToString();
+                    string IDRows = DG.CurrentRow.Cells["IDRow"].Value.ToString();
                     
                     string IDKala = DB.KEY("SELECT IDKala FROM ghabzdet WHERE IDRow=" + IDRows);
 
@@ -61,7 +61,7 @@ namespace FentaTec
                     {
                         //جمع درآمد جزء
                         
-                        string IDKala = dg1.CurrentRow.Cells["IDRowSource"].Value.ToString();
+                        string IDKala = DG.CurrentRow.Cells["IDRowSource"].Value.ToString();
                         string ControlJozh = DB.KEY("SELECT SUM(GTripleTotal) FROM ghabzdet_daramad WHERE IDRow=" + IDKala);
 
                         if (ControlJozh != "0")
@@ -87,13 +87,13 @@ namespace FentaTec
         {
             try
             {
-                LocationBackup = CGridHelperLocation.SavePosition(dg1);
+                LocationBackup = CGridHelperLocation.SavePosition(DG);
 
-                string IDD = dg1.CurrentRow.Cells["IDRow"].Value.ToString();
+                string IDD = DG.CurrentRow.Cells["IDRow"].Value.ToString();
 
                 FDraretoUi frmbck = new FDraretoUi();
                 frmbck.Show();
-                new FfroshjadidAx(txtfact.Text,IDD,ctype.Text).ShowDialog();
+                new FfroshjadidAx(txtCode.Text,IDD,CmbMoshtari.Text).ShowDialog();
                 frmbck.Close();
 
              
@@ -125,7 +125,7 @@ namespace FentaTec
 
         void SaveInDB()
         {
-          if (ctype.Text != "")
+          if (CmbMoshtari.Text != "")
             {
 
                 
@@ -153,7 +153,7 @@ namespace FentaTec
 
                  
 
-                    txtfact.Text = idRow;
+                    txtCode.Text = idRow;
 
 
                     exec = "1";
@@ -161,27 +161,27 @@ namespace FentaTec
                 else
                 {
                     GetFactorInfo();//1 
-                    DB.Update("ghabz_info", "WHERE idghabz_info=" + txtfact.Text, true);
+                    DB.Update("ghabz_info", "WHERE idghabz_info=" + txtCode.Text, true);
                   
                 }
 
                 FDraretoUi frmbck = new FDraretoUi();
                 frmbck.Show();
-                new FfroshjadidAx(txtfact.Text,ctype.Text).ShowDialog();
+                new FfroshjadidAx(txtCode.Text,CmbMoshtari.Text).ShowDialog();
                 frmbck.Close();
-                dg1.Focus();
+                DG.Focus();
 
                
-                ctype.Enabled = false;
-                ctype.DropDownStyle = ComboBoxStyle.DropDown;
+                CmbMoshtari.Enabled = false;
+                CmbMoshtari.DropDownStyle = ComboBoxStyle.DropDown;
                 txtcasheh.Visible = true;
-                cnamekala.Enabled = true;
+                CmbMoshtari.Enabled = true;
 
             }
             else
             {
                 new iPayam("فاکتور پھخش صتتتتتتتتتتت", "بعد صتتتتتتتتتتتتتتتتت حوتصتثقت", "goged", "1").ShowDialog();
-                ctype.Focus();
+                CmbMoshtari.Focus();
             }
 
 
@@ -197,7 +197,7 @@ namespace FentaTec
 
         void GetItemS(object sender, EventArgs e)//اطلاعات فاکتور
         {
-            string[] MSG = DB.KEY2("SELECT idghabz_type, boneh_nmber, ghabz_type.title FROM ghabz_info INNER JOIN ghabz_type ON ghabz_type.idghabz_type=ghabz_info.ghabz_info WHERE ghabz_info.idghabz_info='" + EscapeSqlLiteral(txtfact.Text) + "'");
+            string[] MSG = DB.KEY2("SELECT idghabz_type, boneh_nmber, ghabz_type.title FROM ghabz_info INNER JOIN ghabz_type ON ghabz_type.idghabz_type=ghabz_info.ghabz_info WHERE ghabz_info.idghabz_info='" + EscapeSqlLiteral(txtCode.Text) + "'");
             if (MSG[0] == "nothing") return;
 
             idtype = MSG[0].ToString();
@@ -228,7 +228,7 @@ namespace FentaTec
 
         private void bsave_Click(object sender, EventArgs e)
         {
-            idtype = DB.KEY("SELECT idghabz_type FROM ghabz_type WHERE idghabz_type='" + EscapeSqlLiteral(ctype.Text) + "'");
+            idtype = DB.KEY("SELECT idghabz_type FROM ghabz_type WHERE idghabz_type='" + EscapeSqlLiteral(CmbMoshtari.Text) + "'");
 
             if (idtype == "0")
             {
@@ -249,21 +249,21 @@ namespace FentaTec
 
         private void bsarresid_Click(object sender, EventArgs e)
         {
-            string CountRows = DB.KEY("SELECT COUNT(1) FROM ghabzdet WHERE idghabz_info=" + txtfact.Text);
+            string CountRows = DB.KEY("SELECT COUNT(1) FROM ghabzdet WHERE idghabz_info=" + txtCode.Text);
 
             if (CountRows != "0")
             {
-                if (ctype.Text != "")
+                if (CmbMoshtari.Text != "")
                 {
                     FDraretoUi frmbck = new FDraretoUi();
                     frmbck.Show();
-                    new FsarResidFrosh(idtype, txtfact.Text, ctype.Text, txtnumber.Text).ShowDialog();
+                    new FsarResidFrosh(idtype, txtCode.Text, CmbMoshtari.Text, txtnumber.Text).ShowDialog();
                     frmbck.Close();
 
-                    string[] Msg = DB.KEY2("SELECT shomare, arz_forosh, casheh FROM ghabz_info WHERE idghabz_info=" + txtfact.Text);
+                    string[] Msg = DB.KEY2("SELECT shomare, arz_forosh, casheh FROM ghabz_info WHERE idghabz_info=" + txtCode.Text);
                     txtnumber.Text = Msg[0].ToString();
                     txtkhak.Text = Msg[1].ToString();
-                    casheh.Text = Msg[2].ToString();
+                    LRLJam.Text = Msg[2].ToString();
                 }
             }
             else
@@ -280,14 +280,14 @@ namespace FentaTec
         private void above4_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (above4.SelectedIndex == 0)
-                CchapFrosh.Chap(txtfact.Text, "", true);
+                CchapFrosh.Chap(txtCode.Text, "", true);
             else if (above4.SelectedIndex == 1)
             {
-                CchapFrosh.Chap(txtfact.Text, CConstants.RELIEF_THREAT_PART, true);
+                CchapFrosh.Chap(txtCode.Text, CConstants.RELIEF_THREAT_PART, true);
             }
             else if (above4.SelectedIndex == 2)
             {
-                CchapFroshWithPics.Chap(txtfact.Text, "");
+                CchapFroshWithPics.Chap(txtCode.Text, "");
             }
         }
 
@@ -315,7 +315,7 @@ namespace FentaTec
             frm.Show();
           
 
-            new FfroshPay(ctype.Text).ShowDialog();
+            new FfroshPay(CmbMoshtari.Text).ShowDialog();
               
 
             frm.Close();
@@ -344,7 +344,7 @@ namespace FentaTec
         {
             try
             {
-                totalPayment.Text = (Convert.ToDouble(tsanad.Text) - Convert.ToDouble(casheh.Text)).ToString();
+                LBLTAKH.Text = (Convert.ToDouble(LBLJAM.Text) - Convert.ToDouble(LRLJam.Text)).ToString();
             }
             catch { }
         }
@@ -353,7 +353,7 @@ namespace FentaTec
         {
             try
             {
-                totalPayment.Text = (Convert.ToDouble(tsanad.Text) - Convert.ToDouble(casheh.Text)).ToString();
+                LBLTAKH.Text = (Convert.ToDouble(LBLJAM.Text) - Convert.ToDouble(LRLJam.Text)).ToString();
             }
             catch { }
 
@@ -365,15 +365,15 @@ namespace FentaTec
         {
 
            
-            if (tsanad.Text == "0")
+            if (LBLJAM.Text == "0")
             {
-                string rani = DB.KEY("SELECT COUNT(1) FROM ghabzdet WHERE idghabz_info=" + txtfact.Text);
+                string rani = DB.KEY("SELECT COUNT(1) FROM ghabzdet WHERE idghabz_info=" + txtCode.Text);
 
                 if (rani == "0")
                 {
                     DB.MyDictionary.Clear();//پاکسازی
 
-                    DB.MyDictionary.Add("idghabz_info", txtfact.Text);//1
+                    DB.MyDictionary.Add("idghabz_info", txtCode.Text);//1
                     DB.DeleteSingle("ghabz_info", true);
 
                 }
@@ -387,7 +387,7 @@ namespace FentaTec
             if (MessageBox.Show(message, "اخطار", MessageBoxButtons.YesNo,
             MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                CUpdateGhimatFaktor.Update(txtfact.Text);
+                CUpdateGhimatFaktor.Update(txtCode.Text);
                 RefreshDatagridview();
                 MessageBox.Show("عملیات با موفقیت به پایان رسید");
             }
@@ -397,16 +397,16 @@ namespace FentaTec
         {
             
                 //توقف ایمن
-                timersearch.Stop();
+                timerSearch.Stop();
 
-                string searchCode = cnamekala.Text.Trim();
+                string searchCode = CmbMoshtari.Text.Trim();
                 if (searchCode == _lastSearchCode) return;
 
                 _lastSearchCode = searchCode;
 
                 if (searchCode.Length < 2)
                 {
-                    flowKala.Visible = false;
+                    pnlKala.Visible = false;
                     return;
                 }
 
@@ -420,8 +420,8 @@ namespace FentaTec
         public void SetData(List<string> items)
         {
             // ۱. بلاک کردن سریع UI (بدون چشمک)
-            flowKala.SuspendLayout();
-            flowKala.Visible = true;
+            pnlKala.SuspendLayout();
+            pnlKala.Visible = true;
 
             // ۲. حذف کنترل‌های قبلی
             ClearKalaControls();
@@ -440,20 +440,20 @@ namespace FentaTec
 
                 uC_AddProdToJCode.ItemClicked += (title) =>
                 {
-                    cnamekala.SelectedItem = title;
+                    CmbMoshtari.SelectedItem = title;
                     BeginInvoke((Action)ClearKalaControls);
                 };
 
-                flowKala.Controls.Add(uC_AddProdToJCode);
+                pnlKala.Controls.Add(uC_AddProdToJCode);
                 y += uC_AddProdToJCode.Height + CConstants.HEIGHT0;
             }
 
             // ۴. تنظیم ارتفاع پنل برای اسکرول‌بار
-            flowKala.Height = y + CConstants.HEIGHT1;
-            flowKala.Visible = items.Count > 0;
+            pnlKala.Height = y + CConstants.HEIGHT1;
+            pnlKala.Visible = items.Count > 0;
 
             // ۵. بازگرداندن چیدمان
-            flowKala.ResumeLayout();
+            pnlKala.ResumeLayout();
         }
 
 
@@ -461,17 +461,17 @@ namespace FentaTec
 
         private void ClearKalaControls()
         {
-            for (int i = flowKala.Controls.Count - 1; i >= 0; i--)
-                flowKala.Controls[i].Dispose();
+            for (int i = pnlKala.Controls.Count - 1; i >= 0; i--)
+                pnlKala.Controls[i].Dispose();
         }
 
         private void cnamekala_TextUpdate(object sender, EventArgs e)
         {
             //ریست
-            timersearch.Stop();
+            timerSearch.Stop();
 
             //شروع تایمر
-            timersearch.Start();
+            timerSearch.Start();
         }
 
         private void b_Click(object sender, EventArgs e)
@@ -494,11 +494,11 @@ namespace FentaTec
         {
             string SearchText = txtSearch.Text.Replace("\\", "\\\\").Replace("'", "''");
 
-            string Query = "SELECT * FROM ghabzdet WHERE idghabz_info='" + txtfact.Text +
+            string Query = "SELECT * FROM ghabzdet WHERE idghabz_info='" + txtCode.Text +
                 "' AND (OnvanKala LIKE '%" + SearchText +
                 "%' OR Tkala LIKE '%" + SearchText + "%')";
 
-            DB.ShowData(Query, dg1, lblcount, 0);
+            DB.ShowData(Query, DG, lblcount, 0);
             FixGhabz();
         }
 

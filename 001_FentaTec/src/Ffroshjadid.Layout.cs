@@ -43,7 +43,7 @@ namespace FentaTec
             this.LBLJamekol = new FentaTec.ShortcutButton();
             this.text11 = new System.Windows.Forms.Label();
             this.CmbMoshtari = new FentaTec.BrilatraComboBox();
-            this.TXTVARDNAMI = new MyTextBox_Str();
+            this.txtCode = new MyTextBox_Str();
             this.TEXT4 = new A.CaptionLabel();
             this.T10 = new A.PersianDateTextBox();
             this.TEXT6 = new A.CaptionLabel();
@@ -73,10 +73,10 @@ namespace FentaTec
             this.Text31 = new A.CaptionLabel();
             this.T15 = new A.CaptionLabel();
             this.pnlKala = new System.Windows.Forms.Panel();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.pnlSearch = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
             this.CmbNameBank = new A.RoundedPanel();
-            this.txt_Account = new System.Windows.Forms.TextBox();
+            this.txtSearch = new System.Windows.Forms.TextBox();
             this.T4 = new A.CaptionLabel();
             this.label4 = new System.Windows.Forms.Label();
             this.panel_TozihKarbarg = new System.Windows.Forms.Panel();
@@ -96,7 +96,7 @@ namespace FentaTec
             this.panel45.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DG)).BeginInit();
             this.panel46.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.pnlSearch.SuspendLayout();
             this.CmbNameBank.SuspendLayout();
             this.panel_TozihKarbarg.SuspendLayout();
             this.SuspendLayout();
@@ -111,7 +111,7 @@ namespace FentaTec
             this.Pfroosh1.Controls.Add(this.T12);
             this.Pfroosh1.Controls.Add(this.T13);
             this.Pfroosh1.Controls.Add(this.CmbMoshtari);
-            this.Pfroosh1.Controls.Add(this.TXTVARDNAMI);
+            this.Pfroosh1.Controls.Add(this.txtCode);
             this.Pfroosh1.Controls.Add(this.TEXT4);
             this.Pfroosh1.Controls.Add(this.T10);
             this.Pfroosh1.Controls.Add(this.TEXT6);
@@ -373,22 +373,22 @@ namespace FentaTec
             this.CmbMoshtari.TabIndex = 6;
             this.CmbMoshtari.SelectedIndexChanged += new System.EventHandler(this.cmbtype_SelectedIndexChanged_1);
             // 
-            // TXTVARDNAMI
+            // txtCode
             // 
-            this.TXTVARDNAMI._showBorder = true;
-            this.TXTVARDNAMI.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.txtCode._showBorder = true;
+            this.txtCode.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.TXTVARDNAMI.AutoCamplate = false;
-            this.TXTVARDNAMI.BorderColor = System.Drawing.Color.Silver;
-            this.TXTVARDNAMI.Enabled = false;
-            this.TXTVARDNAMI.Font = new System.Drawing.Font("B Nazanin", 14.25F);
-            this.TXTVARDNAMI.ForeColor = System.Drawing.Color.Black;
-            this.TXTVARDNAMI.Location = new System.Drawing.Point(746, 24);
-            this.TXTVARDNAMI.Name = "_txt_c_Code";
-            this.TXTVARDNAMI.OriginalChange = false;
-            this.TXTVARDNAMI.Size = new System.Drawing.Size(241, 21);
-            this.TXTVARDNAMI.SmallSize = false;
-            this.TXTVARDNAMI.TabIndex = 35;
+            this.txtCode.AutoCamplate = false;
+            this.txtCode.BorderColor = System.Drawing.Color.Silver;
+            this.txtCode.Enabled = false;
+            this.txtCode.Font = new System.Drawing.Font("B Nazanin", 14.25F);
+            this.txtCode.ForeColor = System.Drawing.Color.Black;
+            this.txtCode.Location = new System.Drawing.Point(746, 24);
+            this.txtCode.Name = "_txt_c_Code";
+            this.txtCode.OriginalChange = false;
+            this.txtCode.Size = new System.Drawing.Size(241, 21);
+            this.txtCode.SmallSize = false;
+            this.txtCode.TabIndex = 35;
             // 
             // TEXT4
             // 
@@ -813,17 +813,17 @@ namespace FentaTec
             this.pnlKala.TabIndex = 1;
             this.pnlKala.Visible = false;
             // 
-            // panel1
+            // pnlSearch
             // 
-            this.panel1.BackColor = System.Drawing.Color.White;
-            this.panel1.Controls.Add(this.label3);
-            this.panel1.Controls.Add(this.CmbNameBank);
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel1.Location = new System.Drawing.Point(0, 122);
-            this.panel1.Name = "c89a35b9f8cb2d0100809941dbb826872";
-            this.panel1.Size = new System.Drawing.Size(992, 28);
-            this.panel1.TabIndex = 47;
-            this.panel1.Visible = false;
+            this.pnlSearch.BackColor = System.Drawing.Color.White;
+            this.pnlSearch.Controls.Add(this.label3);
+            this.pnlSearch.Controls.Add(this.CmbNameBank);
+            this.pnlSearch.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlSearch.Location = new System.Drawing.Point(0, 122);
+            this.pnlSearch.Name = "c89a35b9f8cb2d0100809941dbb826872";
+            this.pnlSearch.Size = new System.Drawing.Size(992, 28);
+            this.pnlSearch.TabIndex = 47;
+            this.pnlSearch.Visible = false;
             // 
             // label3
             // 
@@ -840,7 +840,7 @@ namespace FentaTec
             // CmbNameBank
             // 
             this.CmbNameBank.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.CmbNameBank.Controls.Add(this.txt_Account);
+            this.CmbNameBank.Controls.Add(this.txtSearch);
             this.CmbNameBank.Controls.Add(this.T4);
             this.CmbNameBank.Controls.Add(this.label4);
             this.CmbNameBank.Location = new System.Drawing.Point(0, 0);
@@ -849,18 +849,18 @@ namespace FentaTec
             this.CmbNameBank.Size = new System.Drawing.Size(992, 28);
             this.CmbNameBank.TabIndex = 0;
             // 
-            // txt_Account
+            // txtSearch
             // 
-            this.txt_Account.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.txt_Account.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txt_Account.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txt_Account.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Bold);
-            this.txt_Account.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(45)))), ((int)(((byte)(45)))), ((int)(((byte)(45)))));
-            this.txt_Account.Location = new System.Drawing.Point(35, 0);
-            this.txt_Account.Name = "cfa6493ac0f7d6cca25887937a6dbca0e";
-            this.txt_Account.Size = new System.Drawing.Size(720, 27);
-            this.txt_Account.TabIndex = 0;
-            this.txt_Account.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
+            this.txtSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.txtSearch.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtSearch.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtSearch.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Bold);
+            this.txtSearch.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(45)))), ((int)(((byte)(45)))), ((int)(((byte)(45)))));
+            this.txtSearch.Location = new System.Drawing.Point(35, 0);
+            this.txtSearch.Name = "cfa6493ac0f7d6cca25887937a6dbca0e";
+            this.txtSearch.Size = new System.Drawing.Size(720, 27);
+            this.txtSearch.TabIndex = 0;
+            this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             // 
             // T4
             // 
@@ -1065,7 +1065,7 @@ namespace FentaTec
             this.ClientSize = new System.Drawing.Size(992, 446);
             this.Controls.Add(this.DG);
             this.Controls.Add(this.panel_TozihKarbarg);
-            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.pnlSearch);
             this.Controls.Add(this.pnlKala);
             this.Controls.Add(this.panel46);
             this.Controls.Add(this.Pfroosh1);
@@ -1078,7 +1078,7 @@ namespace FentaTec
             this.Controls.SetChildIndex(this.Pfroosh1, 0);
             this.Controls.SetChildIndex(this.panel46, 0);
             this.Controls.SetChildIndex(this.pnlKala, 0);
-            this.Controls.SetChildIndex(this.panel1, 0);
+            this.Controls.SetChildIndex(this.pnlSearch, 0);
             this.Controls.SetChildIndex(this.panel_TozihKarbarg, 0);
             this.Controls.SetChildIndex(this.DG, 0);
             this.Pfroosh1.ResumeLayout(false);
@@ -1089,7 +1089,7 @@ namespace FentaTec
             ((System.ComponentModel.ISupportInitialize)(this.DG)).EndInit();
             this.panel46.ResumeLayout(false);
             this.panel46.PerformLayout();
-            this.panel1.ResumeLayout(false);
+            this.pnlSearch.ResumeLayout(false);
             this.CmbNameBank.ResumeLayout(false);
             this.CmbNameBank.PerformLayout();
             this.panel_TozihKarbarg.ResumeLayout(false);

@@ -13,7 +13,7 @@ namespace FentaTec
             CmbMoshtari
                 .Text = "";
             // The lookup key is built as "@KalaCode", then the code, then "@Combos".
-            cf71dcdec557c0ba02484f8b499c25b61 = DB
+            detailtafzili = DB
                 .KEY(
                 "@KalaCode" + selectedCode + "@Combos"
                 );

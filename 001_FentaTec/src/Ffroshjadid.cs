@@ -3,12 +3,13 @@ namespace FentaTec
     public partial class Ffroshjadid: FInheritance
     {
         string tblcode = "";
-        System.Windows.Forms.Timer Timer = new System.Windows.Forms.Timer();
+        System.Windows.Forms.Timer timerSearch = new System.Windows.Forms.Timer();
         string DGColSearch = "";
         string moeen = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(18402);
         string sarfaslGridpnl = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059);
-        CGridHelperLocation.GridPosition GridPosition_pnlKala;
+        CGridHelperLocation.GridPosition LocationBackup;
         string Resnamemoshtari;
+        // The customer's account code, which Ffroshpanel hands to CfroshHesab.Hesab.
         string detailtafzili = "";
         string tafzilikol = "";
         bool Checkfaktornegative = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135389) != 0;
@@ -17,7 +18,7 @@ namespace FentaTec
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel Pfroosh1;
         private System.Windows.Forms.DataGridView DG;
-        private MyTextBox_Str TXTVARDNAMI;
+        private MyTextBox_Str txtCode;
         private A.PersianDateTextBox T10;
         private FentaTec.BrilatraComboBox CmbMoshtari;
         private A.NumberSeparatorTextBox LBLJAM;
@@ -62,10 +63,10 @@ namespace FentaTec
         private System.Windows.Forms.Label LBLAFZILI;
         private System.Windows.Forms.Panel pnlKala;
         private A.RoundedButtonLabel CmdAfzodan;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel pnlSearch;
         private System.Windows.Forms.Label label3;
         private A.RoundedPanel CmbNameBank;
-        private System.Windows.Forms.TextBox txt_Account;
+        private System.Windows.Forms.TextBox txtSearch;
         private A.CaptionLabel T4;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.CheckBox RCBARGOMUSAL;
@@ -96,11 +97,11 @@ namespace FentaTec
             string num = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(99076));
             if (num == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059))
             {
-                TXTVARDNAMI.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
+                txtCode.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
             }
             else
             {
-                TXTVARDNAMI.Text = num;
+                txtCode.Text = num;
             }
         }
 
@@ -120,11 +121,11 @@ namespace FentaTec
             string num = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(99076));
             if (num == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059))
             {
-                TXTVARDNAMI.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
+                txtCode.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
             }
             else
             {
-                TXTVARDNAMI.Text = num;
+                txtCode.Text = num;
             }
 
             CmbMoshtari.SelectedItem = NamMoshtari;
@@ -143,11 +144,11 @@ namespace FentaTec
             DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(72195), CmbMoshtari);
             CmbMoshtari.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135429);
             CmbMoshtari.SelectedItem = Moshtari;
-            TXTVARDNAMI.Text = Faktor;
+            txtCode.Text = Faktor;
             sarfaslGridpnl = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
             T10.TabStop = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135433) != 0;
             textmablagh.TabStop = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135437) != 0;
-            string[] array = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(205976) + TXTVARDNAMI.Text);
+            string[] array = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(205976) + txtCode.Text);
             T10.Text = array[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135441)].ToString();
             textmablagh.Text = array[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135445)].ToString();
             LBLTAKH.Text = array[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135449)].ToString();
@@ -155,7 +156,7 @@ namespace FentaTec
             DG.Focus();
             tblcode = array[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135453)].ToString();
             T8.Text = array[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135457)].ToString();
-            string num = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(132504) + TXTVARDNAMI.Text);
+            string num = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(132504) + txtCode.Text);
             if (num != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059))
             {
                 BTNFIND_MOSHTARI.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135461) != 0;
@@ -173,8 +174,8 @@ namespace FentaTec
 
         private void Ffrosh_Load(object sender, System.EventArgs e)
         {
-            Timer.Interval = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132125);
-            Timer.Tick += new System.EventHandler(Timer1_Tick);
+            timerSearch.Interval = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132125);
+            timerSearch.Tick += new System.EventHandler(Timer1_Tick);
             Cvariables.width_pnlKala = pnlKala.Width;
             DGSize();
             System.Windows.Forms.ToolTip toolTip1 = new System.Windows.Forms.ToolTip();
@@ -217,7 +218,7 @@ namespace FentaTec
 
         private void Ffroshpanel()
         {
-            string text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(204531) + TXTVARDNAMI.Text + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(97467);
+            string text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(204531) + txtCode.Text + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(97467);
             DB.ShowData(text, DG, moeen, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132189));
             CheckFooterFactorForPromotions();
             hesab();
@@ -226,9 +227,9 @@ namespace FentaTec
 
         private void hesab()
         {
-            string[] array = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(204877) + TXTVARDNAMI.Text);
+            string[] array = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(204877) + txtCode.Text);
             string text = array[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132193)].ToString();
-            string[] array2 = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(130696) + TXTVARDNAMI.Text);
+            string[] array2 = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(130696) + txtCode.Text);
             string text2 = array[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132197)].ToString();
             string s = (System.Convert.ToDouble(array2[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132201)].ToString()) + System.Convert.ToDouble(text2)).ToString();
             string text3 = array2[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132205)].ToString();
@@ -244,7 +245,7 @@ namespace FentaTec
             DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(1325), s);
             DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(130916), num.ToString());
             DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95469), num2.ToString());
-            DB.Update(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(130937), A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(20810) + TXTVARDNAMI.Text, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132221) != 0);
+            DB.Update(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(130937), A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(20810) + txtCode.Text, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132221) != 0);
             LBLJAM.Text = s;
             LBLTAKH.Text = num.ToString();
             LRLJam.Text = num2.ToString();
