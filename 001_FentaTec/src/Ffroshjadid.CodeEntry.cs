@@ -26,7 +26,7 @@ namespace FentaTec
                 DG.Rows[i].Cells[ZZ.Int32[27]].Value = radif;
             }
 
-            NowVaziat();
+            hesab();
             CfroshHesab.Hesab(detailtafzili);
         }
 

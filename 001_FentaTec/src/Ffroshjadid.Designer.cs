@@ -14,10 +14,6 @@ namespace FentaTec
     /// </summary>
     public partial class Ffroshjadid
     {
-        // Ffroshjadid.SelectItem.cs names.
-        private object c523f5b0a831271dd9ac3a59f67e84f23 => sender;
-        private EventArgs c8af51aa745e9a4bfbc645728bfaaf472 => e;
-
         // Values only the .2 piece uses; exec is "0" until the invoice header is first saved.
         private string exec = "0";
         private string idtype = "";
@@ -61,30 +57,6 @@ namespace FentaTec
             txtCode.LostFocus += new EventHandler(TxtCode_LostFocus);
             T17.LostFocus += new EventHandler(PoNumTextBox1_LostFocus);
             timerSearch.Tick += new EventHandler(timer1_Tick_1);
-        }
-
-        /// <summary>The search timer ticks into the customer search of the .2 piece.</summary>
-        private void Timer1_Tick(object a, EventArgs b)
-        {
-            timer1_Tick(a, b);
-        }
-
-        /// <summary>After the lines are loaded they get their count-and-unit text and return marks (FixGhabz).</summary>
-        private void CheckFooterFactorForPromotions()
-        {
-            FixGhabz();
-        }
-
-        /// <summary>Reloads the lines and totals (Ffroshpanel).</summary>
-        private void RefreshDatagridview()
-        {
-            Ffroshpanel();
-        }
-
-        /// <summary>After a return is registered, the invoice totals are worked out again (hesab).</summary>
-        private void NowVaziat()
-        {
-            hesab();
         }
     }
 }

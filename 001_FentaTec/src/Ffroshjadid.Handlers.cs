@@ -52,7 +52,7 @@ namespace FentaTec
                     if (Cvariables.ReturnMsg)
                     {
                         Caccounting.UpdateMojoidKala(IDKala);
-                        RefreshDatagridview();
+                        Ffroshpanel();
                     }
                 }
                 if (e.ColumnIndex == 11)
@@ -388,7 +388,7 @@ namespace FentaTec
             MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 CUpdateGhimatFaktor.Update(txtCode.Text);
-                RefreshDatagridview();
+                Ffroshpanel();
                 MessageBox.Show("عملیات با موفقیت به پایان رسید");
             }
         }

@@ -13,8 +13,6 @@ namespace FentaTec
         string detailtafzili = "";
         string tafzilikol = "";
         bool Checkfaktornegative = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135389) != 0;
-        object sender;
-        System.EventArgs e = null;
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel Pfroosh1;
         private System.Windows.Forms.DataGridView DG;
@@ -175,7 +173,7 @@ namespace FentaTec
         private void Ffrosh_Load(object sender, System.EventArgs e)
         {
             timerSearch.Interval = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132125);
-            timerSearch.Tick += new System.EventHandler(Timer1_Tick);
+            timerSearch.Tick += new System.EventHandler(timer1_Tick);
             Cvariables.width_pnlKala = pnlKala.Width;
             DGSize();
             System.Windows.Forms.ToolTip toolTip1 = new System.Windows.Forms.ToolTip();
@@ -220,7 +218,7 @@ namespace FentaTec
         {
             string text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(204531) + txtCode.Text + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(97467);
             DB.ShowData(text, DG, moeen, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132189));
-            CheckFooterFactorForPromotions();
+            FixGhabz();
             hesab();
             CfroshHesab.Hesab(detailtafzili);
         }
