@@ -32,11 +32,11 @@ namespace FentaTec
 
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
-            if (panel_TozihKarbarg.Visible)
-                panel_TozihKarbarg.Visible = false;
+            if (pnlOdat.Visible)
+                pnlOdat.Visible = false;
             else
             {
-                panel_TozihKarbarg.Visible = true;
+                pnlOdat.Visible = true;
                 string mystr = (string)DB.KEY(ZZ.MySql[28] + txtCode.Text);
                 if (mystr == ZZ.MySql[10])
                 {
@@ -93,7 +93,7 @@ namespace FentaTec
                     DB.MyDictionary.Add(ZZ.MySql[32], mycodef);
                     DB.DeleteSingle(DBTablesName.Sales, true);
                     RCBARGOMUSAL.Checked = false;
-                    panel_TozihKarbarg.Visible = false;
+                    pnlOdat.Visible = false;
                     CfroshHesab.Hesab(detailtafzili);
                 }
             }

@@ -27,7 +27,7 @@ namespace FentaTec
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Pfroosh1 = new System.Windows.Forms.Panel();
             this.T8 = new A.PersianDateTextBox();
-            this.comboBox1 = new A.RoundedPanel();
+            this.boxSearch = new A.RoundedPanel();
             this.TXT4 = new System.Windows.Forms.TextBox();
             this.T11 = new A.CaptionLabel();
             this.lblVazn = new System.Windows.Forms.Label();
@@ -38,9 +38,9 @@ namespace FentaTec
             this.panel45 = new System.Windows.Forms.Panel();
             this.RCBARGOMUSAL = new System.Windows.Forms.CheckBox();
             this.CmdAfzodan = new A.RoundedButtonLabel();
-            this.LBLJamejam1 = new FentaTec.ShortcutButton();
-            this.LBLJamKLKALA = new FentaTec.ShortcutButton();
-            this.LBLJamekol = new FentaTec.ShortcutButton();
+            this.btnSave = new FentaTec.ShortcutButton();
+            this.btnNew = new FentaTec.ShortcutButton();
+            this.btnSarresid = new FentaTec.ShortcutButton();
             this.text11 = new System.Windows.Forms.Label();
             this.CmbMoshtari = new FentaTec.BrilatraComboBox();
             this.txtCode = new MyTextBox_Str();
@@ -69,20 +69,20 @@ namespace FentaTec
             this.TextTedadKol = new A.CaptionLabel();
             this.LBLJAM = new A.NumberSeparatorTextBox();
             this.LRLJam = new A.NumberSeparatorTextBox();
-            this.lbTotalVazn = new FentaTec.ShortcutButton();
+            this.btnSelect = new FentaTec.ShortcutButton();
             this.Text31 = new A.CaptionLabel();
             this.T15 = new A.CaptionLabel();
             this.pnlKala = new System.Windows.Forms.Panel();
             this.pnlSearch = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
-            this.CmbNameBank = new A.RoundedPanel();
+            this.boxLineSearch = new A.RoundedPanel();
             this.txtSearch = new System.Windows.Forms.TextBox();
             this.T4 = new A.CaptionLabel();
             this.label4 = new System.Windows.Forms.Label();
-            this.panel_TozihKarbarg = new System.Windows.Forms.Panel();
+            this.pnlOdat = new System.Windows.Forms.Panel();
             this.button2 = new A.RoundedButtonLabel();
-            this.BTNFIND_MOSHTARI = new System.Windows.Forms.Button();
-            this.BTNFIND_TAFZILI = new System.Windows.Forms.Button();
+            this.btnOdat = new System.Windows.Forms.Button();
+            this.btnRemoveOdat = new System.Windows.Forms.Button();
             this.button3 = new A.RoundedButtonLabel();
             this.TXT1 = new A.NumberSeparatorTextBox();
             this.T17 = new A.PersianDateTextBox();
@@ -92,20 +92,20 @@ namespace FentaTec
             this.LBLKARBAR = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.Pfroosh1.SuspendLayout();
-            this.comboBox1.SuspendLayout();
+            this.boxSearch.SuspendLayout();
             this.panel45.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DG)).BeginInit();
             this.panel46.SuspendLayout();
             this.pnlSearch.SuspendLayout();
-            this.CmbNameBank.SuspendLayout();
-            this.panel_TozihKarbarg.SuspendLayout();
+            this.boxLineSearch.SuspendLayout();
+            this.pnlOdat.SuspendLayout();
             this.SuspendLayout();
             // 
             // Pfroosh1
             // 
             this.Pfroosh1.BackColor = System.Drawing.Color.White;
             this.Pfroosh1.Controls.Add(this.T8);
-            this.Pfroosh1.Controls.Add(this.comboBox1);
+            this.Pfroosh1.Controls.Add(this.boxSearch);
             this.Pfroosh1.Controls.Add(this.label1);
             this.Pfroosh1.Controls.Add(this.textmablagh);
             this.Pfroosh1.Controls.Add(this.T12);
@@ -141,19 +141,19 @@ namespace FentaTec
             this.T8.TabStop = true;
             this.T8.Text = "!!!!/  /";
             // 
-            // comboBox1
+            // boxSearch
             // 
-            this.comboBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.boxSearch.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.comboBox1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
-            this.comboBox1.Controls.Add(this.TXT4);
-            this.comboBox1.Controls.Add(this.T11);
-            this.comboBox1.Controls.Add(this.lblVazn);
-            this.comboBox1.Location = new System.Drawing.Point(520, 4);
-            this.comboBox1.Name = "_box_Jostoju2";
-            this.comboBox1.Radius = (short)(0);
-            this.comboBox1.Size = new System.Drawing.Size(463, 35);
-            this.comboBox1.TabIndex = 17;
+            this.boxSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(244)))), ((int)(((byte)(244)))));
+            this.boxSearch.Controls.Add(this.TXT4);
+            this.boxSearch.Controls.Add(this.T11);
+            this.boxSearch.Controls.Add(this.lblVazn);
+            this.boxSearch.Location = new System.Drawing.Point(520, 4);
+            this.boxSearch.Name = "_box_Jostoju2";
+            this.boxSearch.Radius = (short)(0);
+            this.boxSearch.Size = new System.Drawing.Size(463, 35);
+            this.boxSearch.TabIndex = 17;
             // 
             // TXT4
             // 
@@ -254,9 +254,9 @@ namespace FentaTec
             this.panel45.BackColor = System.Drawing.Color.WhiteSmoke;
             this.panel45.Controls.Add(this.RCBARGOMUSAL);
             this.panel45.Controls.Add(this.CmdAfzodan);
-            this.panel45.Controls.Add(this.LBLJamejam1);
-            this.panel45.Controls.Add(this.LBLJamKLKALA);
-            this.panel45.Controls.Add(this.LBLJamekol);
+            this.panel45.Controls.Add(this.btnSave);
+            this.panel45.Controls.Add(this.btnNew);
+            this.panel45.Controls.Add(this.btnSarresid);
             this.panel45.Controls.Add(this.text11);
             this.panel45.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel45.Location = new System.Drawing.Point(0, 404);
@@ -291,62 +291,62 @@ namespace FentaTec
             this.CmdAfzodan.TabIndex = 12;
             this.CmdAfzodan.Click += new System.EventHandler(this.but2_Click);
             // 
-            // LBLJamejam1
+            // btnSave
             // 
-            this.LBLJamejam1.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.LBLJamejam1.BackColor = System.Drawing.Color.Orange;
-            this.LBLJamejam1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.LBLJamejam1.Font = new System.Drawing.Font("B Koodak", 10.5F);
-            this.LBLJamejam1.ForeColor = System.Drawing.Color.Black;
-            this.LBLJamejam1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LBLJamejam1.Location = new System.Drawing.Point(46, 3);
-            this.LBLJamejam1.Name = "c8f4477a94ca81a76233f62d2976e25fc";
-            this.LBLJamejam1.Rounding = 2;
-            this.LBLJamejam1.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D;
-            this.LBLJamejam1.ShortcutText = "Ctrl+D";
-            this.LBLJamejam1.Size = new System.Drawing.Size(108, 34);
-            this.LBLJamejam1.TabIndex = 0;
-            this.LBLJamejam1.Text = "ثبت فروش";
-            this.LBLJamejam1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.LBLJamejam1.Click += new System.EventHandler(this.bsave_Click);
+            this.btnSave.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.btnSave.BackColor = System.Drawing.Color.Orange;
+            this.btnSave.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnSave.Font = new System.Drawing.Font("B Koodak", 10.5F);
+            this.btnSave.ForeColor = System.Drawing.Color.Black;
+            this.btnSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSave.Location = new System.Drawing.Point(46, 3);
+            this.btnSave.Name = "c8f4477a94ca81a76233f62d2976e25fc";
+            this.btnSave.Rounding = 2;
+            this.btnSave.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D;
+            this.btnSave.ShortcutText = "Ctrl+D";
+            this.btnSave.Size = new System.Drawing.Size(108, 34);
+            this.btnSave.TabIndex = 0;
+            this.btnSave.Text = "ثبت فروش";
+            this.btnSave.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnSave.Click += new System.EventHandler(this.bsave_Click);
             // 
-            // LBLJamKLKALA
+            // btnNew
             // 
-            this.LBLJamKLKALA.BackColor = System.Drawing.Color.Orange;
-            this.LBLJamKLKALA.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.LBLJamKLKALA.Font = new System.Drawing.Font("B Koodak", 10.5F);
-            this.LBLJamKLKALA.ForeColor = System.Drawing.Color.Black;
-            this.LBLJamKLKALA.Image = global::FentaTec.Properties.Resources._3dot_LowWid;
-            this.LBLJamKLKALA.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LBLJamKLKALA.Location = new System.Drawing.Point(155, 3);
-            this.LBLJamKLKALA.Name = "c00f309574c6c9baf30fc7f19a984c1d9";
-            this.LBLJamKLKALA.Rounding = 2;
-            this.LBLJamKLKALA.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B;
-            this.LBLJamKLKALA.ShortcutText = "Ctrl+B";
-            this.LBLJamKLKALA.Size = new System.Drawing.Size(110, 34);
-            this.LBLJamKLKALA.TabIndex = 15;
-            this.LBLJamKLKALA.Text = "فاکتور";
-            this.LBLJamKLKALA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.LBLJamKLKALA.Click += new System.EventHandler(this.bnew_Click);
+            this.btnNew.BackColor = System.Drawing.Color.Orange;
+            this.btnNew.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNew.Font = new System.Drawing.Font("B Koodak", 10.5F);
+            this.btnNew.ForeColor = System.Drawing.Color.Black;
+            this.btnNew.Image = global::FentaTec.Properties.Resources._3dot_LowWid;
+            this.btnNew.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNew.Location = new System.Drawing.Point(155, 3);
+            this.btnNew.Name = "c00f309574c6c9baf30fc7f19a984c1d9";
+            this.btnNew.Rounding = 2;
+            this.btnNew.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B;
+            this.btnNew.ShortcutText = "Ctrl+B";
+            this.btnNew.Size = new System.Drawing.Size(110, 34);
+            this.btnNew.TabIndex = 15;
+            this.btnNew.Text = "فاکتور";
+            this.btnNew.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnNew.Click += new System.EventHandler(this.bnew_Click);
             // 
-            // LBLJamekol
+            // btnSarresid
             // 
-            this.LBLJamekol.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.LBLJamekol.BackColor = System.Drawing.Color.Orange;
-            this.LBLJamekol.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.LBLJamekol.Font = new System.Drawing.Font("B Koodak", 10.5F);
-            this.LBLJamekol.ForeColor = System.Drawing.Color.Black;
-            this.LBLJamekol.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LBLJamekol.Location = new System.Drawing.Point(271, 3);
-            this.LBLJamekol.Name = "ccf64e7f0bb51918d7e66936bb8df35db";
-            this.LBLJamekol.Rounding = 2;
-            this.LBLJamekol.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P;
-            this.LBLJamekol.ShortcutText = "Ctrl+P";
-            this.LBLJamekol.Size = new System.Drawing.Size(113, 34);
-            this.LBLJamekol.TabIndex = 14;
-            this.LBLJamekol.Text = "پیش فاکتور";
-            this.LBLJamekol.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.LBLJamekol.Click += new System.EventHandler(this.bsarresid_Click);
+            this.btnSarresid.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.btnSarresid.BackColor = System.Drawing.Color.Orange;
+            this.btnSarresid.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnSarresid.Font = new System.Drawing.Font("B Koodak", 10.5F);
+            this.btnSarresid.ForeColor = System.Drawing.Color.Black;
+            this.btnSarresid.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSarresid.Location = new System.Drawing.Point(271, 3);
+            this.btnSarresid.Name = "ccf64e7f0bb51918d7e66936bb8df35db";
+            this.btnSarresid.Rounding = 2;
+            this.btnSarresid.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P;
+            this.btnSarresid.ShortcutText = "Ctrl+P";
+            this.btnSarresid.Size = new System.Drawing.Size(113, 34);
+            this.btnSarresid.TabIndex = 14;
+            this.btnSarresid.Text = "پیش فاکتور";
+            this.btnSarresid.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnSarresid.Click += new System.EventHandler(this.bsarresid_Click);
             // 
             // text11
             // 
@@ -652,7 +652,7 @@ namespace FentaTec
             this.panel46.Controls.Add(this.TextTedadKol);
             this.panel46.Controls.Add(this.LBLJAM);
             this.panel46.Controls.Add(this.LRLJam);
-            this.panel46.Controls.Add(this.lbTotalVazn);
+            this.panel46.Controls.Add(this.btnSelect);
             this.panel46.Controls.Add(this.Text31);
             this.panel46.Controls.Add(this.LBLTAKH);
             this.panel46.Controls.Add(this.T15);
@@ -763,23 +763,23 @@ namespace FentaTec
             this.LRLJam.Text = "0";
             this.LRLJam.TextChanged += new System.EventHandler(this.casheh_TextChanged);
             // 
-            // lbTotalVazn
+            // btnSelect
             // 
-            this.lbTotalVazn.BackColor = System.Drawing.Color.Orange;
-            this.lbTotalVazn.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lbTotalVazn.Font = new System.Drawing.Font("B Koodak", 9.75F);
-            this.lbTotalVazn.ForeColor = System.Drawing.Color.Black;
-            this.lbTotalVazn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lbTotalVazn.Location = new System.Drawing.Point(907, 22);
-            this.lbTotalVazn.Name = "c051d0428032188fddc85435ca0e901fb";
-            this.lbTotalVazn.Rounding = 2;
-            this.lbTotalVazn.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R;
-            this.lbTotalVazn.ShortcutText = "Ctrl+R";
-            this.lbTotalVazn.Size = new System.Drawing.Size(82, 26);
-            this.lbTotalVazn.TabIndex = 53;
-            this.lbTotalVazn.Text = "ریست";
-            this.lbTotalVazn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbTotalVazn.Click += new System.EventHandler(this.select_Click);
+            this.btnSelect.BackColor = System.Drawing.Color.Orange;
+            this.btnSelect.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnSelect.Font = new System.Drawing.Font("B Koodak", 9.75F);
+            this.btnSelect.ForeColor = System.Drawing.Color.Black;
+            this.btnSelect.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSelect.Location = new System.Drawing.Point(907, 22);
+            this.btnSelect.Name = "c051d0428032188fddc85435ca0e901fb";
+            this.btnSelect.Rounding = 2;
+            this.btnSelect.ShortcutKey = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R;
+            this.btnSelect.ShortcutText = "Ctrl+R";
+            this.btnSelect.Size = new System.Drawing.Size(82, 26);
+            this.btnSelect.TabIndex = 53;
+            this.btnSelect.Text = "ریست";
+            this.btnSelect.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnSelect.Click += new System.EventHandler(this.select_Click);
             // 
             // Text31
             // 
@@ -817,7 +817,7 @@ namespace FentaTec
             // 
             this.pnlSearch.BackColor = System.Drawing.Color.White;
             this.pnlSearch.Controls.Add(this.label3);
-            this.pnlSearch.Controls.Add(this.CmbNameBank);
+            this.pnlSearch.Controls.Add(this.boxLineSearch);
             this.pnlSearch.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlSearch.Location = new System.Drawing.Point(0, 122);
             this.pnlSearch.Name = "c89a35b9f8cb2d0100809941dbb826872";
@@ -837,17 +837,17 @@ namespace FentaTec
             this.label3.Text = "فاکتور فروش";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // CmbNameBank
+            // boxLineSearch
             // 
-            this.CmbNameBank.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.CmbNameBank.Controls.Add(this.txtSearch);
-            this.CmbNameBank.Controls.Add(this.T4);
-            this.CmbNameBank.Controls.Add(this.label4);
-            this.CmbNameBank.Location = new System.Drawing.Point(0, 0);
-            this.CmbNameBank.Name = "cd5e81bf8398a53fb87004ea7fd3be70d";
-            this.CmbNameBank.Radius = (short)(150);
-            this.CmbNameBank.Size = new System.Drawing.Size(992, 28);
-            this.CmbNameBank.TabIndex = 0;
+            this.boxLineSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.boxLineSearch.Controls.Add(this.txtSearch);
+            this.boxLineSearch.Controls.Add(this.T4);
+            this.boxLineSearch.Controls.Add(this.label4);
+            this.boxLineSearch.Location = new System.Drawing.Point(0, 0);
+            this.boxLineSearch.Name = "cd5e81bf8398a53fb87004ea7fd3be70d";
+            this.boxLineSearch.Radius = (short)(150);
+            this.boxLineSearch.Size = new System.Drawing.Size(992, 28);
+            this.boxLineSearch.TabIndex = 0;
             // 
             // txtSearch
             // 
@@ -887,26 +887,26 @@ namespace FentaTec
             this.label4.Size = new System.Drawing.Size(196, 28);
             this.label4.TabIndex = 2;
             // 
-            // panel_TozihKarbarg
+            // pnlOdat
             // 
-            this.panel_TozihKarbarg.BackColor = System.Drawing.Color.White;
-            this.panel_TozihKarbarg.Controls.Add(this.button2);
-            this.panel_TozihKarbarg.Controls.Add(this.BTNFIND_MOSHTARI);
-            this.panel_TozihKarbarg.Controls.Add(this.BTNFIND_TAFZILI);
-            this.panel_TozihKarbarg.Controls.Add(this.button3);
-            this.panel_TozihKarbarg.Controls.Add(this.TXT1);
-            this.panel_TozihKarbarg.Controls.Add(this.T17);
-            this.panel_TozihKarbarg.Controls.Add(this.T16);
-            this.panel_TozihKarbarg.Controls.Add(this.CmbJebhe);
-            this.panel_TozihKarbarg.Controls.Add(this.LBLJEBHE);
-            this.panel_TozihKarbarg.Controls.Add(this.LBLKARBAR);
-            this.panel_TozihKarbarg.Controls.Add(this.label5);
-            this.panel_TozihKarbarg.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel_TozihKarbarg.Location = new System.Drawing.Point(0, 361);
-            this.panel_TozihKarbarg.Name = "cb3c2dac5a6fa3af09f08dcddce540bcf";
-            this.panel_TozihKarbarg.Size = new System.Drawing.Size(992, 43);
-            this.panel_TozihKarbarg.TabIndex = 48;
-            this.panel_TozihKarbarg.Visible = false;
+            this.pnlOdat.BackColor = System.Drawing.Color.White;
+            this.pnlOdat.Controls.Add(this.button2);
+            this.pnlOdat.Controls.Add(this.btnOdat);
+            this.pnlOdat.Controls.Add(this.btnRemoveOdat);
+            this.pnlOdat.Controls.Add(this.button3);
+            this.pnlOdat.Controls.Add(this.TXT1);
+            this.pnlOdat.Controls.Add(this.T17);
+            this.pnlOdat.Controls.Add(this.T16);
+            this.pnlOdat.Controls.Add(this.CmbJebhe);
+            this.pnlOdat.Controls.Add(this.LBLJEBHE);
+            this.pnlOdat.Controls.Add(this.LBLKARBAR);
+            this.pnlOdat.Controls.Add(this.label5);
+            this.pnlOdat.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlOdat.Location = new System.Drawing.Point(0, 361);
+            this.pnlOdat.Name = "cb3c2dac5a6fa3af09f08dcddce540bcf";
+            this.pnlOdat.Size = new System.Drawing.Size(992, 43);
+            this.pnlOdat.TabIndex = 48;
+            this.pnlOdat.Visible = false;
             // 
             // button2
             // 
@@ -921,29 +921,29 @@ namespace FentaTec
             this.button2.Text = "تکی";
             this.button2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // BTNFIND_MOSHTARI
+            // btnOdat
             // 
-            this.BTNFIND_MOSHTARI.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.BTNFIND_MOSHTARI.Font = new System.Drawing.Font("B Nazanin", 12F);
-            this.BTNFIND_MOSHTARI.Location = new System.Drawing.Point(381, 2);
-            this.BTNFIND_MOSHTARI.Name = "cc29cceb51feefaa32b0e18091e88f663";
-            this.BTNFIND_MOSHTARI.Size = new System.Drawing.Size(55, 34);
-            this.BTNFIND_MOSHTARI.TabIndex = 33;
-            this.BTNFIND_MOSHTARI.Text = "عودت";
-            this.BTNFIND_MOSHTARI.UseVisualStyleBackColor = true;
-            this.BTNFIND_MOSHTARI.Click += new System.EventHandler(this.BtnForoosh_Click);
+            this.btnOdat.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.btnOdat.Font = new System.Drawing.Font("B Nazanin", 12F);
+            this.btnOdat.Location = new System.Drawing.Point(381, 2);
+            this.btnOdat.Name = "cc29cceb51feefaa32b0e18091e88f663";
+            this.btnOdat.Size = new System.Drawing.Size(55, 34);
+            this.btnOdat.TabIndex = 33;
+            this.btnOdat.Text = "عودت";
+            this.btnOdat.UseVisualStyleBackColor = true;
+            this.btnOdat.Click += new System.EventHandler(this.BtnForoosh_Click);
             // 
-            // BTNFIND_TAFZILI
+            // btnRemoveOdat
             // 
-            this.BTNFIND_TAFZILI.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.BTNFIND_TAFZILI.Font = new System.Drawing.Font("B Nazanin", 12F);
-            this.BTNFIND_TAFZILI.Location = new System.Drawing.Point(436, 2);
-            this.BTNFIND_TAFZILI.Name = "cca5753623d57afd2fc31c80e0dfd3f63";
-            this.BTNFIND_TAFZILI.Size = new System.Drawing.Size(55, 34);
-            this.BTNFIND_TAFZILI.TabIndex = 34;
-            this.BTNFIND_TAFZILI.Text = "حذف";
-            this.BTNFIND_TAFZILI.UseVisualStyleBackColor = true;
-            this.BTNFIND_TAFZILI.Click += new System.EventHandler(this.BtnRemove_Click);
+            this.btnRemoveOdat.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.btnRemoveOdat.Font = new System.Drawing.Font("B Nazanin", 12F);
+            this.btnRemoveOdat.Location = new System.Drawing.Point(436, 2);
+            this.btnRemoveOdat.Name = "cca5753623d57afd2fc31c80e0dfd3f63";
+            this.btnRemoveOdat.Size = new System.Drawing.Size(55, 34);
+            this.btnRemoveOdat.TabIndex = 34;
+            this.btnRemoveOdat.Text = "حذف";
+            this.btnRemoveOdat.UseVisualStyleBackColor = true;
+            this.btnRemoveOdat.Click += new System.EventHandler(this.BtnRemove_Click);
             // 
             // button3
             // 
@@ -1064,7 +1064,7 @@ namespace FentaTec
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(992, 446);
             this.Controls.Add(this.DG);
-            this.Controls.Add(this.panel_TozihKarbarg);
+            this.Controls.Add(this.pnlOdat);
             this.Controls.Add(this.pnlSearch);
             this.Controls.Add(this.pnlKala);
             this.Controls.Add(this.panel46);
@@ -1079,21 +1079,21 @@ namespace FentaTec
             this.Controls.SetChildIndex(this.panel46, 0);
             this.Controls.SetChildIndex(this.pnlKala, 0);
             this.Controls.SetChildIndex(this.pnlSearch, 0);
-            this.Controls.SetChildIndex(this.panel_TozihKarbarg, 0);
+            this.Controls.SetChildIndex(this.pnlOdat, 0);
             this.Controls.SetChildIndex(this.DG, 0);
             this.Pfroosh1.ResumeLayout(false);
             this.Pfroosh1.PerformLayout();
-            this.comboBox1.ResumeLayout(false);
-            this.comboBox1.PerformLayout();
+            this.boxSearch.ResumeLayout(false);
+            this.boxSearch.PerformLayout();
             this.panel45.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.DG)).EndInit();
             this.panel46.ResumeLayout(false);
             this.panel46.PerformLayout();
             this.pnlSearch.ResumeLayout(false);
-            this.CmbNameBank.ResumeLayout(false);
-            this.CmbNameBank.PerformLayout();
-            this.panel_TozihKarbarg.ResumeLayout(false);
-            this.panel_TozihKarbarg.PerformLayout();
+            this.boxLineSearch.ResumeLayout(false);
+            this.boxLineSearch.PerformLayout();
+            this.pnlOdat.ResumeLayout(false);
+            this.pnlOdat.PerformLayout();
             this.ResumeLayout(false);
         }
     }

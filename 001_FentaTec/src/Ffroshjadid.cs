@@ -22,9 +22,9 @@ namespace FentaTec
         private A.NumberSeparatorTextBox LBLJAM;
         private System.Windows.Forms.Panel panel45;
         private System.Windows.Forms.Panel panel46;
-        private FentaTec.ShortcutButton LBLJamejam1;
-        private FentaTec.ShortcutButton LBLJamKLKALA;
-        private FentaTec.ShortcutButton LBLJamekol;
+        private FentaTec.ShortcutButton btnSave;
+        private FentaTec.ShortcutButton btnNew;
+        private FentaTec.ShortcutButton btnSarresid;
         private A.CaptionLabel T11;
         private A.CaptionLabel T12;
         private A.CaptionLabel T13;
@@ -34,8 +34,8 @@ namespace FentaTec
         private A.CaptionLabel TEXT5;
         private System.Windows.Forms.Label lblVazn;
         private System.Windows.Forms.Label label1;
-        private FentaTec.ShortcutButton lbTotalVazn;
-        private A.RoundedPanel comboBox1;
+        private FentaTec.ShortcutButton btnSelect;
+        private A.RoundedPanel boxSearch;
         private System.Windows.Forms.TextBox TXT4;
         private A.CaptionLabel TextTedadKol;
         private System.Windows.Forms.Label text11;
@@ -63,12 +63,12 @@ namespace FentaTec
         private A.RoundedButtonLabel CmdAfzodan;
         private System.Windows.Forms.Panel pnlSearch;
         private System.Windows.Forms.Label label3;
-        private A.RoundedPanel CmbNameBank;
+        private A.RoundedPanel boxLineSearch;
         private System.Windows.Forms.TextBox txtSearch;
         private A.CaptionLabel T4;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.CheckBox RCBARGOMUSAL;
-        private System.Windows.Forms.Panel panel_TozihKarbarg;
+        private System.Windows.Forms.Panel pnlOdat;
         private A.PersianDateTextBox T17;
         private A.PersianDateTextBox T16;
         private FentaTec.BrilatraComboBox CmbJebhe;
@@ -77,8 +77,8 @@ namespace FentaTec
         private System.Windows.Forms.Label LBLJEBHE;
         private System.Windows.Forms.Label LBLKARBAR;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Button BTNFIND_MOSHTARI;
-        private System.Windows.Forms.Button BTNFIND_TAFZILI;
+        private System.Windows.Forms.Button btnOdat;
+        private System.Windows.Forms.Button btnRemoveOdat;
         private A.RoundedButtonLabel button3;
         public Ffroshjadid()
         {
@@ -157,7 +157,7 @@ namespace FentaTec
             string num = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(132504) + txtCode.Text);
             if (num != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059))
             {
-                BTNFIND_MOSHTARI.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135461) != 0;
+                btnOdat.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135461) != 0;
                 RCBARGOMUSAL.Checked = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135465) != 0;
                 string[] array2 = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(133788) + num);
                 TXT1.Text = array2[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(135469)].ToString();
