@@ -5,16 +5,13 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     /// <summary>
-    /// Joins the pieces of Ffroshjadid (the sale invoice window). Its designer (Ffroshjadid.Layout.cs)
-    /// builds the controls under renamed identifiers; Ffroshjadid.cs declares the same controls under
-    /// plain names (the two sets match control for control by type, and by parent panel and use
-    /// where a type holds several), and Ffroshjadid.Handlers.cs / .CodeEntry.cs / Ffroshjadid.SelectItem.cs call them under
-    /// further names. Each other name is pointed at the Ffroshjadid.cs field below; the designer's
-    /// event handlers are pointed at the handlers the pieces hold.
+    /// Ffroshjadid (the sale invoice window): the entry state used by Ffroshjadid.Handlers.cs, the
+    /// controls the designer (Ffroshjadid.Layout.cs) does not build, and the set-up the constructors
+    /// run first. The designer's controls are declared in Ffroshjadid.cs.
     /// </summary>
     public partial class Ffroshjadid
     {
-        // Values only the .2 piece uses; exec is "0" until the invoice header is first saved.
+        // Invoice entry state; exec is "0" until the invoice header is first saved.
         private string exec = "0";
         private string idtype = "";
         private string boneh = "";
@@ -23,7 +20,7 @@ namespace FentaTec
         private string lblcount = "";
         private bool CheckboxFirstCell;
 
-        // Controls only the .2 piece uses.
+        // Controls saveformcontrols adds to panel46.
         private NumericTextBox txtnumber;
         private NumericTextBox txtkhordeh;
         private NumericTextBox txtkhak;
@@ -32,7 +29,7 @@ namespace FentaTec
 
         /// <summary>
         /// Builds the window (the constructors call it first): the designer's controls, then the
-        /// ones only the .2 piece uses, and the handlers the designer does not wire.
+        /// ones it adds to panel46, and the handlers the designer does not wire.
         /// </summary>
         private void saveformcontrols()
         {
