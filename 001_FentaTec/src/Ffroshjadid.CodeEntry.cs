@@ -30,7 +30,7 @@ namespace FentaTec
             CfroshHesab.Hesab(detailtafzili);
         }
 
-        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void RCBARGOMUSAL_CheckedChanged(object sender, EventArgs e)
         {
             if (pnlOdat.Visible)
                 pnlOdat.Visible = false;
@@ -76,7 +76,7 @@ namespace FentaTec
             }
         }
 
-        private void PoNumTextBox1_LostFocus(object sender, EventArgs e)
+        private void FillReturnAmount(object sender, EventArgs e)
         {
             TXT1.Text = LBLJAM.Text;
         }

@@ -50,9 +50,9 @@ namespace FentaTec
             above4.DropDownStyle = ComboBoxStyle.DropDownList;
             above4.Items.AddRange(new object[] { "", "", "" });
             above4.SelectedIndexChanged += new EventHandler(above4_SelectedIndexChanged);
-            DG.KeyDown += new KeyEventHandler(dg1_KeyDown);
+            DG.KeyDown += new KeyEventHandler(DG_KeyDown);
             txtCode.LostFocus += new EventHandler(TxtCode_LostFocus);
-            T17.LostFocus += new EventHandler(PoNumTextBox1_LostFocus);
+            T17.LostFocus += new EventHandler(FillReturnAmount);
             timerSearch.Tick += new EventHandler(timer1_Tick_1);
         }
     }

@@ -76,7 +76,7 @@ namespace FentaTec
             catch { }
         }
 
-        private void dg1_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void DG_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
 
         }
@@ -102,7 +102,7 @@ namespace FentaTec
             catch { }
         }
 
-        private void cmbtype_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void CmbMoshtari_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
@@ -323,7 +323,7 @@ namespace FentaTec
 
         }
 
-        private void dg1_KeyDown(object sender, KeyEventArgs e)
+        private void DG_KeyDown(object sender, KeyEventArgs e)
         {
 
 
@@ -340,7 +340,7 @@ namespace FentaTec
         #endregion
 
         #region محاسبه مانده
-        private void totalPayment_TextChanged(object sender, EventArgs e)
+        private void LBLTAKH_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -349,7 +349,7 @@ namespace FentaTec
             catch { }
         }
 
-        private void casheh_TextChanged(object sender, EventArgs e)
+        private void LRLJam_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -393,7 +393,7 @@ namespace FentaTec
             }
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timerSearch_Tick(object sender, EventArgs e)
         {
             
                 //توقف ایمن
@@ -465,7 +465,7 @@ namespace FentaTec
                 pnlKala.Controls[i].Dispose();
         }
 
-        private void cnamekala_TextUpdate(object sender, EventArgs e)
+        private void TXT4_TextChanged(object sender, EventArgs e)
         {
             //ریست
             timerSearch.Stop();

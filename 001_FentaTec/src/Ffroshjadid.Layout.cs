@@ -166,7 +166,7 @@ namespace FentaTec
             this.TXT4.Name = "c54fd9979fb7ee4aaed095b50aa562e1b";
             this.TXT4.Size = new System.Drawing.Size(422, 39);
             this.TXT4.TabIndex = 0;
-            this.TXT4.TextChanged += new System.EventHandler(this.cnamekala_TextUpdate);
+            this.TXT4.TextChanged += new System.EventHandler(this.TXT4_TextChanged);
             // 
             // T11
             // 
@@ -275,7 +275,7 @@ namespace FentaTec
             this.RCBARGOMUSAL.TabIndex = 16;
             this.RCBARGOMUSAL.Text = "تکی";
             this.RCBARGOMUSAL.UseVisualStyleBackColor = true;
-            this.RCBARGOMUSAL.CheckedChanged += new System.EventHandler(this.CheckBox1_CheckedChanged);
+            this.RCBARGOMUSAL.CheckedChanged += new System.EventHandler(this.RCBARGOMUSAL_CheckedChanged);
             // 
             // CmdAfzodan
             // 
@@ -371,7 +371,7 @@ namespace FentaTec
             this.CmbMoshtari.OriginalChange = false;
             this.CmbMoshtari.Size = new System.Drawing.Size(123, 21);
             this.CmbMoshtari.TabIndex = 6;
-            this.CmbMoshtari.SelectedIndexChanged += new System.EventHandler(this.cmbtype_SelectedIndexChanged_1);
+            this.CmbMoshtari.SelectedIndexChanged += new System.EventHandler(this.CmbMoshtari_SelectedIndexChanged);
             // 
             // txtCode
             // 
@@ -527,7 +527,7 @@ namespace FentaTec
             this.DG.TabIndex = 3;
             this.DG.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.btndeln_Click);
             this.DG.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.btnedit_Click);
-            this.DG.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg1_CellContentDoubleClick);
+            this.DG.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.DG_CellEnter);
             // 
             // CODECOL
             // 
@@ -641,7 +641,7 @@ namespace FentaTec
             this.LBLTAKH.TabIndex = 44;
             this.LBLTAKH.TabStop = true;
             this.LBLTAKH.Text = "0";
-            this.LBLTAKH.TextChanged += new System.EventHandler(this.totalPayment_TextChanged);
+            this.LBLTAKH.TextChanged += new System.EventHandler(this.LBLTAKH_TextChanged);
             // 
             // panel46
             // 
@@ -761,7 +761,7 @@ namespace FentaTec
             this.LRLJam.TabIndex = 51;
             this.LRLJam.TabStop = true;
             this.LRLJam.Text = "0";
-            this.LRLJam.TextChanged += new System.EventHandler(this.casheh_TextChanged);
+            this.LRLJam.TextChanged += new System.EventHandler(this.LRLJam_TextChanged);
             // 
             // btnSelect
             // 
@@ -956,7 +956,7 @@ namespace FentaTec
             this.button3.Radius = (short)(23);
             this.button3.Size = new System.Drawing.Size(42, 35);
             this.button3.TabIndex = 16;
-            this.button3.Click += new System.EventHandler(this.PoNumTextBox1_LostFocus);
+            this.button3.Click += new System.EventHandler(this.FillReturnAmount);
             // 
             // TXT1
             // 

@@ -20,7 +20,7 @@ namespace FentaTec
                 .Text = kalaCode;
             CmbMoshtari
                 .SelectedItem = kalaCode;
-            cmbtype_SelectedIndexChanged_1(
+            CmbMoshtari_SelectedIndexChanged(
                 null,
                 null
                 );

@@ -173,7 +173,7 @@ namespace FentaTec
         private void Ffrosh_Load(object sender, System.EventArgs e)
         {
             timerSearch.Interval = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(132125);
-            timerSearch.Tick += new System.EventHandler(timer1_Tick);
+            timerSearch.Tick += new System.EventHandler(timerSearch_Tick);
             Cvariables.width_pnlKala = pnlKala.Width;
             DGSize();
             System.Windows.Forms.ToolTip toolTip1 = new System.Windows.Forms.ToolTip();
