@@ -17,7 +17,7 @@ namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         protected virtual bool MatchTableAdapterConnection(global::System.Data.IDbConnection inputConnection) {
-            if ((this.c67485c0831cc928a0db221df40a9677f != null)) {
+            if ((this._connection != null)) {
                 return true;
             }
             if (((this.Connection == null) 

@@ -10,13 +10,13 @@ namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
             // Running sum of the counts returned by each Update call. With 3 modified sales rows
             // and 2 modified cheque rows, and every row reported as affected, this ends at 5.
             int result = 0;
-            if ((this.c2d643171f3c556f16277f3c52ca5db10 != null)) {
+            if ((this._froshpayTableAdapter != null)) {
                 // A null filter and a null sort select every row of the table whose current
                 // version is a modification, in the table's default order. Rows that are
                 // unchanged, added or deleted are left out.
                 global::System.Data.DataRow[] updatedRows = dataSet.froshpay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c2d643171f3c556f16277f3c52ca5db10.Update(updatedRows));
+                    result = (result + this._froshpayTableAdapter.Update(updatedRows));
                     // Every row passed to Update is appended to the caller's list, even if that
                     // table contributed nothing to the count. The caller owns the list, so it must
                     // not be null, and it grows across all tables in this call.
@@ -26,185 +26,185 @@ namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
             // Each later block repeats the same pattern for its own table. A block only runs when
             // that adapter field has been set, so an unset adapter silently leaves that table's
             // edits unsaved.
-            if ((this.c7d8ea79fdc94fc6134d3f40a50c42c1f != null)) {
+            if ((this._ghest1TableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.ghest1.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c7d8ea79fdc94fc6134d3f40a50c42c1f.Update(updatedRows));
+                    result = (result + this._ghest1TableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c0cbe233a5be91bb3775031713858f1ec != null)) {
+            if ((this._harchiTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.harchi.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c0cbe233a5be91bb3775031713858f1ec.Update(updatedRows));
+                    result = (result + this._harchiTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.ccd49571682af50bc62e305ce1a5bc30a != null)) {
+            if ((this._bedehkarfTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.bedehkarf.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.ccd49571682af50bc62e305ce1a5bc30a.Update(updatedRows));
+                    result = (result + this._bedehkarfTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.ca7a4a83677bba57127e120472c3188e6 != null)) {
+            if ((this._bestankarTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.bestankar.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.ca7a4a83677bba57127e120472c3188e6.Update(updatedRows));
+                    result = (result + this._bestankarTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c435b88e0f1170a0c83059c697381ef88 != null)) {
+            if ((this._chekTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.chek.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c435b88e0f1170a0c83059c697381ef88.Update(updatedRows));
+                    result = (result + this._chekTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.cb9cd098f53c4746a6fa06fe32818adca != null)) {
+            if ((this._daramadTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.daramad.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.cb9cd098f53c4746a6fa06fe32818adca.Update(updatedRows));
+                    result = (result + this._daramadTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c6fb00d71b00246d601a250e0f97c8e19 != null)) {
+            if ((this._chapfroshTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.chapfrosh.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c6fb00d71b00246d601a250e0f97c8e19.Update(updatedRows));
+                    result = (result + this._chapfroshTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c0a3fe73e6b971484191454b49b79feb3 != null)) {
+            if ((this._chapkharidTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.chapkharid.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c0a3fe73e6b971484191454b49b79feb3.Update(updatedRows));
+                    result = (result + this._chapkharidTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c3f64dbd1f8aa73a64cdf9966f42f64f6 != null)) {
+            if ((this._chaprozaneTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.chaprozane.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c3f64dbd1f8aa73a64cdf9966f42f64f6.Update(updatedRows));
+                    result = (result + this._chaprozaneTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c110e4940e50906d5c6ff25e8e6578a6f != null)) {
+            if ((this._tmpPrintSoratTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.tmpPrintSorat.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c110e4940e50906d5c6ff25e8e6578a6f.Update(updatedRows));
+                    result = (result + this._tmpPrintSoratTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c8f9b563742e417938941c182a1883828 != null)) {
+            if ((this._sefareshTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.sefaresh.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c8f9b563742e417938941c182a1883828.Update(updatedRows));
+                    result = (result + this._sefareshTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c7ebd1312671d19277e4389b5ffbe7132 != null)) {
+            if ((this._zfaktorRasmiTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.ZfaktorRasmi.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c7ebd1312671d19277e4389b5ffbe7132.Update(updatedRows));
+                    result = (result + this._zfaktorRasmiTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.cbe4671b6d40e23023e16fff3f8bc96ef != null)) {
+            if ((this._kharidpayTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.kharidpay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.cbe4671b6d40e23023e16fff3f8bc96ef.Update(updatedRows));
+                    result = (result + this._kharidpayTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c228bc1d4f8fade855326405a794dee57 != null)) {
+            if ((this._reminderTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.Reminder.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c228bc1d4f8fade855326405a794dee57.Update(updatedRows));
+                    result = (result + this._reminderTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c1e834c60f4ff1e104635dfd3ce213679 != null)) {
+            if ((this._temporyTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.tempory.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c1e834c60f4ff1e104635dfd3ce213679.Update(updatedRows));
+                    result = (result + this._temporyTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c778dac4216f13598f417660a4f74e329 != null)) {
+            if ((this._mfTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.mf.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c778dac4216f13598f417660a4f74e329.Update(updatedRows));
+                    result = (result + this._mfTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c61e1a3f4c424c89dbe6912da9f548514 != null)) {
+            if ((this._garantiTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.garanti.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c61e1a3f4c424c89dbe6912da9f548514.Update(updatedRows));
+                    result = (result + this._garantiTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c328391748cb1c88735e317051b1b73d5 != null)) {
+            if ((this._faktorbodyTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.faktorbody.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c328391748cb1c88735e317051b1b73d5.Update(updatedRows));
+                    result = (result + this._faktorbodyTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c69fe2182b16c667402b34f1380c394ab != null)) {
+            if ((this._hazineTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.hazine.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c69fe2182b16c667402b34f1380c394ab.Update(updatedRows));
+                    result = (result + this._hazineTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c81baba39c8ac2dcdd888349b9a542666 != null)) {
+            if ((this._mkhTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.mkh.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c81baba39c8ac2dcdd888349b9a542666.Update(updatedRows));
+                    result = (result + this._mkhTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.cb10e2ba014a6894c917c13005f68a6db != null)) {
+            if ((this._tarafTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.taraf.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.cb10e2ba014a6894c917c13005f68a6db.Update(updatedRows));
+                    result = (result + this._tarafTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c30e76e8379ea904264a2f0b18a980246 != null)) {
+            if ((this._bedehkarfpayTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.bedehkarfpay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c30e76e8379ea904264a2f0b18a980246.Update(updatedRows));
+                    result = (result + this._bedehkarfpayTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.cd4a4367ebe7d4eb44c0415d8f0154cc2 != null)) {
+            if ((this._frosh2TableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.frosh2.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.cd4a4367ebe7d4eb44c0415d8f0154cc2.Update(updatedRows));
+                    result = (result + this._frosh2TableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c0a7cd2e1f222a7af6e398ef9bf01717a != null)) {
+            if ((this._moshtariKifTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.moshtariKif.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c0a7cd2e1f222a7af6e398ef9bf01717a.Update(updatedRows));
+                    result = (result + this._moshtariKifTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.ce35da66b7a4c7f671a9814b8ac753778 != null)) {
+            if ((this._ghest2TableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.ghest2.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.ce35da66b7a4c7f671a9814b8ac753778.Update(updatedRows));
+                    result = (result + this._ghest2TableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }
-            if ((this.c9afd96abbb22a232604639bf472d9fa0 != null)) {
+            if ((this._bestankarpayTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.bestankarpay.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) && (0 < updatedRows.Length))) {
-                    result = (result + this.c9afd96abbb22a232604639bf472d9fa0.Update(updatedRows));
+                    result = (result + this._bestankarpayTableAdapter.Update(updatedRows));
                     internalUpdatedRows.AddRange(updatedRows);
                 }
             }

@@ -130,11 +130,11 @@ namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
                     allChangedRows.AddRange(updatedRows);
                 }
             }
-            if ((this._ReminderTableAdapter != null)) {
+            if ((this._reminderTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.Reminder.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
-                    result = (result + this._ReminderTableAdapter.Update(updatedRows));
+                    result = (result + this._reminderTableAdapter.Update(updatedRows));
                     allChangedRows.AddRange(updatedRows);
                 }
             }
@@ -146,11 +146,11 @@ namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
                     allChangedRows.AddRange(updatedRows);
                 }
             }
-            if ((this._ZfaktorRasmiTableAdapter != null)) {
+            if ((this._zfaktorRasmiTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.ZfaktorRasmi.Select(null, null, global::System.Data.DataViewRowState.ModifiedCurrent);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
-                    result = (result + this._ZfaktorRasmiTableAdapter.Update(updatedRows));
+                    result = (result + this._zfaktorRasmiTableAdapter.Update(updatedRows));
                     allChangedRows.AddRange(updatedRows);
                 }
             }

@@ -117,37 +117,5 @@ namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
         private moshtariKifTableAdapter _moshtariKifTableAdapter;
         private ReminderTableAdapter _reminderTableAdapter;
         private sefareshTableAdapter _sefareshTableAdapter;
-
-        // The same fields under the names that TableAdapterManager.UpdateRows.cs, .UpdateAll.cs and .Designer.cs read them by.
-        private global::System.Data.IDbConnection c67485c0831cc928a0db221df40a9677f => this._connection;
-        private ReminderTableAdapter _ReminderTableAdapter => this._reminderTableAdapter;
-        private ZfaktorRasmiTableAdapter _ZfaktorRasmiTableAdapter => this._zfaktorRasmiTableAdapter;
-        private froshpayTableAdapter c2d643171f3c556f16277f3c52ca5db10 => this._froshpayTableAdapter;
-        private ghest1TableAdapter c7d8ea79fdc94fc6134d3f40a50c42c1f => this._ghest1TableAdapter;
-        private harchiTableAdapter c0cbe233a5be91bb3775031713858f1ec => this._harchiTableAdapter;
-        private bedehkarfTableAdapter ccd49571682af50bc62e305ce1a5bc30a => this._bedehkarfTableAdapter;
-        private bestankarTableAdapter ca7a4a83677bba57127e120472c3188e6 => this._bestankarTableAdapter;
-        private chekTableAdapter c435b88e0f1170a0c83059c697381ef88 => this._chekTableAdapter;
-        private daramadTableAdapter cb9cd098f53c4746a6fa06fe32818adca => this._daramadTableAdapter;
-        private chapfroshTableAdapter c6fb00d71b00246d601a250e0f97c8e19 => this._chapfroshTableAdapter;
-        private chapkharidTableAdapter c0a3fe73e6b971484191454b49b79feb3 => this._chapkharidTableAdapter;
-        private chaprozaneTableAdapter c3f64dbd1f8aa73a64cdf9966f42f64f6 => this._chaprozaneTableAdapter;
-        private tmpPrintSoratTableAdapter c110e4940e50906d5c6ff25e8e6578a6f => this._tmpPrintSoratTableAdapter;
-        private sefareshTableAdapter c8f9b563742e417938941c182a1883828 => this._sefareshTableAdapter;
-        private ZfaktorRasmiTableAdapter c7ebd1312671d19277e4389b5ffbe7132 => this._zfaktorRasmiTableAdapter;
-        private kharidpayTableAdapter cbe4671b6d40e23023e16fff3f8bc96ef => this._kharidpayTableAdapter;
-        private ReminderTableAdapter c228bc1d4f8fade855326405a794dee57 => this._reminderTableAdapter;
-        private temporyTableAdapter c1e834c60f4ff1e104635dfd3ce213679 => this._temporyTableAdapter;
-        private mfTableAdapter c778dac4216f13598f417660a4f74e329 => this._mfTableAdapter;
-        private garantiTableAdapter c61e1a3f4c424c89dbe6912da9f548514 => this._garantiTableAdapter;
-        private faktorbodyTableAdapter c328391748cb1c88735e317051b1b73d5 => this._faktorbodyTableAdapter;
-        private hazineTableAdapter c69fe2182b16c667402b34f1380c394ab => this._hazineTableAdapter;
-        private mkhTableAdapter c81baba39c8ac2dcdd888349b9a542666 => this._mkhTableAdapter;
-        private tarafTableAdapter cb10e2ba014a6894c917c13005f68a6db => this._tarafTableAdapter;
-        private bedehkarfpayTableAdapter c30e76e8379ea904264a2f0b18a980246 => this._bedehkarfpayTableAdapter;
-        private frosh2TableAdapter cd4a4367ebe7d4eb44c0415d8f0154cc2 => this._frosh2TableAdapter;
-        private moshtariKifTableAdapter c0a7cd2e1f222a7af6e398ef9bf01717a => this._moshtariKifTableAdapter;
-        private ghest2TableAdapter ce35da66b7a4c7f671a9814b8ac753778 => this._ghest2TableAdapter;
-        private bestankarpayTableAdapter c9afd96abbb22a232604639bf472d9fa0 => this._bestankarpayTableAdapter;
     }
 }
