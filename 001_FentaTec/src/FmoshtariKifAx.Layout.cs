@@ -6,9 +6,8 @@ using MyComboBox_Money = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {
-    // The customer window's InitializeComponent, which no file held: just the controls that
-    // FmoshtariKifAx.cs and FmoshtariKifAx.designer.cs use, each of their handlers wired to its
-    // control. The fields whose readable name is not known keep their renamed name.
+    // The customer window's InitializeComponent: the controls that FmoshtariKifAx.cs and
+    // FmoshtariKifAx.designer.cs use, each of their handlers wired to its control.
     public partial class FmoshtariKifAx
     {
         private Button btnNew;
@@ -17,7 +16,7 @@ namespace FentaTec
         private Button btnAddFiles;
         private ComboBox cmbLink;
         private ComboBox cb51a74eafc613b871db751c454a702f7;
-        private Panel c86f1d08666f1cf0cbdb8ab5bf8b9381a;
+        private Panel pnlLink;
         private TextBox c1c399726c0c139ff8dafce9fe2e3d50b;
         private TextBox c6dc33c6b2b3e2dc8aecb77b346c85ffe;
         private TextBox c941e16d296066435be95af8838832854;
@@ -87,7 +86,7 @@ namespace FentaTec
             this.TTozihat = new TextBox();
             this.cb51a74eafc613b871db751c454a702f7 = new ComboBox();
             this.cmbLink = new ComboBox();
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a = new Panel();
+            this.pnlLink = new Panel();
             this.label4 = new MyLabel();
             this.c1c399726c0c139ff8dafce9fe2e3d50b = new TextBox();
             this.label5 = new MyLabel();
@@ -106,7 +105,7 @@ namespace FentaTec
             this.panel3.SuspendLayout();
             this.panel1.SuspendLayout();
             this.panel4.SuspendLayout();
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.SuspendLayout();
+            this.pnlLink.SuspendLayout();
             this.SuspendLayout();
             // 
             // PEditItem
@@ -529,11 +528,11 @@ namespace FentaTec
             this.cmbLink.Size = new System.Drawing.Size(90, 25);
             this.cmbLink.SelectedIndexChanged += new System.EventHandler(this.cmbLink_SelectedIndexChanged);
             // 
-            // c86f1d08666f1cf0cbdb8ab5bf8b9381a
+            // pnlLink
             // 
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Location = new System.Drawing.Point(195, 0);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Name = "c86f1d08666f1cf0cbdb8ab5bf8b9381a";
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Size = new System.Drawing.Size(205, 125);
+            this.pnlLink.Location = new System.Drawing.Point(195, 0);
+            this.pnlLink.Name = "c86f1d08666f1cf0cbdb8ab5bf8b9381a";
+            this.pnlLink.Size = new System.Drawing.Size(205, 125);
             // 
             // label4
             // 
@@ -688,20 +687,20 @@ namespace FentaTec
             this.panel2.Controls.Add(this.TTozihat);
             this.panel3.Controls.Add(this.cb51a74eafc613b871db751c454a702f7);
             this.panel3.Controls.Add(this.cmbLink);
-            this.panel3.Controls.Add(this.c86f1d08666f1cf0cbdb8ab5bf8b9381a);
+            this.panel3.Controls.Add(this.pnlLink);
             this.panel1.Controls.Add(this.btnAddFiles);
             this.panel4.Controls.Add(this.btnInsert);
             this.panel4.Controls.Add(this.btnSave);
             this.panel4.Controls.Add(this.btnDelete);
             this.panel4.Controls.Add(this.btnNew);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Controls.Add(this.label4);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Controls.Add(this.c1c399726c0c139ff8dafce9fe2e3d50b);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Controls.Add(this.label5);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Controls.Add(this.c6dc33c6b2b3e2dc8aecb77b346c85ffe);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Controls.Add(this.label14);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Controls.Add(this.c941e16d296066435be95af8838832854);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Controls.Add(this.label15);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.Controls.Add(this.c05f4357c13a84e09c698e3cbd4bf1296);
+            this.pnlLink.Controls.Add(this.label4);
+            this.pnlLink.Controls.Add(this.c1c399726c0c139ff8dafce9fe2e3d50b);
+            this.pnlLink.Controls.Add(this.label5);
+            this.pnlLink.Controls.Add(this.c6dc33c6b2b3e2dc8aecb77b346c85ffe);
+            this.pnlLink.Controls.Add(this.label14);
+            this.pnlLink.Controls.Add(this.c941e16d296066435be95af8838832854);
+            this.pnlLink.Controls.Add(this.label15);
+            this.pnlLink.Controls.Add(this.c05f4357c13a84e09c698e3cbd4bf1296);
             // 
             // FmoshtariKifAx
             // 
@@ -713,7 +712,7 @@ namespace FentaTec
             this.panel3.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel4.ResumeLayout(false);
-            this.c86f1d08666f1cf0cbdb8ab5bf8b9381a.ResumeLayout(false);
+            this.pnlLink.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -126,11 +126,11 @@ namespace FentaTec
 		{
 			if( cmbLink.SelectedItem.ToString() == StringPool.Get( 51745 ) )
 			{
-				c86f1d08666f1cf0cbdb8ab5bf8b9381a.Visible = NumberPool.Get( 260301 ) != 0;
+				pnlLink.Visible = NumberPool.Get( 260301 ) != 0;
 			}
 			else
 			{
-				c86f1d08666f1cf0cbdb8ab5bf8b9381a.Visible = NumberPool.Get( 260305 ) != 0;
+				pnlLink.Visible = NumberPool.Get( 260305 ) != 0;
 			}
 		}
 
