@@ -22,13 +22,13 @@ namespace FentaTec
         /// <summary>True when the window holds a saved product, the only one cmddelete_Click can delete.</summary>
         private bool CheckInformation()
         {
-            return IDKALA != "";
+            return _kalaId != "";
         }
 
         /// <summary>True (the save stops) while no product group is chosen.</summary>
         private bool GroupType(string group)
         {
-            return cbxSorteh.SelectedItem == null;
+            return cmbGroup.SelectedItem == null;
         }
 
         /// <summary>
@@ -38,21 +38,21 @@ namespace FentaTec
         private void GroupKalaSave()
         {
             DB.MyDictionary.Clear();
-            DB.MyDictionary.Add("name", txtkalaName.Text);
+            DB.MyDictionary.Add("name", txtName.Text);
             DB.MyDictionary.Add("FullName", txtCompanyName.Text);
-            DB.MyDictionary.Add("BarCode", txtbarCode.Text);
+            DB.MyDictionary.Add("BarCode", txtBarcode.Text);
             DB.MyDictionary.Add("ItemCode", cbxCodeKala.Text);
             DB.MyDictionary.Add("SalePrice", numSellPrice.Text);
             DB.MyDictionary.Add("Pack", txtTedadVahedKol.Text);
-            DB.MyDictionary.Add("SQty", txtMOJODI.Text);
+            DB.MyDictionary.Add("SQty", numStock.Text);
             DB.Insert("kala", true);
-            ID = DB.KEY("select max(ID) from kala");
+            _kalaId = DB.KEY("select max(ID) from kala");
         }
 
         /// <summary>Recomputes the saved product's stock (cbxAssently: stock follows its purchases and sales).</summary>
         private void UpdateMojoIdCodeOnKalaTable()
         {
-            Caccounting.UpdateMojoidKala(ID);
+            Caccounting.UpdateMojoidKala(_kalaId);
         }
     }
 }

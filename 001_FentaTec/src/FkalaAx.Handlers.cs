@@ -17,7 +17,7 @@ namespace FentaTec
 
             // Backslashes are doubled before quotes, so the added quote escapes are not doubled
             // again. An empty result means no item has this barcode.
-            string check = Database.KEY("select ID from kala where barCode='" + txtbarCode.Text.Replace("\\", "\\\\").Replace("'", "''") + "'");
+            string check = Database.KEY("select ID from kala where barCode='" + txtBarcode.Text.Replace("\\", "\\\\").Replace("'", "''") + "'");
             if (check == "")
             {
                 // اطلاعات جدول کالا ذخیره شود.
@@ -25,7 +25,7 @@ namespace FentaTec
 
                 // اضافه کردن شناسه جدول کالا به جدول اتصال کالا به شتاب
                 if (ComboBox1.Text != "")
-                    Caccounting.AddNewIDKala(ID);
+                    Caccounting.AddNewIDKala(_kalaId);
 
                 // Update Mojoid Code in Kala Table If Assently 
                 if (cbxAssently.Checked)
@@ -37,13 +37,13 @@ namespace FentaTec
 
                 // برای خالی شدن فرم و فرایند جدید
                 Cvariables.ReloadForm = "YES";
-                txtkalaName.Focus();
+                txtName.Focus();
             }
             else
             {
                 iPayam I = new iPayam(".کالا تکراری است", "الف", "", "YES");
                 I.ShowDialog();
-                txtkalaName.Focus();
+                txtName.Focus();
             }
         }
 
@@ -53,15 +53,15 @@ namespace FentaTec
 
         private void cmdPrintSticker_Click(object sender, EventArgs e)
         {
-            brcode.HeaderText = "";
-            brcode.BarCode = txtbarCode.Text;
+            barCode1.HeaderText = "";
+            barCode1.BarCode = txtBarcode.Text;
             // Every print button overwrites this same image file before opening its report.
-            brcode.SaveImage(Application.StartupPath + @"\Img\itemcode.jpg");
+            barCode1.SaveImage(Application.StartupPath + @"\Img\itemcode.jpg");
             // Checking the radio button hides the barcode control.
-            brcode.Visible = radioButton1.Checked ? false : true;
+            barCode1.Visible = radioButton1.Checked ? false : true;
 
             // اسم گزارش تعریف شده
-            Cvariables._Pkala = txtkalaName.Text + "|" + txtCompanyName.Text + Cvariables._VahedPoli;
+            Cvariables._Pkala = txtName.Text + "|" + txtCompanyName.Text + Cvariables._VahedPoli;
             Cvariables._ReportQuery = "select name,FullName,BarCode,Image,ItemCode , '|' Bargh  ,SalePrice Gheymat , '|' SPerson, '|' Grand FROM Kala";
             // The report table name sets which layout is printed: Kala1 here, Kala2 for labels,
             // and Kala for FNTECH.
@@ -78,11 +78,11 @@ namespace FentaTec
 
         private void cmdChapBarchasb_Click(object sender, EventArgs e)
         {
-            brcode.HeaderText = "";
-            brcode.BarCode = txtbarCode.Text;
-            brcode.SaveImage(Application.StartupPath + @"\Img\itemcode.jpg");
-            brcode.Visible = radioButton2.Checked ? false : true;
-            Cvariables._Pkala = txtkalaName.Text + "|" + txtCompanyName.Text + Cvariables._VahedPoli;
+            barCode1.HeaderText = "";
+            barCode1.BarCode = txtBarcode.Text;
+            barCode1.SaveImage(Application.StartupPath + @"\Img\itemcode.jpg");
+            barCode1.Visible = radioButton2.Checked ? false : true;
+            Cvariables._Pkala = txtName.Text + "|" + txtCompanyName.Text + Cvariables._VahedPoli;
 
             // اسم گزارش تعریف شده
             Cvariables._ReportQuery = "select name,FullName,BarCode,Image,ItemCode , '|' Bargh  ,SalePrice Gheymat , '|' SPerson, '|' Grand FROM Kala";
@@ -100,8 +100,8 @@ namespace FentaTec
             FDraretoUi F = new FDraretoUi();
             F.Show();
             // With no saved ID, the price form opens without an item.
-            if (ID != "")
-                new FghimatAll(ID).ShowDialog();
+            if (_kalaId != "")
+                new FghimatAll(_kalaId).ShowDialog();
             else
                 new FghimatAll().ShowDialog();
             F.Close();
@@ -156,13 +156,13 @@ namespace FentaTec
 
         private void cmdPrintFNTECH_Click(object sender, EventArgs e)
         {
-            brcode.HeaderText = "";
-            brcode.BarCode = txtbarCode.Text;
-            brcode.SaveImage(Application.StartupPath + @"\Img\itemcode.jpg");
-            brcode.Visible = radioButton1.Checked ? false : true;
+            barCode1.HeaderText = "";
+            barCode1.BarCode = txtBarcode.Text;
+            barCode1.SaveImage(Application.StartupPath + @"\Img\itemcode.jpg");
+            barCode1.Visible = radioButton1.Checked ? false : true;
 
             // اسم گزارش تعریف شده
-            Cvariables._Pkala = txtkalaName.Text;
+            Cvariables._Pkala = txtName.Text;
             Cvariables._ReportQuery = "select name,FullName,BarCode,Image,ItemCode , '|' Bargh  ,SalePrice Gheymat , '|' SPerson, '|' Grand FROM Kala";
             Cvariables._ReportTable = "Kala";
 
@@ -183,12 +183,12 @@ namespace FentaTec
             float orda;
             if (!float.TryParse(txtOrda.Text, out orda) || orda > 6 || orda < 0)
             {
-                errorProvider1.SetError(txtOrda, "عدد اعشار بین 0 تا 6 را وارد نمائید");
+                errorProvider.SetError(txtOrda, "عدد اعشار بین 0 تا 6 را وارد نمائید");
                 txtOrda.Focus();
             }
             else
             {
-                errorProvider1.Clear();
+                errorProvider.Clear();
             }
         }
 
@@ -207,7 +207,7 @@ namespace FentaTec
         private void cmdAutoStock_Click(object sender, EventArgs e)
         {
             int kalaId;
-            if (!int.TryParse(ID, out kalaId))
+            if (!int.TryParse(_kalaId, out kalaId))
                 return;
 
             // KEY2 returns Pack at index 0 and SQty at index 1.

@@ -60,27 +60,6 @@ namespace FentaTec
         private Panel FANDAPARDAKHT;
         private string IDKEYVALUES = "";
 
-        private MyTextBox_Str txtMahsol => txtName;
-        private MyTextBox_Str txtkalaName => txtName;
-        private MyTextBox_Str txtbarCode => txtBarcode;
-        private FentaTec.NumericTextBox txtBuyPrice => numBuyPrice;
-        private FentaTec.NumericTextBox txtMOJODI => numStock;
-        private FentaTec.BrilatraComboBox cbxSorteh => cmbGroup;
-        private FentaTec.BrilatraComboBox VahedKalaKol => cmbUnit;
-        private FentaTec.BrilatraComboBox MAliat => cmbTax;
-        private BarCodeCtrl BarCodeCtrl1 => barCode1;
-        private BarCodeCtrl brcode => barCode1;
-        private BarCodeCtrl BarCodeCtrl2 => barCode2;
-        private ErrorProvider errorProvider1 => errorProvider;
-        private PictureBox pictureBox1 => picKala;
-        private string IDKALA { get { return _kalaId; } set { _kalaId = value; } }
-        private string ID { get { return _kalaId; } set { _kalaId = value; } }
-        private string filee { get { return _selectedFile; } set { _selectedFile = value; } }
-        private Image imag { get { return _image; } set { _image = value; } }
-        private MemoryStream file { get { return _imageStream; } set { _imageStream = value; } }
-        private bool open_ { get { return _flag; } set { _flag = value; } }
-        private string Old_cost { get { return _recordValue1; } set { _recordValue1 = value; } }
-
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();

@@ -18,20 +18,20 @@ namespace FentaTec
             if (txtKharejAzFarosh.Text == "")
                 txtKharejAzFarosh.Text = SetCtrls.EmptyText;
 
-            if (MAliat.Text == "")
-                MAliat.Text = SetCtrls.EmptyText;
+            if (cmbTax.Text == "")
+                cmbTax.Text = SetCtrls.EmptyText;
 
             if (Valmart.Text == "")
                 Valmart.Text = SetCtrls.EmptyText;
 
-            if (txtMOJODI.Text == "")
-                txtMOJODI.Text = SetCtrls.EmptyText;
+            if (numStock.Text == "")
+                numStock.Text = SetCtrls.EmptyText;
 
             if (txtGheymatKharidKol.Text == "")
                 txtGheymatKharidKol.Text = SetCtrls.EmptyText;
 
-            if (txtBuyPrice.Text == "")
-                txtBuyPrice.Text = SetCtrls.EmptyText;
+            if (numBuyPrice.Text == "")
+                numBuyPrice.Text = SetCtrls.EmptyText;
 
             if (txtTedadVahedKol.Text == "")
                 txtTedadVahedKol.Text = SetCtrls.EmptyText;
@@ -40,14 +40,14 @@ namespace FentaTec
                 MKala.Text = SetCtrls.EmptyText;
 
             DB.MyDictionary.Add("IDKEYVALUES", IDKEYVALUES);
-            DB.MyDictionary.Add("NAME", txtMahsol.Text);
+            DB.MyDictionary.Add("NAME", txtName.Text);
             DB.MyDictionary.Add("CODEKALA", cbxCodeKala.Text);
             DB.MyDictionary.Add("CODEMASHAHIR", CodeMAshahir.Text);
-            DB.MyDictionary.Add("TEDADVAHED", txtMOJODI.Text);
+            DB.MyDictionary.Add("TEDADVAHED", numStock.Text);
             DB.MyDictionary.Add("GHEYMATKHARIDKOL", txtGheymatKharidKol.Text);
             // SelectedItem.ToString() throws if nothing is selected, so a unit must be chosen
             // before saving.
-            DB.MyDictionary.Add("VAHEDKALAKOL", VahedKalaKol.SelectedItem.ToString());
+            DB.MyDictionary.Add("VAHEDKALAKOL", cmbUnit.SelectedItem.ToString());
             DB.MyDictionary.Add("BARCODE", txtBarcode.Text);
             DB.MyDictionary.Add("AKHARINKHARID", AkharinKharid.Text);
             DB.MyDictionary.Add("AKHARINFROOSH", AkharinFroosh.Text);
@@ -55,21 +55,21 @@ namespace FentaTec
             DB.MyDictionary.Add("GARANTI", Garanti.Text);
             // While the buy price box is visible, it is overwritten with the total purchase price
             // before BUYPRICE is stored.
-            if (txtBuyPrice.Visible == true)
-                txtBuyPrice.Text = txtGheymatKharidKol.Text;
+            if (numBuyPrice.Visible == true)
+                numBuyPrice.Text = txtGheymatKharidKol.Text;
 
-            DB.MyDictionary.Add("BUYPRICE", txtBuyPrice.Text);
+            DB.MyDictionary.Add("BUYPRICE", numBuyPrice.Text);
             //-------**** محاسبه تعداد واحد کوچک کالا
             double TedadVahedKoln = 0;
-            if (txtMOJODI.Text != "")
+            if (numStock.Text != "")
             {
                 // The pack count is worked out only when both stock and units per pack are above
                 // zero, which also avoids dividing by zero. Otherwise ENTEKHAB stays 0. For
                 // example, 25 in stock with 12 per pack gives 2.0833, rounded to 2.08.
-                if (System.Convert.ToDouble(txtMOJODI.Text) > 0
+                if (System.Convert.ToDouble(numStock.Text) > 0
                     && System.Convert.ToDouble(txtTedadVahedKol.Text) > 0)
                 {
-                    TedadVahedKoln = System.Convert.ToDouble(txtMOJODI.Text) / System.Convert.ToDouble(txtTedadVahedKol.Text);
+                    TedadVahedKoln = System.Convert.ToDouble(numStock.Text) / System.Convert.ToDouble(txtTedadVahedKol.Text);
                     TedadVahedKoln = Math.Round(TedadVahedKoln, 2);
                 }
             }
@@ -78,11 +78,11 @@ namespace FentaTec
             DB.MyDictionary.Add("KHAREJAZFAROSH", txtKharejAzFarosh.Text);
             DB.MyDictionary.Add("TITR2", label8.Text);
             //------------------------
-            DB.MyDictionary.Add("CODEGROUP", cbxSorteh.SelectedItem.ToString());
+            DB.MyDictionary.Add("CODEGROUP", cmbGroup.SelectedItem.ToString());
             DB.MyDictionary.Add("MKALA", MKala.Text);
             DB.MyDictionary.Add("MKHODEM", MKhodem.Text);
             DB.MyDictionary.Add("VALMART", Valmart.Text);
-            DB.MyDictionary.Add("MALIATTT", MAliat.Text);
+            DB.MyDictionary.Add("MALIATTT", cmbTax.Text);
             DB.MyDictionary.Add("NAListe", NaListe.SelectedIndex.ToString());
         }
         //----------------------
@@ -97,13 +97,13 @@ namespace FentaTec
             }
 
             txtGheymatKharidKol.Text = SetCtrls.EmptyText;
-            txtMOJODI.Text = SetCtrls.EmptyText;
+            numStock.Text = SetCtrls.EmptyText;
 
             txtBarcode.Text = "";
             AkharinKharid.Text = "";
 
             AkharinFroosh.Text = "";
-            txtBuyPrice.Text = SetCtrls.EmptyText;
+            numBuyPrice.Text = SetCtrls.EmptyText;
             MKhodem.Text = "";
 
             txtName.Focus();
@@ -112,7 +112,7 @@ namespace FentaTec
         private void txtName_Leave(object sender, System.EventArgs e)
         {
             IDKEYVALUES = DB.KEY("KALA" + txtName.Text + "MAH");
-            txtMahsol.Focus();
+            txtName.Focus();
         }
 
         private void cmdReset_Click(object sender, System.EventArgs e)
@@ -126,7 +126,7 @@ namespace FentaTec
             {
                 // The duplicate check looks up the key by product name. The row is inserted only
                 // when that lookup returns the empty default.
-                string IDKELA = DB.KEY("KALA" + txtMahsol.Text + "MAH");
+                string IDKELA = DB.KEY("KALA" + txtName.Text + "MAH");
                 if (IDKELA == SetCtrls.EmptyText)
                 {
                     TedadBlock();
@@ -138,14 +138,14 @@ namespace FentaTec
                     DB.Insert("KEYVALUES", true);
                     // The key is read back after the insert, so the stock update and the picture
                     // copy use the id of the row just saved.
-                    IDKALA = DB.KEY("KALA" + txtMahsol.Text + "MAH");
+                    _kalaId = DB.KEY("KALA" + txtName.Text + "MAH");
 
                     // Stock is recalculated only after the row is in the table.
-                    Caccounting.UpdateMojoidKala(IDKALA);
+                    Caccounting.UpdateMojoidKala(_kalaId);
 
                     // The picture is copied only after a file has been chosen in the dialog,
-                    // because open_ is set there.
-                    if (open_)
+                    // because _flag is set there.
+                    if (_flag)
                     {
                         CopyPic();
                     }
@@ -153,39 +153,39 @@ namespace FentaTec
                     Cvariables.ReloadForm = "Load";
 
                     Reset();
-                    txtMahsol.Focus();
+                    txtName.Focus();
 
                 }
                 else
                 {
                     new iPayam("خطا در ثبت", "کالای ثبت شده از قبل موجود است", "", "Load").ShowDialog();
-                    txtMahsol.Focus();
+                    txtName.Focus();
                 }
             }
             else//---خالی بودن قسمتی از اطلاعات
             {
                 new iPayam("خطا در ثبت", "کالا ثبت نشد", "لطفا", "Load").ShowDialog();
-                txtMahsol.Focus();
+                txtName.Focus();
             }
         }
 
         private void cmdupdate_Click(object sender, System.EventArgs e)
         {
-            if (CheckEmptyBox(IDKALA))
+            if (CheckEmptyBox(_kalaId))
             {
                 TedadBlock();
                 // LOCK_UPDATE is added only when the purchase price is unchanged. It has to come
                 // after TedadBlock, because that call clears the dictionary.
-                if (System.Convert.ToDouble(txtGheymatKharidKol.Text) == System.Convert.ToDouble(Old_cost))
+                if (System.Convert.ToDouble(txtGheymatKharidKol.Text) == System.Convert.ToDouble(_recordValue1))
                     DB.MyDictionary.Add("LOCK_UPDATE", "Load");
 
-                // The update targets the row whose IDKEYVALUES equals IDKALA, so IDKALA must
+                // The update targets the row whose IDKEYVALUES equals _kalaId, so _kalaId must
                 // already hold the loaded item's id.
-                DB.Update("KEYVALUES", "IDKEYVALUES=" + IDKALA, true);
+                DB.Update("KEYVALUES", "IDKEYVALUES=" + _kalaId, true);
 
-                Caccounting.UpdateMojoidKala(IDKALA);
+                Caccounting.UpdateMojoidKala(_kalaId);
 
-                if (open_)
+                if (_flag)
                 {
                     CopyPic();
                 }
@@ -195,7 +195,7 @@ namespace FentaTec
             else//---خالی بودن قسمتی از اطلاعات
             {
                 new iPayam("خطا در ثبت", "کالا ثبت نشد", "لطفا", "Load").ShowDialog();
-                txtMahsol.Focus();
+                txtName.Focus();
             }
         }
         private void cmddelete_Click(object sender, System.EventArgs e)
@@ -204,7 +204,7 @@ namespace FentaTec
             {
                 // A delete needs only the row id, so the fields filled by TedadBlock are not sent.
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add("IDKEYVALUES", IDKALA);
+                DB.MyDictionary.Add("IDKEYVALUES", _kalaId);
                 DB.Delete("KEYVALUES", true);
 
                 // The form closes and asks for a reload only when Cvariables.ReturnMsg is true
@@ -242,7 +242,7 @@ namespace FentaTec
 
         private void CopyPic()
         {
-            FileSystemNetwork.CopyPicKala(filee, IDKALA);
+            FileSystemNetwork.CopyPicKala(_selectedFile, _kalaId);
         }
 
         private void btnOpenFileDialog_Click(object sender, System.EventArgs e)
@@ -254,22 +254,22 @@ namespace FentaTec
             {
                 if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    filee = ofd.FileName;
-                    open_ = true;
+                    _selectedFile = ofd.FileName;
+                    _flag = true;
                     // The image is copied into a memory stream and the source image is disposed,
                     // so the preview does not keep the picked file locked. CopyPic later reads the
-                    // file again from the path in filee.
-                    file = new System.IO.MemoryStream();
-                    using (System.Drawing.Image i1 = imag = System.Drawing.Image.FromFile(filee))
+                    // file again from the path in _selectedFile.
+                    _imageStream = new System.IO.MemoryStream();
+                    using (System.Drawing.Image i1 = _image = System.Drawing.Image.FromFile(_selectedFile))
                     {
-                        i1.Save(file, i1.RawFormat);
+                        i1.Save(_imageStream, i1.RawFormat);
                     }
-                    file.Position = 0;
-                    using (System.Drawing.Image i2 = System.Drawing.Image.FromStream(file))
+                    _imageStream.Position = 0;
+                    using (System.Drawing.Image i2 = System.Drawing.Image.FromStream(_imageStream))
                     {
-                        pictureBox1.Image = new System.Drawing.Bitmap(i2);
+                        picKala.Image = new System.Drawing.Bitmap(i2);
                     }
-                    file.Close();
+                    _imageStream.Close();
                 }
             }
             catch (System.Exception ex)
@@ -288,27 +288,27 @@ namespace FentaTec
             {
                 txtBarcode.Text = Caccounting.RandomBarcode();
             } while (!CheckEmptyBox(""));
-            BarCodeCtrl1.BarCode = Caccounting.BarcodeGrnrator;
-            BarCodeCtrl2.BarCode = Caccounting.BarcodeGrnrator;
+            barCode1.BarCode = Caccounting.BarcodeGrnrator;
+            barCode2.BarCode = Caccounting.BarcodeGrnrator;
             // The second label carries the total purchase price with the currency unit as its
             // header. The first label has no header.
-            BarCodeCtrl2.HeaderText = txtGheymatKharidKol.Text + Cvariables._VahedPoli;
-            BarCodeCtrl1.HeaderText = "";
-            BarCodeCtrl1.Visible = true;
-            BarCodeCtrl2.Visible = false;
+            barCode2.HeaderText = txtGheymatKharidKol.Text + Cvariables._VahedPoli;
+            barCode1.HeaderText = "";
+            barCode1.Visible = true;
+            barCode2.Visible = false;
 
         }
 
         private void barcodeprint_Click(object sender, System.EventArgs e)
         {
-            BarCodeCtrl1.HeaderText = "";
-            BarCodeCtrl1.BarCode = txtBarcode.Text;
+            barCode1.HeaderText = "";
+            barCode1.BarCode = txtBarcode.Text;
             // Both print buttons write to the same Barcode.jpeg under Data\BarCode, so each print
             // replaces the last image.
-            BarCodeCtrl1.SaveImage(System.Windows.Forms.Application.StartupPath + @"\Data\BarCode\Barcode.jpeg");
-            BarCodeCtrl1.Visible = true;
+            barCode1.SaveImage(System.Windows.Forms.Application.StartupPath + @"\Data\BarCode\Barcode.jpeg");
+            barCode1.Visible = true;
             // The text held in _Pkala is the product name, then the price and the currency unit.
-            Cvariables._Pkala = txtMahsol.Text + " - " + txtGheymatKharidKol.Text + " " + Cvariables._VahedPoli;
+            Cvariables._Pkala = txtName.Text + " - " + txtGheymatKharidKol.Text + " " + Cvariables._VahedPoli;
             Cvariables._ReportQuery = "select Barcode.NAME,Barcode.CODEKALA,Barcode.MALIATTT,"
             + "Barcode.IDKEYVALUES"
             + " from (Barcode INNER JOIN IMEI ON Barcode.NAME=IMEI.NAME)";
@@ -322,12 +322,12 @@ namespace FentaTec
         private void barcodeprintKol_Click(object sender, System.EventArgs e)
         {
 
-            BarCodeCtrl2.BarCode = txtBarcode.Text;
-            BarCodeCtrl2.HeaderText = txtGheymatKharidKol.Text + " " + Cvariables._VahedPoli;
-            BarCodeCtrl2.SaveImage(System.Windows.Forms.Application.StartupPath + @"\Data\BarCode\Barcode.jpeg");
-            BarCodeCtrl2.Visible = true;
+            barCode2.BarCode = txtBarcode.Text;
+            barCode2.HeaderText = txtGheymatKharidKol.Text + " " + Cvariables._VahedPoli;
+            barCode2.SaveImage(System.Windows.Forms.Application.StartupPath + @"\Data\BarCode\Barcode.jpeg");
+            barCode2.Visible = true;
             // The price and the currency unit are in the reverse order from the single-item label.
-            Cvariables._Pkala = txtMahsol.Text + " - " + Cvariables._VahedPoli + " " + txtGheymatKharidKol.Text;
+            Cvariables._Pkala = txtName.Text + " - " + Cvariables._VahedPoli + " " + txtGheymatKharidKol.Text;
             Cvariables._ReportQuery = "select Barcode.NAME,Barcode.CODEKALA,Barcode.MALIATTT,"
             + "Barcode.IDKEYVALUES"
             + " from (Barcode INNER JOIN IMEI ON Barcode.NAME=IMEI.NAME)";
