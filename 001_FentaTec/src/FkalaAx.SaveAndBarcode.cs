@@ -144,8 +144,8 @@ namespace FentaTec
                     Caccounting.UpdateMojoidKala(_kalaId);
 
                     // The picture is copied only after a file has been chosen in the dialog,
-                    // because _flag is set there.
-                    if (_flag)
+                    // because _pictureChosen is set there.
+                    if (_pictureChosen)
                     {
                         CopyPic();
                     }
@@ -176,7 +176,7 @@ namespace FentaTec
                 TedadBlock();
                 // LOCK_UPDATE is added only when the purchase price is unchanged. It has to come
                 // after TedadBlock, because that call clears the dictionary.
-                if (System.Convert.ToDouble(txtGheymatKharidKol.Text) == System.Convert.ToDouble(_recordValue1))
+                if (System.Convert.ToDouble(txtGheymatKharidKol.Text) == System.Convert.ToDouble(_oldCost))
                     DB.MyDictionary.Add("LOCK_UPDATE", "Load");
 
                 // The update targets the row whose IDKEYVALUES equals _kalaId, so _kalaId must
@@ -185,7 +185,7 @@ namespace FentaTec
 
                 Caccounting.UpdateMojoidKala(_kalaId);
 
-                if (_flag)
+                if (_pictureChosen)
                 {
                     CopyPic();
                 }
@@ -255,7 +255,7 @@ namespace FentaTec
                 if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     _selectedFile = ofd.FileName;
-                    _flag = true;
+                    _pictureChosen = true;
                     // The image is copied into a memory stream and the source image is disposed,
                     // so the preview does not keep the picked file locked. CopyPic later reads the
                     // file again from the path in _selectedFile.

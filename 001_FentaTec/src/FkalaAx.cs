@@ -16,14 +16,14 @@ namespace FentaTec
     /// </summary>
     private string _kalaId;
     private string _recordValue2;
-    private string _recordValue1;
+    private string _oldCost;
     private string _picturePath;
     private string _selectedFile;
     private Image _image;
     private MemoryStream _imageStream;
     private MemoryStream _thumbnailStream;
     private string _barcodeText;
-    private bool _flag;
+    private bool _pictureChosen;
     private IContainer components;
     private Panel panelMain;
     private FentaTec.ShortcutButton btnDelete;
@@ -107,14 +107,14 @@ namespace FentaTec
     {
       this._kalaId = "";
       this._recordValue2 = "";
-      this._recordValue1 = "";
+      this._oldCost = "";
       this._picturePath = "";
       this._imageStream = new MemoryStream();
       this._thumbnailStream = new MemoryStream();
       this._barcodeText = "";
-      // The two constructors read _flag from different constants, so new and existing items can
+      // The two constructors read _pictureChosen from different constants, so new and existing items can
       // start with different settings.
-      this._flag = Common.Consts.GetInt(31801) != 0;
+      this._pictureChosen = Common.Consts.GetInt(31801) != 0;
       this.components = (IContainer) null;
       this.InitializeComponent();
     }
@@ -123,12 +123,12 @@ namespace FentaTec
     {
       this._kalaId = "";
       this._recordValue2 = "";
-      this._recordValue1 = "";
+      this._oldCost = "";
       this._picturePath = "";
       this._imageStream = new MemoryStream();
       this._thumbnailStream = new MemoryStream();
       this._barcodeText = "";
-      this._flag = Common.Consts.GetInt(31805) != 0;
+      this._pictureChosen = Common.Consts.GetInt(31805) != 0;
       this.components = (IContainer) null;
       this.InitializeComponent();
       this._kalaId = ID;
@@ -205,7 +205,7 @@ namespace FentaTec
         this.numMinStock.Text = m[Common.Consts.GetInt(27653)].ToString();
         this.numDiscount.Text = m[Common.Consts.GetInt(27657)].ToString();
         this.lblUpdated.Text = m[Common.Consts.GetInt(27661)].ToString();
-        this._recordValue1 = m[Common.Consts.GetInt(27665)].ToString();
+        this._oldCost = m[Common.Consts.GetInt(27665)].ToString();
         this._recordValue2 = m[Common.Consts.GetInt(27669)].ToString();
         this.cmbTax.SelectedItem = (object) m[Common.Consts.GetInt(27673)].ToString();
         this.numValue1.Text = m[Common.Consts.GetInt(27677)].ToString();
