@@ -8,14 +8,14 @@ namespace FentaTec
     {
         private void BSabt_Click(object sender, EventArgs e)
         {                     
-            // Deletion goes ahead only when Comitted reports the current _ID; otherwise the user
+            // Deletion goes ahead only when Comitted reports the current ID; otherwise the user
             // is told no record was found.
-            if (Comitted(_ID))
+            if (Comitted(this.ID))
             {
                 // MyDictionary is shared state, so it is cleared first; otherwise keys left over
                 // from an earlier insert or update would be sent along with the ID.
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add("ID", _ID);
+                DB.MyDictionary.Add("ID", this.ID);
                 DB.Delete("Sanad", true);
                 // ReturnMsg is read after Delete, and the form only flags other screens to reload
                 // and closes when it is true.
@@ -110,8 +110,8 @@ namespace FentaTec
                     DB.Insert("Sanad", true);
                     // The new record's ID is taken as the highest ID in Masaref, which assumes no
                     // other insert happened in between.
-                    _ID = DB.KEY("SELECT TOP 1 ID FROM Masaref ORDER BY ID DESC");
-                    Caccounting.UpdateMojoidKala(_ID);
+                    this.ID = DB.KEY("SELECT TOP 1 ID FROM Masaref ORDER BY ID DESC");
+                    Caccounting.UpdateMojoidKala(this.ID);
 
                     Cvariables.ReloadForm = "OK";
                     TKala.Focus();
@@ -168,9 +168,9 @@ namespace FentaTec
         {
             FDraretoUi fDraretoUi = new FDraretoUi();
             fDraretoUi.Show();
-            // With no saved record (_ID empty), the price-status form opens without an ID.
-            if (_ID != "")
-                new FghimatAll(_ID).ShowDialog();
+            // With no saved record (ID empty), the price-status form opens without an ID.
+            if (this.ID != "")
+                new FghimatAll(this.ID).ShowDialog();
             else
                 new FghimatAll().ShowDialog();
             fDraretoUi.Close();
@@ -217,7 +217,7 @@ namespace FentaTec
 
             // A saved record writes the material to MasarefKala straight away and reloads the grid
             // from the database. An unsaved one only adds a grid row, with "0" in the last column.
-            if (_ID != "")
+            if (this.ID != "")
             {
                 if (Cvariables._MasrafSabt == "OK")
                 {
@@ -230,10 +230,10 @@ namespace FentaTec
                     DB.MyDictionary.Add("MasrafTedad", Tedad);
                     DB.MyDictionary.Add("MasrafVahed", Vahed);
                     DB.MyDictionary.Add("MasrafHazine", Hazine);
-                    DB.MyDictionary.Add("Masaref", _ID);
+                    DB.MyDictionary.Add("Masaref", this.ID);
                     DB.Insert("MasarefKala", true);
 
-                    string query = "Select ID,MasrafKalaID,MasrafTedad,MasrafVahed,MasrafHazine from MasarefKala where Masaref=" + _ID;
+                    string query = "Select ID,MasrafKalaID,MasrafTedad,MasrafVahed,MasrafHazine from MasarefKala where Masaref=" + this.ID;
                     DB.ShowData(query, DGContainer, "MasarefKala", 7);
 
                     Jam();
@@ -312,7 +312,7 @@ namespace FentaTec
             // grid only after the database delete reports success.
             if (e.RowIndex >= 0 && e.ColumnIndex == 6)
             {
-                if (_ID != "")
+                if (this.ID != "")
                 {
                     DB.MyDictionary.Clear();
                     string ID = DGContainer.CurrentRow.Cells[7].Value.ToString();
@@ -392,7 +392,7 @@ namespace FentaTec
                 GhTedad(sender, e);
                 GMTextChanged(sender, e);
                 DGCreat();
-                DB.Update("Sanad", "ID = " + _ID, false);
+                DB.Update("Sanad", "ID = " + this.ID, false);
                 Cvariables.ReloadForm = "OK";
             }
 

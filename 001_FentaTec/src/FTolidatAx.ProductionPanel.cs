@@ -38,9 +38,6 @@ namespace FentaTec
         private ToolStripMenuItem چاپبرچسبسایزبزرگToolStripMenuItem;
         private ToolStripMenuItem وضعیتادرToolStripMenuItem;
 
-        // The production record's id is the window's record id (FTolidatAx(string ID)).
-        private string _ID { get { return ID; } set { ID = value; } }
-
         /// <summary>True when the window holds a saved production record (<paramref name="id"/> not empty).</summary>
         private bool Comitted(string id)
         {
