@@ -1,8 +1,8 @@
 namespace FentaTec {
 
-    // The parts of the typed data set that the generated BrilatraMySqlDataSet.Designer.cs held and the source
-    // lacks: the table and relation fields, the constructor, the table properties, and each typed table with
-    // the columns that the code names (relation keys, the adapters' parameters and mappings) and its row class.
+    // The typed data set's generated parts: the table and relation fields, the constructor, the table
+    // properties, and each typed table with the columns that the code names (relation keys, the adapters'
+    // parameters and mappings) and its row class.
     public partial class BrilatraMySqlDataSet : global::System.Data.DataSet {
         private garantiDataTable tablegaranti;
         private ghest1DataTable tableghest1;

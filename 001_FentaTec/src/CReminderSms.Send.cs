@@ -4,7 +4,7 @@ using MySqlConnector;
 
 namespace FentaTec
 {
-    // The sending piece of CReminderSms that StartSendSms runs and no file held: the SMS reminders that
+    // The sending part of CReminderSms that StartSendSms runs: the SMS reminders that
     // FsmsReminder keeps in FSMS_Table (RemindMsgStatus "1" = waiting, set when the date was ahead)
     // are sent on their date or after it, one at a time, while the sender is switched on.
     public static partial class CReminderSms

@@ -2,9 +2,9 @@ using System.Drawing;
 
 namespace FentaTec
 {
-    // Named values that files read from Cvariables and that no file of the first commit holds: SQL
-    // pieces, table and column names, captions and flags. Like the hidden tables (hidden.md) their
-    // values are not part of the source; each starts at its type's empty value.
+    // Named values that files read from Cvariables: SQL pieces, table and column names, captions and
+    // flags. Like the hidden tables (A/TextTable.cs, A/NumberTable.cs) their values are not part of the
+    // source; each starts at its type's empty value.
     public static partial class Cvariables
     {
         public static string AccountingCode_Hesab = "";

@@ -1,8 +1,8 @@
 namespace FentaTec
 {
-    // Named values that files read from DB and that no file of the first commit holds (the column
-    // names of FsarResidFrosh are in DB.Schema.cs): table names, SQL texts and a font name. Like the hidden tables (hidden.md) their values are
-    // not part of the source; each starts at its type's empty value.
+    // Named values that files read from DB (the column names of FsarResidFrosh are in DB.Schema.cs):
+    // table names, SQL texts and a font name. Like the hidden tables (A/TextTable.cs, A/NumberTable.cs)
+    // their values are not part of the source; each starts at its type's empty value.
     public static partial class DB
     {
         public static string Dbfont = "";

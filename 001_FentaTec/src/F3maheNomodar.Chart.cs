@@ -5,7 +5,7 @@ using MySqlConnector;
 
 namespace FentaTec
 {
-    // The members that F3maheNomodar.cs/.Handlers.cs call and no file held: the date filters, the chart of
+    // The members that F3maheNomodar.cs/.Handlers.cs call: the date filters, the chart of
     // case income over the chosen range (monthly or daily, set by label4/label8) and the language switch.
     public partial class F3maheNomodar
     {

@@ -7,7 +7,7 @@ using TextBoxSH1 = FentaTec.MyTextBox_Str;
 
 namespace FentaTec
 {
-    // The designer part of the all-in-one report that no file held: the controls FAllinOne.cs declares,
+    // The designer part of the all-in-one report: the controls FAllinOne.cs declares,
     // the date range on top, the figures below in rows (button, value, caption), and its three handlers wired.
     public partial class FAllinOne
     {

@@ -7,7 +7,7 @@ using JComboBox = FentaTec.BrilatraComboBox;
 
 namespace FentaTec
 {
-    // The expenses window's InitializeComponent, which no file held: just the controls that
+    // The expenses window's InitializeComponent: the controls that
     // FHazine.cs, FHazine.Grid.cs and FHazine.TreeMenu.cs use, each of their handlers wired to its control.
     public partial class FHazine
     {

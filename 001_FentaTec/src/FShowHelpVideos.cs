@@ -52,7 +52,7 @@ namespace FentaTec
         }
         #region private methode
         // The list's address: the HelpVideosJsonUrl setting of the program's .config file, else this
-        // machine (the first commit named a fixed address here).
+        // machine.
         internal static string HelpVideosJsonUrl()
         {
             string url = System.Configuration.ConfigurationManager.AppSettings["HelpVideosJsonUrl"];

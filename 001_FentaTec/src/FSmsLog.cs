@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     /// <summary>
-    /// The list of sent SMS that FsendSms' log button (report_log1_Click) opens and no file held: the
+    /// The list of sent SMS that FsendSms' log button (report_log1_Click) opens: the
     /// rows that Ccommon's senders write to pa_sms (kind, time, text, answer), newest first.
     /// </summary>
     public class FSmsLog : FInheritance

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace FentaTec
 {
-    // The members of FSmsMande that its code calls and no file held: the customer list (DgvTak) that
+    // The members of FSmsMande that its code calls: the customer list (DgvTak) that
     // is loaded on opening and reloaded after a send or an edit, and the cancel button.
     public partial class FSmsMande
     {

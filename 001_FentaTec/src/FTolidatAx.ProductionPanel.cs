@@ -7,8 +7,8 @@ using MySqlConnector;
 namespace FentaTec
 {
     // The production part of FTolidatAx that FTolidatAx.Production.cs works on (a Sanad record, its consumed
-    // materials in MasarefKala, its barcodes and totals). No designer file held these controls; they
-    // are built here, on their own panel, with each handler of FTolidatAx.Production.cs wired to its control.
+    // materials in MasarefKala, its barcodes and totals). Its controls are built here, on their own panel,
+    // with each handler of FTolidatAx.Production.cs wired to its control.
     public partial class FTolidatAx
     {
         private Panel panelTolid;

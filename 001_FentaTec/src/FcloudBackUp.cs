@@ -8,8 +8,8 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     /// <summary>
-    /// The cloud backup window that Main (CloudBackUp_Click) and FbackUp (Picture_cloud_Click) open and
-    /// no file held: it lists the backups kept on the backup server (BackupInChalak.GetBackupFiles),
+    /// The cloud backup window that Main (CloudBackUp_Click) and FbackUp (Picture_cloud_Click) open:
+    /// it lists the backups kept on the backup server (BackupInChalak.GetBackupFiles),
     /// sends a new one there (a CMySqlBackup script, zipped, through BackupInChalak.UploadFile) and
     /// fetches the chosen one back into a folder (BackupInChalak.download).
     /// </summary>

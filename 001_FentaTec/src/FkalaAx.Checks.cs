@@ -2,7 +2,7 @@ using MySqlConnector;
 
 namespace FentaTec
 {
-    // The checks and saves that FkalaAx.SaveAndBarcode.cs and FkalaAx.Handlers.cs call and no file held.
+    // The checks and saves that FkalaAx.SaveAndBarcode.cs and FkalaAx.Handlers.cs call.
     public partial class FkalaAx
     {
         /// <summary>

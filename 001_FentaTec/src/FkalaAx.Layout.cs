@@ -6,9 +6,8 @@ using BarcodeDll;
 
 namespace FentaTec
 {
-    // The product window's designer part, which no file held: the controls its code (FkalaAx.cs, .2, .3, .Designer.cs)
-    // uses, each handler of that code wired to its control. Names that FkalaAx.2/.3 use for a control or value that
-    // FkalaAx.cs holds under another name are joined to it below; the layout is a plain grid.
+    // The product window's designer part: the controls its code (FkalaAx.cs, .SaveAndBarcode.cs, .Handlers.cs,
+    // .Checks.cs, .Designer.cs) uses, each handler of that code wired to its control; the layout is a plain grid.
     public partial class FkalaAx
     {
         private MyTextBox_Str AkharinFroosh;

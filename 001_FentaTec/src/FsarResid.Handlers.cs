@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace FentaTec
 {
-    // Handlers that the designers of these windows wire and that no file of the first commit holds.
+    // Handlers that the designers of these windows wire.
     // The action column of FsarResidShow opens the row's cheque. The other four stay empty: the
     // program has no window that hands a chosen account or invoice back to its caller (its only
     // picker, FchoiseCHEK, returns a cheque), the saves of FsarResidFrosh, FsarResidFrosh_Takhfif

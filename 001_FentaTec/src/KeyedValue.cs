@@ -3,7 +3,7 @@ namespace FentaTec
     /// <summary>
     /// What DB.c9(key) answers: FfroshPay reads that hidden table by an opaque key and uses the answer
     /// as text (SQL, captions, font names), as an int (timer interval, comparisons) and as a double
-    /// (the invoice totals). Like the other hidden tables (hidden.md) its values are not part of the
+    /// (the invoice totals). Like the other hidden tables its values are not part of the
     /// source, so every conversion gives its type's empty value.
     /// </summary>
     public struct KeyedValue

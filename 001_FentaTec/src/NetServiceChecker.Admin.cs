@@ -4,7 +4,7 @@ using System.ServiceProcess;
 
 namespace FentaTec
 {
-    // The piece of NetServiceChecker that check() calls when a plain start fails and no file held:
+    // The part of NetServiceChecker that check() calls when a plain start fails:
     // the start is asked again through "sc start" with administrator rights (the Windows elevation
     // prompt), and the service is then given startTimeout to reach Running.
     public partial class NetServiceChecker

@@ -3,8 +3,7 @@ namespace FentaTec
     public partial class NetworkHelper
     {
         // The server address FindMariaDbServerIp tries before it scans the local networks: the
-        // FallbackServerIp setting of the program's .config file, else this machine (the first commit
-        // named a fixed address here).
+        // FallbackServerIp setting of the program's .config file, else this machine.
         public static string FallbackServerIp
         {
             get
@@ -14,7 +13,7 @@ namespace FentaTec
             }
         }
 
-        // The reachability check that FindMariaDbServerIp runs before its database login and no file held.
+        // The reachability check that FindMariaDbServerIp runs before its database login.
         // True when the host answers an ICMP echo within timeoutMs; false for no answer, a bad address
         // or a failed send.
         public static bool Ping(string host, int timeoutMs)

@@ -1,6 +1,6 @@
 namespace FentaTec
 {
-    // Parts of an Order (ReportPageHelper.cs) that no file holds; no caller reads their members.
+    // Parts of an Order (ReportPageHelper.cs), left empty: no caller reads their members.
     public class Shipping { }
 
     public class LineItem { }

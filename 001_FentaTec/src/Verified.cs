@@ -3,7 +3,7 @@ namespace FentaTec
     /// <summary>
     /// Another hidden table, read by an opaque string key: FfroshBarkodAx_takhfif.StockAndPayment.cs calls
     /// verified_int("F…-l") and verified_string("F…-str") (with `using static FentaTec.Verified;`).
-    /// As for the other tables (hidden.md) its values are not part of the source: each member
+    /// As for the other hidden tables, its values are not part of the source: each member
     /// answers its type's empty value.
     /// </summary>
     public static class Verified

@@ -23,8 +23,8 @@ namespace FentaTec
     }
 
     /// <summary>
-    /// Named values of the sale windows (Ffroshjadid.Handlers.cs / .CodeEntry.cs / Ffroshjadid.SelectItem.cs) that no file
-    /// holds: a table name, row heights of the suggestion list, a print kind and a flag. Like the
+    /// Named values of the sale windows (Ffroshjadid.Handlers.cs / .CodeEntry.cs / Ffroshjadid.SelectItem.cs):
+    /// a table name, row heights of the suggestion list, a print kind and a flag. Like the
     /// hidden tables their values are not part of the source; each starts at its type's empty value.
     /// </summary>
     internal static class DBTablesName

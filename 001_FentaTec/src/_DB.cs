@@ -1,8 +1,8 @@
 namespace FentaTec
 {
     /// <summary>
-    /// Named table names that FfroshBarkodAx_takhfif.Barcode.cs reads (`DB._Event.from + _DB.dbName.kala + " where ..."`)
-    /// and that no file of the first commit holds. Like DB's other named values (DB.Named.cs) their
+    /// Named table names that FfroshBarkodAx_takhfif.Barcode.cs reads (`DB._Event.from + _DB.dbName.kala + " where ..."`).
+    /// Like DB's other named values (DB.Named.cs) their
     /// values are not part of the source; each starts empty.
     /// </summary>
     public static class _DB

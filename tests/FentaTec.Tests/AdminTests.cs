@@ -4,8 +4,8 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    // Part "admin": network and server set-up helpers, the connection settings file, SMS reminders,
-    // cloud backup naming and the help videos, run without a database or a network.
+    // Tests of the administration code: network and server set-up helpers, the connection settings file,
+    // SMS reminders, cloud backup naming and the help videos, run without a database or a network.
     public class AdminTests
     {
         [Fact]

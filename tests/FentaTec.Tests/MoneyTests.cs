@@ -6,8 +6,8 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    // Part "money": instalment split, budget use, the customer id rule, the expense import and the
-    // debtors search, run through the part's own code without a database. Windows whose controls
+    // Tests of the money windows: instalment split, budget use, the customer id rule, the expense import
+    // and the debtors search, run through their own code without a database. Windows whose controls
     // take their font from the hidden tables (or call user32) are not built here.
     public class MoneyTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// Sale windows of part sales (sales-c): fast sale, sale payment and barcode sale with discount,
+    /// Tests of the sale windows: fast sale, sale payment and barcode sale with discount,
     /// the rules they run without a database.
     /// </summary>
     public class SalesFastTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// Official invoices, printing and the tax office (part sales, sales-b): the rules that run
+    /// Tests of official invoices, printing and the tax office: the rules that run
     /// without a database.
     /// </summary>
     public class SalesInvoiceTests

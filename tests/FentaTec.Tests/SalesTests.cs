@@ -7,7 +7,7 @@ using Xunit;
 namespace FentaTec.Tests
 {
     /// <summary>
-    /// Sale windows (part sales, sales-a): the rules of the sales lists that run without a database.
+    /// Tests of the sale windows: the rules of the sales lists that run without a database.
     /// </summary>
     public class SalesTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    // Part "start": the foundations (dates, number words, common helpers, settings file, login values,
+    // Tests of the program's foundations (dates, number words, common helpers, settings file, login values,
     // costing and backup helpers), run without a database.
     public class StartTests
     {

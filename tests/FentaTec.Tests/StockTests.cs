@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FentaTec.Tests
 {
-    // Part "stock": the rules of its windows that hold no window, run without a database. The windows
+    // Tests of the stock windows: the rules that need no window, run without a database. The windows
     // themselves take fonts from the hidden tables and call user32, so none is built here.
     public class StockTests
     {

@@ -1,9 +1,9 @@
 namespace FentaTec.BrilatraMySqlDataSetTableAdapters {
 
-    // What the generated designer part of each of the data set's MySQL table adapters held and the source lacks:
-    // the data adapter that its Insert/Update/Delete methods fill, its connection (the program's connection
-    // string), and Update(DataRow[]), which TableAdapterManager calls. No commands are given where the source
-    // holds no SQL for them: the data adapter then reports the missing command as System.Data does.
+    // The generated parts of each of the data set's MySQL table adapters: the data adapter that its
+    // Insert/Update/Delete methods fill, its connection (the program's connection string), and
+    // Update(DataRow[]), which TableAdapterManager calls. A command with no SQL of its own is left unset:
+    // the data adapter then reports the missing command as System.Data does.
     public class TableAdapterBase : global::System.ComponentModel.Component {
         private global::MySqlConnector.MySqlDataAdapter _adapter;
         private global::MySqlConnector.MySqlConnection _connection;

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-// Helpers that FkalaAx.cs calls in the namespace Common and that no file holds, with the members it uses.
+// Helpers in the namespace Common that FkalaAx.cs calls, with the members it uses.
 namespace Common
 {
     /// <summary>The folders the program keeps its files under.</summary>

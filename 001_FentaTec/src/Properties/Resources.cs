@@ -1,4 +1,4 @@
-// The program's image resources. The images are not part of the first commit: each is a blank
+// The program's image resources. The images are not part of the source: each is a blank
 // placeholder bitmap of the usual icon size.
 using System.Drawing;
 
@@ -78,7 +78,7 @@ namespace FentaTec.Properties
         internal static Bitmap LeftArrow => Blank();
         internal static Bitmap complete25 => Blank();
 
-        // Text resources (FfroshBarkodAx_takhfif.cs): not part of the first commit, so each is empty.
+        // Text resources (FfroshBarkodAx_takhfif.cs): not part of the source, so each is empty.
         internal static string Bn_0_Bprbjy_btn => "";
         internal static string MovjodinistBa => "";
         internal static string NEW => "";
