@@ -137,7 +137,7 @@ namespace FentaTec
       Cvariables._VahedPoli = DB.KEY(Common.Strings.Get(19570));
     }
 
-    private void FkalaAx_Load(object a, EventArgs b)
+    private void FkalaAx_Load(object sender, EventArgs e)
     {
       // The status and type combos get their defaults before the branch. An existing item then
       // overwrites status from its own row.
@@ -273,7 +273,7 @@ namespace FentaTec
       }
     }
 
-    private void Control_Click(object a, EventArgs b)
+    private void Control_Click(object sender, EventArgs e)
     {
     }
   }
