@@ -33,14 +33,13 @@ namespace FentaTec
         private string SV { get { return mohasebe; } set { mohasebe = value; } }
         // The customer's id, which DGrid hands to CfroshHesab.Hesab as carn.
         private string JMoshtari { get { return carn; } set { carn = value; } }
-        private System.ComponentModel.IContainer c07f00e30cc005fd02c12482ad28663db => components;
 
         private string JHesabMoshtari = "";
         private string SaveMode = "";
         private bool AddHesabMoshtari;
         private string lastSearchText = "";
-        private string cf71dcdec557c0ba02484f8b499c25b61 = "";
-        private string c3c9cb426619ba53064f2aa71bb5e8fcf = "";
+        private string kolMoeenTafzili = "";
+        private string personSortField = "";
 
         private NumberBox TMHK_kol;
         private NumberBox Pardakhti_txt;
@@ -60,17 +59,17 @@ namespace FentaTec
         private TextBox Ghlm1;
 
         // The return-of-sale panel (Ffroshjadid_takhfif.Discount.cs).
-        private TextBox cbb17b76d613de871776cc68de261d992;
-        private TextBox c2a8600b5f7f1e6153be0fc9b9a3ca6f7;
-        private DataGridView c5142a7e1b558a572df0b5513552db8d5;
-        private CheckBox c6f9de2a7ea2923cf24b81a655170ca34;
-        private Panel cb3c2dac5a6fa3af09f08dcddce540bcf;
-        private TextBox c536323df4b921a243786c3e772df08cc;
-        private TextBox ca5102bb52581d2ad56793a49b28c2054;
-        private TextBox c86589521c09a949f4a8db237c95f4cea;
-        private TextBox cad640e867cc938ed21eb0172f01fee27;
-        private TextBox cc0a0fb6cdab1bb8bb408d33521f6c0bf;
-        private NumericUpDown c9b7a5d5b835fdf17292d76d1b9f89445;
+        private TextBox txtPersonSearch;
+        private TextBox txtReturnAccount;
+        private DataGridView dgvPersons;
+        private CheckBox chkReturn;
+        private Panel pnlReturn;
+        private TextBox txtReturnAmount;
+        private TextBox txtReturnDate;
+        private TextBox txtReturnTime;
+        private TextBox txtFatherId;
+        private TextBox txtIdLog;
+        private NumericUpDown numReturnAmount;
         private Button btnstore;
         private Button btndelete;
 
@@ -102,9 +101,9 @@ namespace FentaTec
         }
 
         /// <summary>Skins the person grid of the return-of-sale panel after each search.</summary>
-        private void c69b2371586356cf655083bb1b75e5a44()
+        private void SkinPersonGrid()
         {
-            DB.DatagridSkin(c5142a7e1b558a572df0b5513552db8d5);
+            DB.DatagridSkin(dgvPersons);
         }
 
         private void InitializeComponent()
@@ -191,22 +190,22 @@ namespace FentaTec
             pictureBox_Sabad = new PictureBox();
             pnlSabad = new Panel();
             Ghlm1 = new TextBox();
-            cbb17b76d613de871776cc68de261d992 = new TextBox();
-            c2a8600b5f7f1e6153be0fc9b9a3ca6f7 = new TextBox();
-            c5142a7e1b558a572df0b5513552db8d5 = new DataGridView();
-            c6f9de2a7ea2923cf24b81a655170ca34 = new CheckBox();
-            cb3c2dac5a6fa3af09f08dcddce540bcf = new Panel();
-            c536323df4b921a243786c3e772df08cc = new TextBox();
-            ca5102bb52581d2ad56793a49b28c2054 = new TextBox();
-            c86589521c09a949f4a8db237c95f4cea = new TextBox();
-            cad640e867cc938ed21eb0172f01fee27 = new TextBox();
-            cc0a0fb6cdab1bb8bb408d33521f6c0bf = new TextBox();
-            c9b7a5d5b835fdf17292d76d1b9f89445 = new NumericUpDown();
+            txtPersonSearch = new TextBox();
+            txtReturnAccount = new TextBox();
+            dgvPersons = new DataGridView();
+            chkReturn = new CheckBox();
+            pnlReturn = new Panel();
+            txtReturnAmount = new TextBox();
+            txtReturnDate = new TextBox();
+            txtReturnTime = new TextBox();
+            txtFatherId = new TextBox();
+            txtIdLog = new TextBox();
+            numReturnAmount = new NumericUpDown();
             btnstore = new Button();
             btndelete = new Button();
             ((System.ComponentModel.ISupportInitialize)bigGridview).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)c5142a7e1b558a572df0b5513552db8d5).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)c9b7a5d5b835fdf17292d76d1b9f89445).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dgvPersons).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)numReturnAmount).BeginInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox_Sabad).BeginInit();
             SuspendLayout();
 
@@ -321,38 +320,38 @@ namespace FentaTec
             groupBoxEx1.Controls.Add(textBox1);
             textBox1.Location = new System.Drawing.Point(6, 10);
 
-            // cb3c2dac…: the return-of-sale panel (Ffroshjadid_takhfif.Discount.cs), opened by its check box
-            c6f9de2a7ea2923cf24b81a655170ca34.Location = new System.Drawing.Point(480, 112);
-            c6f9de2a7ea2923cf24b81a655170ca34.Size = new System.Drawing.Size(120, 24);
-            c6f9de2a7ea2923cf24b81a655170ca34.CheckedChanged += new EventHandler(Ptakhfif_VisibleChanged);
-            panel1.Controls.Add(c6f9de2a7ea2923cf24b81a655170ca34);
-            cb3c2dac5a6fa3af09f08dcddce540bcf.Location = new System.Drawing.Point(280, 200);
-            cb3c2dac5a6fa3af09f08dcddce540bcf.Size = new System.Drawing.Size(420, 260);
-            cb3c2dac5a6fa3af09f08dcddce540bcf.Visible = false;
-            Control[] ret = { c2a8600b5f7f1e6153be0fc9b9a3ca6f7, cbb17b76d613de871776cc68de261d992, c9b7a5d5b835fdf17292d76d1b9f89445, c536323df4b921a243786c3e772df08cc, ca5102bb52581d2ad56793a49b28c2054, c86589521c09a949f4a8db237c95f4cea, cad640e867cc938ed21eb0172f01fee27, cc0a0fb6cdab1bb8bb408d33521f6c0bf };
+            // pnlReturn: the return-of-sale panel (Ffroshjadid_takhfif.Discount.cs), opened by its check box
+            chkReturn.Location = new System.Drawing.Point(480, 112);
+            chkReturn.Size = new System.Drawing.Size(120, 24);
+            chkReturn.CheckedChanged += new EventHandler(Ptakhfif_VisibleChanged);
+            panel1.Controls.Add(chkReturn);
+            pnlReturn.Location = new System.Drawing.Point(280, 200);
+            pnlReturn.Size = new System.Drawing.Size(420, 260);
+            pnlReturn.Visible = false;
+            Control[] ret = { txtReturnAccount, txtPersonSearch, numReturnAmount, txtReturnAmount, txtReturnDate, txtReturnTime, txtFatherId, txtIdLog };
             for (int i = 0; i < ret.Length; i++)
             {
                 ret[i].Location = new System.Drawing.Point(290 - (i % 2) * 140, 8 + (i / 2) * 30);
                 ret[i].Size = new System.Drawing.Size(120, 24);
-                cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(ret[i]);
+                pnlReturn.Controls.Add(ret[i]);
             }
-            c2a8600b5f7f1e6153be0fc9b9a3ca6f7.TextChanged += new EventHandler(ExeQ0);
-            cbb17b76d613de871776cc68de261d992.TextChanged += new EventHandler(ExeQ);
-            c9b7a5d5b835fdf17292d76d1b9f89445.Maximum = decimal.MaxValue;
-            c9b7a5d5b835fdf17292d76d1b9f89445.ValueChanged += new EventHandler(txttedadroozha_ValueChanged);
-            c5142a7e1b558a572df0b5513552db8d5.Location = new System.Drawing.Point(10, 130);
-            c5142a7e1b558a572df0b5513552db8d5.Size = new System.Drawing.Size(400, 90);
-            c5142a7e1b558a572df0b5513552db8d5.ReadOnly = true;
-            c5142a7e1b558a572df0b5513552db8d5.AllowUserToAddRows = false;
+            txtReturnAccount.TextChanged += new EventHandler(ExeQ0);
+            txtPersonSearch.TextChanged += new EventHandler(ExeQ);
+            numReturnAmount.Maximum = decimal.MaxValue;
+            numReturnAmount.ValueChanged += new EventHandler(txttedadroozha_ValueChanged);
+            dgvPersons.Location = new System.Drawing.Point(10, 130);
+            dgvPersons.Size = new System.Drawing.Size(400, 90);
+            dgvPersons.ReadOnly = true;
+            dgvPersons.AllowUserToAddRows = false;
             btnstore.Location = new System.Drawing.Point(310, 226);
             btnstore.Size = new System.Drawing.Size(100, 28);
             btnstore.Click += new EventHandler(btnstore_Click);
             btndelete.Location = new System.Drawing.Point(200, 226);
             btndelete.Size = new System.Drawing.Size(100, 28);
             btndelete.Click += new EventHandler(btndelete_Click);
-            cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(c5142a7e1b558a572df0b5513552db8d5);
-            cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(btnstore);
-            cb3c2dac5a6fa3af09f08dcddce540bcf.Controls.Add(btndelete);
+            pnlReturn.Controls.Add(dgvPersons);
+            pnlReturn.Controls.Add(btnstore);
+            pnlReturn.Controls.Add(btndelete);
 
             panel5.Dock = DockStyle.Fill;
             panel5.Controls.Add(bigGridview);
@@ -370,7 +369,7 @@ namespace FentaTec
 
             // Ffroshjadid_takhfif
             ClientSize = new System.Drawing.Size(1000, 600);
-            Controls.Add(cb3c2dac5a6fa3af09f08dcddce540bcf);
+            Controls.Add(pnlReturn);
             Controls.Add(pnlSabad);
             Controls.Add(panel2);
             Controls.Add(panel5);
@@ -380,7 +379,7 @@ namespace FentaTec
             Controls.Add(panel1);
             panel2.BringToFront();
             pnlSabad.BringToFront();
-            cb3c2dac5a6fa3af09f08dcddce540bcf.BringToFront();
+            pnlReturn.BringToFront();
             Name = "Ffroshjadid_takhfif";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
@@ -388,8 +387,8 @@ namespace FentaTec
             Load += new EventHandler(Ffroshjadid_takhfif_LoadMoshtari);
             FormClosing += new FormClosingEventHandler(Ffroshjadid_takhfif_FormClosing);
             ((System.ComponentModel.ISupportInitialize)bigGridview).EndInit();
-            ((System.ComponentModel.ISupportInitialize)c5142a7e1b558a572df0b5513552db8d5).EndInit();
-            ((System.ComponentModel.ISupportInitialize)c9b7a5d5b835fdf17292d76d1b9f89445).EndInit();
+            ((System.ComponentModel.ISupportInitialize)dgvPersons).EndInit();
+            ((System.ComponentModel.ISupportInitialize)numReturnAmount).EndInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox_Sabad).EndInit();
             ResumeLayout(false);
         }
