@@ -323,7 +323,7 @@ namespace FentaTec
             // pnlReturn: the return-of-sale panel (Ffroshjadid_takhfif.Discount.cs), opened by its check box
             chkReturn.Location = new System.Drawing.Point(480, 112);
             chkReturn.Size = new System.Drawing.Size(120, 24);
-            chkReturn.CheckedChanged += new EventHandler(Ptakhfif_VisibleChanged);
+            chkReturn.CheckedChanged += new EventHandler(chkReturn_CheckedChanged);
             panel1.Controls.Add(chkReturn);
             pnlReturn.Location = new System.Drawing.Point(280, 200);
             pnlReturn.Size = new System.Drawing.Size(420, 260);
@@ -335,10 +335,10 @@ namespace FentaTec
                 ret[i].Size = new System.Drawing.Size(120, 24);
                 pnlReturn.Controls.Add(ret[i]);
             }
-            txtReturnAccount.TextChanged += new EventHandler(ExeQ0);
-            txtPersonSearch.TextChanged += new EventHandler(ExeQ);
+            txtReturnAccount.TextChanged += new EventHandler(SearchPersons);
+            txtPersonSearch.TextChanged += new EventHandler(SearchPersons);
             numReturnAmount.Maximum = decimal.MaxValue;
-            numReturnAmount.ValueChanged += new EventHandler(txttedadroozha_ValueChanged);
+            numReturnAmount.ValueChanged += new EventHandler(numReturnAmount_ValueChanged);
             dgvPersons.Location = new System.Drawing.Point(10, 130);
             dgvPersons.Size = new System.Drawing.Size(400, 90);
             dgvPersons.ReadOnly = true;

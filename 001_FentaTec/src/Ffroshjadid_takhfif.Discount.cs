@@ -13,16 +13,12 @@ namespace FentaTec
         {
             return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
-        private void ExeQ(object a, System.EventArgs b)
+        private void SearchPersons(object a, System.EventArgs b)
         {
             string e = StringResources.c63a425f8bee05fb004c0344733af43b3(132036) + EscapeSql(txtPersonSearch.Text) + StringResources.c63a425f8bee05fb004c0344733af43b3(132083) + EscapeSql(txtPersonSearch.Text) + StringResources.c63a425f8bee05fb004c0344733af43b3(132144);
             string str = "SELECT p.*, IF(koh.kol=kov.kol,if(koh.moin=kov.moin,if(koh.tafsili=kov.tafsili,if(koh.tafzili=kov.tafzili,RRR.name,CCC.name),BBB.name),AAA.name),tsh.name) as noeh FROM cpersonpm as p LEFT JOIN chesabtafzili as tsh ON (p.typeshenas=tsh.id) LEFT JOIN cpersonpm as C0 ON (p.pm_coding=C0.id) LEFT JOIN (hesabso as koh LEFT JOIN hesabso AS AAA ON (koh.kol=AAA.kol AND AAA.typehesab=0) LEFT JOIN hesabso as BBB ON (koh.kol=BBB.kol AND koh.moin=BBB.moin AND BBB.typehesab=1) LEFT JOIN hesabso as CCC ON (koh.kol=CCC.kol AND koh.moin=CCC.moin AND koh.tafsili=CCC.tafsili AND CCC.typehesab=2) LEFT JOIN hesabso as RRR ON (koh.kol=RRR.kol AND koh.moin=RRR.moin AND koh.tafsili=RRR.tafsili AND koh.tafzili=RRR.tafzili AND RRR.typehesab=3)) ON(p.kol_hesab=koh.kol AND p.moin_hesab=koh.moin AND p.tafsili_hesab=koh.tafsili AND p.tafzili_hesab=koh.tafzili) WHERE " + "concat(p.name,p.code) like '%" + EscapeSql(txtReturnAccount.Text) + "%'AND p.target_pi LIKE '&c,4&'" + e;
             Database.ShowData(str, dgvPersons, personSortField, 0);
             SkinPersonGrid();
-        }
-        private void ExeQ0(object a, System.EventArgs b)
-        {
-            ExeQ(a, b);
         }
         private void btnstore_Click(object a, EventArgs b)
         {
@@ -78,11 +74,11 @@ namespace FentaTec
             }
 
         }
-        private void txttedadroozha_ValueChanged(object a, System.EventArgs b)
+        private void numReturnAmount_ValueChanged(object a, System.EventArgs b)
         {
             txtReturnAmount.Text = numReturnAmount.Text;
         }
-        private void Ptakhfif_VisibleChanged(object a, EventArgs b)
+        private void chkReturn_CheckedChanged(object a, EventArgs b)
         {
             if (pnlReturn.Visible)
             {
