@@ -11,29 +11,11 @@ using ButtonEx = FentaTec.ShortcutButton;
 namespace FentaTec
 {
     /// <summary>
-    /// The designer part of Ffroshjadid_takhfif, which no file held. Its pieces call the same
-    /// controls and values under two sets of names: Ffroshjadid_takhfif.cs (bigGridview,
-    /// txtFaktorFroosh, cmbMoshtari, ...) and Ffroshjadid_takhfif.Handlers.cs (dgvFactor, Codefactor_tb,
-    /// NameMoshtari_cb, ...); the second names are joined to the first below. The return-of-sale
-    /// panel of Ffroshjadid_takhfif.Discount.cs keeps its own controls.
+    /// The designer part of Ffroshjadid_takhfif: the invoice header, lines grid, buttons, totals
+    /// and basket entry, and the return-of-sale panel of Ffroshjadid_takhfif.Discount.cs.
     /// </summary>
     public partial class Ffroshjadid_takhfif
     {
-        // Ffroshjadid_takhfif.Handlers.cs names for the controls and values of Ffroshjadid_takhfif.cs.
-        private DataGridView dgvFactor => bigGridview;
-        private MyTextBox_Str Codefactor_tb => txtFaktorFroosh;
-        private ComboBoxEx NameMoshtari_cb => cmbMoshtari;
-        private TextBoxEx Tarikh_pr => txtDate;
-        // The time box: the .cs piece fills txtazdayat with Cdate.Time(); MojodiSaz saves ID_cb under the time column.
-        private TextBoxEx ID_cb => txtazdayat;
-        // The product/customer suggestion panel: Load stores panel2's width as Cvariables.width_pnlKala.
-        private Panel pnl_Kala => panel2;
-        private Timer timerSearch => TimerJostoKala;
-        // "0" while the invoice is new, the other value once it is saved or opened (the .cs piece's mohasebe).
-        private string SV { get { return mohasebe; } set { mohasebe = value; } }
-        // The customer's id, which DGrid hands to CfroshHesab.Hesab as carn.
-        private string JMoshtari { get { return carn; } set { carn = value; } }
-
         private string JHesabMoshtari = "";
         private string SaveMode = "";
         private bool AddHesabMoshtari;
@@ -73,30 +55,12 @@ namespace FentaTec
         private Button btnstore;
         private Button btndelete;
 
-        /// <summary>The .cs piece's search timer ticks into the customer search of the .2 piece.</summary>
-        private void TimerJostoKala_Tick(object sender, EventArgs e)
-        {
-            timerSearch_Tick(sender, e);
-        }
-
-        /// <summary>Reloads the lines and totals (the .cs piece's DGrid).</summary>
-        private void TZahrFill()
-        {
-            DGrid();
-        }
-
-        /// <summary>Runs over the lines just loaded: count with unit, return marks and the total (DoMasir).</summary>
-        private void CheckNoeFaktor()
-        {
-            DoMasir();
-        }
-
         /// <summary>A customer picked from the suggestion panel becomes the invoice's customer.</summary>
-        private void NameMoshtari_cb_SelectionChanged(string name)
+        private void MoshtariSuggestion_Clicked(string name)
         {
-            NameMoshtari_cb.Text = name;
-            NameMoshtari_cb.SelectedItem = name;
-            pnl_Kala.Visible = false;
+            cmbMoshtari.Text = name;
+            cmbMoshtari.SelectedItem = name;
+            panel2.Visible = false;
             Ffroshjadid_takhfif_LoadMoshtari(this, EventArgs.Empty);
         }
 
@@ -209,15 +173,15 @@ namespace FentaTec
             ((System.ComponentModel.ISupportInitialize)pictureBox_Sabad).BeginInit();
             SuspendLayout();
 
-            // bigGridview: the invoice lines (the .2 piece's dgvFactor)
+            // bigGridview: the invoice lines
             bigGridview.Columns.AddRange(new DataGridViewColumn[] { Column1, Column2, Column3, Column4, Column5, Column6, Column7, Column8, Column9, Column10, Column11 });
             bigGridview.Dock = DockStyle.Fill;
             bigGridview.AllowUserToAddRows = false;
             bigGridview.ReadOnly = true;
             bigGridview.RowHeadersVisible = false;
             bigGridview.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            bigGridview.CellContentClick += new DataGridViewCellEventHandler(dgvFactor_CellContentClick);
-            bigGridview.CellDoubleClick += new DataGridViewCellEventHandler(dgvFactor_CellDoubleClick);
+            bigGridview.CellContentClick += new DataGridViewCellEventHandler(bigGridview_CellContentClick);
+            bigGridview.CellDoubleClick += new DataGridViewCellEventHandler(bigGridview_CellDoubleClick);
             bigGridview.CellDoubleClick += new DataGridViewCellEventHandler(CountaetID_DoubleClick);
 
             // panel1: the invoice header
@@ -234,8 +198,8 @@ namespace FentaTec
                 panel1.Controls.Add(header[i]);
                 panel1.Controls.Add(headerLabels[i]);
             }
-            cmbMoshtari.TextChanged += new EventHandler(NameMoshtari_cb_TextChanged);
-            cmbMoshtari.KeyDown += new KeyEventHandler(NameMoshtari_cb_KeyDown);
+            cmbMoshtari.TextChanged += new EventHandler(cmbMoshtari_TextChanged);
+            cmbMoshtari.KeyDown += new KeyEventHandler(cmbMoshtari_KeyDown);
             CodeMoshtari_tx.TextChanged += new EventHandler(CodeMoshtari_tx_TextChanged);
             CodeMoshtari_tx.TextChanged += new EventHandler(SearchMoshtari_Changed);
             cmbNoe.Items.AddRange(new object[] { "", "" });
@@ -247,7 +211,7 @@ namespace FentaTec
             panel1.Controls.Add(BedOrBes_lbl);
             panel1.Controls.Add(CheckReservble);
 
-            // panel2: the suggestion panel of the customer search (the .2 piece's pnl_Kala)
+            // panel2: the suggestion panel of the customer search
             panel2.Location = new System.Drawing.Point(445, 76);
             panel2.Size = new System.Drawing.Size(250, 120);
             panel2.Visible = false;

@@ -20,7 +20,7 @@ namespace FentaTec
             Database.ShowData(str, dgvPersons, personSortField, 0);
             SkinPersonGrid();
         }
-        private void btnstore_Click(object a, EventArgs b)
+        private void btnstore_Click(object sender, EventArgs e)
         {
             string t = Database.KEY("SELECT id FROM  cpersonpm WHERE concat(code,name)='" + EscapeSql(txtReturnAccount.Text) + "'");
             if (t != "")
@@ -56,7 +56,7 @@ namespace FentaTec
                     "قبل از فروش ، حسابش را به لیست زیر اضافه کنید", "حساب اضافه شود", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-        private void btndelete_Click(object a, EventArgs b)
+        private void btndelete_Click(object sender, EventArgs e)
         {
             string t = Database.KEY("SELECT id FROM  cpersonpm WHERE concat(code,name)='" + EscapeSql(txtReturnAccount.Text) + "'");
             if (t != "")
@@ -74,11 +74,11 @@ namespace FentaTec
             }
 
         }
-        private void numReturnAmount_ValueChanged(object a, System.EventArgs b)
+        private void numReturnAmount_ValueChanged(object sender, System.EventArgs e)
         {
             txtReturnAmount.Text = numReturnAmount.Text;
         }
-        private void chkReturn_CheckedChanged(object a, EventArgs b)
+        private void chkReturn_CheckedChanged(object sender, EventArgs e)
         {
             if (pnlReturn.Visible)
             {

@@ -17,8 +17,10 @@ namespace FentaTec
         private string value_hesab = "";
         private string ForChapam = StringPool.Get(18402);
         private CGridHelperLocation.GridPosition gridPosition;
+        // "0" while the invoice is new, the other value once it is saved or opened.
         private string mohasebe = StringPool.Get(17059);
         private string ForChapamMostaghim;
+        // The customer's id, which DGrid hands to CfroshHesab.Hesab.
         private string carn = "";
         private string _txtbarcodevariaty = "";
         bool Chapgar;
@@ -238,11 +240,11 @@ namespace FentaTec
         }
         private void DGrid()
         {
-            // Loading the grid must come before CheckNoeFaktor and Hesab, because both work on the
+            // Loading the grid must come before DoMasir and Hesab, because both work on the
             // rows just loaded for this invoice number.
             var mainSelect = StringPool.Get(130272) + SqlValue(txtFaktorFroosh.Text) + StringPool.Get(97467);
             DB.ShowData(mainSelect, bigGridview, ForChapam, NumberPool.Get(70381));
-            CheckNoeFaktor();
+            DoMasir();
             Hesab();
             CfroshHesab.Hesab(carn);
         }
