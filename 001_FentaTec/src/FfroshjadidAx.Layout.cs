@@ -38,21 +38,6 @@ namespace FentaTec
         private string IdSanad { get { return _fk_faktor; } set { _fk_faktor = value; } }
         private string Sellnumber1 { get { return _idrecord; } set { _idrecord = value; } }
 
-        // Renamed identifiers of FfroshjadidAx.Search.cs / .LoadProduct.cs.
-        private bool ccd8d174a7d3b8d95d11c29ad618716ad { get { return _flag; } set { _flag = value; } }
-        private ComboBox c6a378f65a184cf63308628a5fef517f2 => pooyage;
-        private string ceec9a642da9bcbfd9434f195fb4d5655 { get { return _fk_kala; } set { _fk_kala = value; } }
-        private MyComboBox c883413dff2e8e74457b15bfbfafb188e => cmbTimsatah;
-        private string c4e06a62c80421a53474c0d3254a19cc4 { get { return EsmKalaEx; } set { EsmKalaEx = value; } }
-        private MyTextBox_Num cc0bd34749caa0d89ead7f0ad994bcc94 => txtFee;
-        private bool c42c4b44f362c8adcc1e6baa635f19bf9 { get { return IsEditRial; } set { IsEditRial = value; } }
-        private MyTextBox_Num cf2e057a4118a9cdbec852f508e88aaf5 => txtTedad;
-        private Timer c3c92967b334b8c9ebb4f1ccca3eddfe3 => _Timer;
-        private Panel ce32a8d4cbdd08e9bd9754da22499d8ec => pnlBase;
-        private System.ComponentModel.IContainer c07f00e30cc005fd02c12482ad28663db => components;
-        private MyComboBox cd77f2d54773f7737a0da9f698083cf25 => cmbAnbar;
-        private MyComboBox c869648c5aefca62ddf46bde328fb3cce => cmbKala;
-
         // Values only the .2/.3/.4 pieces use.
         private bool _flag;
         private bool IsEditRial;
@@ -68,7 +53,7 @@ namespace FentaTec
         private string Sellnumber = "";
         private string rghlbl = "";
         private string ExtraCondition = "";
-        private string c9ca2f596b24d893753fe9d3827abcc52 = "";
+        private string lastSearchText = "";
         private bool c3d0d0df30c830d75d2c8fc973b198c6a;
 
         private Label labsellum;
@@ -83,8 +68,8 @@ namespace FentaTec
         private TextBox txtgaram;
         private Panel pnlGaram;
         private Button btnDelete;
-        private TextBox c54fd9979fb7ee4aaed095b50aa562e1b;
-        private TextBox c0130d41cceb85da6cba99a568fd5962c;
+        private TextBox txtSearch;
+        private TextBox txtKalaCode;
 
         /// <summary>The search timer (_Timer) ticks into the product search of the .3 piece.</summary>
         private void _Timer_Tick(object sender, EventArgs e)
@@ -92,22 +77,10 @@ namespace FentaTec
             Timer_Tick(sender, e);
         }
 
-        /// <summary>The count box's handler (txtsellradif_TextChanged) under its renamed name.</summary>
-        private void c4ab0fdf88c5ae2aa34d4d3a828d4a13a(object sender, EventArgs e)
-        {
-            txtsellradif_TextChanged(sender, e);
-        }
-
-        /// <summary>A product picked from the suggestion panel is loaded into the line (loadProd).</summary>
-        private void c9df6ffe330f18dc09b37996cb56fe635(string name)
-        {
-            loadProd(name);
-        }
-
         /// <summary>Enter in the code box loads the product whose code was typed there.</summary>
-        private void cf9e7fcdb3d2569575ec5b179e983edb1()
+        private void LoadProdByCode()
         {
-            string code = c0130d41cceb85da6cba99a568fd5962c.Text.Trim();
+            string code = txtKalaCode.Text.Trim();
             if (code != "")
                 loadProd(code);
         }
@@ -193,8 +166,8 @@ namespace FentaTec
             labgaram = new Label();
             txtgaram = new TextBox();
             pnlGaram = new Panel();
-            c54fd9979fb7ee4aaed095b50aa562e1b = new TextBox();
-            c0130d41cceb85da6cba99a568fd5962c = new TextBox();
+            txtSearch = new TextBox();
+            txtKalaCode = new TextBox();
             ChkGroupByDate = radioButton2;
             ((System.ComponentModel.ISupportInitialize)dataGridView1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)errorProvider1).BeginInit();
@@ -257,19 +230,19 @@ namespace FentaTec
             panel1.Controls.Add(chkGhayr_Pmamgah);
 
             // product search: the text box, the code box and the suggestion panel
-            c54fd9979fb7ee4aaed095b50aa562e1b.Location = new Point(20, 40);
-            c54fd9979fb7ee4aaed095b50aa562e1b.Size = new Size(200, 26);
-            c54fd9979fb7ee4aaed095b50aa562e1b.TextChanged += new EventHandler(Search_TextChanged);
-            c0130d41cceb85da6cba99a568fd5962c.Location = new Point(20, 76);
-            c0130d41cceb85da6cba99a568fd5962c.Size = new Size(200, 26);
-            c0130d41cceb85da6cba99a568fd5962c.KeyDown += new KeyEventHandler(Search_KeyDown);
-            c0130d41cceb85da6cba99a568fd5962c.PreviewKeyDown += new PreviewKeyDownEventHandler(Input_PreviewKeyDown);
+            txtSearch.Location = new Point(20, 40);
+            txtSearch.Size = new Size(200, 26);
+            txtSearch.TextChanged += new EventHandler(Search_TextChanged);
+            txtKalaCode.Location = new Point(20, 76);
+            txtKalaCode.Size = new Size(200, 26);
+            txtKalaCode.KeyDown += new KeyEventHandler(Search_KeyDown);
+            txtKalaCode.PreviewKeyDown += new PreviewKeyDownEventHandler(Input_PreviewKeyDown);
             panBarcodeKharid.Location = new Point(20, 112);
             panBarcodeKharid.Size = new Size(200, 30);
             txtBarMoshtari.Dock = DockStyle.Fill;
             panBarcodeKharid.Controls.Add(txtBarMoshtari);
-            panel1.Controls.Add(c54fd9979fb7ee4aaed095b50aa562e1b);
-            panel1.Controls.Add(c0130d41cceb85da6cba99a568fd5962c);
+            panel1.Controls.Add(txtSearch);
+            panel1.Controls.Add(txtKalaCode);
             panel1.Controls.Add(panBarcodeKharid);
             pnlBase.Location = new Point(20, 140);
             pnlBase.Size = new Size(200, 120);
