@@ -11,35 +11,13 @@ namespace FentaTec
 {
     /// <summary>
     /// The designer part of FfroshjadidAx (a line of a sale invoice). FfroshjadidAx.Designer.cs
-    /// builds another window under this class name (see repeats), so the sale line's controls are
-    /// built here. The pieces call the same controls and values under three sets of names:
-    /// FfroshjadidAx.cs (txtTedad, txtFee, cmbKala, _fk_kala, ...), FfroshjadidAx.SaleLine.cs (txtsellradif,
-    /// labsellfee, Kala, esmekalaex, ...) and the renamed identifiers of .3/.4; the latter two are
-    /// joined to the first below, by what each piece does with them.
+    /// builds another window under this class name and stays out of the build, so the sale line's
+    /// controls are built here.
     /// </summary>
     public partial class FfroshjadidAx
     {
-        // FfroshjadidAx.SaleLine.cs names.
-        private MyTextBox_Num txtsellradif => txtTedad;
-        private MyTextBox_Num labsellfee => txtFee;
-        private MyTextBox_Str txtsellfee => txtFroshRaghami;
-        private MyComboBox Kala => cmbKala;
-        private MyComboBox comsellradif => cmbTimsatah;
-        private MyComboBox comradifrel => cmbMiz;
-        private Label labBefSell => lblDaramad;
-        private DataGridView DgvPreSell => dataGridView1;
-        private Panel grpFinish => panel10;
-        private RadioButton ChkGroupByForoshande => radioButton1;
-        private string esmekalaex { get { return _fk_kala; } set { _fk_kala = value; } }
-        // The stock of the product, which Tools prices by (_Anbar).
-        private double ghimatKharid { get { return _Anbar; } set { _Anbar = value; } }
-        // The purchase price Tools works out (_MandehAnbar).
-        private double PriceBeRial { get { return _MandehAnbar; } set { _MandehAnbar = value; } }
-        private string IdSanad { get { return _fk_faktor; } set { _fk_faktor = value; } }
-        private string Sellnumber1 { get { return _idrecord; } set { _idrecord = value; } }
-
-        // Values only the .2/.3/.4 pieces use.
-        private bool _flag;
+        // Values of the chosen product, its units and prices, and of the product search.
+        private bool isLoadingKala;
         private bool IsEditRial;
         private bool QueryPooyage;
         private double Soodefrosh;
@@ -47,7 +25,7 @@ namespace FentaTec
         private double labfirstSellFee;
         private string Sellsodforeign = "";
         private string Sellsodrial = "";
-        private string EsmKalaEx = "";
+        private string firstUnitName = "";
         private string LastSellPrice = "";
         private string Payam = "";
         private string Sellnumber = "";
@@ -61,7 +39,6 @@ namespace FentaTec
         private Label labhazinekol;
         private Label labHazineKolRial;
         private CheckBox ChkFactorSefareshi;
-        private RadioButton ChkGroupByDate;
         private CheckBox cbSecond;
         private ComboBox pooyage;
         private Label labgaram;
@@ -71,24 +48,12 @@ namespace FentaTec
         private TextBox txtSearch;
         private TextBox txtKalaCode;
 
-        /// <summary>The search timer (_Timer) ticks into the product search of the .3 piece.</summary>
-        private void _Timer_Tick(object sender, EventArgs e)
-        {
-            Timer_Tick(sender, e);
-        }
-
         /// <summary>Enter in the code box loads the product whose code was typed there.</summary>
         private void LoadProdByCode()
         {
             string code = txtKalaCode.Text.Trim();
             if (code != "")
                 loadProd(code);
-        }
-
-        /// <summary>The price of the whole line (Tools, under the .2 piece's name).</summary>
-        private void ShowCommission(bool isSecondUnit, double ratio)
-        {
-            Tools(isSecondUnit, ratio);
         }
 
         /// <summary>The count in the other unit (labsellum) shows while cbSecond is checked.</summary>
@@ -168,7 +133,6 @@ namespace FentaTec
             pnlGaram = new Panel();
             txtSearch = new TextBox();
             txtKalaCode = new TextBox();
-            ChkGroupByDate = radioButton2;
             ((System.ComponentModel.ISupportInitialize)dataGridView1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)errorProvider1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)errorProvider2).BeginInit();

@@ -15,19 +15,19 @@ namespace FentaTec
 
         private void txtsellradif_TextChanged(object sender, EventArgs e)
         {
-            Caccounting.Zarb(txtsellradif, labsellfee, txtsellfee);
+            Caccounting.Zarb(txtTedad, txtFee, txtFroshRaghami);
             try
             {
                 if (Soodefrosh > CSetConsts.CNum._0_)
                 {
-                    if (comsellradif.SelectedItem.ToString() == Sellsodforeign)
+                    if (cmbTimsatah.SelectedItem.ToString() == Sellsodforeign)
                     {
-                        double f = Math.Round((Convert.ToDouble(txtsellradif.Text) * Soodefrosh), CSetConsts.CNum._2_);
+                        double f = Math.Round((Convert.ToDouble(txtTedad.Text) * Soodefrosh), CSetConsts.CNum._2_);
                         labsellum.Text = f.ToString() + CSetConsts.CPlain.rial + Sellsodrial;
                     }
                     else
                     {
-                        double f = Math.Round((Convert.ToDouble(txtsellradif.Text) / Soodefrosh), CSetConsts.CNum._2_);
+                        double f = Math.Round((Convert.ToDouble(txtTedad.Text) / Soodefrosh), CSetConsts.CNum._2_);
                         labsellum.Text = f.ToString() + CSetConsts.CPlain.rial + Sellsodforeign;
                     }
                 }
@@ -40,27 +40,27 @@ namespace FentaTec
 
         private void txtsellfee_TextChanged(object sender, EventArgs e)
         {
-            Caccounting.Zarb(txtsellradif, labsellfee, txtsellfee);
+            Caccounting.Zarb(txtTedad, txtFee, txtFroshRaghami);
         }
 
         private void Kala_ValueChanged(object sender, EventArgs e)
         {
             txtsellprice.Text = "";
-            comsellradif.Items.Clear();
-            _flag = CSetConsts.CNum._1_ != 0;
-            string[] ArrayKala = DB.KEY2(CSetConsts.CPlain.queryKey + EscapeSqlLiteral(Kala.Text) + "' COLLATE utf8mb4_decCSetConsts.CPlain.Insert");
+            cmbTimsatah.Items.Clear();
+            isLoadingKala = CSetConsts.CNum._1_ != 0;
+            string[] ArrayKala = DB.KEY2(CSetConsts.CPlain.queryKey + EscapeSqlLiteral(cmbKala.Text) + "' COLLATE utf8mb4_decCSetConsts.CPlain.Insert");
             string Mojoodi = ArrayKala[CSetConsts.CNum._0_].ToString();
             string SellSodForeign = ArrayKala[CSetConsts.CNum._1_].ToString();
             string SellSodRial = ArrayKala[CSetConsts.CNum._2_].ToString();
-            EsmKalaEx = SellSodForeign;
+            firstUnitName = SellSodForeign;
             if (Convert.ToDouble(Mojoodi) > CSetConsts.CNum._0_)
             {
-                comsellradif.Items.Add(SellSodForeign);
-                comsellradif.Items.Add(SellSodRial);
-                comsellradif.SelectedItem = SellSodRial;
-                comsellradif.Enabled = CSetConsts.CNum._0_ != 0;
-                labsellfee.Text = ArrayKala[CSetConsts.CNum._3_].ToString();
-                PriceBeRial = Convert.ToDouble(ArrayKala[CSetConsts.CNum._4_].ToString());
+                cmbTimsatah.Items.Add(SellSodForeign);
+                cmbTimsatah.Items.Add(SellSodRial);
+                cmbTimsatah.SelectedItem = SellSodRial;
+                cmbTimsatah.Enabled = CSetConsts.CNum._0_ != 0;
+                txtFee.Text = ArrayKala[CSetConsts.CNum._3_].ToString();
+                _MandehAnbar = Convert.ToDouble(ArrayKala[CSetConsts.CNum._4_].ToString());
                 IsEditRial = CSetConsts.CNum._1_ != 0;
                 Soodefrosh = Convert.ToDouble(Mojoodi);
                 Sellsodforeign = SellSodForeign;
@@ -71,22 +71,22 @@ namespace FentaTec
             else
             {
                 Soodefrosh = CSetConsts.CNum._1_;
-                comsellradif.Items.Add(SellSodForeign);
-                comsellradif.SelectedIndex = CSetConsts.CNum._0_;
-                comsellradif.Enabled = CSetConsts.CNum._0_ != 0;
-                labsellfee.Text = ArrayKala[CSetConsts.CNum._5_].ToString();
-                PriceBeRial = Convert.ToDouble(ArrayKala[CSetConsts.CNum._6_].ToString());
+                cmbTimsatah.Items.Add(SellSodForeign);
+                cmbTimsatah.SelectedIndex = CSetConsts.CNum._0_;
+                cmbTimsatah.Enabled = CSetConsts.CNum._0_ != 0;
+                txtFee.Text = ArrayKala[CSetConsts.CNum._5_].ToString();
+                _MandehAnbar = Convert.ToDouble(ArrayKala[CSetConsts.CNum._6_].ToString());
                 IsEditRial = CSetConsts.CNum._1_ != 0;
                 cheapestPrice = CSetConsts.CNum._1_;
 
             }
-            LastSellPrice = labsellfee.Text;
-            esmekalaex = ArrayKala[CSetConsts.CNum._7_].ToString();
+            LastSellPrice = txtFee.Text;
+            _fk_kala = ArrayKala[CSetConsts.CNum._7_].ToString();
             labhazinekol.Text = ArrayKala[CSetConsts.CNum._8_].ToString();
             labHazineKolRial.Visible = CSetConsts.CNum._0_ != 0;
             string modeKol = Math.Round(Convert.ToDouble(ArrayKala[CSetConsts.CNum._9_].ToString()), CSetConsts.CNum._0_).ToString();
-            ghimatKharid = Convert.ToDouble(modeKol);
-            ShowCommission(IsEditRial, cheapestPrice);
+            _Anbar = Convert.ToDouble(modeKol);
+            Tools(IsEditRial, cheapestPrice);
             if ((!(Convert.ToDouble(modeKol) <= CSetConsts.CNum._0_) ? 1 : 0) == CSetConsts.CNum._1_) txtsellprice.ForeColor = Color.Crimson;
             else txtsellprice.ForeColor = Color.Black;
 
@@ -98,11 +98,11 @@ namespace FentaTec
                 ShowPreSellData();
             }
 
-            string cunt = DB.KEY(CSetConsts.CPlain.queryPooyage + esmekalaex);
+            string cunt = DB.KEY(CSetConsts.CPlain.queryPooyage + _fk_kala);
             if (cunt != CSetConsts.CPlain.Insert)
             {
                 pooyage.Visible = CSetConsts.CNum._1_ != 0;
-                DB.AddToComboBox(CSetConsts.CPlain.queryListPooyage + esmekalaex, pooyage);
+                DB.AddToComboBox(CSetConsts.CPlain.queryListPooyage + _fk_kala, pooyage);
                 pooyage.Items.Add(CSetConsts.CPlain.pooyageDefault);
                 pooyage.SelectedItem = CSetConsts.CPlain.pooyageDefault;
             }
@@ -112,45 +112,45 @@ namespace FentaTec
             }
 
 
-            _flag = CSetConsts.CNum._0_ != 0;
+            isLoadingKala = CSetConsts.CNum._0_ != 0;
         }
 
         private void RegisterSell()
         {
             Payam = "";
-            string tozihMojodi = txtsellfee.Text;
-            esmekalaex = DB.KEY(CSetConsts.CPlain.queryKala + EscapeSqlLiteral(Kala.Text) + CSetConsts.CPlain.queryKalaEnd);
-            if (esmekalaex != CSetConsts.CPlain.Insert)
+            string tozihMojodi = txtFroshRaghami.Text;
+            _fk_kala = DB.KEY(CSetConsts.CPlain.queryKala + EscapeSqlLiteral(cmbKala.Text) + CSetConsts.CPlain.queryKalaEnd);
+            if (_fk_kala != CSetConsts.CPlain.Insert)
             {
 
-                if (comradifrel.SelectedItem.ToString() == CSetConsts.CPlain.radifBargasht) txtsellradif.Text = CSetConsts.CPlain.manfi + Convert.ToString(Math.Abs(Convert.ToDouble(txtsellradif.Text)));
+                if (cmbMiz.SelectedItem.ToString() == CSetConsts.CPlain.radifBargasht) txtTedad.Text = CSetConsts.CPlain.manfi + Convert.ToString(Math.Abs(Convert.ToDouble(txtTedad.Text)));
                 else
                 {
-                    txtsellradif.Text = Convert.ToString(Math.Abs(Convert.ToDouble(txtsellradif.Text)));
-                    txtsellfee.Text = tozihMojodi;
+                    txtTedad.Text = Convert.ToString(Math.Abs(Convert.ToDouble(txtTedad.Text)));
+                    txtFroshRaghami.Text = tozihMojodi;
                 }
-                string SellAdad = txtsellradif.Text;
-                string SellFee = labsellfee.Text;
+                string SellAdad = txtTedad.Text;
+                string SellFee = txtFee.Text;
                 string hazinejam = labhazinekol.Text;
-                var ghimatKharidKol = ghimatKharid + labfirstSellFee;
-                Payam = CMohasebeDaramadKala.Hesab(esmekalaex, ghimatKharidKol, txtsellradif.Text, txtsellfee.Text, IsEditRial, cheapestPrice);
-                string Sellnumber1 = DB.KEY(CSetConsts.CPlain.idBaseQuery + IdSanad);
+                var ghimatKharidKol = _Anbar + labfirstSellFee;
+                Payam = CMohasebeDaramadKala.Hesab(_fk_kala, ghimatKharidKol, txtTedad.Text, txtFroshRaghami.Text, IsEditRial, cheapestPrice);
+                string Sellnumber1 = DB.KEY(CSetConsts.CPlain.idBaseQuery + _fk_faktor);
 
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add("idsanad", IdSanad);
-                DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabEsmeKalaArray, esmekalaex);
+                DB.MyDictionary.Add("idsanad", _fk_faktor);
+                DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabEsmeKalaArray, _fk_kala);
                 DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabHazineKolArray, hazinejam);
                 DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabAdadArray, SellAdad);
-                DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabRadifArray, comsellradif.Text);
+                DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabRadifArray, cmbTimsatah.Text);
                 DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabFeeArray, SellFee);
-                DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabTozihKalaArray, txtsellfee.Text);
+                DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabTozihKalaArray, txtFroshRaghami.Text);
                 DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabSudAsliArray, Payam);
                 DB.MyDictionary.Add(CSetConsts.CPlain.description, Sellnumber1);
                 DB.MyDictionary.Add(CSetConsts.CPlain.pooyage, pooyage.Text);
                 if (labgaram.Visible) if (txtgaram.Text != CSetConsts.CPlain.Insert) DB.MyDictionary.Add(CSetConsts.CPlain.codeHesabWeightPerQuantityArray, txtgaram.Text);
                 DB.MyDictionary.Add(CSetConsts.CPlain.pishneveshtbank, CSetConsts.CPlain.Insert);
                 DB.MyDictionary.Add(CSetConsts.CPlain.description2, CSetConsts.CPlain.Insert);
-                DB.MyDictionary.Add(CSetConsts.CPlain.description3, labsellfee.Text);
+                DB.MyDictionary.Add(CSetConsts.CPlain.description3, txtFee.Text);
                 DB.MyDictionary.Add(CSetConsts.CPlain.ghimatekharid, CMohasebeDaramadKala.TozihatGhimatKharid);
             }
         }
@@ -159,26 +159,26 @@ namespace FentaTec
         {
             try
             {
-                string salFee = (Convert.ToDouble(txtsellfee.Text) - Convert.ToDouble(txtsellradif.Text) * PriceBeRial).ToString();
+                string salFee = (Convert.ToDouble(txtFroshRaghami.Text) - Convert.ToDouble(txtTedad.Text) * _MandehAnbar).ToString();
 
-                labBefSell.Text = CSetConsts.CPlain.factorKharidGhabl + Caccounting.SeRaghami(PriceBeRial.ToString()) + CSetConsts.CPlain.sod + Caccounting.SeRaghami(salFee);
+                lblDaramad.Text = CSetConsts.CPlain.factorKharidGhabl + Caccounting.SeRaghami(_MandehAnbar.ToString()) + CSetConsts.CPlain.sod + Caccounting.SeRaghami(salFee);
             }
             catch
             {
-                labBefSell.Text = CSetConsts.CPlain.factorKharidGhabl + Caccounting.SeRaghami(PriceBeRial.ToString());
+                lblDaramad.Text = CSetConsts.CPlain.factorKharidGhabl + Caccounting.SeRaghami(_MandehAnbar.ToString());
             }
         }
         private void labsellfee_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                string salFee = (Convert.ToDouble(txtsellfee.Text) - Convert.ToDouble(txtsellradif.Text) * PriceBeRial).ToString();
+                string salFee = (Convert.ToDouble(txtFroshRaghami.Text) - Convert.ToDouble(txtTedad.Text) * _MandehAnbar).ToString();
 
-                labBefSell.Text = CSetConsts.CPlain.factorKharidGhabl + Caccounting.SeRaghami(PriceBeRial.ToString()) + CSetConsts.CPlain.sod + Caccounting.SeRaghami(salFee);
+                lblDaramad.Text = CSetConsts.CPlain.factorKharidGhabl + Caccounting.SeRaghami(_MandehAnbar.ToString()) + CSetConsts.CPlain.sod + Caccounting.SeRaghami(salFee);
             }
             catch
             {
-                labBefSell.Text = CSetConsts.CPlain.factorKharidGhabl + Caccounting.SeRaghami(PriceBeRial.ToString());
+                lblDaramad.Text = CSetConsts.CPlain.factorKharidGhabl + Caccounting.SeRaghami(_MandehAnbar.ToString());
             }
         }
 
@@ -192,8 +192,8 @@ namespace FentaTec
         {
             if (Cvariables._duplicateKala == CSetConsts.CPlain.q_)
             {
-                string ParsedCon = DB.KEY(CSetConsts.CPlain.queryMoghyarArzi + esmekalaex + CSetConsts.CPlain.queryOmleMoghyarArzi + IdSanad);
-                if (comradifrel.SelectedItem.ToString() == CSetConsts.CPlain.radifBargasht) return CSetConsts.CNum._1_ != 0;
+                string ParsedCon = DB.KEY(CSetConsts.CPlain.queryMoghyarArzi + _fk_kala + CSetConsts.CPlain.queryOmleMoghyarArzi + _fk_faktor);
+                if (cmbMiz.SelectedItem.ToString() == CSetConsts.CPlain.radifBargasht) return CSetConsts.CNum._1_ != 0;
                 else
                 {
                     if (ParsedCon == CSetConsts.CPlain.Insert) return CSetConsts.CNum._1_ != 0;
@@ -207,11 +207,11 @@ namespace FentaTec
         {
             RegisterSell();
             if (Caccounting.CheckDaramadManfi(Payam))
-                if (Caccounting.CanSellEditRecord(esmekalaex, txtsellradif.Text, comsellradif.Text, Sellnumber, rghlbl))
+                if (Caccounting.CanSellEditRecord(_fk_kala, txtTedad.Text, cmbTimsatah.Text, Sellnumber, rghlbl))
                 {
-                    DB.Update(CSetConsts.CPlain.ray, CSetConsts.CPlain.idBase + Sellnumber1, CSetConsts.CNum._1_ != 0);
-                    Caccounting.UpdateMojoidKala(esmekalaex);
-                    Caccounting.ChangeLastSellPrice(esmekalaex, LastSellPrice, labsellfee.Text, IsEditRial);
+                    DB.Update(CSetConsts.CPlain.ray, CSetConsts.CPlain.idBase + _idrecord, CSetConsts.CNum._1_ != 0);
+                    Caccounting.UpdateMojoidKala(_fk_kala);
+                    Caccounting.ChangeLastSellPrice(_fk_kala, LastSellPrice, txtFee.Text, IsEditRial);
                     Cvariables.ReloadForm = CSetConsts.CPlain.q;
                     Close();
                 }
@@ -221,12 +221,12 @@ namespace FentaTec
         private void btnsellundo_Click(object sender, EventArgs e)
         {
             DB.MyDictionary.Clear();
-            DB.MyDictionary.Add(CSetConsts.CPlain.Number, Sellnumber1);
+            DB.MyDictionary.Add(CSetConsts.CPlain.Number, _idrecord);
             DB.Delete(CSetConsts.CPlain.ray, CSetConsts.CNum._1_ != 0);
             if (Cvariables.ReturnMsg)
             {
                 Cvariables.ReloadForm = CSetConsts.CPlain.q;
-                Caccounting.UpdateMojoidKala(esmekalaex);
+                Caccounting.UpdateMojoidKala(_fk_kala);
                 Close();
             }
         }
@@ -234,28 +234,28 @@ namespace FentaTec
         {
             if (ChkFactorSefareshi.Checked)
             {
-                grpFinish.Visible = CSetConsts.CNum._1_ != 0;
+                panel10.Visible = CSetConsts.CNum._1_ != 0;
                 ShowPreSellData();
             }
             else
             {
-                grpFinish.Visible = CSetConsts.CNum._0_ != 0;
+                panel10.Visible = CSetConsts.CNum._0_ != 0;
             }
         }
         private void ShowPreSellData()
         {
-            if (esmekalaex != "")
+            if (_fk_kala != "")
             {
                 string queryString;
-                if (ChkGroupByForoshande.Checked)
+                if (radioButton1.Checked)
                 {
-                    queryString = CSetConsts.CPlain.querySelectProNameForoshandePrice + esmekalaex;
+                    queryString = CSetConsts.CPlain.querySelectProNameForoshandePrice + _fk_kala;
                 }
                 else
                 {
-                    queryString = CSetConsts.CPlain.querySelectProNameForoshandePrice + esmekalaex + CSetConsts.CPlain.querySelectderiyaft + ExtraCondition;
+                    queryString = CSetConsts.CPlain.querySelectProNameForoshandePrice + _fk_kala + CSetConsts.CPlain.querySelectderiyaft + ExtraCondition;
                 }
-                DB.ShowData(queryString, DgvPreSell, CSetConsts.CPlain.queryOrderBySalesPerson, CSetConsts.CNum._2_);
+                DB.ShowData(queryString, dataGridView1, CSetConsts.CPlain.queryOrderBySalesPerson, CSetConsts.CNum._2_);
             }
         }
         private void ChkGroupByForoshande_CheckedChanged(object sender, EventArgs e)
@@ -274,18 +274,18 @@ namespace FentaTec
         {
             try
             {
-                string[] ArrayGaram = DB.KEY2(CSetConsts.CPlain.queryGramSanad + IdSanad);
+                string[] ArrayGaram = DB.KEY2(CSetConsts.CPlain.queryGramSanad + _fk_faktor);
                 string jamKol = ArrayGaram[CSetConsts.CNum.gramKolIndex].ToString();
-                string pardakhti = DB.KEY(CSetConsts.CPlain.queryGramSum + IdSanad + CSetConsts.CPlain.queryGramSumEnd);
+                string pardakhti = DB.KEY(CSetConsts.CPlain.queryGramSum + _fk_faktor + CSetConsts.CPlain.queryGramSumEnd);
                 string kasr = (Convert.ToDouble(ArrayGaram[CSetConsts.CNum.gramPardakhtIndex].ToString()) + Convert.ToDouble(pardakhti)).ToString();
                 string mande = (Convert.ToDouble(jamKol) - Convert.ToDouble(kasr)).ToString();
                 string fee = (Convert.ToDouble(mande) * Convert.ToInt32(txtgaram.Text) / CSetConsts.CNum.gramDivisor).ToString();
-                txtsellradif.Text = CSetConsts.CPlain.q;
-                labsellfee.Text = Math.Round(Convert.ToDouble(fee), CSetConsts.CNum.gramDigits).ToString();
+                txtTedad.Text = CSetConsts.CPlain.q;
+                txtFee.Text = Math.Round(Convert.ToDouble(fee), CSetConsts.CNum.gramDigits).ToString();
             }
             catch
             {
-                labsellfee.Text = CSetConsts.CPlain.Insert;
+                txtFee.Text = CSetConsts.CPlain.Insert;
             }
         }
 

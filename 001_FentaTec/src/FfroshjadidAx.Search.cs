@@ -30,9 +30,9 @@ namespace FentaTec
         /// Sets the unit price from the chosen sale type. Only runs while the guard flag is set, so
         /// changes made while the flag is clear leave the price alone.
         /// </summary>
-        private void cmbSaleType_SelectedIndexChanged(object a, EventArgs q)
+        private void cmbSaleType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_flag)
+            if (isLoadingKala)
             {
                 // The fixed first entry is looked up by code alone; any other entry adds the
                 // selected text to the lookup, so each sale type can carry its own old and new
@@ -48,7 +48,7 @@ namespace FentaTec
 
                     // When the two values differ the new price is used, otherwise the old one.
                     // Both branches then rerun the same follow-up steps.
-                    if (cmbTimsatah.Text != EsmKalaEx)
+                    if (cmbTimsatah.Text != firstUnitName)
                     {
                         txtFee.Text = nw;
                         IsEditRial = TOINTX(240597) != 0;
@@ -62,7 +62,7 @@ namespace FentaTec
                         txtTedad.Text = freeze;
                         // Called after the price and flag are set so that it sees the updated
                         // values.
-                        txtsellradif_TextChanged(a, q);
+                        txtsellradif_TextChanged(sender, e);
                     }
                     else
                     {
@@ -73,7 +73,7 @@ namespace FentaTec
                         string freeze = txtTedad.Text;
                         txtTedad.Text = "";
                         txtTedad.Text = freeze;
-                        txtsellradif_TextChanged(a, q);
+                        txtsellradif_TextChanged(sender, e);
                     }
 
                 }
@@ -86,7 +86,7 @@ namespace FentaTec
 
                     string nw = en[TOINTX(240633)].ToString();
 
-                    if (cmbTimsatah.Text != EsmKalaEx)
+                    if (cmbTimsatah.Text != firstUnitName)
                     {
                         txtFee.Text = nw;
 
@@ -95,7 +95,7 @@ namespace FentaTec
                         string freeze = txtTedad.Text;
                         txtTedad.Text = "";
                         txtTedad.Text = freeze;
-                        txtsellradif_TextChanged(a, q);
+                        txtsellradif_TextChanged(sender, e);
                     }
                     else
                     {
@@ -106,18 +106,18 @@ namespace FentaTec
                         string freeze = txtTedad.Text;
                         txtTedad.Text = "";
                         txtTedad.Text = freeze;
-                        txtsellradif_TextChanged(a, q);
+                        txtsellradif_TextChanged(sender, e);
                     }
                 }
             }
         }
 
-        private void NoOpHandler(object a, EventArgs q)
+        private void NoOpHandler(object sender, EventArgs e)
         {
 
         }
 
-        private void Input_PreviewKeyDown(object a, PreviewKeyDownEventArgs e)
+        private void Input_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
             if ((int)e.KeyCode == TOINTX(240645))
             {

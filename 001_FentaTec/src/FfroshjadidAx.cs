@@ -16,6 +16,7 @@ namespace FentaTec
         List<string> _BarcodeKala = new List<string>();
         System.Windows.Forms.Timer _Timer = new System.Windows.Forms.Timer();
         string _ShMoshtari = "";
+        // _Anbar: the product's stock, which Tools prices by; _MandehAnbar: the purchase price Tools works out.
         double _nerkhKala, _Anbar;
         string _ChGharf = "", _Miz = "", _FiFee = "", _fk_anbar;
         double _nerkhNow;
@@ -109,7 +110,7 @@ namespace FentaTec
         {
             // The timer ticks once a second. Its handler is attached here, once per form load.
             _Timer.Interval = 1000;
-            _Timer.Tick += _Timer_Tick;
+            _Timer.Tick += Timer_Tick;
             Cvariables.width_pnlKala = pnlBase.Width;
             _nerkhKala = 0;
             // Price editing stays at the designer setting unless the option is "T".
