@@ -18,39 +18,6 @@ namespace FentaTec
     /// </summary>
     public partial class Ffroshjadid_takhfifAx
     {
-        // Controls.
-        private MyTextBox_Num cf2e057a4118a9cdbec852f508e88aaf5 => txtCount;
-        private MyTextBox_Num cc0bd34749caa0d89ead7f0ad994bcc94 => txtPrice;
-        private MyTextBox_Num ce93493965b66cc098170d501c32fff3e => txtTakhfif;
-        private MyTextBox_Num c9b5b6e9968a6b1a9fe06ff4de6e7d2e5 => txtTakhfifPercent;
-        // The net unit price (price less discount), which Zarb multiplies by the count into the total.
-        private MyTextBox_Num c896c6b0f59c6b7934194ac59e6ecce8e => txtTotalPrice;
-        private MyTextBox_Num c3b91034cd8bf3857ad1ee6a0e54d22f2 => txtTotal;
-        private MyComboBox c883413dff2e8e74457b15bfbfafb188e => cmbUnit;
-        private MyComboBox c869648c5aefca62ddf46bde328fb3cce => cmbKala;
-        private MyComboBox cd77f2d54773f7737a0da9f698083cf25 => cmbAnbar;
-        private MyComboBox c7092dd49ec101b0cab79c649ba8997be => cmbType;
-        private MyComboBox c6a378f65a184cf63308628a5fef517f2 => cmbArz;
-        private Label caa5b859e81b2adaa5cb04e2672fd140f => lblWarning;
-        private Label c212ea45c8224e0d6c44f3766394b4b74 => lblDaramad;
-        private CheckBox c8b6c91a8cefd0ded1aea7f076897f3e3 => chkOption;
-        private Panel cdb016da3bc752c1265d0814fc75c2042 => pnlGrid;
-        private DataGridView cc1f7e75168f0a1a2e6765cd9394452c0 => dgvItems;
-        private RadioButton caaeb15aa34492d9a99569c866d22f612 => rdbOption1;
-        private ErrorProvider c36657abb16cfcee7ede6a1261462550d => errorProvider1;
-        private MyTextBox_Str c0130d41cceb85da6cba99a568fd5962c => txtBarcode;
-        private TextBox c54fd9979fb7ee4aaed095b50aa562e1b => txtSearch;
-        private Panel ce32a8d4cbdd08e9bd9754da22499d8ec => pnlKala;
-        private Timer c3c92967b334b8c9ebb4f1ccca3eddfe3 => _timer;
-        private System.ComponentModel.IContainer c07f00e30cc005fd02c12482ad28663db => components;
-
-        // Values of the record being edited.
-        private string cbbdb5e5681d103701cc2373796ce0342 { get { return _idRecord; } set { _idRecord = value; } }
-        private string cfcb6b9290b470aa68a613ce282a1dc75 { get { return _fkFaktor; } set { _fkFaktor = value; } }
-        private string cf53003f138e8e36ce2be7e0ae77e4a31 { get { return _oldCount; } set { _oldCount = value; } }
-        private string c59b308b37081710b7e86e4fe257e5218 { get { return _oldUnit; } set { _oldUnit = value; } }
-        private string cde8e19f5bf6dc78258c8f3e9ab5e9714 { get { return _oldPrice; } set { _oldPrice = value; } }
-
         // Values of the product chosen, which only the renamed pieces use.
         private string ceec9a642da9bcbfd9434f195fb4d5655 = "";
         private double ca82fa6f26fcd518d47e0d2070f2d3dc6;

@@ -16,19 +16,19 @@ namespace FentaTec
 
         private void c4ab0fdf88c5ae2aa34d4d3a828d4a13a(object sender, EventArgs e)
         {
-            Caccounting.Zarb(this.cf2e057a4118a9cdbec852f508e88aaf5, this.c896c6b0f59c6b7934194ac59e6ecce8e, this.c3b91034cd8bf3857ad1ee6a0e54d22f2);
+            Caccounting.Zarb(this.txtCount, this.txtTotalPrice, this.txtTotal);
             try
             {
                 if (this.c45538b4fe22605d2b665c07f1ac3f864 > A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(67205))
                 {
-                    if (this.c883413dff2e8e74457b15bfbfafb188e.SelectedItem.ToString() == this.c91f2ee08a1b571d02ec0b2c742e3c7d9)
+                    if (this.cmbUnit.SelectedItem.ToString() == this.c91f2ee08a1b571d02ec0b2c742e3c7d9)
                     {
-                        double r = Math.Round(Convert.ToDouble(this.cf2e057a4118a9cdbec852f508e88aaf5.Text) * this.c45538b4fe22605d2b665c07f1ac3f864, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67213));
+                        double r = Math.Round(Convert.ToDouble(this.txtCount.Text) * this.c45538b4fe22605d2b665c07f1ac3f864, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67213));
                         this.c369bca489910ff3861a3b1823770d2fa.Text = r + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17770) + this.cfdce34774ef09e2856a5d9b1a81eb75c;
                     }
                     else
                     {
-                        double s = Math.Round(Convert.ToDouble(this.cf2e057a4118a9cdbec852f508e88aaf5.Text) / this.c45538b4fe22605d2b665c07f1ac3f864, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67217));
+                        double s = Math.Round(Convert.ToDouble(this.txtCount.Text) / this.c45538b4fe22605d2b665c07f1ac3f864, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67217));
                         this.c369bca489910ff3861a3b1823770d2fa.Text = s + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17770) + this.c91f2ee08a1b571d02ec0b2c742e3c7d9;
                     }
                 }
@@ -41,28 +41,28 @@ namespace FentaTec
 
         private void cd797567cc410eca94edf6edb4b68fcaa(object sender, EventArgs e)
         {
-            Caccounting.Zarb(this.cf2e057a4118a9cdbec852f508e88aaf5, this.c896c6b0f59c6b7934194ac59e6ecce8e, this.c3b91034cd8bf3857ad1ee6a0e54d22f2);
+            Caccounting.Zarb(this.txtCount, this.txtTotalPrice, this.txtTotal);
         }
 
         private void ce3ec8f54ae0a1b36f6be228bc20e6cf5(object sender, EventArgs e)
         {
-            this.caa5b859e81b2adaa5cb04e2672fd140f.Text = "";
-            this.c883413dff2e8e74457b15bfbfafb188e.Items.Clear();
+            this.lblWarning.Text = "";
+            this.cmbUnit.Items.Clear();
             this.ccd8d174a7d3b8d95d11c29ad618716ad = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67221) != 0);
-            string[] key = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128378) + EscapeSqlText(this.c869648c5aefca62ddf46bde328fb3cce.Text) + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910));
+            string[] key = DB.KEY2(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128378) + EscapeSqlText(this.cmbKala.Text) + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(45910));
             string text = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67225)].ToString();
             string text2 = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67229)].ToString();
             string text3 = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67233)].ToString();
             this.c4e06a62c80421a53474c0d3254a19cc4 = text2;
             string text4 = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67237)].ToString();
-            this.c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text = text4;
+            this.txtTakhfifPercent.Text = text4;
             if (Convert.ToDouble(text) > A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(67241))
             {
-                this.c883413dff2e8e74457b15bfbfafb188e.Items.Add(text2);
-                this.c883413dff2e8e74457b15bfbfafb188e.Items.Add(text3);
-                this.c883413dff2e8e74457b15bfbfafb188e.SelectedItem = text3;
-                this.c883413dff2e8e74457b15bfbfafb188e.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67249) != 0);
-                this.cc0bd34749caa0d89ead7f0ad994bcc94.Text = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67253)].ToString();
+                this.cmbUnit.Items.Add(text2);
+                this.cmbUnit.Items.Add(text3);
+                this.cmbUnit.SelectedItem = text3;
+                this.cmbUnit.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67249) != 0);
+                this.txtPrice.Text = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67253)].ToString();
                 this.c176669a7573e0f213a694c789a3dfd2d = Convert.ToDouble(key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67257)].ToString());
                 this.c42c4b44f362c8adcc1e6baa635f19bf9 = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67261) != 0);
                 this.c45538b4fe22605d2b665c07f1ac3f864 = Convert.ToDouble(text);
@@ -73,16 +73,16 @@ namespace FentaTec
             else
             {
                 this.c45538b4fe22605d2b665c07f1ac3f864 = A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(67265);
-                this.c883413dff2e8e74457b15bfbfafb188e.Items.Add(text2);
-                this.c883413dff2e8e74457b15bfbfafb188e.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67273);
-                this.c883413dff2e8e74457b15bfbfafb188e.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67277) != 0);
-                this.cc0bd34749caa0d89ead7f0ad994bcc94.Text = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67281)].ToString();
+                this.cmbUnit.Items.Add(text2);
+                this.cmbUnit.SelectedIndex = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67273);
+                this.cmbUnit.Enabled = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67277) != 0);
+                this.txtPrice.Text = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67281)].ToString();
                 this.c176669a7573e0f213a694c789a3dfd2d = Convert.ToDouble(key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67285)].ToString());
                 this.c42c4b44f362c8adcc1e6baa635f19bf9 = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67289) != 0);
                 this.c91295e5d54d9cbae6f0c42f4f88cfd83 = A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(67293);
             }
             this.ceec9a642da9bcbfd9434f195fb4d5655 = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67301)].ToString();
-            this.cde8e19f5bf6dc78258c8f3e9ab5e9714 = this.cc0bd34749caa0d89ead7f0ad994bcc94.Text;
+            this._oldPrice = this.txtPrice.Text;
             this.c704a08096fc0258ed25798f0257e3bf2.Text = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67305)].ToString();
             this.c57822b69395baca3d75ba6b5e57a03b6.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67309) != 0);
             string text5 = Math.Round(Convert.ToDouble(key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67313)].ToString()), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67317)).ToString();
@@ -90,32 +90,32 @@ namespace FentaTec
             this.c5d84c9ef44018e1dc1836d787417ee70(this.c42c4b44f362c8adcc1e6baa635f19bf9, this.c91295e5d54d9cbae6f0c42f4f88cfd83);
             if ((!(Convert.ToDouble(text5) <= A.c282e8eab3e79f18a3b6e61b1b166c386.cc9396b440ebcb39375858913defdf187(67321)) ? 1 : 0) == A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67329))
             {
-                this.caa5b859e81b2adaa5cb04e2672fd140f.ForeColor = Color.Crimson;
+                this.lblWarning.ForeColor = Color.Crimson;
             }
             else
             {
-                this.caa5b859e81b2adaa5cb04e2672fd140f.ForeColor = Color.Black;
+                this.lblWarning.ForeColor = Color.Black;
             }
             string strA = key[A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67333)].ToString();
             if (strA != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(76326))
             {
-                this.caa5b859e81b2adaa5cb04e2672fd140f.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(76579) + text5 + text2;
+                this.lblWarning.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(76579) + text5 + text2;
             }
-            if (this.c8b6c91a8cefd0ded1aea7f076897f3e3.Checked)
+            if (this.chkOption.Checked)
             {
                 this.cb5a56a6aaa850739260adacc179a0b68();
             }
             string relatedValue = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128630) + this.ceec9a642da9bcbfd9434f195fb4d5655);
             if (relatedValue != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059))
             {
-                this.c6a378f65a184cf63308628a5fef517f2.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67337) != 0);
-                DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128725) + this.ceec9a642da9bcbfd9434f195fb4d5655, this.c6a378f65a184cf63308628a5fef517f2);
-                this.c6a378f65a184cf63308628a5fef517f2.Items.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128812));
-                this.c6a378f65a184cf63308628a5fef517f2.SelectedItem = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128812);
+                this.cmbArz.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67337) != 0);
+                DB.AddToComboBox(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128725) + this.ceec9a642da9bcbfd9434f195fb4d5655, this.cmbArz);
+                this.cmbArz.Items.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128812));
+                this.cmbArz.SelectedItem = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128812);
             }
             else
             {
-                this.c6a378f65a184cf63308628a5fef517f2.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67341) != 0);
+                this.cmbArz.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67341) != 0);
             }
             this.ccd8d174a7d3b8d95d11c29ad618716ad = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67345) != 0);
         }
@@ -159,44 +159,44 @@ namespace FentaTec
                     this.c176669a7573e0f213a694c789a3dfd2d = num3;
                 }
             }
-            this.c212ea45c8224e0d6c44f3766394b4b74.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString());
+            this.lblDaramad.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString());
         }
 
         private void c9236ed33f08ec6a7e233eddbb357600a()
         {
             this.cdeb8ee2307bc40c8a979283238452728 = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17876);
-            string savedText = this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text;
-            this.ceec9a642da9bcbfd9434f195fb4d5655 = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67848) + EscapeSqlText(this.c869648c5aefca62ddf46bde328fb3cce.Text) + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
+            string savedText = this.txtTotal.Text;
+            this.ceec9a642da9bcbfd9434f195fb4d5655 = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67848) + EscapeSqlText(this.cmbKala.Text) + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136));
             if (this.ceec9a642da9bcbfd9434f195fb4d5655 != A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(17059))
             {
-                if (this.c7092dd49ec101b0cab79c649ba8997be.SelectedItem.ToString() == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(94932))
+                if (this.cmbType.SelectedItem.ToString() == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(94932))
                 {
-                    this.cf2e057a4118a9cdbec852f508e88aaf5.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(13018) + Convert.ToString(Math.Abs(Convert.ToDouble(this.cf2e057a4118a9cdbec852f508e88aaf5.Text)));
+                    this.txtCount.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(13018) + Convert.ToString(Math.Abs(Convert.ToDouble(this.txtCount.Text)));
                 }
                 else
                 {
-                    this.cf2e057a4118a9cdbec852f508e88aaf5.Text = Convert.ToString(Math.Abs(Convert.ToDouble(this.cf2e057a4118a9cdbec852f508e88aaf5.Text)));
-                    this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text = savedText;
+                    this.txtCount.Text = Convert.ToString(Math.Abs(Convert.ToDouble(this.txtCount.Text)));
+                    this.txtTotal.Text = savedText;
                 }
                 double stockWithOld = this.ca82fa6f26fcd518d47e0d2070f2d3dc6 + this.cb63c25f53f8d6f9718e564b5021536ad;
-                this.cdeb8ee2307bc40c8a979283238452728 = CMohasebeDaramadKala.Hesab(this.ceec9a642da9bcbfd9434f195fb4d5655, stockWithOld, this.cf2e057a4118a9cdbec852f508e88aaf5.Text, this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text, this.c42c4b44f362c8adcc1e6baa635f19bf9, this.c91295e5d54d9cbae6f0c42f4f88cfd83);
-                string lookupResult = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128837) + this.cfcb6b9290b470aa68a613ce282a1dc75);
+                this.cdeb8ee2307bc40c8a979283238452728 = CMohasebeDaramadKala.Hesab(this.ceec9a642da9bcbfd9434f195fb4d5655, stockWithOld, this.txtCount.Text, this.txtTotal.Text, this.c42c4b44f362c8adcc1e6baa635f19bf9, this.c91295e5d54d9cbae6f0c42f4f88cfd83);
+                string lookupResult = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128837) + this._fkFaktor);
                 DB.MyDictionary.Clear();
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67653), this.cfcb6b9290b470aa68a613ce282a1dc75);
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67653), this._fkFaktor);
                 DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67930), this.ceec9a642da9bcbfd9434f195fb4d5655);
                 DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(19508), this.c704a08096fc0258ed25798f0257e3bf2.Text);
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(4432), this.cf2e057a4118a9cdbec852f508e88aaf5.Text);
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67966), this.c883413dff2e8e74457b15bfbfafb188e.Text);
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(19519), this.cc0bd34749caa0d89ead7f0ad994bcc94.Text);
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(1325), this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text);
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(4432), this.txtCount.Text);
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67966), this.cmbUnit.Text);
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(19519), this.txtPrice.Text);
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(1325), this.txtTotal.Text);
                 DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(23891), this.cdeb8ee2307bc40c8a979283238452728);
                 DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(19631), lookupResult);
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128914), this.c6a378f65a184cf63308628a5fef517f2.Text);
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95456), this.c9b5b6e9968a6b1a9fe06ff4de6e7d2e5.Text);
-                string value = (Convert.ToDouble(this.cf2e057a4118a9cdbec852f508e88aaf5.Text) * Convert.ToDouble(this.ce93493965b66cc098170d501c32fff3e.Text)).ToString();
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128914), this.cmbArz.Text);
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95456), this.txtTakhfifPercent.Text);
+                string value = (Convert.ToDouble(this.txtCount.Text) * Convert.ToDouble(this.txtTakhfif.Text)).ToString();
                 DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(19791), value);
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(23906), this.ce93493965b66cc098170d501c32fff3e.Text);
-                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(23927), this.c896c6b0f59c6b7934194ac59e6ecce8e.Text);
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(23906), this.txtTakhfif.Text);
+                DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(23927), this.txtTotalPrice.Text);
                 DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(99646), CMohasebeDaramadKala.TozihatGhimatKharid);
             }
         }
@@ -205,12 +205,12 @@ namespace FentaTec
         {
             try
             {
-                string text = (Convert.ToDouble(this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text) - Convert.ToDouble(this.cf2e057a4118a9cdbec852f508e88aaf5.Text) * this.c176669a7573e0f213a694c789a3dfd2d).ToString();
-                this.c212ea45c8224e0d6c44f3766394b4b74.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString()) + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95500) + Caccounting.SeRaghami(text);
+                string text = (Convert.ToDouble(this.txtTotal.Text) - Convert.ToDouble(this.txtCount.Text) * this.c176669a7573e0f213a694c789a3dfd2d).ToString();
+                this.lblDaramad.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString()) + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95500) + Caccounting.SeRaghami(text);
             }
             catch
             {
-                this.c212ea45c8224e0d6c44f3766394b4b74.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString());
+                this.lblDaramad.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString());
             }
         }
 
@@ -218,12 +218,12 @@ namespace FentaTec
         {
             try
             {
-                string text = (Convert.ToDouble(this.c3b91034cd8bf3857ad1ee6a0e54d22f2.Text) - Convert.ToDouble(this.cf2e057a4118a9cdbec852f508e88aaf5.Text) * this.c176669a7573e0f213a694c789a3dfd2d).ToString();
-                this.c212ea45c8224e0d6c44f3766394b4b74.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString()) + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95500) + Caccounting.SeRaghami(text);
+                string text = (Convert.ToDouble(this.txtTotal.Text) - Convert.ToDouble(this.txtCount.Text) * this.c176669a7573e0f213a694c789a3dfd2d).ToString();
+                this.lblDaramad.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString()) + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95500) + Caccounting.SeRaghami(text);
             }
             catch
             {
-                this.c212ea45c8224e0d6c44f3766394b4b74.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString());
+                this.lblDaramad.Text = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(95124) + Caccounting.SeRaghami(this.c176669a7573e0f213a694c789a3dfd2d.ToString());
             }
         }
 
@@ -238,8 +238,8 @@ namespace FentaTec
         {
             if (Cvariables._duplicateKala == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51745))
             {
-                string existing = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(75708) + this.ceec9a642da9bcbfd9434f195fb4d5655 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128935) + this.cfcb6b9290b470aa68a613ce282a1dc75);
-                if (this.c7092dd49ec101b0cab79c649ba8997be.SelectedItem.ToString() == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(94932))
+                string existing = DB.KEY(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(75708) + this.ceec9a642da9bcbfd9434f195fb4d5655 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128935) + this._fkFaktor);
+                if (this.cmbType.SelectedItem.ToString() == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(94932))
                 {
                     return A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67365) != 0;
                 }
@@ -260,11 +260,11 @@ namespace FentaTec
             this.c9236ed33f08ec6a7e233eddbb357600a();
             if (Caccounting.CheckDaramadManfi(this.cdeb8ee2307bc40c8a979283238452728))
             {
-                if (Caccounting.CanSellEditRecord(this.ceec9a642da9bcbfd9434f195fb4d5655, this.cf2e057a4118a9cdbec852f508e88aaf5.Text, this.c883413dff2e8e74457b15bfbfafb188e.Text, this.cf53003f138e8e36ce2be7e0ae77e4a31, this.c59b308b37081710b7e86e4fe257e5218))
+                if (Caccounting.CanSellEditRecord(this.ceec9a642da9bcbfd9434f195fb4d5655, this.txtCount.Text, this.cmbUnit.Text, this._oldCount, this._oldUnit))
                 {
-                    DB.Update(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(23958), A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(20810) + this.cbbdb5e5681d103701cc2373796ce0342, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67421) != 0);
+                    DB.Update(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(23958), A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(20810) + this._idRecord, A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67421) != 0);
                     Caccounting.UpdateMojoidKala(this.ceec9a642da9bcbfd9434f195fb4d5655);
-                    Caccounting.ChangeLastSellPrice(this.ceec9a642da9bcbfd9434f195fb4d5655, this.cde8e19f5bf6dc78258c8f3e9ab5e9714, this.cc0bd34749caa0d89ead7f0ad994bcc94.Text, this.c42c4b44f362c8adcc1e6baa635f19bf9);
+                    Caccounting.ChangeLastSellPrice(this.ceec9a642da9bcbfd9434f195fb4d5655, this._oldPrice, this.txtPrice.Text, this.c42c4b44f362c8adcc1e6baa635f19bf9);
                     Cvariables.ReloadForm = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(8171);
                     this.Close();
                 }
@@ -274,7 +274,7 @@ namespace FentaTec
         private void ce353eae65a0b1d3d40dcc59ee4de5c11(object sender, EventArgs e)
         {
             DB.MyDictionary.Clear();
-            DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50631), this.cbbdb5e5681d103701cc2373796ce0342);
+            DB.MyDictionary.Add(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(50631), this._idRecord);
             DB.Delete(A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(23958), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67425) != 0);
             if (Cvariables.ReturnMsg)
             {
@@ -286,14 +286,14 @@ namespace FentaTec
 
         private void ce5304d0a9b7dcdd665faa45095043bb0(object sender, EventArgs e)
         {
-            if (this.c8b6c91a8cefd0ded1aea7f076897f3e3.Checked)
+            if (this.chkOption.Checked)
             {
-                this.cdb016da3bc752c1265d0814fc75c2042.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67473) != 0);
+                this.pnlGrid.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67473) != 0);
                 this.cb5a56a6aaa850739260adacc179a0b68();
             }
             else
             {
-                this.cdb016da3bc752c1265d0814fc75c2042.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67477) != 0);
+                this.pnlGrid.Visible = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67477) != 0);
             }
         }
 
@@ -302,7 +302,7 @@ namespace FentaTec
             if (this.ceec9a642da9bcbfd9434f195fb4d5655 != "")
             {
                 string strQuery;
-                if (this.caaeb15aa34492d9a99569c866d22f612.Checked)
+                if (this.rdbOption1.Checked)
                 {
                     strQuery = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129183) + this.ceec9a642da9bcbfd9434f195fb4d5655;
                 }
@@ -310,7 +310,7 @@ namespace FentaTec
                 {
                     strQuery = A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129183) + this.ceec9a642da9bcbfd9434f195fb4d5655 + A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129447) + this.c64d09131ef317aaa59af37a444e0a4ca;
                 }
-                DB.ShowData(strQuery, this.cc1f7e75168f0a1a2e6765cd9394452c0, A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129502), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67481));
+                DB.ShowData(strQuery, this.dgvItems, A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129502), A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67481));
             }
         }
 

@@ -93,6 +93,7 @@ namespace FentaTec
 
 		private MyTextBox_Num txtCount;
 
+		// The net unit price (price less discount), which Zarb multiplies by the count into the total.
 		private MyTextBox_Num txtTotalPrice;
 
 		private MyNumericUpDown_Dec nudPrice;
