@@ -10,57 +10,36 @@ using MyTextBox_Num = FentaTec.NumericTextBox;
 namespace FentaTec
 {
     /// <summary>
-    /// The designer part of Ffroshjadid_takhfifAx (a line of a sale with discount), which no file
-    /// held. Ffroshjadid_takhfifAx.cs names the controls and values in plain words; the .2, .3 and
-    /// .4 pieces call the same ones under renamed identifiers, which are joined to them below by
-    /// what the pieces do with them (e.g. the discount percent box is the one whose text is kept
-    /// between the two bounds and multiplied with the unit price into the discount amount).
+    /// The designer part of Ffroshjadid_takhfifAx (a line of a sale with discount): the line's
+    /// fields, the product search, the buttons and the product's sale history.
     /// </summary>
     public partial class Ffroshjadid_takhfifAx
     {
-        // Values of the product chosen, which only the renamed pieces use.
-        private string ceec9a642da9bcbfd9434f195fb4d5655 = "";
-        private double ca82fa6f26fcd518d47e0d2070f2d3dc6;
-        private double c176669a7573e0f213a694c789a3dfd2d;
-        private double c45538b4fe22605d2b665c07f1ac3f864;
-        private double c91295e5d54d9cbae6f0c42f4f88cfd83;
+        // Values of the product chosen.
+        private string fkKala = "";
+        private double mojodi;
+        private double ghimatKharid;
+        private double unitFactor;
+        private double convertRatio;
         private double cb63c25f53f8d6f9718e564b5021536ad;
-        private string c91f2ee08a1b571d02ec0b2c742e3c7d9 = "";
-        private string cfdce34774ef09e2856a5d9b1a81eb75c = "";
-        private string c4e06a62c80421a53474c0d3254a19cc4 = "";
-        private string cdeb8ee2307bc40c8a979283238452728 = "";
+        private string unit1Name = "";
+        private string unit2Name = "";
+        private string firstUnitName = "";
+        private string daramad = "";
         private string c64d09131ef317aaa59af37a444e0a4ca = "";
-        private string c9ca2f596b24d893753fe9d3827abcc52 = "";
-        private bool c42c4b44f362c8adcc1e6baa635f19bf9;
-        private bool ccd8d174a7d3b8d95d11c29ad618716ad;
-        private bool c396096489a6d6822b55487488540f740;
+        private string lastSearchText = "";
+        private bool isSecondUnit;
+        private bool isLoadingKala;
+        private bool isNewKalaOpen;
         private bool c3d0d0df30c830d75d2c8fc973b198c6a;
 
         private TextBox c704a08096fc0258ed25798f0257e3bf2;
         private Label c57822b69395baca3d75ba6b5e57a03b6;
-        private Label c369bca489910ff3861a3b1823770d2fa;
+        private Label lblOtherUnitCount;
         private Button btnEdit;
         private Button btnDelete;
         private Button btnClear;
         private Button btnNewKala;
-
-        /// <summary>The search timer (_timer) ticks into the product search of the .3 piece.</summary>
-        private void Timer_Tick(object sender, EventArgs e)
-        {
-            OnTimerTick(sender, e);
-        }
-
-        /// <summary>A product picked from the suggestion panel is loaded into the line (_Search).</summary>
-        private void OnItemClicked(string name)
-        {
-            _Search(name);
-        }
-
-        /// <summary>After the unit price changes, the purchase price and profit line is refreshed.</summary>
-        private void i_tavizeh_Leave(object sender, EventArgs e)
-        {
-            cfd23e6a3b271a3ea8e0a475dad1c4386(sender, e);
-        }
 
         /// <summary>
         /// Enter in the grid takes the barcode typed in txtBarcode (which the caller clears
@@ -141,7 +120,7 @@ namespace FentaTec
             pnlKala = new Panel();
             c704a08096fc0258ed25798f0257e3bf2 = new TextBox();
             c57822b69395baca3d75ba6b5e57a03b6 = new Label();
-            c369bca489910ff3861a3b1823770d2fa = new Label();
+            lblOtherUnitCount = new Label();
             ((System.ComponentModel.ISupportInitialize)dgvItems).BeginInit();
             ((System.ComponentModel.ISupportInitialize)errorProvider1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)errorProvider2).BeginInit();
@@ -168,13 +147,13 @@ namespace FentaTec
             cmbType.Items.AddRange(new object[] { "خر", "فر" });
             cmbAnbar.SelectedIndexChanged += new EventHandler(cmbAnbar_SelectedIndexChanged);
             cmbAnbar.DoubleClick += new EventHandler(KalaGroup_DoubleClick);
-            cmbKala.SelectedIndexChanged += new EventHandler(ce3ec8f54ae0a1b36f6be228bc20e6cf5);
+            cmbKala.SelectedIndexChanged += new EventHandler(cmbKala_SelectedIndexChanged);
             cmbUnit.SelectedIndexChanged += new EventHandler(ID_CheckedChanged);
             cmbArz.SelectedIndexChanged += new EventHandler(ID_CheckedChanged);
-            txtCount.TextChanged += new EventHandler(c4ab0fdf88c5ae2aa34d4d3a828d4a13a);
-            txtCount.TextChanged += new EventHandler(ce0599a662e3aa9015bc46f0415f02a73);
-            txtTotalPrice.TextChanged += new EventHandler(cd797567cc410eca94edf6edb4b68fcaa);
-            txtTotal.TextChanged += new EventHandler(cfd23e6a3b271a3ea8e0a475dad1c4386);
+            txtCount.TextChanged += new EventHandler(txtCount_TextChanged);
+            txtCount.TextChanged += new EventHandler(ShowProfit);
+            txtTotalPrice.TextChanged += new EventHandler(txtTotalPrice_TextChanged);
+            txtTotal.TextChanged += new EventHandler(ShowProfit);
             txtTakhfifPercent.TextChanged += new EventHandler(Takhfif_txt_TextChanged);
             txtTakhfifPercent.TextChanged += new EventHandler(TakhfifPercent_TextChanged);
             txtTakhfif.TextChanged += new EventHandler(TakhfifMablgh_TextChanged);
@@ -183,11 +162,11 @@ namespace FentaTec
             lblWarning.Size = new Size(200, 24);
             lblDaramad.Location = new Point(20, 220);
             lblDaramad.Size = new Size(220, 24);
-            c369bca489910ff3861a3b1823770d2fa.Location = new Point(470, 220);
-            c369bca489910ff3861a3b1823770d2fa.Size = new Size(200, 24);
+            lblOtherUnitCount.Location = new Point(470, 220);
+            lblOtherUnitCount.Size = new Size(200, 24);
             panel1.Controls.Add(lblWarning);
             panel1.Controls.Add(lblDaramad);
-            panel1.Controls.Add(c369bca489910ff3861a3b1823770d2fa);
+            panel1.Controls.Add(lblOtherUnitCount);
 
             // pnlSearch / pnlBarcode / pnlKala: the product search, the barcode box and the suggestions
             pnlSearch.Location = new Point(20, 40);
@@ -217,25 +196,25 @@ namespace FentaTec
                 buttons[i].Size = new Size(100, 30);
                 Controls.Add(buttons[i]);
             }
-            btnSave.Click += new EventHandler(c98741944b97bd9954d8fad584d496a73);
-            btnEdit.Click += new EventHandler(c98741944b97bd9954d8fad584d496a73);
-            btnDelete.Click += new EventHandler(ce353eae65a0b1d3d40dcc59ee4de5c11);
+            btnSave.Click += new EventHandler(btnSave_Click);
+            btnEdit.Click += new EventHandler(btnSave_Click);
+            btnDelete.Click += new EventHandler(btnDelete_Click);
             btnClear.Click += new EventHandler(btnClear_Click);
-            btnNewKala.Click += new EventHandler(c15e4cd12ed80b1da57e8686205045581);
+            btnNewKala.Click += new EventHandler(btnNewKala_Click);
 
             // the sale history of the product (chkOption shows it; the radio buttons choose all customers or this one)
             chkOption.Location = new Point(560, 310);
             chkOption.Size = new Size(110, 24);
-            chkOption.CheckedChanged += new EventHandler(ce5304d0a9b7dcdd665faa45095043bb0);
+            chkOption.CheckedChanged += new EventHandler(chkOption_CheckedChanged);
             pnlRadio.Location = new Point(300, 306);
             pnlRadio.Size = new Size(250, 30);
             rdbOption1.Location = new Point(130, 4);
             rdbOption1.Size = new Size(110, 22);
             rdbOption1.Checked = true;
-            rdbOption1.CheckedChanged += new EventHandler(cf518c049c3c8eb7cc508f1e41deaef2c);
+            rdbOption1.CheckedChanged += new EventHandler(rdbOption1_CheckedChanged);
             rdbOption2.Location = new Point(10, 4);
             rdbOption2.Size = new Size(110, 22);
-            rdbOption2.CheckedChanged += new EventHandler(ce335541c5362752aeb7d0a9209d57844);
+            rdbOption2.CheckedChanged += new EventHandler(rdbOption2_CheckedChanged);
             pnlRadio.Controls.Add(rdbOption1);
             pnlRadio.Controls.Add(rdbOption2);
             dgvItems.Columns.AddRange(new DataGridViewColumn[] { colColumn1, colColumn2, colColumn3, colColumn4 });

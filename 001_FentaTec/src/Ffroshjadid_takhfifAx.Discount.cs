@@ -10,25 +10,25 @@ namespace FentaTec
     {
         /// <summary>
         /// Reloads the unit price when the price tier or packaging choice changes, then refreshes
-        /// the dependent price fields through the same path as leaving the description box.
+        /// the dependent price fields and the profit line (ShowProfit).
         /// </summary>
         private void ID_CheckedChanged(object sender, EventArgs e)
         {
             // Nothing happens unless this flag is set. The price tier then decides between the
             // fixed lookup and one keyed by the selected tier text.
-            if (ccd8d174a7d3b8d95d11c29ad618716ad)
+            if (isLoadingKala)
             {
                 if (cmbArz.SelectedItem.ToString() == cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(128812))
                 {
-                    string[] arrayHsel = DB.KEY2(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129583) + this.ceec9a642da9bcbfd9434f195fb4d5655);
+                    string[] arrayHsel = DB.KEY2(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129583) + this.fkKala);
                     string nerkhYekDoKardan = arrayHsel[c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67485)].ToString();
                     string nerkhYekDoKardanBakhshnaKarton = arrayHsel[c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67489)].ToString();
                     // The packaging option decides which of the two fetched prices becomes the
                     // unit price. Both branches otherwise run the same refresh sequence.
-                    if (cmbUnit.Text != c4e06a62c80421a53474c0d3254a19cc4)
+                    if (cmbUnit.Text != firstUnitName)
                     {
                         this.txtPrice.Text = nerkhYekDoKardanBakhshnaKarton;
-                        this.c42c4b44f362c8adcc1e6baa635f19bf9 = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67493) != 0);
+                        this.isSecondUnit = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67493) != 0);
                         string nerkhMojood = txtCount.Text;
                         // Keep this paired with the next line. Removing either one stops the
                         // forced refresh of the fields that depend on this text.
@@ -38,18 +38,17 @@ namespace FentaTec
                         // same string, so without the blank step the dependent handlers would not
                         // recompute for the new unit price.
                         txtCount.Text = nerkhMojood;
-                        // Reuses the Leave handler so its follow-up work also runs after a price
-                        // change.
-                        this.i_tavizeh_Leave(sender, e);
+                        // Refreshes the purchase price and profit line after a price change.
+                        this.ShowProfit(sender, e);
                     }
                     else
                     {
                         this.txtPrice.Text = nerkhYekDoKardan;
-                        this.c42c4b44f362c8adcc1e6baa635f19bf9 = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67497) != 0);
+                        this.isSecondUnit = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67497) != 0);
                         string nerkhMojood = txtCount.Text;
                         txtCount.Text = "";
                         txtCount.Text = nerkhMojood;
-                        this.i_tavizeh_Leave(sender, e);
+                        this.ShowProfit(sender, e);
                     }
                 }
                 else
@@ -59,30 +58,30 @@ namespace FentaTec
                         new string[]
                         {
                             cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129666),
-                            this.ceec9a642da9bcbfd9434f195fb4d5655,
+                            this.fkKala,
                             cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(129755),
                             nerkhtakhfifi,
                             cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(43136)
                         }));
                     string nerkhYekDoKardan = arrayHsel[c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67525)].ToString();
                     string nerkhYekDoKardanBakhshnaKarton = arrayHsel[c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67529)].ToString();
-                    if (cmbUnit.Text != c4e06a62c80421a53474c0d3254a19cc4)
+                    if (cmbUnit.Text != firstUnitName)
                     {
                         this.txtPrice.Text = nerkhYekDoKardanBakhshnaKarton;
-                        this.c42c4b44f362c8adcc1e6baa635f19bf9 = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67533) != 0);
+                        this.isSecondUnit = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67533) != 0);
                         string nerkhMojood = txtCount.Text;
                         txtCount.Text = "";
                         txtCount.Text = nerkhMojood;
-                        this.i_tavizeh_Leave(sender, e);
+                        this.ShowProfit(sender, e);
                     }
                     else
                     {
                         this.txtPrice.Text = nerkhYekDoKardan;
-                        this.c42c4b44f362c8adcc1e6baa635f19bf9 = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67537) != 0);
+                        this.isSecondUnit = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67537) != 0);
                         string nerkhMojood = txtCount.Text;
                         txtCount.Text = "";
                         txtCount.Text = nerkhMojood;
-                        this.i_tavizeh_Leave(sender, e);
+                        this.ShowProfit(sender, e);
                     }
                 }
             }
@@ -212,12 +211,12 @@ namespace FentaTec
 
             // An unchanged keyword, for example after only spaces were added, does not trigger a
             // new lookup.
-            if (keyword == c9ca2f596b24d893753fe9d3827abcc52)
+            if (keyword == lastSearchText)
                 return;
 
             // Stored before the length check, so a short keyword is remembered too. Typing it
             // again will not hide the panel a second time.
-            c9ca2f596b24d893753fe9d3827abcc52 = keyword;
+            lastSearchText = keyword;
 
             if (keyword.Length < c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67681))
             {
@@ -253,7 +252,7 @@ namespace FentaTec
                 UC_Kala uc = new UC_Kala();
                 uc._Title = item;
                 uc.Location = new Point(c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67697), y);
-                uc.ItemClicked += this.OnItemClicked;
+                uc.ItemClicked += this._Search;
                 this.pnlKala.Controls.Add(uc);
 
                 // Each row sits below the previous one by the row height plus a fixed gap. The

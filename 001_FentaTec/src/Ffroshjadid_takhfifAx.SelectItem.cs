@@ -9,7 +9,7 @@ namespace FentaTec
             string[] ctrls = DB.KEY2(string.Concat("SELECT \"`--", Where_, "`\""));
             cmbAnbar.SelectedItem = ctrls[0].ToString();
             cmbKala.SelectedItem = Where_;
-            ceec9a642da9bcbfd9434f195fb4d5655 = ctrls[5].ToString();
+            fkKala = ctrls[5].ToString();
             pnlKala.Visible = ctrls.Length > 0;
             txtSearch.Text = "";
             txtCount.Focus();

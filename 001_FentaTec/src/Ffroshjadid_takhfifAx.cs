@@ -247,10 +247,10 @@ namespace FentaTec
 			this._namMoshtari = NamMoshtari;
 		}
 
-		private void Ffroshjadid_takhfifAx_Load(object a, EventArgs b)
+		private void Ffroshjadid_takhfifAx_Load(object sender, EventArgs e)
 		{
 			this._timer.Interval = cOther.GetInt(67021);
-			this._timer.Tick += new EventHandler(this.Timer_Tick);
+			this._timer.Tick += new EventHandler(this.OnTimerTick);
 			Cvariables.width_pnlKala = this.pnlKala.Width;
 			this._unitPrice = cOther.GetDouble(67025);
 			if (Cvariables._CanChangeFroshPrice == enutop._Active)
@@ -368,7 +368,7 @@ namespace FentaTec
 			this.lblDaramad.Text = "";
 		}
 
-		private void cmbAnbar_SelectedIndexChanged(object a, EventArgs b)
+		private void cmbAnbar_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this._anbarId = DB.KEY("Select ID from anbar where Dab = '" + this.cmbAnbar.Text.Replace("\\", "\\\\").Replace("'", "''") + "' limit 1");
 			if (Cvariables._ShowMojodiSefr == enutop._Active)
@@ -395,7 +395,7 @@ namespace FentaTec
 			this.lblWarning.Visible = (cOther.GetInt(67201) != 0);
 		}
 
-		private void btnClear_Click(object a, EventArgs b)
+		private void btnClear_Click(object sender, EventArgs e)
 		{
 			this.ClearForm();
 		}
