@@ -7,9 +7,9 @@ using Yelow = A.CaptionLabel;
 namespace FentaTec
 {
     // The rest of FfroshBarkodAx_takhfif's designer part: the fields that
-    // FfroshBarkodAx_takhfif.Layout.cs builds (it declares none), the
-    // controls that the window's code (FfroshBarkodAx_takhfif.cs, .2, .3) uses and that designer
-    // does not build, and CreateMyCotrols, which the constructors call.
+    // FfroshBarkodAx_takhfif.Layout.cs builds (it declares none), the controls that the window's
+    // code (FfroshBarkodAx_takhfif.cs, .StockAndPayment.cs, .Handlers.cs) uses and that
+    // FfroshBarkodAx_takhfif.Layout.cs does not build, and CreateMyCotrols, which the constructors call.
     public partial class FfroshBarkodAx_takhfif
     {
         private FentaTec.ShortcutButton pp_toolTip;
@@ -79,7 +79,7 @@ namespace FentaTec
         private A.RoundedButtonLabel btn_Complete;
 
         // Names the code uses for controls that the designer builds under another name
-        // (joined in CreateMyCotrols).
+        // (CreateMyCotrols points them at those controls).
         private DataGridView dataGridViewItems;
         private MyTextBox_Str txtBarcode;
         private MyTextBox_Str txtDescription;

@@ -161,7 +161,7 @@ namespace FentaTec {
             CfroshHesab.Hesab(hesabCode);
             paymentSaved = verified_int("Ff30f212be8f9e597f212930003a1094e-l") != 0;
         }
-        private void OnIgnoredEvent(object a, EventArgs b)
+        private void OnIgnoredEvent(object sender, EventArgs e)
         {
         }
         #endregion
@@ -199,7 +199,7 @@ namespace FentaTec {
         /// at 25 gives a discount quantity of 4 × 25 / 100 = 1. That leaves 3, and the row's value
         /// becomes price × 3.
         /// </summary>
-        private void dataGridViewItems_CellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void dataGridViewItems_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             // A null cell Value throws here, before any cell is updated.
             var TakhfifCode = dataGridViewItems.CurrentRow.Cells[(verified_int("Fb7cd63b9ca71be9299c29efec0835056-l"))].Value.ToString();
@@ -232,14 +232,14 @@ namespace FentaTec {
             CalculateTotals();
             gridChanged = verified_int("Ff30f212be8f9e597f212930003a1094e-l") != 0;
         }
-        private void FroshForm_Shown(object a, EventArgs b)
+        private void FroshForm_Shown(object sender, EventArgs e)
         {
             // The barcode text is selected after the Shown handler returns. Selecting it during
             // Shown can be undone when focus settles.
             BeginInvoke(new Action(SelectInputText));
             txtBarcode.Focus();
         }
-        private void btnClose_Click(object a, EventArgs b)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -251,7 +251,7 @@ namespace FentaTec {
         /// the two handlers from rewriting each other in a loop; only the box being typed in drives
         /// the split.
         /// </summary>
-        private void txtPosAmount_TextChanged(object a, EventArgs b)
+        private void txtPosAmount_TextChanged(object sender, EventArgs e)
         {
             // The save, login and print buttons follow whether card plus cash equals the payable
             // amount. A parse error from half-typed or empty text is ignored, and the buttons stay
@@ -299,7 +299,7 @@ namespace FentaTec {
         /// <summary>
         /// This mirrors txtPosAmount_TextChanged with the roles of the two boxes swapped.
         /// </summary>
-        private void txtCashAmount_TextChanged(object a, EventArgs b)
+        private void txtCashAmount_TextChanged(object sender, EventArgs e)
         {
             try
             {
