@@ -222,7 +222,7 @@ namespace FentaTec
             this.isNewKalaOpen = (A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67353) != 0);
         }
 
-        private bool CanRegister()
+        private bool CheckDuplicateKala()
         {
             if (Cvariables._duplicateKala == A.cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51745))
             {
