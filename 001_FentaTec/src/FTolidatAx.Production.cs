@@ -99,7 +99,7 @@ namespace FentaTec
                 // The insert runs only when KEY finds the item. Its ID is then stored as
                 // MasrafKalaID, along with zero quantity, unit and cost, in the placeholder
                 // consumption fields.
-                if (str != "0")
+                if (str != "nothing")
                 {
                     DGCreat();
 
