@@ -101,7 +101,7 @@ namespace FentaTec
             string cunt = DB.KEY(CSetConsts.CPlain.queryPooyage + _fk_kala);
             if (cunt != CSetConsts.CPlain.Insert)
             {
-                pooyage.Visible = CSetConsts.CNum._1_ != 0;
+                pooyage.Visible = CSetConsts.CNum._0_ != 0;
                 DB.AddToComboBox(CSetConsts.CPlain.queryListPooyage + _fk_kala, pooyage);
                 pooyage.Items.Add(CSetConsts.CPlain.pooyageDefault);
                 pooyage.SelectedItem = CSetConsts.CPlain.pooyageDefault;
