@@ -256,6 +256,14 @@ namespace FentaTec
             return input;
         }
 
+        // Removes every child of the panel and frees it, so a list that is rebuilt leaves no old rows
+        // (and their window handles) behind.
+        public static void ClearAndDispose(Control panel)
+        {
+            for (int i = panel.Controls.Count - 1; i >= 0; i--)
+                panel.Controls[i].Dispose();
+        }
+
         //**********************************************************************************        
         public static string[] SafeMobile(string Mob) {//اصلاح خودکار شماره تلفن.همرام همراه وارد شود با صفر
             string mob_retrun = Mob;//شماره تماس اصلاح شده

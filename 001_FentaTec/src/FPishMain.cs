@@ -672,10 +672,8 @@ namespace FentaTec
             pnlKala.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137557) != 0;
             // Clearing removes the old controls but does not dispose them, and their handlers stay
             // attached to those old controls.
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlKala);
             pnlKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
             int y = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137561);
             foreach (string item in items)
             {

@@ -539,10 +539,8 @@ namespace FentaTec
             // Hidden while controls are replaced, so no partly built list is shown.
             pnlKala.Visible = false;
         
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlKala);
             pnlKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int yPos = 5;
 

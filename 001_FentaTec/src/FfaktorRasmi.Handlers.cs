@@ -296,10 +296,8 @@ namespace FentaTec
         {
             pnlKala.SuspendLayout();
             pnlKala.Visible = false;
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlKala);
             pnlKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int top = 0;
             foreach (string title in items)

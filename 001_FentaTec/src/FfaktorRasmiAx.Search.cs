@@ -61,10 +61,8 @@ namespace FentaTec
         {
             pnlKala.SuspendLayout();
             pnlKala.Visible = false; // hide while rebuilding
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlKala);
             pnlKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int top = 5;
 

@@ -634,10 +634,8 @@ namespace FentaTec
             pnlKalaCart.Visible = false;
 
             // پاک کردن آیتم های قدیمی
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlKalaCart.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlKalaCart);
             pnlKalaCart.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             // Items are stacked with a 2-pixel gap. With 30-pixel items y runs 0, 32, 64, and the
             // panel height is the final y plus 5.

@@ -498,10 +498,8 @@ namespace FentaTec
             pnlDropdown.SuspendLayout();
             pnlDropdown.Visible = false;
 
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlDropdown.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlDropdown);
             pnlDropdown.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int y = 0;
 

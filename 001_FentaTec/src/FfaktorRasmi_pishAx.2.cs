@@ -324,10 +324,8 @@ namespace FentaTec
             // there are no results.
             ce32a8d4cbdd08e9bd9754da22499d8ec.SuspendLayout();
             ce32a8d4cbdd08e9bd9754da22499d8ec.Visible = true;
-            var oldItems = new List<Control>();
-            foreach (Control c in ce32a8d4cbdd08e9bd9754da22499d8ec.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(ce32a8d4cbdd08e9bd9754da22499d8ec);
             ce32a8d4cbdd08e9bd9754da22499d8ec.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
             int y = 5;
             foreach (string item in items)
             {

@@ -179,10 +179,8 @@ namespace FentaTec
             }
             List<string> items = CGetTop10.GetTop10Kala(query);
             pnlKala.SuspendLayout();
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlKala);
             pnlKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
             int y = 5;
             foreach (string item in items)
             {

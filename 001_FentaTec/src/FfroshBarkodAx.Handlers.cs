@@ -279,10 +279,8 @@ namespace FentaTec
             // redrawn once per added row.
             pnlListKala.SuspendLayout();
             pnlListKala.Visible = false;
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlListKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlListKala);
             pnlListKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int y = 10;
             foreach (var item in items)

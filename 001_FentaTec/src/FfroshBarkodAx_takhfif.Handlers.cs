@@ -233,8 +233,7 @@ namespace FentaTec
             // at the end.
             Pnl_Tedad.SuspendLayout();
             Pnl_Tedad.Visible = false;
-            for (int i = Pnl_Tedad.Controls.Count - 1; i >= 0; i--)
-                Pnl_Tedad.Controls[i].Dispose();
+            Ccommon.ClearAndDispose(Pnl_Tedad);
             Pnl_Tedad.Controls.Clear();
 
             int y = 0;

@@ -286,8 +286,7 @@ namespace FentaTec
             panel3.SuspendLayout();
             panel3.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148965) != 0;
 
-            for (int i = panel3.Controls.Count - 1; i >= 0; i--)
-                panel3.Controls[i].Dispose();
+            Ccommon.ClearAndDispose(panel3);
             panel3.Controls.Clear();
 
             int _y = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(148969);

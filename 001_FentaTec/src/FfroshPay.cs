@@ -48,8 +48,7 @@ namespace FentaTec
             Kala_pnl.Visible = false;
 
             // پاک کردن کنترل‌های قبلی
-            for (int i = Kala_pnl.Controls.Count - 1; i >= 0; i--)
-                Kala_pnl.Controls[i].Dispose();
+            Ccommon.ClearAndDispose(Kala_pnl);
             Kala_pnl.Controls.Clear();
 
             // محل شروع نمایش

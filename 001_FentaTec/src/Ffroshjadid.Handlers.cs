@@ -461,8 +461,7 @@ namespace FentaTec
 
         private void ClearKalaControls()
         {
-            for (int i = pnlKala.Controls.Count - 1; i >= 0; i--)
-                pnlKala.Controls[i].Dispose();
+            Ccommon.ClearAndDispose(pnlKala);
         }
 
         private void TXT4_TextChanged(object sender, EventArgs e)

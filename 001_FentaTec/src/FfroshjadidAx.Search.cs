@@ -172,19 +172,8 @@ namespace FentaTec
             // row.
             pnlBase.SuspendLayout();
             pnlBase.Visible = TOINTX(240741) != 0;
-            var oldRows = new Control[pnlBase.Controls.Count];
-            pnlBase.Controls.CopyTo(oldRows, 0);
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlBase.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlBase);
             pnlBase.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
-            foreach (Control c in oldRows)
-            {
-                var oldRow = c as UC_Kala;
-                if (oldRow == null) continue;
-                oldRow.ItemClicked -= loadProd;
-                oldRow.Dispose();
-            }
 
             int top = TOINTX(240745);
             foreach (var text in items)

@@ -336,8 +336,7 @@ namespace FentaTec
         {
             panel2.SuspendLayout();
             panel2.Visible = IntHelper.I(70649) != 0;
-            for (int i = panel2.Controls.Count - 1; i >= 0; i--)
-                panel2.Controls[i].Dispose();
+            Ccommon.ClearAndDispose(panel2);
             panel2.Controls.Clear();
 
             int topOffset = IntHelper.I(70653);

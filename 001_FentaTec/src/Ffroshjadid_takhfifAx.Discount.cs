@@ -236,14 +236,8 @@ namespace FentaTec
             // added control.
             this.pnlKala.SuspendLayout();
             this.pnlKala.Visible = (c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67689) != 0);
-            for (int i = this.pnlKala.Controls.Count - 1; i >= 0; i--)
-            {
-                this.pnlKala.Controls[i].Dispose();
-            }
-            var oldItems = new List<Control>();
-            foreach (Control c in this.pnlKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(this.pnlKala);
             this.pnlKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int y = c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(67693);
 

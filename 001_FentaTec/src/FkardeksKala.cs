@@ -140,10 +140,8 @@ namespace FentaTec
             // redrawn once per added item.
             pnlKala.SuspendLayout();
             pnlKala.Visible = false;
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlKala);
             pnlKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
             var y = 0;
             foreach (var item in items)
             {

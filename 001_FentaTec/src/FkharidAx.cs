@@ -399,10 +399,8 @@ namespace FentaTec
         {
             pnlList.SuspendLayout();
             pnlList.Visible = false;
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlList.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlList);
             pnlList.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int y = 10;
 

@@ -485,10 +485,8 @@ namespace FentaTec
             pnlKala.SuspendLayout();
 
             pnlKala.Visible = false;
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlKala.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlKala);
             pnlKala.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int y = 5;
 

@@ -448,10 +448,8 @@ namespace FentaTec
             // list does not flicker.
             pnlSearchResult.SuspendLayout();
             pnlSearchResult.Visible = false;
-            var oldItems = new List<Control>();
-            foreach (Control c in pnlSearchResult.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(pnlSearchResult);
             pnlSearchResult.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
             int y = 0;
             foreach (var t in items)
             {

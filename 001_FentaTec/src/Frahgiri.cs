@@ -285,10 +285,8 @@ namespace FentaTec
             panel2.Visible = true;
             // Old suggestion items are removed before the new ones are added, so the panel never
             // mixes results from two searches.
-            var oldItems = new List<Control>();
-            foreach (Control c in panel2.Controls) oldItems.Add(c);
+            Ccommon.ClearAndDispose(panel2);
             panel2.Controls.Clear();
-            foreach (var c in oldItems) c.Dispose();
 
             int y = 0;
             foreach (var filePath in items)
