@@ -670,8 +670,8 @@ namespace FentaTec
             // redrawn once for each control added.
             pnlKala.SuspendLayout();
             pnlKala.Visible = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137557) != 0;
-            // Clearing removes the old controls but does not dispose them, and their handlers stay
-            // attached to those old controls.
+            // Clearing alone would only take the old controls off the panel, so they are disposed
+            // first.
             Ccommon.ClearAndDispose(pnlKala);
             pnlKala.Controls.Clear();
             int y = A.c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(137561);
