@@ -54,7 +54,7 @@ namespace FentaTec
 
 		private void FadminchangePas_Load(object sender, EventArgs e)
 		{
-			passFromDB = DB.KEY("AdminPassword");
+			passFromDB = DB.KEY("select AdminPassword from Config1 where TeamNo = 0");
 		}
 
 		private void buttonshoww_Click(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace FentaTec
 				}
 				DB.MyDictionary.Clear();
 				DB.MyDictionary.Add("AdminPassword", Ccommon.encryptString(MyTextNewPass.Text));
-				DB.MyDictionary.Add("PasOption", MyTextRepeatPass.Text);
+				DB.MyDictionary.Add("PasOption", Ccommon.encryptString(MyTextRepeatPass.Text));
 				DB.Update("Config1", "TeamNo = 0", Cvariables.AdminPassword == true);
 				Close();
 			}
