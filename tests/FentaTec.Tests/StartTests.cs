@@ -254,5 +254,20 @@ namespace FentaTec.Tests
                 Assert.Equal(1, runs);
             }
         }
+
+        // AppDomainExtensions: a call run in another domain hands back that domain's result.
+        [Fact]
+        public void DoCallBackWithReturn_OtherDomain_ReturnsItsResult()
+        {
+            AppDomain other = AppDomain.CreateDomain("other", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                Assert.Equal("other", other.DoCallBackWithReturn(() => AppDomain.CurrentDomain.FriendlyName));
+            }
+            finally
+            {
+                AppDomain.Unload(other);
+            }
+        }
     }
 }
