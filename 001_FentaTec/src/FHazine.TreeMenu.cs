@@ -60,7 +60,7 @@ namespace FentaTec
                 double buysum = 0;
 
 
-                for (int i = 0; i < DBGridViewMain.RowCount; i += 2)
+                for (int i = 0; i < DBGridViewMain.RowCount; i++)
                 {
                     buysum += Convert.ToDouble(DBGridViewMain.Rows[i].Cells[0].Value.ToString());
 
