@@ -134,9 +134,9 @@ namespace FentaTec
 
         private void load()
         {
-            // The currency suffix appended to the formatted total is read once here; an empty key
-            // leaves the total without a suffix.
-            pm = DB.KEY("fisherId");
+            // The currency suffix appended to the formatted total is read once here; it is the
+            // unit that txtNumFish_TextChanged strips again before parsing the total.
+            pm = Cvariables._VahedPoli;
 
             DB.AddToComboBox("hesab", cmbHesabNaqd);
             // Empty catches cover a combo box with fewer items than the index; the selection then
