@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using MySqlConnector;
 using MyPanel = A.RoundedPanel;
 using MyLabel = A.CaptionLabel;
 using MyComboBox = FentaTec.BrilatraComboBox;
@@ -130,7 +131,7 @@ namespace FentaTec
             _Nkala = DB.KEY("Select tblkala.Nkala from tblkala where tblkala.Fk_gorohKala = " + _fk_faktor);
             cmbMiz.SelectedItem = "مشتری";
             lblFactor.Text = "فاکتور فروش شماره " + _fk_faktor + "          مشتری: " + _namMoshtari;
-            DB.AddToComboBox("select FK_kala,Nkala from tblkala order by Nkala", cmbAnbar);
+            DB.AddToComboBox("select nanbar from tblansanbar order by nanbar", cmbAnbar);
             // An empty _idrecord means a new line is being entered. Otherwise the saved invoice
             // line with that id is loaded for editing.
             if (_idrecord == "")
@@ -168,9 +169,9 @@ namespace FentaTec
                 string[] ABC2 = DB.KEY2("select * from tblfactor2 where tblfactor2.id = " + _idrecord);
                 string fk_kala = ABC2[3].ToString();
                 string[] ABC3 = DB.KEY2("select Round(Sum(tblkala.hmojde)),tblkala.Nkala,tblKala.hsatr from tblkala where tblkala.fk_kala = " + fk_kala);
-                string fk_anbar = ABC3[1].ToString();
+                string fk_anbar = DB.KEY("select Fk_anbar from tblkala where fk_kala = @kala", new MySqlParameter("@kala", fk_kala));
                 string NamKala = ABC3[2].ToString();
-                string NamAnbar = DB.KEY("select round(Sum(tblfactor2.Tedad)) from tblfactor2 where tblfactor2.Fk_Kala = " + fk_anbar);
+                string NamAnbar = DB.KEY("select nanbar from tblansanbar where fk_anbar = @anbar", new MySqlParameter("@anbar", fk_anbar));
                 cmbAnbar.Text = NamAnbar;
                 cmbKala.Text = NamKala;
 
