@@ -70,7 +70,7 @@ namespace FentaTec
         private void SetColumnWidths()
         {
             // Widths are fractions of the grid width, so they follow the size the form has when it
-            // loads; column 13 takes the grid width less a fixed 140 pixels.
+            // loads; the last column, 12, takes the grid width less a fixed 140 pixels.
             dgvInstallments.Columns[0].Width = (int)(dgvInstallments.Width * 0.02f);
             dgvInstallments.Columns[1].Width = (int)(dgvInstallments.Width * 0.055f);
             dgvInstallments.Columns[2].Width = (int)(dgvInstallments.Width * 0.03f);
@@ -81,21 +81,21 @@ namespace FentaTec
             dgvInstallments.Columns[7].Width = (int)(dgvInstallments.Width * 0.055f);
             dgvInstallments.Columns[8].Width = (int)(dgvInstallments.Width * 0.035f);
             int width = dgvInstallments.Width - 110 - 30;
-            dgvInstallments.Columns[13].Width = width;
+            dgvInstallments.Columns[12].Width = width;
         }
         private void ShowFormContent()
         {
-            // Without the sort box checked no ORDER BY is sent, so row order is whatever the
-            // database returns.
+            // ShowData adds the ORDER BY: by code, or by date first when the sort box is checked.
             string str = "select * from  HRMS_Gh_tablefg where BNK_FGHHSHC='" + SqlValue(MHSNAM) + "' ";
             int hdif = 0;
+            string sort = "BNK_FGHCOD";
             if (chkSortByDate.Checked == true)
             {
-                str += "  order by BNK_FGHDAT DESC ,BNK_FGHCOD ";
+                sort = "BNK_FGHDAT DESC ,BNK_FGHCOD";
             }
             string stt = "";
             string tp = "";
-            DB.ShowData(str, dgvInstallments, "HRMS_Gh_tablefg", dgvInstallments.ColumnCount - 2);
+            DB.ShowData(str, dgvInstallments, sort, dgvInstallments.ColumnCount - 2);
             for (int i = 0; i < dgvInstallments.Rows.Count; i++)
             {
                 // Only rows whose first cell is "0" get a days-left value and a write-back; every

@@ -120,5 +120,13 @@ namespace FentaTec.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        // Instalment list (FghestList): the column widths are set on the grid's own columns.
+        [Fact]
+        public void InstalmentList_ColumnWidthsFitTheGrid()
+        {
+            using (var form = new FghestList("1"))
+                Call(form, "SetColumnWidths");
+        }
     }
 }
