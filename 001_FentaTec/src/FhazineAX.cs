@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using MySqlConnector;
 
 namespace FentaTec
 {
@@ -188,7 +189,7 @@ namespace FentaTec
                 DB.MyDictionary.Add("users_ID", Cvariables.IDUser);
                 DB.Insert("fhazine", true);
                 Cvariables.ReloadForm = "fhazine";
-                ID_T = DB.KEY("ID,fhazine where users_ID=" + Cvariables.IDUser);
+                ID_T = DB.KEY("select max(ID) from fhazine where users_ID=@user", new MySqlParameter("@user", Cvariables.IDUser));
                 SaveAndLoadFiles();
                 WriteControl();
                 lblFactorNumber.Visible = true;
