@@ -657,7 +657,7 @@ namespace FentaTec
             }
         }
 
-        public static void ShowData(string selectQuery, DataGridView dgv, string sortField, int tedad, int userColumn = -1)
+        public static void ShowData(string selectQuery, DataGridView dgv, string sortField, int tedad, int userColumn = -1, params MySqlParameter[] parameters)
         {
             long id = 0;
             dgv.SuspendLayout();
@@ -693,6 +693,8 @@ namespace FentaTec
                 // expression.
                 string sql = $"{selectQuery} ORDER BY {sortField}";
                 using (MySqlCommand cmd = new MySqlCommand(sql, cn))
+                {
+                if (parameters != null && parameters.Length > 0) cmd.Parameters.AddRange(parameters);
                 using (MySqlDataReader dr = cmd.ExecuteReader())
                 {
                     // The array has tedad+2 slots. Slot 0 is overwritten with a running row number
@@ -734,6 +736,7 @@ namespace FentaTec
                         dataFields[tedad + 1] = "";
                         dgv.Rows.Add(dataFields);
                     }
+                }
                 }
             }
             dgv.ResumeLayout();

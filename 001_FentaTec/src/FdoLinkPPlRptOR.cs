@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using MySqlConnector;
 using FlatIconButton = A.CaptionLabel;
 using MaskedTarikh = FentaTec.MyMaskedTextBox;
 using PnlSaveMyCancel = FentaTec.ShortcutButton;
@@ -75,8 +76,8 @@ namespace FentaTec
             string[] PersonInfo = DB.KEY2("Select HesabHeaderName,Adres from person Where Id=" + this.IdPerson);
             FactorNum = PersonInfo[0].ToString();
             FactorDate = PersonInfo[1].ToString();
-            string PersonHesabLastBed = Caccounting.BedOrBes(DB.KEY("Select sum(Bed)-sum(Bes) as jami from Hesab Where IdHeader=" + FactorNum), false);
-            string PersonHesabLastBes = Caccounting.BedOrBes(DB.KEY("Select sum(Bes)-sum(Bed) as jami from Hesab Where IdHeader=" + FactorDate), false);
+            string PersonHesabLastBed = Caccounting.BedOrBes(DB.KEY("Select sum(Bed)-sum(Bes) as jami from Hesab Where IdHeader=@IdHeader", new MySqlParameter("@IdHeader", FactorNum)), false);
+            string PersonHesabLastBes = Caccounting.BedOrBes(DB.KEY("Select sum(Bes)-sum(Bed) as jami from Hesab Where IdHeader=@IdHeader", new MySqlParameter("@IdHeader", FactorDate)), false);
             LblHesabInfo.Text = "با کمترین بده: " + PersonHesabLastBed + " و با بیشترین بستان: " + PersonHesabLastBes;
             string[] FromTarikh = Cdate.GetCurrentYear();
             pnlFromTarikh.Text = FromTarikh[0].ToString();
@@ -96,11 +97,11 @@ namespace FentaTec
         void Listing()
         {
             string DateFilter = " and Tarikh>='" + pnlFromTarikh.Text + "' and Tarikh<='" + pnlToTarikh.Text + "'";
-            string KEY = "Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorDate + DateFilter
-                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorNum + " and Bed>0" + DateFilter
-                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorNum + DateFilter
-                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=" + FactorDate + " and Bes>0" + DateFilter;
-            DB.ShowData(KEY, DgvList, "Fund", 0);
+            string KEY = "Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=@FactorDate" + DateFilter
+                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=@FactorNum and Bed>0" + DateFilter
+                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=@FactorNum" + DateFilter
+                + " union Select Id,Sharh,Bed,IdHeader,Bes,Mande,Tarikh,Radif,IdLink from Hesab Where IdHeader=@FactorDate and Bes>0" + DateFilter;
+            DB.ShowData(KEY, DgvList, "Fund", 0, -1, new MySqlParameter("@FactorDate", FactorDate), new MySqlParameter("@FactorNum", FactorNum));
             DevidedQtyAndPrice();
         }
 
