@@ -121,7 +121,8 @@ namespace FentaTec
         {
             string BS = DB.KEY("SELECT SUM(`Price2`) FROM `tblinvoice` WHERE `IDErz2`=" + SqlId(ID));
             string BD = DB.KEY("SELECT SUM(`Price`) FROM `tblinvoice` WHERE `IDErz2`=" + SqlId(ID));
-            double Hes = Convert.ToDouble(BS) - Convert.ToDouble(BD);
+            // SUM over no rows gives NULL, which DB.KEY returns as "nothing": it counts as 0.
+            double Hes = (BS == "nothing" ? 0 : Convert.ToDouble(BS)) - (BD == "nothing" ? 0 : Convert.ToDouble(BD));
             // Clearing first makes this update write only Validity, not the form fields left by
             // datagrid().
             DB.MyDictionary.Clear();
@@ -132,7 +133,12 @@ namespace FentaTec
         private void btnSave_Click(object sender, EventArgs e)
         {
             datagrid();
-            DB.MyDictionary.Add("Validity", cbNoeErzGP.Text);
+            // A new entry's balance is its own Price2 minus its Price, as Hesab computes it over
+            // the invoice rows; an empty or unreadable amount counts as 0.
+            double bes, bed;
+            double.TryParse(txtBestankarGP.Text, out bes);
+            double.TryParse(txtBedehkarGP.Text, out bed);
+            DB.MyDictionary.Add("Validity", (bes - bed).ToString());
             DB.MyDictionary.Add("IDUser", Cvariables.IDUser);
             DB.Insert("Frm_Bestankar", true);
             // Tells the calling screen to reload once this form closes.
