@@ -628,18 +628,21 @@ namespace FentaTec
             }
         }
 
-        public static void AddToComboBox(string sql, ComboBox combo)
+        public static void AddToComboBox(string sql, ComboBox combo, params MySqlParameter[] parameters)
         {
             List<string> items = new List<string>();
             using (MySqlConnection cn = new MySqlConnection(Cvariables.ConnectionString))
             {
                 cn.Open();
                 using (MySqlCommand cmd = new MySqlCommand(sql, cn))
-                using (MySqlDataReader dr = cmd.ExecuteReader())
                 {
-                    while (dr.Read())
+                    cmd.Parameters.AddRange(parameters);
+                    using (MySqlDataReader dr = cmd.ExecuteReader())
                     {
-                        items.Add(dr[0].ToString());
+                        while (dr.Read())
+                        {
+                            items.Add(dr[0].ToString());
+                        }
                     }
                 }
             }

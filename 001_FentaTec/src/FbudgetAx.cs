@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using MySqlConnector;
 using MyLabel = A.CaptionLabel;
 using MyButton = FentaTec.ShortcutButton;
 using MyTextBox_Num = FentaTec.NumericTextBox;
@@ -65,7 +66,7 @@ namespace FentaTec
             Ccommon.AutoTextCamplete(txtSoratJalase, "BDSoratJalase", "Sooje");
             txtInDateF.Text = Cvariables._ShowDataFrom;
             txtInDateT.Text = Cvariables._ShowDataTo;
-            DB.AddToComboBox("Select Name from Groh", cmbGroh);
+            DB.AddToComboBox("Select Name from Mali", cmbGroh);
             if (cmbGroh.Items.Count == 0)
             {
                 var _Com = "Select * from Users where Burocrasi like '%تامین مالی%' and (BoolInoutDate <>0 or BoolInoutDate is null)";
@@ -76,7 +77,7 @@ namespace FentaTec
                 new iPayam(_Com, _BudjeName, _SoratKey, "").ShowDialog();
 
                 new FhazineGroups("").ShowDialog();
-                DB.AddToComboBox("Select Name from Groh", cmbGroh);
+                DB.AddToComboBox("Select Name from Mali", cmbGroh);
             }
             if (_ID == "")
             {
@@ -110,7 +111,7 @@ namespace FentaTec
                 }
                 else
                 {
-                    _srlTaminMali = DB.KEY("Select Srl from Mali where Srl = " + _oSrl);
+                    _srlTaminMali = DB.KEY("Select MaliSrl from Groh where Srl = @Srl", new MySqlParameter("@Srl", _oSrl));
                     _srlGroh = _oSrl;
                 }
                 string _tmgroh = DB.KEY("Select Name from Mali where Srl = " + _srlTaminMali);
@@ -203,7 +204,7 @@ namespace FentaTec
         private void CmbGroh_SelectedIndexChanged(object a_sender, EventArgs a_e)
         {
             _srlTaminMali = DB.KEY("Select Srl from Mali where Name ='" + cmbGroh.Text.Replace("'", "''") + "'");
-            DB.AddToComboBox("Select Name from Mali where Srl =" + _srlTaminMali, cmbNameGroh);
+            DB.AddToComboBox("Select Name from Groh where MaliSrl = @MaliSrl", cmbNameGroh, new MySqlParameter("@MaliSrl", _srlTaminMali));
             cmbNameGroh.Items.Add(_BGROH);
             cmbNameGroh.SelectedItem = _BGROH;
         }
