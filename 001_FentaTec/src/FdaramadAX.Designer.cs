@@ -160,7 +160,7 @@ namespace FentaTec
             txt_edit.Location = new Point(581, 11);
             txt_edit.Name = "txt_edit";
             txt_edit.Rounding = 1;
-            txt_edit.ShortcutKey = global::System.Windows.Forms.Keys.F4;
+            txt_edit.ShortcutKey = global::System.Windows.Forms.Keys.F3;
             txt_edit.ShortcutText = ACM.Str(77677);
             txt_edit.Size = new Size(142, 34);
             txt_edit.TabIndex = 12;
