@@ -114,8 +114,8 @@ namespace FentaTec
                 int count = cb_Bedehkar1_account_background.Items.Count;
 
                 // The account chosen depends only on how many rows the Account query returned:
-                // exactly 11 picks index 8, any other count picks index 10. Fewer than 11 rows
-                // makes index 10 out of range.
+                // exactly 11 picks index 8, any other count picks index 10, or the last row when
+                // there are fewer (none when the query returned no rows).
                 if (count == 11)
                 {
                     cb_Bedehkar1_account_background.SelectedIndex = 8;
@@ -124,7 +124,7 @@ namespace FentaTec
                 }
                 else
                 {
-                    cb_Bedehkar1_account_background.SelectedIndex = 10;
+                    cb_Bedehkar1_account_background.SelectedIndex = Math.Min(10, count - 1);
                     cb_Bedehkar1_account_background.Visible = false;
                     cbb_Show_Mapped_Cols.Visible = false;
                 }
@@ -278,9 +278,10 @@ namespace FentaTec
         void FillDictionary()
         {
             CodeKala = DB.KEY("select CodeKala as myData from Kala where NKala=N'" + EscapeSql(cb_nameKala.Text) + "'");
+            if (CodeKala == "nothing") CodeKala = "0";
 
-            // A CodeKala of "0" is treated as "no item with this name"; in that case the
-            // dictionary is left untouched and the submit handler shows an error.
+            // A CodeKala of "0" (also given when no item has this name) is treated as "no item";
+            // in that case the dictionary is left untouched and the submit handler shows an error.
             if (CodeKala != "0")
             {
                 // The sign carries the payment type: "نقد" forces the value negative and "نسیه"
