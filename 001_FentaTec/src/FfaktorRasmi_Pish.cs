@@ -370,9 +370,9 @@ namespace FentaTec
         private void btnSave_Click(object sender, EventArgs e)
         {
             // The ID is looked up again from the typed text, because the combo can be edited
-            // freely. "0" is treated as no such customer.
+            // freely. "0" or no row ("nothing") is treated as no such customer.
             IDMoshtari = DB.KEY("select KeyID from moshtari where title = '" + Sql(drpMoshtari.Text) + "'");
-            if (IDMoshtari == "0")
+            if (IDMoshtari == "0" || IDMoshtari == "nothing")
             {
                 MessageBox.Show("مشتری با این عنوان یافت نشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
