@@ -15,7 +15,8 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// Columns 1 to 9 must already exist when this runs, or indexing throws.
+        /// Columns 1 to 6 must already exist when this runs, or indexing throws. Column 9 is
+        /// sized only when the grid has one.
         /// </summary>
         void SetColumnsWidth()
         {
@@ -23,7 +24,7 @@ namespace FentaTec
             GridData.Columns[3].Width = 200;
             GridData.Columns[4].Width = 250;
             GridData.Columns[6].Width = 350;
-            GridData.Columns[9].Width = 100;
+            if (GridData.Columns.Count > 9) GridData.Columns[9].Width = 100;
             // Column 2 takes the grid width minus 21 pixels. For example, a grid 1000 pixels wide
             // gives 979.
             var width = GridData.Width - 10 - 11;
@@ -32,8 +33,8 @@ namespace FentaTec
 
         void GetData()
         {
-            string CommandText = "SELECT id as 'کد', datef as 'تاریخ', mobile as 'تلفن همراه', archiveno 'شماره بایگانی', subject as 'موضوع', client as 'شاغی', defendant as 'متهم', defectfirst as 'اثرات', deciweight as 'وزن تصمیم', decisionrate as 'میزان رای', letdecioff as 'واگذاری رای', letdecidate as 'تاریخ واگذاری', letgivename as 'واگذارکننده', letyears 'سال تحصیلی', letdeciweight as 'وزن واگذاری', letdeciamount as 'مبلغ واگذاری', latereason as 'علت تاخیر' FROM brilatra.hesabha order by id desc";
-            DB.ShowData(CommandText, GridData, "", 10, 9);
+            string CommandText = "SELECT id as 'کد', datef as 'تاریخ', mobile as 'تلفن همراه', archiveno 'شماره بایگانی', subject as 'موضوع', client as 'شاغی', defendant as 'متهم', defectfirst as 'اثرات', deciweight as 'وزن تصمیم', decisionrate as 'میزان رای', letdecioff as 'واگذاری رای', letdecidate as 'تاریخ واگذاری', letgivename as 'واگذارکننده', letyears 'سال تحصیلی', letdeciweight as 'وزن واگذاری', letdeciamount as 'مبلغ واگذاری', latereason as 'علت تاخیر' FROM brilatra.hesabha";
+            DB.ShowData(CommandText, GridData, "id desc", 10, 9);
         }
         void HesabhaForm_Load(object sender, EventArgs e)
         {

@@ -128,5 +128,17 @@ namespace FentaTec.Tests
             using (var form = new FghestList("1"))
                 Call(form, "SetColumnWidths");
         }
+
+        // Accounts list (Fhesabha): sizing the columns on opening works with the grid's own
+        // seven columns.
+        [Fact]
+        public void Accounts_ColumnWidthsAreSetOnTheGridsColumns()
+        {
+            using (var form = new Fhesabha())
+            {
+                Call(form, "SetColumnsWidth");
+                Assert.Equal(350, Field<DataGridView>(form, "GridData").Columns[6].Width);
+            }
+        }
     }
 }
