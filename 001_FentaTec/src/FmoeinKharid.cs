@@ -222,10 +222,10 @@ namespace FentaTec
         }
         void ShowFromTaraf()
         {
-            // An empty result means this supplier has no linked record. In that case the label and
-            // its button are hidden.
+            // "nothing" means this supplier has no linked record. In that case the label and its
+            // button are hidden.
             _idFromTaraf = DB.KEY("SELECT ID_Taraf FROM Taraf_Taraf where ID_Taraf2=" + _idTaraf);
-            if (_idFromTaraf != "")
+            if (_idFromTaraf != "nothing")
             {
                 lblFromTaraf.Text = "";
                 btnFromTaraf.Visible = true;
@@ -280,7 +280,8 @@ namespace FentaTec
         }
         private void dgvMoein_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 12)
+            // A click on the document number (Sanad) of a row prints it; the header row is ignored.
+            if (e.ColumnIndex == 2 && e.RowIndex >= 0)
             {
                 // NoePrint marks what kind of source a row has. Only rows marked as an invoice
                 // open a printout here.
