@@ -234,7 +234,8 @@ namespace FentaTec
         {
             string h = DB.KEY("select [مانده] from MandeHesabTafzili where [فعال]=1 and [شماره حساب]=" + accountNumber);
             string f = DB.KEY("select sum([مبلغ کل]) from Factor where [شماره حساب]=" + accountNumber);
-            finalBalance = (Convert.ToDouble(h) + Convert.ToDouble(accountName) - Convert.ToDouble(f)).ToString();
+            // DB.KEY gives "nothing" for no row or a NULL sum, which counts as 0.
+            finalBalance = (Convert.ToDouble(h == "nothing" ? "0" : h) + totalDebit - totalCredit - Convert.ToDouble(f == "nothing" ? "0" : f)).ToString();
             label17.Text = Caccounting.SeRaghami(finalBalance);
             FillRunningBalance(finalBalance);
         }
