@@ -118,7 +118,7 @@ namespace FentaTec
                 lPersonType.Visible = false;
                 cbPersonType.Visible = false;
 
-                var cols = DB.KEY2("sel top 1 TakhfifMoshtary,MarkazDaramad from Tmoshtariha where ID=" + NumericId(Dadkhast));
+                var cols = DB.KEY2("select TakhfifMoshtary,Caption,TPhone,TMobile,TAddress,TPostcode,TEqtesadi,TTerminal_Code,BedehkarMojaz,TGhabz,MarkazDaramad,TShenasemeli,TJens from Tmoshtariha where ID=@ID limit 1", new MySqlConnector.MySqlParameter("@ID", NumericId(Dadkhast)));
                 string TakhfifMoshtary = cols[0].ToString();
                 // DB.ffalse marks no discount and maps to the first combo entry.
                 if (TakhfifMoshtary == DB.ffalse)
@@ -150,7 +150,7 @@ namespace FentaTec
                 try {
                     // A missing or unmatched cost centre is ignored, and the default selection
                     // stays.
-                    cbMarkazDaramad.SelectedItem = DB.KEY("sel Caption from TCodeMarakezHazine where ID=" + NumericId(ID));
+                    cbMarkazDaramad.SelectedItem = DB.KEY("select Caption from TCodeMarakezHazine where ID=@ID", new MySqlConnector.MySqlParameter("@ID", NumericId(ID)));
                 }
                 catch { }
                 TShenasemeli.Text = cols[11].ToString();
@@ -158,7 +158,7 @@ namespace FentaTec
                 // combo's item range.
                 cbPersonType.SelectedIndex = Convert.ToInt32(cols[12].ToString());
 
-                cols = DB.KEY2("sel top 1 TMobile,TPhone,Mojodi_DefaultAnbar,Mojodi_DefaultHesab,TarrifSatr,TarrifSoton,TGarmidieh,TTypeHesab,BedehkarMojaz,Ghestmah,NoeTakhfif,TopMelli,ConditionPayment,TMarjoo,TBadi,Etebar,NoeMoshtary,Tozihat,Modat_Etebar,TTendMobile,TEqtesadi,TArz,Marahel from Tmoshtariha where ID="+NumericId(Dadkhast));
+                cols = DB.KEY2("select TMobile,TPhone,Mojodi_DefaultAnbar,Mojodi_DefaultHesab,TarrifSatr,TarrifSoton,TGarmidieh,TTypeHesab,BedehkarMojaz,Ghestmah,NoeTakhfif,TopMelli,ConditionPayment,TMarjoo,TBadi,Etebar,NoeMoshtary,Tozihat,Modat_Etebar,TTendMobile,TEqtesadi,TArz,Marahel from Tmoshtariha where ID=@ID limit 1", new MySqlConnector.MySqlParameter("@ID", NumericId(Dadkhast)));
                 TFax.Text = cols[0].ToString();
                 TSerial.Text = cols[1].ToString();
                 TGhestmah.Text = cols[9].ToString();
@@ -174,7 +174,7 @@ namespace FentaTec
                 // Shows the stored customer picture in panel1. clear empties that panel again.
                 FileSystemNetwork.LoadFileReport(this.panel1, Application.StartupPath + @"\report\50_6_1_IMGOshtary.rdlc", Dadkhast);
 
-                string u = DB.KEY("select top 1 IDUhadi,Alaghemand from Tmoshtariha where ID=" + NumericId(Dadkhast));
+                string u = DB.KEY("select IDUhadi,Alaghemand from Tmoshtariha where ID=@ID limit 1", new MySqlConnector.MySqlParameter("@ID", NumericId(Dadkhast)));
                 // Any value other than DB.ffalse switches the combo to yes. Otherwise it keeps the
                 // default set at the top.
                 if (u != DB.ffalse) cbAdamEhtesab.SelectedItem = Caption.AdamEhtesab_yes;
