@@ -697,49 +697,49 @@ namespace FentaTec
                 string sql = $"{selectQuery} ORDER BY {sortField}";
                 using (MySqlCommand cmd = new MySqlCommand(sql, cn))
                 {
-                if (parameters != null && parameters.Length > 0) cmd.Parameters.AddRange(parameters);
-                using (MySqlDataReader dr = cmd.ExecuteReader())
-                {
-                    // The array has tedad+2 slots. Slot 0 is overwritten with a running row number
-                    // starting at 1, and slot tedad+1 is set to an empty string. Extra reader
-                    // columns beyond the array are dropped. For example, tedad=5 gives 7 cells.
-                    var dataFields = new object[tedad + 2];
-                    int FormJaryRowsNew = -1;
-                    if (userColumn >= 0)
+                    if (parameters != null && parameters.Length > 0) cmd.Parameters.AddRange(parameters);
+                    using (MySqlDataReader dr = cmd.ExecuteReader())
                     {
-                        for (int i = 0; i < dr.FieldCount; i++)
+                        // The array has tedad+2 slots. Slot 0 is overwritten with a running row number
+                        // starting at 1, and slot tedad+1 is set to an empty string. Extra reader
+                        // columns beyond the array are dropped. For example, tedad=5 gives 7 cells.
+                        var dataFields = new object[tedad + 2];
+                        int FormJaryRowsNew = -1;
+                        if (userColumn >= 0)
                         {
-                            if (string.Equals(dr.GetName(i), "idUser", StringComparison.OrdinalIgnoreCase))
+                            for (int i = 0; i < dr.FieldCount; i++)
                             {
-                                FormJaryRowsNew = i; break;
+                                if (string.Equals(dr.GetName(i), "idUser", StringComparison.OrdinalIgnoreCase))
+                                {
+                                    FormJaryRowsNew = i; break;
+                                }
                             }
                         }
-                    }
 
-                    while (dr.Read())
-                    {
-                        id++;
-                        for (int i = 0; i < dr.FieldCount && i < dataFields.Length; i++)
+                        while (dr.Read())
                         {
-                            dataFields[i] = dr.GetValue(i);
-                        }
+                            id++;
+                            for (int i = 0; i < dr.FieldCount && i < dataFields.Length; i++)
+                            {
+                                dataFields[i] = dr.GetValue(i);
+                            }
 
-                        if (userColumn >= 0 && FormJaryRowsNew >= 0 && cache != null)
-                        {
-                            var idUser = dr.GetValue(FormJaryRowsNew).ToString();
-                            string name;
-                            // This replaces the cell at userColumn using the query's idUser
-                            // column. An unknown ID gives an empty string. If the query has no
-                            // idUser column, the cell keeps the raw value.
-                            if (cache.TryGetValue(idUser, out name)) dataFields[userColumn] = name;
-                            else dataFields[userColumn] = "";
-                        }
+                            if (userColumn >= 0 && FormJaryRowsNew >= 0 && cache != null)
+                            {
+                                var idUser = dr.GetValue(FormJaryRowsNew).ToString();
+                                string name;
+                                // This replaces the cell at userColumn using the query's idUser
+                                // column. An unknown ID gives an empty string. If the query has no
+                                // idUser column, the cell keeps the raw value.
+                                if (cache.TryGetValue(idUser, out name)) dataFields[userColumn] = name;
+                                else dataFields[userColumn] = "";
+                            }
 
-                        dataFields[0] = id;
-                        dataFields[tedad + 1] = "";
-                        dgv.Rows.Add(dataFields);
+                            dataFields[0] = id;
+                            dataFields[tedad + 1] = "";
+                            dgv.Rows.Add(dataFields);
+                        }
                     }
-                }
                 }
             }
             dgv.ResumeLayout();
