@@ -170,7 +170,7 @@ namespace FentaTec
                 string fk_kala = ABC2[3].ToString();
                 string[] ABC3 = DB.KEY2("select Round(Sum(tblkala.hmojde)),tblkala.Nkala,tblKala.hsatr from tblkala where tblkala.fk_kala = " + fk_kala);
                 string fk_anbar = DB.KEY("select Fk_anbar from tblkala where fk_kala = @kala", new MySqlParameter("@kala", fk_kala));
-                string NamKala = ABC3[2].ToString();
+                string NamKala = ABC3[1].ToString();
                 string NamAnbar = DB.KEY("select nanbar from tblansanbar where fk_anbar = @anbar", new MySqlParameter("@anbar", fk_anbar));
                 cmbAnbar.Text = NamAnbar;
                 cmbKala.Text = NamKala;
