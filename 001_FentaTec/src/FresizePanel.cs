@@ -28,8 +28,9 @@ namespace FentaTec
         private void btnResizeForm_Click(object sender, EventArgs e)
         {
             // The stored value and the in-memory width differ by 25, e.g. entering 300 sets the
-            // panel width to 325 but saves 300. Convert.ToInt32 throws on empty or non-numeric
-            // text.
+            // panel width to 325 but saves 300. The focused box clears its "0" and the button
+            // takes no focus, so an empty box is read and saved as the "0" it stands for.
+            if (numericTextboxResizeForm.Text == "") numericTextboxResizeForm.Text = "0";
             Cvariables.width_pnlReminderMainForm = Convert.ToInt32(numericTextboxResizeForm.Text) + 25;
             // MyDictionary is shared and its entries become the columns Update writes, so clear it
             // first.
