@@ -114,14 +114,17 @@ namespace FentaTec
             string[] KEYS2 = DB.KEY2("2064141");
 
             string numerator = KEYS2[0].ToString();
-            // An empty stored value is read as index 0 so Convert.ToInt32 does not throw; the next
-            // line has no such guard.
+            // An empty stored value is read as index 0 so Convert.ToInt32 does not throw; the
+            // second value gets the same guard.
             if (numerator == "")
                 numerator = "0";
+            string sarmaye = KEYS2[1].ToString();
+            if (sarmaye == "")
+                sarmaye = "0";
             // SelectedIndex takes the stored number as a position, so it must lie between -1 and
             // the item count minus one or the setter throws.
             cmbTypeBardashAzAnbar.SelectedIndex = Convert.ToInt32(numerator);
-            cmbTypeMohasebeSarmaye.SelectedIndex = Convert.ToInt32(KEYS2[1].ToString());
+            cmbTypeMohasebeSarmaye.SelectedIndex = Convert.ToInt32(sarmaye);
             cmbPrintBarcodeType.SelectedItem = KEYS2[2].ToString();
             cmbPrintFaktorSize.SelectedItem = KEYS2[3].ToString();
             cmbShowTakhfifInPrint.SelectedItem = KEYS2[4].ToString();
