@@ -79,7 +79,7 @@ namespace FentaTec
             DB.Insert(tbl_FSMS_MicroBacteria.Tbl_name, true);
             // Setting ReloadForm before Close tells the list screen to reload once this window is
             // gone.
-            Cvariables.ReloadForm = "Form_FSMS_Template";
+            Cvariables.ReloadForm = "SmsTemplate";
             Close();
         }
 
@@ -89,7 +89,7 @@ namespace FentaTec
             // The update writes only title and microbe list; the owning user set at insert stays
             // as it was.
             DB.Update(tbl_FSMS_MicroBacteria.Tbl_name, $"{tbl_FSMS_MicroBacteria.Field_ID_sterilizationType_e}={_MyID}", true);
-            Cvariables.ReloadForm = "Form_FSMS_Template";
+            Cvariables.ReloadForm = "SmsTemplate";
             Close();
         }
 
@@ -102,7 +102,7 @@ namespace FentaTec
             // it stays open on the same entry.
             if (Cvariables.ReturnMsg)
             {
-                Cvariables.ReloadForm = "Form_FSMS_Template";
+                Cvariables.ReloadForm = "SmsTemplate";
                 Close();
             }
         }
