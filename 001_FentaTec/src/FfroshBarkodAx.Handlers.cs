@@ -260,9 +260,9 @@ namespace FentaTec
 
             lastSearchText = currentText;
 
-            // Texts shorter than 990 characters only hide the suggestion panel; the query runs
-            // only at 990 characters or more.
-            if (currentText.Length < 990)
+            // Texts shorter than 2 characters only hide the suggestion panel; the query runs
+            // only at 2 characters or more.
+            if (currentText.Length < 2)
             {
                 pnlListKala.Visible = false;
             }
