@@ -28,8 +28,8 @@ namespace FentaTec
                                     + Literal(FK_taraf) + " and date between " + Literal(AZ) + " and " + Literal(TA) + " and nmudian=0 and EX_hesab<>3");
 
             string mandeKol = DB.KEY("select sum(bed - bes) from hesab where FK_taraf="
-                                            + Literal(FK_taraf) + " and date between " + Literal(AZ) + " and " + Literal(TA) + " and nmudian=0 and EX_hesab<>3");
-            string vaziat = Caccounting.BedOrBes((Convert.ToDouble(mandeHesab) - Convert.ToDouble(mandeKol)).ToString(), true);
+                                            + Literal(FK_taraf) + " and date between " + Literal(AZ) + " and " + Literal(TA) + " and nmudian=0");
+            string vaziat = Caccounting.BedOrBes(((mandeHesab == "nothing" ? 0 : Convert.ToDouble(mandeHesab)) - (mandeKol == "nothing" ? 0 : Convert.ToDouble(mandeKol))).ToString(), true);
             Cvariables._HesabInfoSoratHesabJozei = "این حساب طرف " + Caccounting.SeRaghami(mandeHesab) + " میباشد" + "." +
                 "تلفیق میشود " + Caccounting.SeRaghami(mandeKol) + " با حسابی که " + "به ترتیب زمانی" + " این " + vaziat;
 
