@@ -98,6 +98,25 @@ public class RulesTests
     }
 
     [Fact]
+    public void DdlBuilder_foreign_keys_use_the_column_names_of_the_created_tables()
+    {
+        var parent = new TableInfo { Name = "Parent" };
+        parent.Columns.AddRange(new[] { Col("x y", 3), Col("x-y", 3) });
+        var child = new TableInfo { Name = "Child" };
+        child.Columns.AddRange(new[] { Col("a b", 3), Col("a.b", 3) });
+        var fk = new ForeignKeyInfo { Name = "fk", RefTable = "Parent" };
+        fk.Columns.Add("a.b");
+        fk.RefColumns.Add("x-y");
+        child.ForeignKeys.Add(fk);
+
+        var sql = DdlBuilder.FullScript(new[] { parent, child }, new MigrationSettings());
+
+        Assert.Contains("`x_y_2` INT NULL", sql);
+        Assert.Contains("`a_b_2` INT NULL", sql);
+        Assert.Contains("FOREIGN KEY (`a_b_2`) REFERENCES `Parent` (`x_y_2`)", sql);
+    }
+
+    [Fact]
     public void TextFix_repairs_mojibake_and_normalizes()
     {
         var persian = "سلام علي";

@@ -165,14 +165,19 @@ public static class DdlBuilder
         return map;
     }
 
+    /// <summary>The name ColumnMap gives column c of table t; SafeName(c) when t or c is unknown.</summary>
+    private static string MappedName(TableInfo? t, string c) => t != null && ColumnMap(t).TryGetValue(c, out var n) ? n : SafeName(c);
+
     /// <summary>Foreign keys as ALTER TABLE statements with context for an error.
     /// nameSuffix is the suffix of the constraint name (especially for the MySQL<8 fallback — so that constraint names from different statements don't collide).
-    /// tableName — an override of the table name (for the fallback, where the table is recreated under a temporary name).</summary>
-    public static IEnumerable<string> ForeignKeys(TableInfo t, string prefix, string nameSuffix = "", string? tableName = null) =>
+    /// tableName — an override of the table name (for the fallback, where the table is recreated under a temporary name).
+    /// tables — the tables being created, so the referenced columns get the names ColumnMap gave them in their own table.</summary>
+    public static IEnumerable<string> ForeignKeys(TableInfo t, string prefix, string nameSuffix = "", string? tableName = null,
+        IEnumerable<TableInfo>? tables = null) =>
         t.ForeignKeys.Select(fk =>
             $"ALTER TABLE {Q(tableName ?? TargetName(t, prefix))} ADD CONSTRAINT {Q(SafeName(prefix + fk.Name + nameSuffix))} " +
-            $"FOREIGN KEY ({string.Join(", ", fk.Columns.Select(c => Q(SafeName(c))))}) " +
-            $"REFERENCES {Q(SafeName(prefix + fk.RefTable))} ({string.Join(", ", fk.RefColumns.Select(c => Q(SafeName(c))))}) " +
+            $"FOREIGN KEY ({string.Join(", ", fk.Columns.Select(c => Q(MappedName(t, c))))}) " +
+            $"REFERENCES {Q(SafeName(prefix + fk.RefTable))} ({string.Join(", ", fk.RefColumns.Select(c => Q(MappedName(tables?.FirstOrDefault(r => r.Name == fk.RefTable), c))))}) " +
             $"ON DELETE {fk.OnDelete} ON UPDATE {fk.OnUpdate};");
 
     /// <summary>The whole script: database → tables → foreign keys.</summary>
@@ -191,7 +196,7 @@ public static class DdlBuilder
 
         // Foreign keys come after every table exists, so table order does not matter.
         foreach (var t in list)
-            foreach (var fk in ForeignKeys(t, s.TablePrefix))
+            foreach (var fk in ForeignKeys(t, s.TablePrefix, tables: list))
                 sb.AppendLine(fk);
 
         return sb.ToString();

@@ -95,7 +95,7 @@ public static partial class Migrator
         // کلیدهای خارجی فقط برای جدول‌هایی که از روی Access ساخته شدند
         if (s.CreateForeignKeys)
             foreach (var p in work.Where(p => p.Sql == null))
-                foreach (var fk in DdlBuilder.ForeignKeys(p.Access!, s.TablePrefix))
+                foreach (var fk in DdlBuilder.ForeignKeys(p.Access!, s.TablePrefix, tables: work.Select(w => w.Access!)))
                     TryExec(db, fk, progress, "⚠ FK");
 
         var deferred = sql?.Statements.Where(st => st.Kind == SqlStatementKind.Deferred).ToList();
