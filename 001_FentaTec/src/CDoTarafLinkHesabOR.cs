@@ -35,8 +35,10 @@ namespace FentaTec
             "Customer =" + Customer);
             string C1 = DB.KEY("Select SUM(Bes) From tbl_Hesab Where IDHesabSenad =" + Customer);
             string D1 = DB.KEY("Select SUM(Bes) From tbl_Hesab Where Customer =" + IDHesabSenad);
-            double A1 = Convert.ToDouble(B1) + Convert.ToDouble(C1) +
-                       Convert.ToDouble(D1);
+            // C1 and D1 cross the two columns, so they may match no row; DB.KEY then gives "nothing",
+            // which counts as 0.
+            double A1 = Convert.ToDouble(B1) + Convert.ToDouble(C1 == "nothing" ? "0" : C1) +
+                       Convert.ToDouble(D1 == "nothing" ? "0" : D1);
 
             // A positive balance gets the BD label, a negative one gets BS with its absolute
             // value, and exactly zero gets the settled text.
