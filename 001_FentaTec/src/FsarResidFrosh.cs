@@ -184,17 +184,14 @@ namespace FentaTec
         {
             var VRowForosh = DB.KEY2("Select " + DB.trecieve.mablagh + " , " + DB.trecieve.mablaghMostaghim + " From " + Tables.trecieve +
                                     " WHERE " + DB.trecieve.Serial + "=" + Fk_faktor);
-            var _QueryFaktorCount = DB.KEY("Select Count(*) From " + Tables.trecieve + " WHERE " + DB.trecieve.Serial + "=" + Fk_faktor);
-            // The total starts as the receipt amount plus the count of receipt rows for this
-            // invoice. With an amount of 500 and one matching row the total begins at 501, then
-            // the direct amount is added.
-            var _MablaghKol = (System.Convert.ToDouble(VRowForosh[0].ToString()) + System.Convert.ToDouble(_QueryFaktorCount)).ToString();
+            // The total starts as the receipt amount, then the direct amount is added.
+            var _MablaghKol = System.Convert.ToDouble(VRowForosh[0].ToString()).ToString();
             var _MablaghMostaghim = VRowForosh[1].ToString();
             var _MablaghPorsant = DB.KEY("Select Sum(" + DB.TozihatFaktor.Mablagh + ") From " + Tables.TozihatFaktor + " WHERE " + DB.TozihatFaktor.Fk_faktor + "=" + Fk_faktor);
             double _MablaghKasr = System.Convert.ToDouble(_MablaghMostaghim) + System.Convert.ToDouble(_MablaghPorsant);
             _MablaghKol = (System.Convert.ToDouble(_MablaghKol) + System.Convert.ToDouble(_MablaghMostaghim)).ToString();
-            // Example: amount 500, one row, direct 200 and line sum 50 give a total of 701, a
-            // deduction of 250 and an item amount of 451.
+            // Example: amount 500, direct 200 and line sum 50 give a total of 700, a
+            // deduction of 250 and an item amount of 450.
             double _MablaghKala = System.Convert.ToDouble(_MablaghKol) - _MablaghKasr;
             DB.MyDictionary.Clear();
             DB.MyDictionary.Add(DB.tfrosh.mablagh, _MablaghKol);
