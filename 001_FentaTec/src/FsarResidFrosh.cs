@@ -188,7 +188,8 @@ namespace FentaTec
             var _MablaghKol = System.Convert.ToDouble(VRowForosh[0].ToString()).ToString();
             var _MablaghMostaghim = VRowForosh[1].ToString();
             var _MablaghPorsant = DB.KEY("Select Sum(" + DB.TozihatFaktor.Mablagh + ") From " + Tables.TozihatFaktor + " WHERE " + DB.TozihatFaktor.Fk_faktor + "=" + Fk_faktor);
-            double _MablaghKasr = System.Convert.ToDouble(_MablaghMostaghim) + System.Convert.ToDouble(_MablaghPorsant);
+            // With no line (no agent chosen) the sum is NULL, which DB.KEY gives as "nothing": it counts as 0.
+            double _MablaghKasr = System.Convert.ToDouble(_MablaghMostaghim) + System.Convert.ToDouble(_MablaghPorsant == "nothing" ? "0" : _MablaghPorsant);
             _MablaghKol = (System.Convert.ToDouble(_MablaghKol) + System.Convert.ToDouble(_MablaghMostaghim)).ToString();
             // Example: amount 500, direct 200 and line sum 50 give a total of 700, a
             // deduction of 250 and an item amount of 450.
