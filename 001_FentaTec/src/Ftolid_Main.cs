@@ -101,18 +101,18 @@ namespace FentaTec
 
         private void LifeHesab_DataGridview1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            FDraretoUi b = new FDraretoUi();
             try
             {
-                FDraretoUi b = new FDraretoUi();
                 b.Show();
                 // Any failure here, such as no current row or an empty ID cell, is swallowed by
-                // the catch and the dialog is not opened, but the blank form shown above stays
-                // open.
+                // the catch and the dialog is not opened; the blank form shown above is closed
+                // in the finally.
                 string id = LifeHesab_DataGridview1.CurrentRow.Cells[Cvariables.Int_ID].Value.ToString();
                 new FtolidAx(id).ShowDialog();
-                b.Close();
             }
             catch (Exception ex) { }
+            finally { b.Close(); }
         }
         private void LifeHesab_ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -93,5 +93,18 @@ namespace FentaTec.Tests
 
             Assert.Equal("عدد اعشار بین 0 تا 6 را وارد نمائید", errors.GetError(orda));
         }
+
+        // Production list (Ftolid_Main): a double click with no current row closes the overlay it showed.
+        [Fact]
+        public void ProductionList_DoubleClickWithNoRow_ClosesTheOverlay()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(Ftolid_Main));
+            typeof(Ftolid_Main).GetField("LifeHesab_DataGridview1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new DataGridView());
+            typeof(Ftolid_Main).GetMethod("LifeHesab_DataGridview1_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, null });
+            FDraretoUi[] left = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<FDraretoUi>(Application.OpenForms));
+            foreach (FDraretoUi overlay in left) overlay.Close();
+            Assert.Empty(left);
+        }
     }
 }
