@@ -78,8 +78,9 @@ namespace FentaTec
             }
         }
 
-        public static void ExecuteNonQuery(string sql, string fields)
+        public static bool ExecuteNonQuery(string sql, string fields)
         {
+            bool done = false;
             try
             {
 
@@ -132,13 +133,14 @@ namespace FentaTec
                         }
 
                         cmd.ExecuteNonQuery();
+                        done = true;
                     }
                 }
             }
             catch (Exception ex)
             {
-                // Errors are shown to the user and swallowed, so callers cannot tell success from
-                // failure.
+                // Errors are shown to the user and swallowed; the answer false tells callers
+                // that the write failed.
                 MessageBox.Show(ex.Message + Environment.NewLine, "پیام سیستم", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
@@ -153,6 +155,7 @@ namespace FentaTec
             {
                 Ccommon.GetInfo();
             }
+            return done;
         }
 
         public static DataTable GetDataTable(string sql)
@@ -336,9 +339,8 @@ namespace FentaTec
             string InsertQuery = "INSERT INTO `{0}`({1}) VALUES(@{2})";
             string sql = string.Format(InsertQuery, Table, fields, parameters);
 
-            ExecuteNonQuery(sql, fields);
-
-            if (_ShowMsg) new FPayamAdd().ShowDialog();
+            // The success message is shown only when the write succeeded.
+            if (ExecuteNonQuery(sql, fields) && _ShowMsg) new FPayamAdd().ShowDialog();
 
             // In trial mode an invalid licence flag closes the application right after the insert.
             if (Cvariables._FreeTrial)
@@ -394,8 +396,7 @@ namespace FentaTec
             string condition = where.Trim();
             if (condition.StartsWith("where ", StringComparison.OrdinalIgnoreCase)) condition = condition.Substring(6);
             string sql = "UPDATE `" + Table + "` SET " + sets + " WHERE " + condition;
-            ExecuteNonQuery(sql, fields);
-            if (_ShowMsg) new FPayamAdd().ShowDialog();
+            if (ExecuteNonQuery(sql, fields) && _ShowMsg) new FPayamAdd().ShowDialog();
         }
 
         public static void Update(string Table, string where, Dictionary<string, string> values)
@@ -440,9 +441,9 @@ namespace FentaTec
                         FM1.Close();
                         if (Cvariables.ReturnMsg == true)
                         {
-                            ExecuteNonQuery(sql, fields);
-                            new FPayamDel().ShowDialog();
-                            return true;
+                            Cvariables.ReturnMsg = ExecuteNonQuery(sql, fields);
+                            if (Cvariables.ReturnMsg) new FPayamDel().ShowDialog();
+                            return Cvariables.ReturnMsg;
                         }
                         else
                         {
@@ -451,9 +452,9 @@ namespace FentaTec
                     }
                     else
                     {
-                        ExecuteNonQuery(sql, fields);
-                        new FPayamDel().ShowDialog();
-                        return true;
+                        Cvariables.ReturnMsg = ExecuteNonQuery(sql, fields);
+                        if (Cvariables.ReturnMsg) new FPayamDel().ShowDialog();
+                        return Cvariables.ReturnMsg;
                     }
                 }
                 else
@@ -463,8 +464,8 @@ namespace FentaTec
             }
             else
             {
-                ExecuteNonQuery(sql, fields);
-                return true;
+                Cvariables.ReturnMsg = ExecuteNonQuery(sql, fields);
+                return Cvariables.ReturnMsg;
             }
         }
 
@@ -477,8 +478,7 @@ namespace FentaTec
 
             string DeleteQuery = "DELETE FROM `{0}` WHERE {1} IN(@{2})";
             string sql = string.Format(DeleteQuery, Table, fields, parameters);
-            ExecuteNonQuery(sql, fields);
-            return true;
+            return ExecuteNonQuery(sql, fields);
         }
 
         public static bool DeleteSingle(string Table, bool _ShowMsg = true, bool is_Restore = false)
@@ -557,9 +557,8 @@ namespace FentaTec
                 }
                 string sql = $"DELETE FROM `{Table}` WHERE {fields}=@{fields}";
 
-                ExecuteNonQuery(sql, fields);
-                Cvariables.ReturnMsg = true;
-                return true;
+                Cvariables.ReturnMsg = ExecuteNonQuery(sql, fields);
+                return Cvariables.ReturnMsg;
             }
             catch (Exception ex)
             {

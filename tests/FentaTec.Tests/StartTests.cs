@@ -269,5 +269,25 @@ namespace FentaTec.Tests
                 AppDomain.Unload(other);
             }
         }
+
+        // DB: a delete that fails (here there is no database) reports failure; its error box is closed when it shows.
+        [Fact]
+        public void Delete_FailedWrite_ReportsFailure()
+        {
+            EventHandler closeBox = (s, e) => { foreach (Form box in System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<Form>(Application.OpenForms))) box.Close(); };
+            Application.Idle += closeBox;
+            try
+            {
+                Cvariables.ReturnMsg = true;
+                DB.MyDictionary.Clear();
+                DB.MyDictionary.Add("ID", "1");
+                Assert.False(DB.Delete("factor", false));
+                Assert.False(Cvariables.ReturnMsg);
+            }
+            finally
+            {
+                Application.Idle -= closeBox;
+            }
+        }
     }
 }
