@@ -564,8 +564,9 @@ namespace FentaTec
             string kalaName = item;
             string[] row = DB.KEY2("SELECT * FROM qBarcodeAll WHERE nameKala='" + kalaName.Replace("'", "''") + "'");
             // The group must be selected before the product, because changing the group reloads
-            // cbKala and clears its text.
-            cbGroupKala.SelectedItem = row[1].ToString();
+            // cbKala and clears its text. The group combo holds the product id (column 3), which
+            // cbGroupKala_SelectedIndexChanged reads as kala.idKala.
+            cbGroupKala.SelectedItem = row[3].ToString();
             cbKala.SelectedItem = kalaName;
             idKalaPublic = row[3].ToString();
             pnlKala.Visible = false;
