@@ -90,7 +90,7 @@ namespace FentaTec
                 btnSave.Visible = false;
                 btnEdit.Visible = true;
                 btnDelete.Visible = true;
-                string[] _words = DB.KEY2("Select ET,Srl,Mali,InDateF,InDateT,InTimeF,InTimeT from BDSoratJalase where ID = " + _ID);
+                string[] _words = DB.KEY2("Select ET,Srl,Sooje,InDateF,InDateT,Charh,InTimeF from BDSoratJalase where ID = @ID", new MySqlParameter("@ID", _ID));
                 txtSoratJalase.Text = _words[2].ToString();
                 txtInDateF.Text = _words[3].ToString();
                 txtInDateT.Text = _words[4].ToString();
