@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MySqlConnector;
 using MyLabel = A.CaptionLabel;
 using MyButton = FentaTec.ShortcutButton;
 using MyTextBox_Num = FentaTec.NumericTextBox;
@@ -202,9 +203,10 @@ namespace FentaTec
             Clear();
             DB.MyDictionary.Add("UserID", Cvariables.IDUser);
             DB.Insert("Ax_Chek", true);
-            // The new ID is taken as the highest Ax_ChekID. SaveFile then attaches the picked
-            // documents to that ID, so it has to run after the insert.
-            ID = DB.KEY("select MAX(Ax_ChekID) from Ax_Chek");
+            // The new ID is taken as this user's highest Ax_ChekID, so another user's insert in
+            // between is not taken. SaveFile then attaches the picked documents to that ID, so it
+            // has to run after the insert.
+            ID = DB.KEY("select MAX(Ax_ChekID) from Ax_Chek where UserID = @user", new MySqlParameter("@user", Cvariables.IDUser));
             SaveFile();
             // The "Fakeـ" marker in Cvariables.ReloadForm is set before closing, and the same
             // marker is set after update and delete.
