@@ -287,9 +287,10 @@ namespace FentaTec
         private void fillDictionary()
         {
             idKalaPublic = DB.KEY("SELECT idKala FROM kala WHERE nameKala='" + cbKala.Text.Replace("'", "''") + "'");
-            // The dictionary is filled only when the name is found, which means the id is not "0".
-            // btnSave checks the same value to refuse an unknown product.
-            if (idKalaPublic != "0")
+            // The dictionary is filled only when the name is found, which means the id is not
+            // "nothing" (DB.KEY's answer for no row). btnSave checks the same value to refuse an
+            // unknown product.
+            if (idKalaPublic != "nothing")
             {
                 string quantity = txtQuantity.Text;
                 string buyPrice = txtBuyPrice.Text;
@@ -363,7 +364,7 @@ namespace FentaTec
         private void btnSave_Click(object sender, EventArgs e)
         {
             fillDictionary();
-            if (idKalaPublic != "0")
+            if (idKalaPublic != "nothing")
             {
                 // Added after fillDictionary, because fillDictionary clears the dictionary.
                 DB.MyDictionary.Add("fk_user", Cvariables.IDUser);
@@ -383,7 +384,7 @@ namespace FentaTec
         private void btnEdit_Click(object sender, EventArgs e)
         {
             fillDictionary();
-            if (idKalaPublic != "0")
+            if (idKalaPublic != "nothing")
             {
                 DB.Update("factoreTemp", "ID=" + IdRecord, true);
                 Cvariables.ReloadForm = "1";
