@@ -177,7 +177,7 @@ namespace FentaTec
             DB.MyDictionary.Add("IDUser", Cvariables.IDUser);
             DB.Insert("BDSoratJalase", true);
             Cvariables.ReloadForm = _ENABLE;
-            _ID = DB.KEY("Select max(ID) from BDSoratJalase");
+            _ID = DB.KEY("Select max(ID) from BDSoratJalase where IDUser = @user", new MySqlParameter("@user", Cvariables.IDUser));
             CBudgetCheck.Check(_ID);
             _ClearAll();
         }
