@@ -110,7 +110,7 @@ namespace FentaTec
                     DB.Insert("Sanad", true);
                     // The new record's ID is taken as the highest ID in Masaref, which assumes no
                     // other insert happened in between.
-                    this.ID = DB.KEY("SELECT TOP 1 ID FROM Masaref ORDER BY ID DESC");
+                    this.ID = DB.KEY("SELECT ID FROM Masaref ORDER BY ID DESC LIMIT 1");
                     Caccounting.UpdateMojoidKala(this.ID);
 
                     Cvariables.ReloadForm = "OK";
