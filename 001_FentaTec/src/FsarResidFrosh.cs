@@ -184,9 +184,7 @@ namespace FentaTec
         {
             var VRowForosh = DB.KEY2("Select " + DB.trecieve.mablagh + " , " + DB.trecieve.mablaghMostaghim + " From " + Tables.trecieve +
                                     " WHERE " + DB.trecieve.Serial + "=" + Fk_faktor);
-            var _QueryFaktorCount = DB.KEY("Select Count(*) From " + Tables.trecieve + " WHERE " + DB.trecieve.Serial + "=" + Fk_faktor);
-            // The total starts as the receipt amount, then the direct amount is added; the count
-            // of receipt rows is not money and is not added.
+            // The total starts as the receipt amount, then the direct amount is added.
             var _MablaghKol = System.Convert.ToDouble(VRowForosh[0].ToString()).ToString();
             var _MablaghMostaghim = VRowForosh[1].ToString();
             var _MablaghPorsant = DB.KEY("Select Sum(" + DB.TozihatFaktor.Mablagh + ") From " + Tables.TozihatFaktor + " WHERE " + DB.TozihatFaktor.Fk_faktor + "=" + Fk_faktor);
