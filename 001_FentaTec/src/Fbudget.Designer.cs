@@ -52,7 +52,8 @@ namespace FentaTec
 			y = 3;
 			string Query;
 			Query = "";
-			if (sss == "")
+			// "All budgets" ticked passes "0" and lists every active budget; unticked, and on load, only RecTypeR 3.
+			if (sss != "")
 				Query = "select * from additionalcoding WHERE Active=1";
 			else
 				Query = "select * from additionalcoding WHERE " + enumAdditionalCoding.RecTypeR.ToString() + "=3 AND Active=1";
