@@ -297,7 +297,7 @@ namespace FentaTec
 				this.lblCount.Visible = (cOther.GetInt(67097) != 0);
 				this.lblKala.Visible = (cOther.GetInt(67101) != 0);
 				this.nudMojodi.Visible = (cOther.GetInt(67105) != 0);
-				string[] detail = DB.KEY2("select fk_matlab,count,moz  from factor_brilatra_detail where ID = " + this._idRecord);
+				string[] detail = DB.KEY2("select * from factor_brilatra_detail where ID = @id", new MySqlParameter("@id", this._idRecord));
 				string fkMatlab = detail[cOther.GetInt(67109)].ToString();
 				string[] matlab = DB.KEY2("select fk_anbar,namkala,sherkat from matlab where ID = " + fkMatlab);
 				string fkAnbar = matlab[cOther.GetInt(67113)].ToString();
