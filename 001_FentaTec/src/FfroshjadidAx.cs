@@ -290,13 +290,13 @@ namespace FentaTec
             _fk_anbar = DB.KEY("select tblansanbar.fk_anbar from tblansanbar where tblansanbar.nanbar='" + cmbAnbar.Text.Replace("\\", "\\\\").Replace("'", "''") + "'");
             if (Cvariables._ShowMojodiSefr == "T")
             {
-                // Both branches load the same columns and differ only in sort order: by name when
-                // zero-stock display is on, otherwise by id.
+                // Both branches load the same columns; with zero-stock display off, goods whose
+                // stock (Mojodi) is not above zero are left out.
                 DB.AddToComboBox("select tblkala.FK_kala,concat(tblkala.Nkala , ':', ' موجودی:', tblkala.Mojodi , ',', ' قیمت فروش:', tblkala.Rial) from tblkala where tblkala.Fk_anbar = " + _fk_anbar + " order by tblkala.Nkala", cmbKala);
             }
             else
             {
-                DB.AddToComboBox("select tblkala.FK_kala,concat(tblkala.Nkala , ':', ' موجودی:', tblkala.Mojodi , ',', ' قیمت فروش:', tblkala.Rial) from tblkala where tblkala.Fk_anbar = " + _fk_anbar + " order by FK_kala", cmbKala);
+                DB.AddToComboBox("select tblkala.FK_kala,concat(tblkala.Nkala , ':', ' موجودی:', tblkala.Mojodi , ',', ' قیمت فروش:', tblkala.Rial) from tblkala where tblkala.Fk_anbar = @anbar and tblkala.Mojodi > 0 order by FK_kala", cmbKala, new MySqlParameter("@anbar", _fk_anbar));
             }
             cmbKala.Text = "";
             lblDaramad.Text = "";
