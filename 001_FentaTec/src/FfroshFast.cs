@@ -280,21 +280,21 @@ namespace FentaTec
 
         void BtnRemoveFilter_Click(object s, EventArgs a)
         {
-            // Lists the date range with no name or code filter. This query joins on TagId rather
-            // than TagKey, and Cnt and CntPac are swapped compared with RefreshGrid.
+            // Lists the date range with no name or code filter. Like RefreshGrid it joins on
+            // TagKey, Cnt is Count * CntCartoon and CntPac is Count.
             DB.ShowData(
                 "SELECT 0 as XYZ,COALESCE(itb.Code,flines.Barcode) as ZYX, i.Id as ABC, i.Id, i.Name, " +
                 "   FORMAT(flines.Price,0) as Pri, " +
-                "   FORMAT(SUM(flines.Count),0) as Cnt, " +
+                "   FORMAT(SUM(flines.Count*flines.CntCartoon),0) as Cnt, " +
                 "   FORMAT(SUM(flines.Count*flines.CntCartoon),3) as Weit, " +
-                "   FORMAT(SUM(flines.Count*flines.CntCartoon),0) as CntPac, " +
+                "   FORMAT(SUM(flines.Count),0) as CntPac, " +
                 "   CASE WHEN((fc.KindPardakhtNaghdAfterEdit != 0 AND fc.TotalPriceCalculatedFinalEdit >= fc.KindPardakhtNaghdAfterEdit) OR " +
                 "   (fc.TotalPriceCalculatedFinalEdit is null AND fc.KindPardakhtNaghdAfterEdit != 0 AND fc.TotalPriceCalculatedFinal >= " +
                 "     fc.KindPardakhtNaghdAfterEdit)) THEN 0 ELSE 1 END as Chk " +
 
                 "FROM factorfoshlines as flines " +
 
-                "LEFT JOIN factorfoshcalculated as fc ON fc.TagId = flines.TagId " +
+                "LEFT JOIN factorfoshcalculated as fc ON fc.TagKey = flines.TagKey " +
                 "LEFT JOIN itembarcode as itb ON itb.Barcode = flines.Barcode " +
                 "LEFT JOIN info as i ON i.Code = flines.Barcode WHERE " +
                 "   fc.Date >= " + TxtaFrom.Text + " AND fc.Date <= " + TxtaTo.Text +
