@@ -48,7 +48,7 @@ namespace FentaTec
             if (savedFlag == "1")
                 barcodFaktor = txtCode.Text;
             else
-                barcodFaktor = DB.KEY("لطفا  انتخاب کنید" );
+                barcodFaktor = txtCode.Text;
 
             if (savedFlag == "1" && gridChanged == true)
             {
@@ -60,7 +60,7 @@ namespace FentaTec
                 btnOk_Click(sender, e);
                 if (paymentSaved == true)
                 {
-                   barcodFaktor = DB.KEY("لطفا  انتخاب کنید" );
+                   barcodFaktor = txtCode.Text;
                    CchapFrosh.Chap(barcodFaktor, "PrintPreview", "PrintPreview" == "PreviewQuickPrint" );
                 }
             }
