@@ -127,14 +127,15 @@ namespace FentaTec {
         }
 
         private void DataGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
+            FDraretoUi draretoUi = new FDraretoUi();
             try {
-                FDraretoUi draretoUi = new FDraretoUi();
                 draretoUi.Show();
                 string id = DataGrid.CurrentRow.Cells["sub_id"].Value.ToString();
                 FgarantiAX frm = new FgarantiAX(id);
                 frm.ShowDialog();
-                draretoUi.Close();
             } catch (Exception ex) {
+            } finally {
+                draretoUi.Close();
             }
         }
 
