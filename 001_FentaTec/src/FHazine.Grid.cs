@@ -98,15 +98,15 @@ namespace FentaTec
 
         void Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            FDraretoUi fDraretoUi = new FDraretoUi();
             try
             {
-                FDraretoUi fDraretoUi = new FDraretoUi();
                 fDraretoUi.Show();
                 string id = this.DBGridViewMain.CurrentRow.Cells[13].Value.ToString();
                 new FhazineAX(id, this._selectedtext).ShowDialog();
-                fDraretoUi.Close();
             }
             catch { }
+            finally { fDraretoUi.Close(); }
         }
 
         private void SearchButton_Click(object sender, EventArgs e)

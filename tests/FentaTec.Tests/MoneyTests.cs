@@ -141,9 +141,11 @@ namespace FentaTec.Tests
             }
         }
 
-        // Guarantees list (Fgaranti): a double click with no current row closes the overlay it showed.
+        // Guarantees (Fgaranti) and expenses (FHazine) lists: a double click with no current row
+        // closes the overlay it showed.
         [Theory]
         [InlineData(typeof(Fgaranti), "DataGrid", "DataGrid_CellDoubleClick")]
+        [InlineData(typeof(FHazine), "DBGridViewMain", "Grid_CellDoubleClick")]
         public void List_DoubleClickWithNoRow_ClosesTheOverlay(Type type, string grid, string handler)
         {
             object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
