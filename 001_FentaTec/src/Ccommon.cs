@@ -169,7 +169,8 @@ namespace FentaTec
                 return "";
 
             // ۶️⃣ محدودسازی مقادیر
-            if (year < 1402 || year > 1404) return "";
+            // Any four-digit year the Persian calendar holds (PersianCalendar ends in year 9378).
+            if (year < 1000 || year > 9378) return "";
             if (month < 1 || month > 12) return "";
 
             int maxDay;

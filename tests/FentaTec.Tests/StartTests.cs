@@ -72,6 +72,13 @@ namespace FentaTec.Tests
         }
 
         [Fact]
+        public void Ccommon_NormalizeShamsiDate_KeepsYearsBefore1402AndAfter1404()
+        {
+            Assert.Equal("1399/01/05", Ccommon.NormalizeShamsiDate("1399/1/5"));
+            Assert.Equal("1405/02/10", Ccommon.NormalizeShamsiDate("1405/2/10"));
+        }
+
+        [Fact]
         public void Ccommon_PersianNormalizeString_ReplacesArabicLetters()
         {
             Assert.Equal("علی کریم", Ccommon.PersianNormalizeString("علي  كريم"));
