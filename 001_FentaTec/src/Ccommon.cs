@@ -176,7 +176,7 @@ namespace FentaTec
             int maxDay;
             if (month <= 6) maxDay = 31;
             else if (month <= 11) maxDay = 30;
-            else maxDay = 29;
+            else maxDay = new PersianCalendar().IsLeapYear(year) ? 30 : 29;
 
             if (day < 1 || day > maxDay) return "";
 

@@ -79,6 +79,13 @@ namespace FentaTec.Tests
         }
 
         [Fact]
+        public void Ccommon_NormalizeShamsiDate_Esfand30OnlyInALeapYear()
+        {
+            Assert.Equal("1403/12/30", Ccommon.NormalizeShamsiDate("1403/12/30"));
+            Assert.Equal("", Ccommon.NormalizeShamsiDate("1404/12/30"));
+        }
+
+        [Fact]
         public void Ccommon_PersianNormalizeString_ReplacesArabicLetters()
         {
             Assert.Equal("علی کریم", Ccommon.PersianNormalizeString("علي  كريم"));
