@@ -131,7 +131,6 @@ namespace FentaTec
                 // PageIndex at 3 and ends the job.
                 PageIndex++;
                 ev.HasMorePages = (PageIndex < Pages.Count);
-                ev.Graphics.DrawRectangle(Pens.Red, destRect);
             }
 
             internal void OnEndPrint(object sender, PrintEventArgs e)
