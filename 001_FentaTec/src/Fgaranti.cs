@@ -56,7 +56,7 @@ namespace FentaTec {
             FillDataGrid();
             string[] currentDate = Cdate.GetCurrentYear();
             tbFromDate.Text = currentDate[0].ToString();
-            tbToDate.Text = currentDate[2].ToString();
+            tbToDate.Text = currentDate[1].ToString();
             DBQueryData();
         }
 
