@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     /// <summary>
-    /// The notice shown after a record is edited (FkartPaySettings, Fgrohkala), the edit
+    /// The notice shown after a record is edited (FkartPaySettings), the edit
     /// counterpart of FPayamAdd and FPayamDel: it closes itself after a short time or on a click.
     /// </summary>
     public class FPayamEdit : Form

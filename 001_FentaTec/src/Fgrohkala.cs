@@ -70,10 +70,11 @@ namespace FentaTec
         //----------------------------------------------------------------------
         private void Btn_Delete_Click(object sender, EventArgs e)
         {
+            // In new mode there is no record to delete.
+            if (this.ID == "") return;
             DB.MyDictionary.Clear();
-            DB.MyDictionary.Add("number", this.mTxtName.Text);
-            DB.Update("salar", "id=" + this.ID, ("null" != true.ToString()) ? true : false);
-            new FPayamEdit().ShowDialog();
+            DB.MyDictionary.Add("id", this.ID);
+            DB.Delete("salar", ("null" != true.ToString()) ? true : false);
             Cvariables.ReloadForm = "Barnameh";
             this.Close();
         }
