@@ -51,7 +51,7 @@ namespace FentaTec
         private void Btn_Insert_Click(object sender, EventArgs e)
         {
             string text = DB.KEY("karbar" + this.mTxtName.Text + "barnameh");
-            if (text == "null")
+            if (text == "nothing")
             {
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("number", this.mTxtName.Text);
