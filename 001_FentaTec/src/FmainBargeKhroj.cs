@@ -164,6 +164,7 @@ namespace FentaTec
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(70948), cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(70959));
             }
+            DB.Update(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(67736), cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(51427) + cmbInvoice.Text, false);
         }
         void CalculateRemaining()
         {
