@@ -172,6 +172,7 @@ namespace FentaTec
             {
                 string k1BargeName = dgvInvoiceItems.Rows[i].Cells[c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(25005)].Value.ToString();
                 string value1 = DB.KEY(cb35dc68478a0ac5aedf83e8a3b4fa26b.c63a425f8bee05fb004c0344733af43b3(70964) + k1BargeName);
+                if (value1 == "nothing") value1 = "0";
                 string value2 = dgvInvoiceItems.Rows[i].Cells[c282e8eab3e79f18a3b6e61b1b166c386.c178dbe6af99ec66879e47a23a99fc283(25009)].Value.ToString();
 
                 string value4 = (Convert.ToDouble(value2) - Convert.ToDouble(value1)).ToString();
