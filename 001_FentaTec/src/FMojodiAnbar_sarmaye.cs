@@ -64,8 +64,8 @@ namespace FentaTec
             double sumForosh = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                // Column 9 is read before the row is rewritten, because columns 6 and 9 are
-                // overwritten with display text further down.
+                // Column 9 keeps the query's value; column 6 is overwritten with display text
+                // further down.
                 string TedadVahedDovom = dataGridView1.Rows[i].Cells[9].Value.ToString();
 
                 // Column 6 still holds a plain number here because DB.ShowData has just reloaded
@@ -99,7 +99,7 @@ namespace FentaTec
                         double r = Math.Round(x * Convert.ToDouble(Value_vahedDovom), 2);
                         string txtV = "( " + r.ToString() + vahedDovomName + " )";
 
-                        dataGridView1.Rows[i].Cells[9].Value = x.ToString() + "-" + TedadVahedDovom + txtV;
+                        dataGridView1.Rows[i].Cells[6].Value = x.ToString() + "-" + TedadVahedDovom + txtV;
                     }
                 }
             }
