@@ -248,7 +248,10 @@ namespace FentaTec
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void datagridMojoodiKala_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
