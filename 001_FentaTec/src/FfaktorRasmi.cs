@@ -186,9 +186,10 @@ namespace FentaTec
             string Meghdar1 = DB.KEY("select Sum(Mablagh) from panel_kala Where Code_SabtFactor= " + Quote(tbKey.Text));
             string Meghdar2 = DB.KEY("select KasrTakhfifKala from panel_kala Where Code_SabtFactor= " + Quote(tbKey.Text));
             // The net amount is the sum of line amounts minus the discount value from panel_kala.
-            // With lines of 1000 and 500 and a KasrTakhfifKala of 50, moa is 1450. Both Convert
-            // calls throw on non-numeric text.
-            var moa = (Convert.ToDouble(Meghdar1) - Convert.ToDouble(Meghdar2)).ToString();
+            // With lines of 1000 and 500 and a KasrTakhfifKala of 50, moa is 1450. An invoice with no
+            // line left (or a NULL discount) reads "nothing", which counts as 0; other non-numeric
+            // text throws.
+            var moa = ((Meghdar1 == "nothing" ? 0 : Convert.ToDouble(Meghdar1)) - (Meghdar2 == "nothing" ? 0 : Convert.ToDouble(Meghdar2))).ToString();
             // The shared dictionary is cleared first so that fields left over from an earlier
             // update are not written with this one.
             DB.MyDictionary.Clear();
