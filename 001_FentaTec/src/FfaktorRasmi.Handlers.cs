@@ -115,6 +115,9 @@ namespace FentaTec
         }
         private void cmbArticle_TextChanged(object sender, EventArgs e)
         {
+            // Runs only once the box holds a whole article of its list (picked, or typed out in
+            // full), not for each key typed on the way there.
+            if (cmbArticle.FindStringExact(cmbArticle.Text) < 0) return;
 
             cf71dcdec557c0ba02484f8b499c25b61 = DB.KEY("SELECT `CostinsfromNort` FROM `ProductTb` WHERE `Title` = '" + EscapeSql(cmbArticle.Text) + "'");
 

@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Runtime.Serialization;
 using FentaTec;
 using Microsoft.Reporting.WinForms;
 using Xunit;
@@ -47,6 +49,20 @@ namespace FentaTec.Tests
         {
             Exception e = Assert.Throws<Exception>(() => new CDirectPrint().Run(new LocalReport()));
             Assert.Equal("Error: no stream to print.", e.Message);
+        }
+
+        // Official invoice (FfaktorRasmi): a key typed into the article box that leaves no whole
+        // article of its list neither asks the database nor opens the line window.
+        [Fact]
+        public void OfficialInvoice_TypingPartOfAnArticle_DoesNothing()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(FfaktorRasmi));
+            var box = new BrilatraComboBox();
+            box.Items.Add("Cola");
+            box.Text = "Co";
+            typeof(FfaktorRasmi).GetField("cmbArticle", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, box);
+            typeof(FfaktorRasmi).GetMethod("cmbArticle_TextChanged", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, null });
         }
 
         [Fact]
