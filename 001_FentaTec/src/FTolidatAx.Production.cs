@@ -216,7 +216,7 @@ namespace FentaTec
             fDraretoUi.Close();
 
             // A saved record writes the material to MasarefKala straight away and reloads the grid
-            // from the database. An unsaved one only adds a grid row, with "0" in the last column.
+            // from the database. An unsaved one only adds a grid row, with "0" as its row id (cell 7).
             if (this.ID != "")
             {
                 if (Cvariables._MasrafSabt == "OK")
@@ -243,7 +243,9 @@ namespace FentaTec
             {
                 if (Cvariables._MasrafSabt == "OK")
                 {
-                    DGContainer.Rows.Add(Cvariables._MasrafKalaID, "", Cvariables._MasrafKala, Cvariables._MasrafTedad, Cvariables._MasrafVahed, Cvariables._MasrafHazine, "0");
+                    // Each value goes to the cell that Jam, the delete column and the date edit read:
+                    // 4 material id, 7 row id, 8 material, 9 quantity, 10 unit, 12 cost.
+                    DGContainer.Rows.Add("", "", "", "", Cvariables._MasrafKalaID, "", "", "0", Cvariables._MasrafKala, Cvariables._MasrafTedad, Cvariables._MasrafVahed, "", Cvariables._MasrafHazine);
                     Jam();
                 }
             }
