@@ -327,7 +327,9 @@ namespace FentaTec
             button1.TabStop = Settings.GetInt(222369) != 0;
             button1.Text = "تایید و ثبت اطلاعات و انتخاب فایل برای آپلود";
             button1.UseVisualStyleBackColor = Settings.GetInt(222373) != 0;
-            button1.Click += btnClose_Click;
+            // Its caption asks to save the data and upload the chosen files: the save of a new
+            // record (btnFinished) or of the open one (btnEdit) does that.
+            button1.Click += (s, e) => { if (idRecord == "") btnFinished_Click(s, e); else btnUpdate_Click(s, e); };
             // 
             // txtTozihat
             // 
