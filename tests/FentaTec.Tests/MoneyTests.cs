@@ -140,20 +140,5 @@ namespace FentaTec.Tests
                 Assert.Equal(350, Field<DataGridView>(form, "GridData").Columns[6].Width);
             }
         }
-
-        // Guarantees (Fgaranti) and expenses (FHazine) lists: a double click with no current row
-        // closes the overlay it showed.
-        [Theory]
-        [InlineData(typeof(Fgaranti), "DataGrid", "DataGrid_CellDoubleClick")]
-        [InlineData(typeof(FHazine), "DBGridViewMain", "Grid_CellDoubleClick")]
-        public void List_DoubleClickWithNoRow_ClosesTheOverlay(Type type, string grid, string handler)
-        {
-            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
-            type.GetField(grid, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new DataGridView());
-            Call(form, handler, null, null);
-            FDraretoUi[] left = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<FDraretoUi>(Application.OpenForms));
-            foreach (FDraretoUi overlay in left) overlay.Close();
-            Assert.Empty(left);
-        }
     }
 }

@@ -69,6 +69,9 @@ namespace FentaTec.Tests
         public void Ccommon_NormalizeShamsiDate_RejectsDayPastMonthEnd()
         {
             Assert.Equal("", Ccommon.NormalizeShamsiDate("1402/07/31"));
+            // Esfand has 30 days only in a leap year.
+            Assert.Equal("1403/12/30", Ccommon.NormalizeShamsiDate("1403/12/30"));
+            Assert.Equal("", Ccommon.NormalizeShamsiDate("1404/12/30"));
         }
 
         [Fact]
@@ -76,13 +79,6 @@ namespace FentaTec.Tests
         {
             Assert.Equal("1399/01/05", Ccommon.NormalizeShamsiDate("1399/1/5"));
             Assert.Equal("1405/02/10", Ccommon.NormalizeShamsiDate("1405/2/10"));
-        }
-
-        [Fact]
-        public void Ccommon_NormalizeShamsiDate_Esfand30OnlyInALeapYear()
-        {
-            Assert.Equal("1403/12/30", Ccommon.NormalizeShamsiDate("1403/12/30"));
-            Assert.Equal("", Ccommon.NormalizeShamsiDate("1404/12/30"));
         }
 
         [Fact]

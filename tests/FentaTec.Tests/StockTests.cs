@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
@@ -94,14 +95,17 @@ namespace FentaTec.Tests
             Assert.Equal("عدد اعشار بین 0 تا 6 را وارد نمائید", errors.GetError(orda));
         }
 
-        // Production list (Ftolid_Main): a double click with no current row closes the overlay it showed.
-        [Fact]
-        public void ProductionList_DoubleClickWithNoRow_ClosesTheOverlay()
+        // Production (Ftolid_Main), guarantees (Fgaranti) and expenses (FHazine) lists: a double click
+        // with no current row closes the overlay it showed.
+        [Theory]
+        [InlineData(typeof(Ftolid_Main), "LifeHesab_DataGridview1", "LifeHesab_DataGridview1_CellDoubleClick")]
+        [InlineData(typeof(Fgaranti), "DataGrid", "DataGrid_CellDoubleClick")]
+        [InlineData(typeof(FHazine), "DBGridViewMain", "Grid_CellDoubleClick")]
+        public void List_DoubleClickWithNoRow_ClosesTheOverlay(Type type, string grid, string handler)
         {
-            object form = FormatterServices.GetUninitializedObject(typeof(Ftolid_Main));
-            typeof(Ftolid_Main).GetField("LifeHesab_DataGridview1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new DataGridView());
-            typeof(Ftolid_Main).GetMethod("LifeHesab_DataGridview1_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { null, null });
+            object form = FormatterServices.GetUninitializedObject(type);
+            type.GetField(grid, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new DataGridView());
+            type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
             FDraretoUi[] left = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<FDraretoUi>(Application.OpenForms));
             foreach (FDraretoUi overlay in left) overlay.Close();
             Assert.Empty(left);
